@@ -1,0 +1,192 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+
+
+namespace App.Dialogs
+{
+  internal sealed partial class CmdletRunForm : System.Windows.Forms.Form
+  {
+    private LordeTro.Shared.Domain.PowerShell.CmdletCommand cmdletCommand;
+    private string scriptText;
+    private LordeTro.Shared.Domain.PowerShell.PowerShellExecutor executor;
+    private System.Collections.Generic.List<string> exchangeVersions;
+    private readonly bool allowEdit;
+
+    private readonly LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction userInteraction;
+
+    private System.ComponentModel.IContainer components;
+    private System.Windows.Forms.Label titleLabel;
+    private System.Windows.Forms.Label subtitleLabel;
+    private System.Windows.Forms.Button okButton;
+    private System.Windows.Forms.Button cancelButton;
+    private System.Windows.Forms.CheckBox enableProxyCheckBox;
+    private System.Windows.Forms.TextBox confirmPasswordTextBox;
+    private System.Windows.Forms.Label proxyAddressLabel;
+    private System.Windows.Forms.ComboBox domainComboBox;
+    private System.Windows.Forms.TextBox identityTextBox;
+    private System.Windows.Forms.Label pathLabel;
+    private System.Windows.Forms.TextBox nameTextBox;
+    private System.Windows.Forms.TextBox nameBox;
+    private System.Windows.Forms.TextBox domainBox;
+    private System.Windows.Forms.TextBox extensionBox;
+    private System.Windows.Forms.Label userNameLabel;
+    private System.Windows.Forms.Label passwordLabel;
+    private System.Windows.Forms.Label domainLabel;
+    private System.Windows.Forms.Label portLabel;
+    private System.Windows.Forms.PictureBox logoPicture;
+    private System.Windows.Forms.PictureBox helpPicture;
+    private System.Windows.Forms.PictureBox usernameErrorIcon;
+    private System.Windows.Forms.PictureBox infoPicture;
+    private System.Windows.Forms.Label languageLabel;
+    private System.Windows.Forms.PictureBox domainErrorIcon;
+    private System.Windows.Forms.Label regionLabel;
+    private System.Windows.Forms.ComboBox regionCombo;
+    private System.Windows.Forms.Label statusLabel;
+    private System.Windows.Forms.GroupBox modeGroup;
+    private System.Windows.Forms.RadioButton fullModeRadio;
+    private System.Windows.Forms.RadioButton includeRadioButton;
+    private System.Windows.Forms.RadioButton excludeRadioButton;
+    private System.Windows.Forms.CheckBox autoStartCheckBox;
+    private System.Windows.Forms.PictureBox pathErrorIcon;
+    private System.Windows.Forms.TextBox dateBox;
+    private System.Windows.Forms.Label timeoutLabel;
+    private System.Windows.Forms.PictureBox serverPicture;
+    private System.Windows.Forms.ComboBox formatCombo;
+    private System.Windows.Forms.TextBox filterBox;
+    private System.Windows.Forms.Label serverLabel;
+    private System.Windows.Forms.PictureBox errorIcon;
+    private System.Windows.Forms.ComboBox authCombo;
+    private System.Windows.Forms.PictureBox authPicture;
+    private System.Windows.Forms.TextBox descriptionTextBox;
+    private System.Windows.Forms.Label logPathLabel;
+    private System.Windows.Forms.CheckBox enabledCheck;
+    private System.Windows.Forms.CheckBox compressCheckBox;
+    private System.Windows.Forms.ComboBox keyCombo;
+    private System.Windows.Forms.Label languageNameLabel;
+    private System.Windows.Forms.CheckBox enableCheck;
+    private System.Windows.Forms.Label advancedLabel;
+    private System.Windows.Forms.RadioButton allRadioButton;
+    private System.Windows.Forms.CheckBox activeCheck;
+    private System.Windows.Forms.PictureBox infoIcon;
+    private System.Windows.Forms.ComboBox groupComboBox;
+    private System.Windows.Forms.Panel contentPanel;
+
+    private CmdletRunForm(string script, bool canEdit, LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction interaction)
+    {
+      SingletonHolder003.Invoke(this, DefaultPoolHolder.Invoke());
+      InitializeComponent();
+      userInteraction = interaction;
+      allowEdit = canEdit;
+      InstanceHolder1222.Apply(titleLabel, "");
+      ExchangeHelpers.ClearComboBox(domainComboBox);
+      ExchangeHelpers.ClearComboBox(keyCombo);
+      ExchangeHelpers.ClearComboBox(regionCombo);
+      ExchangeHelpers.ClearComboBox(formatCombo);
+      ExchangeHelpers.ClearComboBox(authCombo);
+      exchangeVersions = new System.Collections.Generic.List<string>();
+      scriptText = script;
+      executor = TimerToken.Invoke(script);
+      ExchangeHelpers.PopulateComboBoxFromPowerShell(domainComboBox, KeenHarborSingleton.Apply(executor), script);
+      ExchangeHelpers.FillComboBox(keyCombo, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(41124), StringPool.ReadString(41124), null, script), exchangeVersions);
+      if ((int)
+InstanceHolder1292.Invoke(canEdit, StringPool.ReadString(1836), StringPool.ReadString(48826)) == BlobReader.ReadInt32(41256))
+      {
+        InstanceHolder056.Apply(enableCheck, BlobReader.ReadInt32(41260) != 0);
+        Singleton29.Apply(enableCheck, BlobReader.ReadInt32(41264) != 0);
+        Singleton29.Apply(keyCombo, BlobReader.ReadInt32(41268) != 0);
+        Singleton29.Apply(regionCombo, BlobReader.ReadInt32(41272) != 0);
+      }
+      ExchangeHelpers.FillComboBox(formatCombo, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(47802), StringPool.ReadString(47802), SharedHolder132.Apply(
+InstanceHolder1073.Invoke()), script), null);
+      ExchangeHelpers.FillComboBox(groupComboBox, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(46862), StringPool.ReadString(46862), SharedHolder132.Apply(
+InstanceHolder1073.Invoke()), script), null);
+      ExchangeHelpers.FillComboBox(authCombo, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(42312), StringPool.ReadString(42312), null, script), null);
+      if ((int)
+InstanceHolder1292.Invoke(canEdit, StringPool.ReadString(1836), StringPool.ReadString(1853)) == BlobReader.ReadInt32(41276))
+      {
+        InstanceHolder056.Apply(enableProxyCheckBox, BlobReader.ReadInt32(41280) != 0);
+        Singleton29.Apply(enableProxyCheckBox, BlobReader.ReadInt32(41284) != 0);
+      }
+      Singleton29.Apply(activeCheck, ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(1836),  
+StringPool.ReadString(47642)) == BlobReader.ReadInt32(41288) ? BlobReader.ReadInt32(41296) : ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(1836),  
+StringPool.ReadString(47642)) != BlobReader.ReadInt32(41292) ? 0 : 1)) != 0);
+      Singleton29.Apply(
+enabledCheck, ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(1836),  
+StringPool.ReadString(47695)) == BlobReader.ReadInt32(41300) ? BlobReader.ReadInt32(41308) : ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(1836),  
+StringPool.ReadString(47695)) != BlobReader.ReadInt32(41304) ? 0 : 1)) != 0);
+      Singleton29.Apply(
+compressCheckBox, ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(1836),  
+StringPool.ReadString(41342)) == BlobReader.ReadInt32(41312) ? BlobReader.ReadInt32(41320) : ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(1836),  
+StringPool.ReadString(41342)) != BlobReader.ReadInt32(41316) ? 0 : 1)) != 0);
+      Singleton29.Apply(
+fullModeRadio, ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(999),  
+StringPool.ReadString(10796)) == BlobReader.ReadInt32(41324) ? BlobReader.ReadInt32(41332) : ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(999),  
+StringPool.ReadString(10796)) != BlobReader.ReadInt32(41328) ? 0 : 1)) != 0);
+      Singleton29.Apply(
+excludeRadioButton, ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(999),  
+StringPool.ReadString(1024)) == BlobReader.ReadInt32(41336) ? BlobReader.ReadInt32(41344) : ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(999),  
+StringPool.ReadString(1024)) != BlobReader.ReadInt32(41340) ? 0 : 1)) != 0);
+      Singleton29.Apply(
+includeRadioButton, ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(999),  
+StringPool.ReadString(1049)) == BlobReader.ReadInt32(41348) ? BlobReader.ReadInt32(41356) : ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(999),  
+StringPool.ReadString(1049)) != BlobReader.ReadInt32(41352) ? 0 : 1)) != 0);
+      Singleton29.Apply(
+allRadioButton, ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(999),  
+StringPool.ReadString(1084)) == BlobReader.ReadInt32(41360) ? BlobReader.ReadInt32(41368) : ((int) 
+InstanceHolder1292.Invoke(canEdit,  
+StringPool.ReadString(999),  
+StringPool.ReadString(1084)) != BlobReader.ReadInt32(41364) ? 0 : 1)) != 0);
+      if (!SingletonHolder0610.Apply(fullModeRadio))
+      {
+        Singleton04.Apply(fullModeRadio, BlobReader.ReadInt32(41372) != 0);
+        if (SingletonHolder0610.Apply(excludeRadioButton))
+        {
+          Singleton04.Apply(excludeRadioButton, BlobReader.ReadInt32(41376) != 0);
+        }
+        else
+        {
+          if (SingletonHolder0610.Apply(includeRadioButton))
+          {
+            Singleton04.Apply(includeRadioButton, BlobReader.ReadInt32(41380) != 0);
+          }
+          else
+          {
+            if (!SingletonHolder0610.Apply(allRadioButton))
+            {
+              return;
+            }
+            Singleton04.Apply(allRadioButton, BlobReader.ReadInt32(41384) != 0);
+          }
+        }
+      }
+    }
+  }
+}

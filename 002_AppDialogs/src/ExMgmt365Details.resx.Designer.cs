@@ -1,0 +1,7 @@
+namespace App.Dialogs
+{
+    internal sealed class ValueHolderF
+    {
+        protected internal static readonly ValueHolderF DefaultInstance;
+    }
+}

@@ -1,0 +1,139 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace App.Dialogs
+{
+    internal sealed partial class ExchangeTasksForm2 : Form
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private IContainer components = null;
+        private const int ExpandedHeight = 656;
+        private const int DetailsHeight = 631;
+        private const int CollapsedHeight = 616;
+        private const int CompactHeight = 616;
+        private const int ResultsHeight = 634;
+        private const int ShortInterval = 100;
+        private const int MediumInterval = 200;
+        private const int LongInterval = 2000;
+        private ImageList statusImages;
+        private ImageList stateImages;
+        private GroupBox tasksGroupBox;
+        private DataGridView taskGrid;
+        private GroupBox progressGroupBox;
+        private Panel buttonPanel;
+        private Label statusLabel;
+        private Button startButton;
+        private Button stopButton;
+        private ProgressBar progressBar;
+        private GroupBox resultsGroupBox;
+        private ImageList resultImages;
+        private SettingsTreeControl taskSource;
+        private DataGridView resultGrid;
+        private Label progressLabel;
+        private ProgressBar itemProgressBar;
+        private Timer pollTimer;
+        private DataGridViewImageColumn taskStatusColumn;
+        private DataGridViewTextBoxColumn taskNameColumn;
+        private DataGridViewTextBoxColumn taskDescriptionColumn;
+        private DataGridViewImageColumn resultStatusColumn;
+        private DataGridViewTextBoxColumn resultMessageColumn;
+        private DataGridView errorGrid;
+        private DataGridViewImageColumn errorStatusColumn;
+        private DataGridViewTextBoxColumn errorObjectColumn;
+        private DataGridViewTextBoxColumn errorMessageColumn;
+        private DataGridViewImageColumn detailStatusColumn;
+        private DataGridViewTextBoxColumn detailNameColumn;
+        private DataGridViewTextBoxColumn detailValueColumn;
+        private BackgroundWorker backgroundWorker;
+        private Label summaryLabel;
+        private Button closeButton;
+        private readonly LordeTro.ExchangeTasks.Interfaces.IExchangeTasksHost exchangeHost;
+        private readonly LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction userInteraction;
+        private bool stopRequested = false;
+        private bool isRunningCmdlet = false;
+        private bool continueOnError = false;
+        private bool isCompleted = false;
+        private ExchangeTasksForm parentForm;
+        /// <summary>
+        /// This is static, so one value is shared by every instance of this form in the process.
+        /// </summary>
+        private static bool instanceOpen = false;
+        private int currentPage;
+        private int successCount = 0;
+        private int failureCount = 0;
+        private int warningCount = 0;
+        private int remainingCount;
+        private int processedCount;
+        private string cmdletName;
+        private List<ExchangeObjectFields> objects = new List<ExchangeObjectFields>();
+        private LordeTro.Shared.Domain.PowerShell.CmdletCommand currentCommand = null;
+        private LordeTro.Shared.Domain.PowerShell.PowerShellExecutor executor = null;
+        private ExchangeConnection commandSource = null;
+        private ExchangeObjectFields currentRow;
+        /// <summary>
+        /// HashSet ignores a repeated id, so each id is recorded at most once no matter how often
+        /// it is added.
+        /// </summary>
+        private readonly HashSet<string> processedIds = new HashSet<string>();
+        private readonly HashSet<string> failedIds = new HashSet<string>();
+        /// <summary>
+        /// Objects leave the queue in the order they were enqueued.
+        /// </summary>
+        private readonly Queue<ExchangeObjectFields> pendingObjects = new Queue<ExchangeObjectFields>();
+
+        private string lastError = null;
+        /// <summary>
+        /// Holds at most one value per key. Dictionary.Add throws on a repeated key, while the
+        /// indexer replaces the old value.
+        /// </summary>
+        private readonly Dictionary<string, object> parameterValues = new Dictionary<string, object>();
+
+
+
+        internal ExchangeTasksForm2(LordeTro.ExchangeTasks.Interfaces.IExchangeTasksHost host)
+        {
+            SingletonHolder003.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, DefaultPoolHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
+            // Controls exist only after InitializeComponent, so any code here that touches this
+            // form's controls must come after it.
+            this.InitializeComponent();
+            exchangeHost = host;
+            // This takes the constructor argument rather than the field, so it does not depend on
+            // the assignment just above it.
+            userInteraction = Holder05.cc58eebaa5e4194fbb7a31889f8467fab(host);
+
+           LordeTro.Shared.Infrastructure.Models.LicenseInfo license= LicenseManager.Instance.GetLicense();
+            
+            // This reads exchangeHost twice, so it must stay below the assignment of that field.
+            // Moved above it, both calls would receive null.
+            InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(this, BriskForgeSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(
+                StringPool.ReadString(35265),
+                Holder81.cc58eebaa5e4194fbb7a31889f8467fab(Singleton12.cc58eebaa5e4194fbb7a31889f8467fab(exchangeHost)),
+                LunarBeaconSingleton.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder079.cc58eebaa5e4194fbb7a31889f8467fab(Singleton12.cc58eebaa5e4194fbb7a31889f8467fab(exchangeHost)), BlobReader.ReadInt32(63868))));
+
+            InstanceHolder0532.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
+        }
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            // disposing is false when called from a finalizer. Managed components are released
+            // only on an explicit Dispose.
+            if (disposing)
+            {
+                // This stays null when the designer created no components.
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            // This always runs, even when disposing is false, so the base form can release its own
+            // resources.
+            base.Dispose(disposing);
+        }
+    }
+}

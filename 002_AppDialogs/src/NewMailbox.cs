@@ -1,0 +1,40 @@
+namespace App.Dialogs
+{
+    /// <summary>
+    /// Each holder exposes a static readonly field of its own type. A static readonly field can
+    /// only be assigned in its declaration or in a static constructor.
+    /// </summary>
+    internal sealed class ValueHolderK
+    {
+        internal static readonly ValueHolderK Instance;
+    }
+    internal sealed class ValueHolderG
+    {
+        protected internal static readonly ValueHolderG DefaultInstance;
+        internal static readonly ValueHolderG Instance;
+    }
+    internal sealed class ValueHolderH
+    {
+        internal static readonly ValueHolderH Instance;
+    }
+    internal sealed class ValueHolderJ
+    {
+        internal static readonly ValueHolderJ Instance;
+    }
+    internal sealed class ValueHolderB
+    {
+        internal static readonly ValueHolderB Instance;
+    }
+    internal sealed class ValueHolderC
+    {
+        internal static readonly ValueHolderC Instance;
+    }
+    internal sealed class ValueHolderD
+    {
+        internal static readonly ValueHolderD Instance;
+    }
+    internal sealed class ValueHolderE
+    {
+        internal static readonly ValueHolderE Instance;
+    }
+}

@@ -1,0 +1,541 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using LordeTro.ExchangeTasks;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.ExchangeTasks.UserControls.PropertySheets;
+using LordeTro.Shared.Infrastructure.Interfaces;
+
+namespace App.Dialogs
+{
+	/// <summary>
+	/// Dialog that shows one recipient's property sheets as tabs. It also serves as the
+	/// IPropertyPage handed to each sheet, which gives the sheets access to Dirty and
+	/// RefreshObjectProperties.
+	/// </summary>
+	internal sealed class PropertyPageForm : Form, IPropertyPage
+	{
+		private IContainer components;
+
+		private TabControl tabControl;
+
+		private Button okButton;
+
+		private Button cancelButton;
+
+		private Button applyButton;
+		
+		private Button refreshButton;
+
+		private Label noSheetsLabel;
+
+		private ExchangeTasksForm ownerForm;
+
+		private readonly IUserInteraction userInteraction;
+
+		private readonly IExchangeTasksHost exchangeHost;
+
+		private ExchangeObjectFields exchangeObject;
+
+		private ExchangeConnection commandSource;
+
+		/// <summary>
+		/// Candidate sheet types, in tab order. Only the types whose setup call accepts the current
+		/// object get a tab.
+		/// </summary>
+		private readonly List<Type> propertySheetTypes;
+
+		private string exObjectUniqueIdentity;
+
+		/// <summary>
+		/// Sheets accepted for this object, in the same order as their tabs. Code elsewhere indexes
+		/// this list by the tab control's selected index.
+		/// </summary>
+		private readonly List<IPropertySheetControl> propertySheets = new List<IPropertySheetControl>();
+
+		/// <summary>
+		/// Keyed by tab index. A tab's sheet is loaded only when its index is absent or its entry
+		/// is false, so each sheet loads once per open.
+		/// </summary>
+		private Dictionary<int, bool> loadedTabs = new Dictionary<int, bool>();
+
+		private PropertyPageForm(IExchangeTasksHost host)
+		{
+			exchangeHost = host;
+			userInteraction = Holder05.cc58eebaa5e4194fbb7a31889f8467fab(host);
+			SingletonHolder003.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, DefaultPoolHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
+			InitializeComponent();
+			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, ca5e714b4dbf2d9e82ff6890e512c3465.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
+			StartPositionSetter.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(19100));
+			List<Type> list = new List<Type>();
+			// Registration order here sets the order in which tabs appear.
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetGeneral).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetControl).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetSharing).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(ExchangePropertySheet).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetAntiSpam).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetEmailAddresses).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetMailboxFeatures).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetPermissions).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetResource).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetCustomAttributes).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetStorageQuotas).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetMessageSize).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetDeliveryOptions).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetDeliveryRestrictions).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetMRM).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetFilterAndConditions).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(SearchPropertyControl).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetMemberOf).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetUserThumbnail).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetMailtip).TypeHandle));
+			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetAutoReply).TypeHandle));
+			propertySheetTypes = list;
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				InstanceHolder146.cc58eebaa5e4194fbb7a31889f8467fab(components);
+			}
+			GildedJettySingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			tabControl = Jade.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+			okButton = Singleton40.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+			cancelButton = Singleton40.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+			applyButton = Singleton40.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+			refreshButton = Singleton40.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+			noSheetsLabel = LazyIndexHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+			HollowJettySingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
+			Grid.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18612));
+			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, new Point(BlobReader.ReadInt32(18616), BlobReader.ReadInt32(18620)));
+			Singleton117.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, BlobReader.ReadInt32(18624) != 0);
+			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, StringPool.ReadString(35991));
+			GlobalVaultHolder.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, BlobReader.ReadInt32(18628));
+			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, new Size(BlobReader.ReadInt32(18632), BlobReader.ReadInt32(18636)));
+			SingletonHolder82.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, (System.Windows.Forms.TabSizeMode)BlobReader.ReadInt32(18640));
+			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, BlobReader.ReadInt32(18644));
+			Holder16.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, new System.EventHandler(TabControl_SelectedIndexChanged));
+			Grid.cc58eebaa5e4194fbb7a31889f8467fab(okButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18648));
+			InstanceHolder108.cc58eebaa5e4194fbb7a31889f8467fab(okButton, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(18652));
+			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(okButton, new Point(BlobReader.ReadInt32(18656), BlobReader.ReadInt32(18660)));
+			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(okButton, StringPool.ReadString(241));
+			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(okButton, new Size(BlobReader.ReadInt32(18664), BlobReader.ReadInt32(18668)));
+			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(okButton, BlobReader.ReadInt32(18672));
+			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(okButton, StringPool.ReadString(36032));
+			ColumnMarker.cc58eebaa5e4194fbb7a31889f8467fab(okButton, BlobReader.ReadInt32(18676) != 0);
+			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(okButton, new System.EventHandler(OkButton_Click));
+			Grid.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18680));
+			InstanceHolder108.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(18684));
+			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, new Point(BlobReader.ReadInt32(18688), BlobReader.ReadInt32(18692)));
+			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, StringPool.ReadString(2395));
+			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, new Size(BlobReader.ReadInt32(18696), BlobReader.ReadInt32(18700)));
+			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, BlobReader.ReadInt32(18704));
+			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, StringPool.ReadString(36037));
+			ColumnMarker.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, BlobReader.ReadInt32(18708) != 0);
+			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, new System.EventHandler(CancelButton_Click));
+			Grid.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18712));
+			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, new Point(BlobReader.ReadInt32(18716), BlobReader.ReadInt32(18720)));
+			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, StringPool.ReadString(36050));
+			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, new Size(BlobReader.ReadInt32(18724), BlobReader.ReadInt32(18728)));
+			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, BlobReader.ReadInt32(18732));
+			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, StringPool.ReadString(36073));
+			ColumnMarker.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, BlobReader.ReadInt32(18736) != 0);
+			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, new System.EventHandler(ApplyButton_Click));
+			Grid.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18740));
+			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, new Point(BlobReader.ReadInt32(18744), BlobReader.ReadInt32(18748)));
+			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, StringPool.ReadString(9213));
+			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, new Size(BlobReader.ReadInt32(18752), BlobReader.ReadInt32(18756)));
+			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, BlobReader.ReadInt32(18760));
+			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, StringPool.ReadString(9240));
+			ColumnMarker.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, BlobReader.ReadInt32(18764) != 0);
+			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, new System.EventHandler(RefreshButton_Click));
+			Grid.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18768));
+			SharedHolder073.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, BlobReader.ReadInt32(18772) != 0);
+			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, new Point(BlobReader.ReadInt32(18776), BlobReader.ReadInt32(18780)));
+			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, StringPool.ReadString(36084));
+			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, new Size(BlobReader.ReadInt32(18784), BlobReader.ReadInt32(18788)));
+			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, BlobReader.ReadInt32(18792));
+			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, StringPool.ReadString(36125));
+			Juggler.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, BlobReader.ReadInt32(18796) != 0);
+			InstanceHolder47.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, okButton);
+			InstanceHolder1184.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, new SizeF(BlobReader.ReadSingle(18800), BlobReader.ReadSingle(18804)));
+			InstanceHolder0422.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, (System.Windows.Forms.AutoScaleMode)BlobReader.ReadInt32(18808));
+			AcceptButtonSetter.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, cancelButton);
+			Vermeil.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, new System.Drawing.Size(BlobReader.ReadInt32(18812), BlobReader.ReadInt32(18816)));
+			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), noSheetsLabel);
+			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), refreshButton);
+			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), applyButton);
+			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), cancelButton);
+			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), okButton);
+			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), tabControl);
+			InstanceHolder0883.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, (System.Windows.Forms.FormBorderStyle)BlobReader.ReadInt32(18820));
+			Quenselite.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, BlobReader.ReadInt32(18824) != 0);
+			GildedEmberSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, BlobReader.ReadInt32(18828) != 0);
+			Bravo.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, StringPool.ReadString(36236));
+			Channel.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, (System.Windows.Forms.SizeGripStyle)BlobReader.ReadInt32(18832));
+			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(36236));
+			InstanceHolder1212.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, BlobReader.ReadInt32(18836) != 0);
+			InstanceHolder046.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
+		}
+
+		/// <summary>
+		/// The dirty state is held by the Apply button itself rather than by a separate field.
+		/// Reading and writing Dirty therefore stays in step with that button's state.
+		/// </summary>
+		public bool Dirty
+		{
+			get
+			{
+				return SingletonHolder0610.cc58eebaa5e4194fbb7a31889f8467fab(applyButton);
+			}
+			set
+			{
+				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, value);
+			}
+		}
+
+		internal string ExObjectUniqueIdentity
+		{
+			get
+			{
+				return exObjectUniqueIdentity;
+			}
+			private set
+			{
+				exObjectUniqueIdentity = value;
+			}
+		}
+
+		/// <summary>
+		/// Builds the dialog for one object, loads the sheets, positions the dialog, shows it, and
+		/// then checks whether the object still exists on the server. Any exception is reported
+		/// through userInteraction and turned into a result instead of being thrown.
+		/// </summary>
+		internal static bool ShowPropertyPage(ExchangeObjectFields exchangeObject, ExchangeConnection connection, IExchangeTasksHost host, ExchangeTasksForm ownerForm = null)
+		{
+			IUserInteraction userInteraction = Holder05.cc58eebaa5e4194fbb7a31889f8467fab(host);
+			PropertyPageForm propertyPage = new PropertyPageForm(host);
+			bool result;
+			try
+			{
+				// The Apply button is set before the object is attached, and then set again after
+				// the caption is set, so that setting up the dialog does not leave Dirty in a
+				// stale state.
+				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.applyButton, BlobReader.ReadInt32(18840) != 0);
+				propertyPage.exchangeObject = exchangeObject;
+				// The caption is built from the object's value, so exchangeObject must be assigned
+				// before this line.
+				InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage, ChoiceBuilder.cab95dcb1e33a8d6b83a0e7d339e2c7f6(Lazulite.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.exchangeObject), RootQueueHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6()));
+				propertyPage.ownerForm = ownerForm;
+				// The sheets receive commandSource and exchangeObject during LoadPropertySheets,
+				// so both must be assigned before that call.
+				propertyPage.commandSource = connection;
+				propertyPage.exchangeObject = exchangeObject;
+				Timer2.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage, InstanceHolder1123.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject));
+				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.applyButton, BlobReader.ReadInt32(18844) != 0);
+				propertyPage.LoadPropertySheets();
+				// The dialog is centred on the owner only when there is an owner. Otherwise the
+				// start position set in the constructor applies.
+				if (ownerForm != null)
+				{
+					StartPositionSetter.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(18848));
+					PropertyPageForm centeredPage = propertyPage;
+					Point point = Holder107.cc58eebaa5e4194fbb7a31889f8467fab(ownerForm);
+					// The offset is the difference in width between the owner and the dialog,
+					// divided by a stored divisor, added to the owner's left edge. The next
+					// statement does the same with the height and the top edge.
+					int left = InstanceHolder0953.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref point) + (SingletonHolder109.cc58eebaa5e4194fbb7a31889f8467fab(ownerForm) - SingletonHolder109.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage)) / BlobReader.ReadInt32(18852);
+					Point point2 = Holder107.cc58eebaa5e4194fbb7a31889f8467fab(ownerForm);
+					SingletonHolder05.cc58eebaa5e4194fbb7a31889f8467fab(centeredPage, new Point(left, InstanceHolder1134.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref point2) + (InstanceHolder23.cc58eebaa5e4194fbb7a31889f8467fab(ownerForm) - InstanceHolder23.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage)) / BlobReader.ReadInt32(18856)));
+				}
+				Magnetite.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage);
+				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(18860) != 0, BlobReader.ReadInt32(18864), BlobReader.ReadInt32(18868), BlobReader.ReadInt32(18872) != 0);
+				// Re-reads the object through the connection. A null result means the object is
+				// gone, so the user is told, and no sheet is loaded.
+				if (connection.Operations.c240661a3b0ac2e64b62a85e49b6f162e(exchangeObject) != null)
+				{
+					// The sheet at the selected tab is loaded here directly, because
+					// SelectedIndexChanged does not fire for the tab that is already selected when
+					// the dialog opens.
+					if (Holder134.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.propertySheets) > BlobReader.ReadInt32(18876))
+					{
+						ca862f17f51c7096b0069577d1a5e09f5.cc58eebaa5e4194fbb7a31889f8467fab(Singleton56.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.propertySheets, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.tabControl)));
+					}
+					else
+					{
+						// No sheet applied to this object, so the label takes the place of the
+						// empty tab control.
+						Juggler.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.noSheetsLabel, BlobReader.ReadInt32(18880) != 0);
+					}
+					result = BlobReader.ReadInt32(18884) != 0;
+				}
+				else
+				{
+					Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(18888) != 0, BlobReader.ReadInt32(18892), BlobReader.ReadInt32(18896), BlobReader.ReadInt32(18900) != 0);
+					bool answered = CoreQueueHolder.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, null, BaseIndexHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6(StringPool.ReadString(36263), Lazulite.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject)), (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(18904), BlobReader.ReadInt32(18908) != 0);
+					result = BlobReader.ReadInt32(18912) != 0;
+				}
+			}
+			catch (Exception ex)
+			{
+				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36304), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(18916));
+				result = BlobReader.ReadInt32(18920) != 0;
+			}
+			finally
+			{
+				// Runs on every path, including the exception path, so the userInteraction state
+				// set before showing the dialog is always reset.
+				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(18924) != 0, BlobReader.ReadInt32(18928), BlobReader.ReadInt32(18932), BlobReader.ReadInt32(18936) != 0);
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Creates one instance of each candidate type and keeps it only if it accepts the
+		/// single-object list. The tab control is cleared first, so calling this again does not
+		/// duplicate tabs.
+		/// </summary>
+		private void LoadPropertySheets()
+		{
+			List<IExchangeObject> list = SingletonHolder33.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+			SingletonHolder023.cc58eebaa5e4194fbb7a31889f8467fab(list, exchangeObject);
+			List<IExchangeObject> exchangeObjects = list;
+			InstanceHolder066.cc58eebaa5e4194fbb7a31889f8467fab(SharedHolder060.cc58eebaa5e4194fbb7a31889f8467fab(tabControl));
+			List<Type>.Enumerator enumerator = SharedHolder093.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetTypes);
+			try
+			{
+				while (AmberEmberSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator))
+				{
+					Type type = InstanceHolder1362.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator);
+					IPropertySheetControl propertySheetControl = (IPropertySheetControl)SingletonHolder59.cab95dcb1e33a8d6b83a0e7d339e2c7f6(type);
+					// The list, the page, the host and the connection are passed together, so each
+					// sheet decides for itself whether it applies.
+					if (c0da3db818fafaa9513457c51b17f8f39.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl, exchangeObjects, this, exchangeHost, commandSource))
+					{
+						DefaultLedgerHolder.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets, propertySheetControl);
+						TabPage tabPage = GildedCedarSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(Epidote.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl));
+						Bravo.cc58eebaa5e4194fbb7a31889f8467fab(tabPage, Epidote.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl));
+						// A tab is added only for sheets that are UserControls. Because
+						// propertySheets is indexed by tab index, every accepted sheet has to be a
+						// UserControl to keep both lists aligned.
+						UserControl userControl = propertySheetControl as UserControl;
+						if (userControl != null)
+						{
+							InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cc58eebaa5e4194fbb7a31889f8467fab(tabPage), userControl);
+							SharedHolder070.cc58eebaa5e4194fbb7a31889f8467fab(userControl, (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(18940));
+							Fjord.cc58eebaa5e4194fbb7a31889f8467fab(userControl, SingletonHolder222.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
+							ItemMarker.cc58eebaa5e4194fbb7a31889f8467fab(userControl, (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(18944));
+							InstanceHolder1233.cc58eebaa5e4194fbb7a31889f8467fab(userControl, Singleton14.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
+							ca2919748b1fdd8d71b4afcefc210722e.cc58eebaa5e4194fbb7a31889f8467fab(SharedHolder060.cc58eebaa5e4194fbb7a31889f8467fab(tabControl), tabPage);
+						}
+					}
+				}
+			}
+			finally
+			{
+				enumerator.Dispose();
+			}
+			// The sheets may have changed the dirty state while they loaded, so the Apply button
+			// is set once after all of them have loaded.
+			Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, BlobReader.ReadInt32(18948) != 0);
+		}
+
+		/// <summary>
+		/// Reloads every sheet in place without recreating any tabs. Sheets that were never opened
+		/// are loaded here too.
+		/// </summary>
+		private void ReloadPropertySheets()
+		{
+			List<IPropertySheetControl>.Enumerator enumerator = SingletonHolder162.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets);
+			try
+			{
+				while (InstanceHolder0493.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator))
+				{
+					IPropertySheetControl propertySheetControl = Crate.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator);
+					ca862f17f51c7096b0069577d1a5e09f5.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl);
+				}
+			}
+			finally
+			{
+				enumerator.Dispose();
+			}
+			Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, BlobReader.ReadInt32(18952) != 0);
+		}
+
+		internal void SetReadOnly()
+		{
+			Galena.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, BlobReader.ReadInt32(18956) != 0);
+		}
+
+		/// <summary>
+		/// The dialog closes only when every sheet validates. If any sheet fails, it stays open on
+		/// that sheet's tab.
+		/// </summary>
+		private void OkButton_Click(object sender, System.EventArgs e)
+		{
+			NotifyResult notifyResult = ValidatePropertySheets(sender, e);
+			if (notifyResult == NotifyResult.Okay)
+			{
+				SingletonHolder95.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
+			}
+		}
+
+		private void ApplyButton_Click(object sender, System.EventArgs e)
+		{
+			NotifyResult notifyResult = ValidatePropertySheets(sender, e);
+			try
+			{
+				// This compares against a stored result code. Only when the result differs does
+				// the dialog reset the dirty state, and it refreshes when the global check passes.
+				if ((int)notifyResult != BlobReader.ReadInt32(18960))
+				{
+					Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, BlobReader.ReadInt32(18964) != 0);
+					if (SingletonHolder69.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder1073.cab95dcb1e33a8d6b83a0e7d339e2c7f6()))
+					{
+						RefreshButton_Click(sender, e);
+					}
+					notifyResult = (NotifyResult)BlobReader.ReadInt32(18968);
+				}
+				// Validation changed these buttons' state, so they are reset here whatever the
+				// outcome, unless an exception is thrown first.
+				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, BlobReader.ReadInt32(18972) != 0);
+				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(okButton, BlobReader.ReadInt32(18976) != 0);
+				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, BlobReader.ReadInt32(18980) != 0);
+			}
+			catch (Exception ex)
+			{
+				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36365), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(18984));
+			}
+			finally
+			{
+				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(18988) != 0, BlobReader.ReadInt32(18992), BlobReader.ReadInt32(18996), BlobReader.ReadInt32(19000) != 0);
+			}
+		}
+
+		/// <summary>
+		/// Checks the sheets in tab order and stops at the first sheet whose status matches the
+		/// stored code. That sheet's tab is selected so the user sees where the problem is. An
+		/// exception yields the stored error result instead of propagating.
+		/// </summary>
+		private NotifyResult ValidatePropertySheets(object sender, System.EventArgs e)
+		{
+			NotifyResult result;
+			try
+			{
+				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, BlobReader.ReadInt32(19004) != 0);
+				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(okButton, BlobReader.ReadInt32(19008) != 0);
+				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, BlobReader.ReadInt32(19012) != 0);
+				NotifyResult notifyResult = (NotifyResult)BlobReader.ReadInt32(19016);
+				List<IPropertySheetControl>.Enumerator enumerator = SingletonHolder162.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets);
+				try
+				{
+					while (InstanceHolder0493.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator))
+					{
+						IPropertySheetControl propertySheetControl = Crate.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator);
+						if ((int)InstanceHolder1412.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl) == BlobReader.ReadInt32(19020))
+						{
+							SharedHolder092.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, Epidote.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl));
+							notifyResult = (NotifyResult)BlobReader.ReadInt32(19024);
+							break;
+						}
+					}
+				}
+				finally
+				{
+					enumerator.Dispose();
+				}
+				result = notifyResult;
+			}
+			catch (Exception ex)
+			{
+				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36426), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(19028));
+				result = (NotifyResult)BlobReader.ReadInt32(19032);
+			}
+			finally
+			{
+				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(19036) != 0, BlobReader.ReadInt32(19040), BlobReader.ReadInt32(19044), BlobReader.ReadInt32(19048) != 0);
+			}
+			return result;
+		}
+
+		private void CancelButton_Click(object sender, System.EventArgs e)
+		{
+			SingletonHolder95.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
+		}
+
+		/// <summary>
+		/// Reloads only when the form-level lookup returns non-null. Afterwards the owner's task
+		/// list is re-selected to match the object.
+		/// </summary>
+		private void RefreshButton_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				if (Tunnel.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this) != null)
+				{
+					ReloadPropertySheets();
+					if (ownerForm != null)
+					{
+						ownerForm.SelectMatchingTasks(exchangeObject);
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36479), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(19052));
+			}
+		}
+
+		/// <summary>
+		/// Called by the sheets through IPropertyPage. It returns null both when the object no
+		/// longer exists and when the lookup throws, so callers cannot tell these two cases apart.
+		/// </summary>
+		public IExchangeObject RefreshObjectProperties()
+		{
+			IExchangeObject result;
+			try
+			{
+				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(19056) != 0, BlobReader.ReadInt32(19060), BlobReader.ReadInt32(19064), BlobReader.ReadInt32(19068) != 0);
+				result = commandSource.Operations.c240661a3b0ac2e64b62a85e49b6f162e(exchangeObject);
+			}
+			catch (Exception ex)
+			{
+				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36479), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(19072));
+				result = null;
+			}
+			finally
+			{
+				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(19076) != 0, BlobReader.ReadInt32(19080), BlobReader.ReadInt32(19084), BlobReader.ReadInt32(19088) != 0);
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Lazy loading. A tab with no entry is loaded and gets an entry; a tab whose entry is
+		/// false is loaded and its entry is updated. A tab whose entry is true is skipped.
+		/// </summary>
+		private void TabControl_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (SharedHolder019.cc58eebaa5e4194fbb7a31889f8467fab(loadedTabs, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl)))
+			{
+				if (!InstanceHolder0502.cc58eebaa5e4194fbb7a31889f8467fab(loadedTabs, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl)))
+				{
+					ca862f17f51c7096b0069577d1a5e09f5.cc58eebaa5e4194fbb7a31889f8467fab(Singleton56.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl)));
+					InstanceHolder1133.cc58eebaa5e4194fbb7a31889f8467fab(loadedTabs, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl), BlobReader.ReadInt32(19092) != 0);
+				}
+			}
+			else
+			{
+				ca862f17f51c7096b0069577d1a5e09f5.cc58eebaa5e4194fbb7a31889f8467fab(Singleton56.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl)));
+				InstanceHolder1363.cc58eebaa5e4194fbb7a31889f8467fab(loadedTabs, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl), BlobReader.ReadInt32(19096) != 0);
+			}
+		}
+	}
+}

@@ -1,0 +1,412 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Caching;
+using ExchangeTasks365.Properties;
+using LordeTro.Exchange.Tasks365.Helpers;
+using LordeTro.ExchangeTasks;
+using LordeTro.Infrastructure;
+using LordeTro.Shared.Domain;
+
+namespace App.Dialogs
+{
+	/// <summary>
+	/// Summary description for TreeView.
+	/// </summary>
+	internal sealed class SettingsTreeControl :  System.Windows.Forms.UserControl
+	{
+		private System.ComponentModel.IContainer components;
+		private System.Windows.Forms.TreeView treeView;
+		private System.Windows.Forms.ImageList imageList;
+
+		public SettingsTreeControl()
+		{
+			// This call is required by the Windows.Forms Designer.
+			this.InitializeComponent();
+
+		}
+
+		internal delegate void ClickedHandler(object sender, EventArgs e);
+		internal ClickedHandler Clicked;
+      
+		internal delegate void NodeSelectedHandler(object sender, string nodeName, StatusCodes.CodeSet06 nodeType);
+		internal NodeSelectedHandler NodeSelected;
+		#region Load
+		private delegate void PopulateTasksCallback(HashSet<string> availableTasks, bool isGpoLicensed);
+		internal void PopulateTasks(HashSet<string> availableTasks, bool isGpoLicensed)
+		{
+			// Called from worker threads; marshals onto the UI thread and returns, so the tree is
+			// only touched by its owning thread. BeginInvoke does not wait, so callers see the
+			// method return before the nodes exist.
+			if (InvokeRequired)
+			{
+				BeginInvoke(new PopulateTasksCallback(PopulateTasks),
+					new object[] { availableTasks, isGpoLicensed });
+				return;
+			}
+
+			// An empty or null set adds nothing, not even the group header or the placeholder
+			// entry.
+			if (availableTasks == null || availableTasks.Count == 0)
+				return;
+
+			var exchangeNode = treeView.Nodes.Add(Resources.Exchange, Resources.Exchange, (int)StatusCodes.CodeSet06.None);
+
+			foreach (var task in availableTasks)
+			{
+				if (string.IsNullOrWhiteSpace(task))
+					continue;
+
+				// Entries for which Decrypt returns GroupPolicySettings.None are skipped and get
+				// no node, so an all-filtered set falls through to the placeholder entry below.
+				if (EncryptionHelper.Decrypt(isGpoLicensed, Resources.Structure, task) == GroupPolicySettings.None)
+					continue;
+
+				// The enum value doubles as an index into imageList, so its numeric values must
+				// stay aligned with the image order set in InitializeComponent.
+				int iconIndex = (int)StatusCodes.CodeSet06.None;
+
+				if (task.StartsWith(Resources.CommandO))
+					iconIndex = (int)StatusCodes.CodeSet06.AddItem;
+				else if (task.StartsWith(Resources.CommandP))
+					iconIndex = (int)StatusCodes.CodeSet06.Certificate;
+				else if (task.StartsWith(Resources.CommandX))
+					iconIndex = (int)StatusCodes.CodeSet06.Features;
+				else if (task.StartsWith(Resources.CommandC))
+					iconIndex = (int)StatusCodes.CodeSet06.TransportRule;
+				else if (task.StartsWith(Resources.CommandR))
+					iconIndex = (int)StatusCodes.CodeSet06.RemoveItem;
+				else if (task.StartsWith(Resources.CommandJ))
+					iconIndex = (int)StatusCodes.CodeSet06.Role;
+				else if (task.StartsWith(Resources.CommandG))
+					iconIndex = (int)StatusCodes.CodeSet06.Group;
+				else if (task.StartsWith(Resources.CommandL))
+					iconIndex = (int)StatusCodes.CodeSet06.InboxRule;
+				else if (task.StartsWith(Resources.CommandA))
+					iconIndex = (int)StatusCodes.CodeSet06.Manage;
+				else if (task.StartsWith(Resources.CommandX0))
+					iconIndex = (int)StatusCodes.CodeSet06.Unlock;
+				else if (task.StartsWith(Resources.CommandI))
+					iconIndex = (int)StatusCodes.CodeSet06.MailDetails;
+				else if (task.StartsWith(Resources.Command0))
+					iconIndex = (int)StatusCodes.CodeSet06.Connection;
+				else if (task.StartsWith(Resources.CommandG0))
+					iconIndex = (int)StatusCodes.CodeSet06.Connection;
+				else if (task.StartsWith(Resources.CommandU))
+					iconIndex = (int)StatusCodes.CodeSet06.Configurator;
+				else if (task.StartsWith(Resources.CommandD))
+					iconIndex = (int)StatusCodes.CodeSet06.Migration;
+				else if (task.StartsWith(Resources.CommandB))
+					iconIndex = (int)StatusCodes.CodeSet06.Mailbox;
+				else if (task.StartsWith(Resources.CommandF))
+					iconIndex = (int)StatusCodes.CodeSet06.Permission;
+				else if (task.StartsWith(Resources.CommandH))
+					iconIndex = (int)StatusCodes.CodeSet06.Recipient;
+				else if (task.StartsWith(Resources.CommandK))
+					iconIndex = (int)StatusCodes.CodeSet06.Device;
+				else if (task.StartsWith(Resources.CommandM))
+					iconIndex = (int)StatusCodes.CodeSet06.Transport;
+				else if (task.StartsWith(Resources.CommandQ))
+					iconIndex = (int)StatusCodes.CodeSet06.Archive;
+				else if (task.StartsWith(Resources.CommandT))
+					iconIndex = (int)StatusCodes.CodeSet06.Retention;
+				// These checks are separate ifs, not part of the else-if chain, so a later match
+				// overrides the icon chosen above; the last matching prefix here wins (for
+				// example, a task starting with both CommandM and CommandRU gets AddItem).
+				if (task.StartsWith(Resources.CommandN))
+					iconIndex = (int)StatusCodes.CodeSet06.UserDefaults;
+				if (task.StartsWith(Resources.CommandE) || task.StartsWith(Resources.CommandEN) || task.StartsWith(Resources.CommandEX))
+					iconIndex = (int)StatusCodes.CodeSet06.SoftDeleted;
+				if (task.StartsWith(Resources.CommandSC))
+					iconIndex = (int)StatusCodes.CodeSet06.StepByStep;
+				if (task.StartsWith(Resources.CommandW))
+					iconIndex = (int)StatusCodes.CodeSet06.MigrationGroup;
+				if (task.StartsWith(Resources.CommandZ))
+					iconIndex = (int)StatusCodes.CodeSet06.Endpoint;
+				if (task.StartsWith(Resources.CommandRU))
+					iconIndex = (int)StatusCodes.CodeSet06.AddItem;
+				if (task.StartsWith(Resources.Test))
+					iconIndex = (int)StatusCodes.CodeSet06.Group;
+
+				// Task nodes carry a NodeTag with Kind Task; setting nodes and placeholders get no
+				// tag, so GetSelectedNodeKind reports None for them.
+				AddActionNode(exchangeNode, task, iconIndex, StatusCodes.CodeSet06.Task);
+			}
+
+			if (exchangeNode.Nodes.Count == 0)
+			{
+				// Placeholder shown when every task was blank or filtered out; it is untagged so
+				// selecting it reports kind None.
+				AddActionNode(exchangeNode, Resources.LicenseExpired, (int)StatusCodes.CodeSet06.Expired, StatusCodes.CodeSet06.None);
+			}
+
+			exchangeNode.ExpandAll();
+			// TopNode is the first visible node of the whole tree, not necessarily this group's
+			// header; if settings were added first, the selection lands there instead.
+			treeView.SelectedNode = exchangeNode.TreeView.TopNode;
+			treeView.SelectedNode.EnsureVisible();
+		}
+
+
+		private delegate void PopulateSettingsCallback(HashSet<string> availableSettings, bool isGpoLicensed);
+		internal void PopulateSettings(HashSet<string> availableSettings, bool isGpoLicensed)
+		{
+			if (InvokeRequired)
+			{
+				BeginInvoke(new PopulateSettingsCallback(PopulateSettings), new object[] { availableSettings, isGpoLicensed });
+				return;
+			}
+
+			if (availableSettings == null || availableSettings.Count == 0)
+				return;
+
+			var settingsNode = treeView.Nodes.Add(Resources.Settings, Resources.Settings, (int)StatusCodes.CodeSet06.None);
+
+			foreach (var setting in availableSettings)
+			{
+				if (string.IsNullOrWhiteSpace(setting))
+					continue;
+
+				if (EncryptionHelper.Decrypt(isGpoLicensed, Resources.Access_Gem, setting) == GroupPolicySettings.None)
+					continue;
+
+				int iconIndex = (int)StatusCodes.CodeSet06.None;
+
+				if (setting.StartsWith(Resources.SettingO))
+					iconIndex = (int)StatusCodes.CodeSet06.AddItem;
+				else if (setting.StartsWith(Resources.SettingP))
+					iconIndex = (int)StatusCodes.CodeSet06.Certificate;
+				else if (setting.StartsWith(Resources.SettingX))
+					iconIndex = (int)StatusCodes.CodeSet06.Features;
+				else if (setting.StartsWith(Resources.SettingC))
+					iconIndex = (int)StatusCodes.CodeSet06.TransportRule;
+				else if (setting.StartsWith(Resources.SettingR))
+					iconIndex = (int)StatusCodes.CodeSet06.RemoveItem;
+				else if (setting.StartsWith(Resources.SettingJ))
+					iconIndex = (int)StatusCodes.CodeSet06.Role;
+				else if (setting.StartsWith(Resources.SettingG))
+					iconIndex = (int)StatusCodes.CodeSet06.Group;
+				else if (setting.StartsWith(Resources.SettingL))
+					iconIndex = (int)StatusCodes.CodeSet06.InboxRule;
+				else if (setting.StartsWith(Resources.SettingA))
+					iconIndex = (int)StatusCodes.CodeSet06.Manage;
+
+				// Settings are passed kind None, so AddActionNode attaches no tag and selection
+				// cannot tell a setting apart from a placeholder by kind.
+				AddActionNode(settingsNode, setting, iconIndex, StatusCodes.CodeSet06.None);
+			}
+
+			if (settingsNode.Nodes.Count == 0)
+			{
+				AddActionNode(settingsNode, Resources.NoSettings, (int)StatusCodes.CodeSet06.Expired, StatusCodes.CodeSet06.None);
+			}
+
+			settingsNode.ExpandAll();
+			// SelectedNode is only set by PopulateTasks; if tasks were never populated or returned
+			// early, SelectedNode may be null here and this call throws.
+			treeView.SelectedNode.EnsureVisible();
+		}
+		#endregion
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+
+			if (disposing)
+			{
+				if (components != null)
+				{
+					components.Dispose();
+				}
+			}
+
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SettingsTreeControl));
+			this.treeView = new System.Windows.Forms.TreeView();
+			this.imageList = new System.Windows.Forms.ImageList(this.components);
+			this.SuspendLayout();
+			// 
+			// treeView
+			// 
+			this.treeView.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.treeView.HideSelection = false;
+			this.treeView.ImageIndex = 0;
+			this.treeView.ImageList = this.imageList;
+			this.treeView.Location = new System.Drawing.Point(0, 0);
+			this.treeView.Name = "treeView1";
+			this.treeView.SelectedImageIndex = 0;
+			this.treeView.Size = new System.Drawing.Size(208, 608);
+			this.treeView.TabIndex = 0;
+			this.treeView.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.TreeView_AfterSelect);
+			this.treeView.Click += new System.EventHandler(this.TreeView_Click);
+			// 
+			// imageList
+			// 
+			this.imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("treeView1.ImageList.ImageStream")));
+			this.imageList.TransparentColor = System.Drawing.Color.Transparent;
+			this.imageList.Images.SetKeyName(0, "Computer_locked.png");
+			this.imageList.Images.SetKeyName(1, "User_Add.png");
+			this.imageList.Images.SetKeyName(2, "folder_open.png");
+			this.imageList.Images.SetKeyName(3, "application_form_magnify.png");
+			this.imageList.Images.SetKeyName(4, "Cube_blue.png");
+			this.imageList.Images.SetKeyName(5, "Notepad_refresh.png");
+			this.imageList.Images.SetKeyName(6, "Server_new.png");
+			this.imageList.Images.SetKeyName(7, "Add_Gem.png");
+			this.imageList.Images.SetKeyName(8, "Add_Server.png");
+			this.imageList.Images.SetKeyName(9, "Mail_Search.png");
+			this.imageList.Images.SetKeyName(10, "Group_Edit.png");
+			this.imageList.Images.SetKeyName(11, "Group_Add.png");
+			this.imageList.Images.SetKeyName(12, "Email_Link.png");
+			this.imageList.Images.SetKeyName(13, "Chart_Bar.png");
+			this.imageList.Images.SetKeyName(14, "flag_blue.png");
+			this.imageList.Images.SetKeyName(15, "shield.png");
+			this.imageList.Images.SetKeyName(16, "folder_open.png");
+			this.imageList.Images.SetKeyName(17, "Delete.png");
+			this.imageList.Images.SetKeyName(18, "arrow_redo.png");
+			this.imageList.Images.SetKeyName(19, "Lock_Key.png");
+			this.imageList.Images.SetKeyName(20, "calendar_add.png");
+			this.imageList.Images.SetKeyName(21, "user_gray.png");
+			this.imageList.Images.SetKeyName(22, "User_Gray.png");
+			this.imageList.Images.SetKeyName(23, "calendar_add.png");
+			this.imageList.Images.SetKeyName(24, "calendar_edit.png");
+			this.imageList.Images.SetKeyName(25, "Server_New.png");
+			this.imageList.Images.SetKeyName(26, "Server_Preferences.png");
+			this.imageList.Images.SetKeyName(27, "media_eject.png");
+			this.imageList.Images.SetKeyName(28, "User_Information.png");
+			this.imageList.Images.SetKeyName(29, "user_error.png");
+			this.imageList.Images.SetKeyName(30, "User_Add_3.png");
+			this.imageList.Images.SetKeyName(31, "image31.png");
+			this.imageList.Images.SetKeyName(32, "image32.png");
+			this.imageList.Images.SetKeyName(33, "image33.png");
+			this.imageList.Images.SetKeyName(34, "image34.png");
+			this.imageList.Images.SetKeyName(35, "image35.png");
+			this.imageList.Images.SetKeyName(36, "image36.png");
+			this.imageList.Images.SetKeyName(37, "image37.png");
+			// 
+			// SettingsTreeControl
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.treeView);
+			this.Name = "TreeView";
+			this.Size = new System.Drawing.Size(208, 608);
+			this.ResumeLayout(false);
+		}
+		#endregion
+
+		private void TreeView_AfterSelect(object sender, TreeViewEventArgs e)
+		{
+			if(NodeSelected != null)
+			{
+				// Raised for every selection change, including the one made programmatically at
+				// the end of PopulateTasks.
+				NodeSelected(this, GetSelectedNodeName(), GetSelectedNodeKind());
+			}
+		}
+
+		/// <summary>
+		/// Returns None when nothing is selected or the selected node has no NodeTag.
+		/// </summary>
+		internal StatusCodes.CodeSet06 GetSelectedNodeKind()
+		{
+			NodeTag node = GetSelectedNodeTag();
+
+			if (node != null)
+				return node.Kind;
+
+			return StatusCodes.CodeSet06.None;
+		}
+
+		/// <summary>
+		/// Returns null when nothing is selected; the node text is the raw task or setting string,
+		/// or a placeholder text.
+		/// </summary>
+		internal string GetSelectedNodeName()
+		{
+			if (treeView.SelectedNode != null)
+			{
+				return treeView.SelectedNode.Text;
+			}
+
+			return null;
+		}
+
+		#region Add Nodes
+		/// <summary>
+		/// Returns null without adding anything when parentNode is null. The same index is used for
+		/// the normal and selected image so the icon does not change on selection.
+		/// </summary>
+		private static TreeNode AddActionNode(TreeNode parentNode, string actionName,
+			int imageIndex, StatusCodes.CodeSet06 nodeType)
+		{
+			if (parentNode == null)
+			{
+				return null;
+			}
+
+			// Create sub node
+			var node = parentNode.Nodes.Add(actionName);
+
+			// Set node image
+			node.SelectedImageIndex = imageIndex;
+			node.ImageIndex = imageIndex;
+
+			// Set node type
+			if (nodeType != StatusCodes.CodeSet06.None)
+			{
+				node.Tag = new NodeTag { Kind = nodeType };
+			}
+
+			return node;
+		}
+		#endregion
+
+		private sealed class NodeTag
+		{
+			private StatusCodes.CodeSet06 kind;
+
+			internal StatusCodes.CodeSet06 Kind
+			{
+				get { return kind; }
+				set { kind = value; }
+			}
+		}
+
+		#region Events
+		private SettingsTreeControl.NodeTag GetSelectedNodeTag()
+		{
+
+			if (treeView.SelectedNode == null)
+			{
+				return null;
+			}
+
+			var retval = treeView.SelectedNode;
+
+			if (retval.Tag is NodeTag)
+				return retval.Tag as NodeTag;
+
+			return null;
+		}
+
+		private void TreeView_Click(object sender, EventArgs e)
+		{
+			// Clicked is invoked without a null check, so a click before a handler is assigned
+			// throws.
+			Clicked(sender, e);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,7 @@
+namespace App.Dialogs
+{
+    internal sealed class ValueHolderA
+    {
+        protected internal static readonly ValueHolderA DefaultInstance;
+    }
+}
