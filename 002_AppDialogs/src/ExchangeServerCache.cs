@@ -100,7 +100,7 @@ namespace App.Dialogs
             try
             {
                 ExchangeServerCache.servers.Clear();
-                CmdletCommand command = new CmdletCommand("Get-ExchangeServer", null, null, ExchangeVersions.EXMS);
+                CmdletCommand command = new CmdletCommand("Get-ExchangeServer", null, null, ExchangeVersions.All);
                 ExchangeServerCache.ExecuteCommand(command);
                 if (ExchangeServerCache.executor != null)
                 {

@@ -111,7 +111,7 @@ namespace App.Dialogs
                     var exchangeVersion = ExchangeHelpers.GetDefaultExchangeVersion();
                     // From E2010 on, with show-all checked, the task parameter becomes "*" and the
                     // selected task is ignored.
-                    if (exchangeVersion >= ExchangeVersions.E2010 && view.cbShowAllTasks.Checked)
+                    if (exchangeVersion >= ExchangeVersions.Exchange2010 && view.cbShowAllTasks.Checked)
                     {
                         value = "*";
                     }
@@ -138,7 +138,7 @@ namespace App.Dialogs
                         if (view.rbExchangeRoles.Checked || view.rbManagementRoles.Checked)
                         {
                             var roleTokens = view.cbRole.SelectedItem.ToString().Split(new[] { ' ' });
-                            if (exchangeVersion >= ExchangeVersions.E2010 && view.cbShowAllTasks.Checked)
+                            if (exchangeVersion >= ExchangeVersions.Exchange2010 && view.cbShowAllTasks.Checked)
                             {
                                 value = "*";
                             }
@@ -239,7 +239,7 @@ namespace App.Dialogs
             var versionTokens = cbExchangeVersion.SelectedItem.ToString().Split(new[] { ' ' });
             var version = versionTokens[cbExchangeVersion.SelectedIndex];
             // For E2007 and E2003 the task combo is disabled, but it is still filled below.
-            if (version == ExchangeVersions.E2007.ToString() || string.Equals(version, ExchangeVersions.E2003.ToString()))
+            if (version == ExchangeVersions.Exchange2007.ToString() || string.Equals(version, ExchangeVersions.Exchange2003.ToString()))
             {
                 cbTaskName.Enabled = false;
             }

@@ -224,7 +224,7 @@ using System.Windows.Forms;
                 {
                     // A fresh command for each mailbox, so parameter values entered in one dialog
                     // never carry over to the next mailbox.
-                    currentCommand = new CmdletCommand(string.Empty, StringPool.ReadString(15451), StringPool.ReadString(15451), ExchangeVersions.Online);
+                    currentCommand = new CmdletCommand(string.Empty, StringPool.ReadString(15451), StringPool.ReadString(15451), ExchangeVersions.Office365);
                     System.Windows.Forms.DialogResult result = ExchangeDialogs.ShowConnectionDialog(currentCommand, this, item.Text, connection, exchangeHost);
 
                     switch (result)

@@ -166,7 +166,7 @@ namespace App.Dialogs
       // The command is invoked only on a connected session. The returned objects are not used.
       if (powerShell.IsConnected)
       {
-        var command = CmdletCommand.Create(StringPool.ReadString(1163), "Get-MailboxFolderStatistics", "Get-MailboxFolderStatistics", ExchangeVersions.Default);
+        var command = CmdletCommand.Create(StringPool.ReadString(1163), "Get-MailboxFolderStatistics", "Get-MailboxFolderStatistics", ExchangeVersions.All);
         Collection<PSObject> result = powerShell.Invoke(command, false);
       }
     }

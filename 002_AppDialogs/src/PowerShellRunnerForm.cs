@@ -138,7 +138,7 @@ namespace App.Dialogs
                 this.detailsGroupBox.Tag.ToString(),
                 LordeTro.Shared.Domain.ParameterNames.Identity,
                 LordeTro.Shared.Domain.ParameterNames.Identity,
-                LordeTro.Shared.Domain.ExchangeVersions.Manage);
+                LordeTro.Shared.Domain.ExchangeVersions.All);
 
             // Any exception is caught in ExecuteCommand, so the group box is always re-enabled
             // below.

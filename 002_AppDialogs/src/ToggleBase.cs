@@ -1,0 +1,9 @@
+namespace App.Dialogs
+{
+	/// <summary>
+	/// Base of the on/off holders (ToggleHolder).
+	/// </summary>
+	internal abstract class ToggleBase
+	{
+	}
+}
