@@ -1,0 +1,335 @@
+// Obfuscator proxies of group 1 that reach project types not built yet (UiResources, ExchangeObjectFields, PowerShellExecutor, ...).
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Drawing;
+using Infrastructure.Util;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.ExchangeTasks.Models.RulesWizard;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Models.ObjectSearchers;
+using LordeTro.Shared.Domain.PowerShell;
+using LordeTro.Shared.Infrastructure;
+
+namespace App.Dialogs
+{
+    internal sealed class AmberDeltaSingleton
+    {
+        internal static string Call()
+        {
+            return UiResources.MESSAGE_RUN_TASK;
+        }
+    }
+
+    internal sealed class CommandRunner
+    {
+        internal static System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> Call(PowerShellExecutor executor, CmdletCommand command)
+        {
+            return executor.Execute(command);
+        }
+    }
+
+    internal sealed class ConnectionValueHolder
+    {
+        internal static void Invoke(ExchangeConnection connection, string userName)
+        {
+            connection.UserName = userName;
+        }
+    }
+
+    internal sealed class DialogTitleProvider
+    {
+        internal static string Call()
+        {
+            return global::App.Properties.Resources.InvalidAddressQuestion;
+        }
+    }
+
+    internal sealed class Epidote
+    {
+        internal static string cc58eebaa5e4194fbb7a31889f8467fab(IPropertySheetControl propertySheetControl)
+        {
+            return propertySheetControl.DisplayName;
+        }
+    }
+
+    internal sealed class FernIsletSingleton
+    {
+        internal static void Invoke(Logger logger, Exception exception, string message, EventSeverity severity, bool value1, bool value2, int value3)
+        {
+            logger.LogException(exception, message, severity, value1, value2, value3);
+        }
+    }
+
+    internal sealed class Holder06
+    {
+        internal static string GetValue()
+        {
+            return UiResources.OPERATION_STATUS_SKIPPED_USER;
+        }
+    }
+
+    internal sealed class Holder120
+    {
+        internal static string Invoke()
+        {
+            return UiResources.MAILBOX_FEATURE_DESCRIPTION_MAPI;
+        }
+    }
+
+    internal sealed class Holder98
+    {
+        internal static void Invoke(ExchangeObjectFields exchangeObject, StatusCodes.CodeSet02 status)
+        {
+            exchangeObject.ExObjectRunStatus = status;
+        }
+    }
+
+    internal sealed class HollowAnchorSingleton
+    {
+        internal static string Get()
+        {
+            return UiResources.EXCH_MAIL_ENABLED_USER;
+        }
+    }
+
+    internal sealed class InstanceHolder0023
+    {
+        internal static string Get()
+        {
+            return UiResources.EXCH_MAIL_ENABLED_GROUP;
+        }
+    }
+
+    internal sealed class InstanceHolder0203
+    {
+        internal static Image Invoke()
+        {
+            return UiResources.Disable;
+        }
+    }
+
+    internal sealed class InstanceHolder041
+    {
+        internal static bool Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
+        {
+            return settings.AutoCheckNewVersions;
+        }
+    }
+
+    internal sealed class InstanceHolder051
+    {
+        internal static StringCollection Invoke(PowerShellSearcher searcher)
+        {
+            return searcher.Properties;
+        }
+    }
+
+    internal sealed class InstanceHolder0632
+    {
+        internal static ExchangeVersions Invoke(IExchangeObject exchangeObject)
+        {
+            return exchangeObject.ServerVersion;
+        }
+    }
+
+    internal sealed class InstanceHolder1274
+    {
+        internal static bool Invoke(ExchangeObjectFields exchangeObject)
+        {
+            return exchangeObject.ExRemovedObject;
+        }
+    }
+
+    internal sealed class InstanceHolder1334
+    {
+        internal static string Call()
+        {
+            return UiResources.SMTP_PRIMARY_PREFIX;
+        }
+    }
+
+    internal sealed class InstanceHolder135
+    {
+        internal static string Call()
+        {
+            return RuleAttributes.Attribute4;
+        }
+    }
+
+    internal sealed class InstanceHolder86
+    {
+        internal static string Invoke(IExchangeObject exchangeObject, string propertyName)
+        {
+            return exchangeObject.GetProperty(propertyName);
+        }
+    }
+
+    internal sealed class InstanceHolder99
+    {
+        internal static string Call()
+        {
+            return RuleAttributes.Attribute16;
+        }
+    }
+
+    internal sealed class KestrelMarker
+    {
+        internal static void Invoke(ExchangeConnection connection, string password)
+        {
+            connection.Password = password;
+        }
+    }
+
+    internal sealed class Latch
+    {
+        internal static void Invoke(DynamicGroupRuleViewItem viewItem, DynamicGroupRuleCondition condition)
+        {
+            viewItem.dataRule = condition;
+        }
+    }
+
+    internal sealed class LazyStoreHolder
+    {
+        internal static void Invoke(ExchangeObjectFields exchangeObject, string id)
+        {
+            exchangeObject.Id = id;
+        }
+    }
+
+    internal sealed class NectarToken
+    {
+        internal static string GetValue()
+        {
+            return UiResources.MAIN_TITLE_OBJ_SUCCESS;
+        }
+    }
+
+    internal sealed class ParentPageChangedNotifier
+    {
+        internal static void Invoke(IPropertyPage propertyPage, bool dirty)
+        {
+            propertyPage.Dirty = dirty;
+        }
+    }
+
+    internal sealed class QuarryMarker
+    {
+        internal static void Invoke(PowerShellExecutor executor, string serverName, string userName, string password)
+        {
+            executor.Connect(serverName, userName, password);
+        }
+    }
+
+    internal sealed class Rue
+    {
+        internal static string Call()
+        {
+            return UiResources.SUCCESS;
+        }
+    }
+
+    internal sealed class SharedHolder029
+    {
+        internal static void Invoke(Logger logger, bool enabled)
+        {
+            logger.Enabled = enabled;
+        }
+    }
+
+    internal sealed class SharedHolder045
+    {
+        internal static IEnumerable<string> Invoke(IExchangeConnection connection, string instanceId)
+        {
+            return connection.GetErrors(instanceId);
+        }
+    }
+
+    internal sealed class SharedHolder126
+    {
+        internal static string Invoke(IExchangeObject exchangeObject)
+        {
+            return exchangeObject.DisplayName;
+        }
+    }
+
+    internal sealed class SharedHolder140
+    {
+        internal static EventSeverity Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
+        {
+            return settings.LoggingLevel;
+        }
+    }
+
+    internal sealed class Singleton134
+    {
+        internal static Image Invoke()
+        {
+            return UiResources.ExchangeTasks365Logo;
+        }
+    }
+
+    internal sealed class Singleton86
+    {
+        internal static string Call()
+        {
+            return global::ExchangeTasks365.Properties.Resources.RefreshIntervalFormat;
+        }
+    }
+
+    internal sealed class SingletonHolder01
+    {
+        internal static string GetValue()
+        {
+            return UiResources.OPERATION_STATUS_SKIPPED_NA;
+        }
+    }
+
+    internal sealed class SingletonHolder065
+    {
+        internal static Image Get()
+        {
+            return UiResources.Connection_Active;
+        }
+    }
+
+    internal sealed class SingletonHolder108
+    {
+        internal static string Invoke(ExchangeObjectFields exchangeObject)
+        {
+            return exchangeObject.FriendlyName;
+        }
+    }
+
+    internal sealed class SingletonHolder332
+    {
+        internal static void Invoke(ExchangeObjectFields exchangeObject, ExchangeVersions version)
+        {
+            exchangeObject.ServerVersion = version;
+        }
+    }
+
+    internal sealed class SingletonHolder712
+    {
+        internal static string Call(bool useOnline, string key, string value)
+        {
+            return RegistrySettings.GetString(useOnline, key, value);
+        }
+    }
+
+    internal sealed class TrailerToken
+    {
+        internal static string GetTitle()
+        {
+            return UiResources.PRODUCT_DISPLAY_NAME;
+        }
+    }
+
+    internal sealed class Willow
+    {
+        internal static bool Invoke(SearchFolderNode node)
+        {
+            return node.SearchNode;
+        }
+    }
+}
