@@ -1,0 +1,233 @@
+// Obfuscator proxies of group 2 that need project types not built yet (left out of the build until they are).
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Drawing;
+using System.Management.Automation;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.ExchangeTasksNew.Properties;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Interfaces;
+using LordeTro.Shared.Domain.Models.ObjectSearchers;
+using LordeTro.Shared.Domain.PowerShell;
+using LordeTro.Shared.Infrastructure;
+using LordeTro.Shared.Infrastructure.Interfaces;
+using LordeTro.Shared.Infrastructure.Models;
+
+namespace App.Dialogs
+{
+	internal sealed class CoreRegistryHolder
+	{
+		internal static Logger Call() => Logger.Instance;
+	}
+
+	internal sealed class DefaultAnchorProvider
+	{
+		internal static Image Call() => App.Properties.Resources.ErrorIcon;
+	}
+
+	internal sealed class DefaultQueueHolder
+	{
+		internal static string Invoke() => UiResources.BUTTON_TEXT_DISABLED;
+	}
+
+	internal sealed class EagerCedarSingleton
+	{
+		internal static string Call() => UiResources.MESSAGE_STOP;
+	}
+
+	internal sealed class Fern
+	{
+		internal static IObjectSearcher Invoke(IExchangeConnection connection, IEnumerable<RecipientType> types) => connection.GetSearcherExchangeObjectTypes(types);
+	}
+
+	internal sealed class Gorse
+	{
+		internal static IDictionary<string, CmdletParameter> Invoke(CmdletCommand command) => command.Parameters;
+	}
+
+	internal sealed class Holder122
+	{
+		internal static string Call() => UiResources.MESSAGE_ERROR;
+	}
+
+	internal sealed class Holder45
+	{
+		internal static string Get() => UiResources.EXCH_MAIL_ENABLED_GROUP;
+	}
+
+	internal sealed class Holder50
+	{
+		internal static string Call() => UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM10;
+	}
+
+	internal sealed class Holder67
+	{
+		internal static string Invoke() => UiResources.MAILBOX_FEATURE_DESCRIPTION_IMAP;
+	}
+
+	internal sealed class Holder83
+	{
+		internal static Collection<PSObject> Invoke(PowerShellExecutor executor, CmdletCommand command, bool checkConnection) => executor.Execute(command, checkConnection);
+	}
+
+	internal sealed class HollowLedgeSingleton
+	{
+		internal static void Invoke(CmdletCommand command, ExchangeVersions version) => command.ExchangeVersion = version;
+	}
+
+	internal sealed class InstanceHolder018
+	{
+		internal static bool Invoke(PowerShellExecutor executor) => executor.IsLocalDomain;
+	}
+
+	internal sealed class InstanceHolder079
+	{
+		internal static Version cc58eebaa5e4194fbb7a31889f8467fab(ProductInfo productInfo) => productInfo.Version;
+	}
+
+	internal sealed class InstanceHolder1032
+	{
+		internal static Image Invoke() => UiResources.Enable;
+	}
+
+	internal sealed class InstanceHolder1043
+	{
+		internal static string Call() => UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM1;
+	}
+
+	internal sealed class InstanceHolder1073
+	{
+		internal static Settings InvokeStatic() => Settings.Default;
+	}
+
+	internal sealed class InstanceHolder120
+	{
+		internal static RecipientTypeDetails Invoke(ExchangeObjectFields exchangeObject) => exchangeObject.RecipientTypeDetails;
+	}
+
+	internal sealed class InstanceHolder1213
+	{
+		internal static string Invoke(ProductInfo productInfo) => productInfo.FeatureDescription;
+	}
+
+	internal sealed class InstanceHolder13
+	{
+		internal static string Call() => UiResources.LOG_FILE;
+	}
+
+	internal sealed class InstanceHolder14
+	{
+		internal static string GetValue() => UiResources.OPERATION_STATUS_SUCCESS;
+	}
+
+	internal sealed class InstanceHolder1463
+	{
+		internal static string GetValue() => UiResources.PURCHASE_URL;
+	}
+
+	internal sealed class InstanceHolder30
+	{
+		internal static void Invoke(ExchangeObjectFields exchangeObject, string identity) => exchangeObject.ExObjectIdentity = identity;
+	}
+
+	internal sealed class InstanceHolder92
+	{
+		internal static bool Invoke(IExchangeConnection connection) => connection.IsExchangeOnline;
+	}
+
+	internal sealed class IvoryGroveSingleton
+	{
+		internal static string Call() => UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM7;
+	}
+
+	internal sealed class JadeForgeSingleton
+	{
+		internal static string Invoke() => UiResources.BUTTON_TEXT_ENABLED;
+	}
+
+	internal sealed class KeyToken
+	{
+		internal static string GetValue() => UiResources.MAIN_TITLE_OBJ_SKIPPED_BY_USER;
+	}
+
+	internal sealed class LinkMarker
+	{
+		internal static IEnumerable<IObjectSearchResult> Invoke(PowerShellSearcher searcher) => searcher.Search();
+	}
+
+	internal sealed class MailboxNameProvider
+	{
+		internal static string Invoke() => UiResources.EXCH_GET_DISCONNECTED_MAILBOXES_DATABASE;
+	}
+
+	internal sealed class MarbleToken
+	{
+		internal static Image InvokeStatic() => UiResources.Connection_Disabled;
+	}
+
+	internal sealed class NoticeHolder
+	{
+		internal static void InvokeStatic(IUserInteraction userInteraction, ProductInfo productInfo, bool value) => userInteraction.ShowHomepage(productInfo, value);
+	}
+
+	internal sealed class ReservedValueHolder
+	{
+		internal static string GetValue() => UiResources.NT_AUTHORITY_NAME;
+	}
+
+	internal sealed class RowMarker
+	{
+		internal static bool Invoke(ExchangeConnection connection) => connection.IsExchangeOnline;
+	}
+
+	internal sealed class Singleton79
+	{
+		internal static string Invoke() => UiResources.MAILBOX_FEATURE_DESCRIPTION_CACHEMODE;
+	}
+
+	internal sealed class SingletonHolder037
+	{
+		internal static string Invoke() => UiResources.MAILBOX_FEATURE_DESCRIPTION_UM;
+	}
+
+	internal sealed class SingletonHolder126
+	{
+		internal static string GetValue() => UiResources.OPERATION_STATUS_SKIPPED_USER;
+	}
+
+	internal sealed class SingletonHolder146
+	{
+		internal static void Call(UserProfile profile, string databaseName) => profile.DatabaseName = databaseName;
+	}
+
+	internal sealed class SingletonHolder422
+	{
+		internal static bool Invoke(ExchangeConnection connection) => connection.IsConnected;
+	}
+
+	internal sealed class SingletonHolder542
+	{
+		internal static string Invoke(CmdletCommand command) => command.CommandText;
+	}
+
+	internal sealed class TaskMarker
+	{
+		internal static bool Invoke(PowerShellExecutor executor) => executor.IsConnected;
+	}
+
+	internal sealed class Tunnel
+	{
+		internal static IExchangeObject cab95dcb1e33a8d6b83a0e7d339e2c7f6(PropertyPageForm form) => form.RefreshObjectProperties();
+	}
+
+	internal sealed class WindowToken
+	{
+		internal static string Call() => UiResources.PARAMETERS_EXPORT_MAILBOX;
+	}
+
+	internal sealed class ca862f17f51c7096b0069577d1a5e09f5
+	{
+		internal static void cc58eebaa5e4194fbb7a31889f8467fab(IPropertySheetControl sheet) => sheet.RefreshData();
+	}
+}
