@@ -1,0 +1,343 @@
+// Obfuscator proxies of group 3 that need project types (or PowerShell stub types) not built yet.
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Drawing;
+using System.Management.Automation;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.ExchangeTasks.Models.RulesWizard;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Interfaces;
+using LordeTro.Shared.Domain.Models.ObjectSearchers;
+using LordeTro.Shared.Domain.PowerShell;
+using LordeTro.Shared.Infrastructure.Models;
+
+namespace App.Dialogs
+{
+	internal sealed class AmberGroveSingleton
+	{
+		internal static string Get()
+		{
+			return UiResources.EXCH_MAIL_ENABLED_USER;
+		}
+	}
+
+	internal sealed class CoralGroveSingleton
+	{
+		internal static IObjectSearcher Invoke(IExchangeConnection connection, RecipientType type)
+		{
+			return connection.GetSearcherExchangeObjectType(type);
+		}
+	}
+
+	internal sealed class Emitter
+	{
+		internal static T Invoke<T>(PSMemberInfoCollection<T> members, string name) where T : PSMemberInfo
+		{
+			return members[name];
+		}
+	}
+
+	internal sealed class FieldToken
+	{
+		internal static string Call()
+		{
+			return RuleAttributes.Attribute18;
+		}
+	}
+
+	internal sealed class Fluorite
+	{
+		internal static string Call()
+		{
+			return global::ExchangeTasks365.Properties.Resources.CommandSucceededMessage;
+		}
+	}
+
+	internal sealed class Granite
+	{
+		internal static string Invoke(DynamicGroupRuleCondition condition)
+		{
+			return condition.LinkKeyword;
+		}
+	}
+
+	internal sealed class Holder110
+	{
+		internal static void Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings, bool value)
+		{
+			settings.NoShowCompatibility = value;
+		}
+	}
+
+	internal sealed class Holder125
+	{
+		internal static PowerShellSearcher Call(CmdletCommand command, string connection, string filter, int maximum, StringCollection properties)
+		{
+			return new PowerShellSearcher(command, connection, filter, maximum, properties);
+		}
+	}
+
+	internal sealed class Holder26
+	{
+		internal static Image Call()
+		{
+			return UiResources.GradientBackground;
+		}
+	}
+
+	internal sealed class Holder53
+	{
+		internal static string GetValue()
+		{
+			return UiResources.MAIN_TITLE_OBJ_ERR;
+		}
+	}
+
+	internal sealed class Holder81
+	{
+		internal static string Invoke(ProductInfo product)
+		{
+			return product.ProductName;
+		}
+	}
+
+	internal sealed class HollowMarker
+	{
+		internal static void Invoke(PseTreeNode node, ExchangeConnection connection)
+		{
+			node.PseInfo = connection;
+		}
+	}
+
+	internal sealed class InstanceHolder047
+	{
+		internal static string Invoke()
+		{
+			return UiResources.GRID_TEXT_WARNING;
+		}
+	}
+
+	internal sealed class InstanceHolder104
+	{
+		internal static string Call()
+		{
+			return UiResources.EXPORT_IMPORT_FOLDER;
+		}
+	}
+
+	internal sealed class InstanceHolder117
+	{
+		internal static Image Invoke()
+		{
+			return UiResources.Mailbox;
+		}
+	}
+
+	internal sealed class InstanceHolder1263
+	{
+		internal static string Call()
+		{
+			return RuleAttributes.Attribute12;
+		}
+	}
+
+	internal sealed class InstanceHolder1342
+	{
+		internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+		{
+			return global::App.Properties.Resources.LoadingPleaseWait;
+		}
+	}
+
+	internal sealed class InstanceHolder45
+	{
+		internal static string Invoke(ExchangeObjectFields fields)
+		{
+			return fields.DisplayName;
+		}
+	}
+
+	internal sealed class IvoryIsletSingleton
+	{
+		internal static string Invoke(ExchangeConnection connection)
+		{
+			return connection.Id;
+		}
+	}
+
+	internal sealed class JadeDeltaSingleton
+	{
+		internal static string Call()
+		{
+			return RuleAttributes.Attribute6;
+		}
+	}
+
+	internal sealed class Jetty
+	{
+		internal static int Invoke(DynamicGroupRuleCondition condition)
+		{
+			return condition.LinkStart;
+		}
+	}
+
+	internal sealed class Kermesite
+	{
+		internal static string Get()
+		{
+			return UiResources.MESSAGE_COMPATIBILITY_WARNING;
+		}
+	}
+
+	internal sealed class Keystone
+	{
+		internal static void Invoke(ExchangeObjectFields fields, bool value)
+		{
+			fields.ExObjectIsMobileClient = value;
+		}
+	}
+
+	internal sealed class MainCacheHolder
+	{
+		internal static void Call(UserProfile profile, string value)
+		{
+			profile.DisplayName = value;
+		}
+	}
+
+	internal sealed class ObjectClassMapper
+	{
+		internal static ObjectClasses Invoke(RecipientType type)
+		{
+			return (ObjectClasses)type;
+		}
+	}
+
+	internal sealed class Opal
+	{
+		internal static int Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
+		{
+			return settings.RefreshInterval;
+		}
+	}
+
+	internal sealed class ProfileFieldSetter
+	{
+		internal static void Call(UserProfile profile, string value)
+		{
+			profile.DatabaseName = value;
+		}
+	}
+
+	internal sealed class SettingsValueHolder
+	{
+		internal static int Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
+		{
+			return settings.MainWindowSplitter;
+		}
+	}
+
+	internal sealed class SharedHolder050
+	{
+		internal static string Invoke(ExchangeConnection connection)
+		{
+			return connection.Password;
+		}
+	}
+
+	internal sealed class SharedHolder148
+	{
+		internal static bool Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
+		{
+			return settings.NoShowCompatibility;
+		}
+	}
+
+	internal sealed class Singleton37
+	{
+		internal static void Invoke(ExchangeConnection connection, bool value)
+		{
+			connection.AutoConnection = value;
+		}
+	}
+
+	internal sealed class Singleton89
+	{
+		internal static string Invoke()
+		{
+			return UiResources.MAILBOX_FEATURE_DESCRIPTION_POP;
+		}
+	}
+
+	internal sealed class SingletonHolder038
+	{
+		internal static Size Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
+		{
+			return settings.MainWindowSize;
+		}
+	}
+
+	internal sealed class SingletonHolder078
+	{
+		internal static string Invoke()
+		{
+			return UiResources.EXCH_GET_MAILBOX;
+		}
+	}
+
+	internal sealed class SingletonHolder100
+	{
+		internal static string Invoke()
+		{
+			return UiResources.MAILBOX_FEATURE_DESCRIPTION_UM;
+		}
+	}
+
+	internal sealed class SingletonHolder139
+	{
+		internal static IEnumerable<object> Invoke(PowerShellExecutor executor)
+		{
+			return executor.Errors;
+		}
+	}
+
+	internal sealed class SingletonHolder35
+	{
+		internal static string Call()
+		{
+			return RuleAttributes.Attribute14;
+		}
+	}
+
+	internal sealed class SingletonHolder372
+	{
+		internal static string GetValue()
+		{
+			return UiResources.RESERVED_RECIPIENT;
+		}
+	}
+
+	internal sealed class SingletonHolder692
+	{
+		internal static RecipientType Invoke(ExchangeObjectFields fields)
+		{
+			return fields.RecipientDisplayType;
+		}
+	}
+
+	internal sealed class SingletonHolder87
+	{
+		internal static void Invoke(ExchangeConnection connection, bool value)
+		{
+			connection.IsConnected = value;
+		}
+	}
+
+	internal sealed class TaskResultApplier
+	{
+		internal static void Invoke(ExchangeConnection connection, List<string> names)
+		{
+			connection.DomainsList = names;
+		}
+	}
+}
