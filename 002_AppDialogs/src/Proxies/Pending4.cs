@@ -1,0 +1,442 @@
+// Obfuscator proxies of group 4 that need project types not built yet.
+using System.Collections.Generic;
+using System.Drawing;
+using System.Management.Automation;
+using System.Security;
+using System.Windows.Forms;
+using LordeTro.ExchangeTasks;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.ExchangeTasks.Models.RulesWizard;
+using LordeTro.ExchangeTasksNew.Classes;
+using LordeTro.ExchangeTasksNew.Properties;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Interfaces;
+using LordeTro.Shared.Domain.PowerShell;
+
+namespace App.Dialogs
+{
+	// Resource texts and images.
+
+	internal sealed class DefaultPoolHolder
+	{
+		internal static Icon Call()
+		{
+			return App.Properties.Resources.ApplicationIcon;
+		}
+	}
+
+	internal sealed class Icon2
+	{
+		internal static Icon Call()
+		{
+			return App.Properties.Resources.ApplicationIcon;
+		}
+	}
+
+	internal sealed class Harness
+	{
+		internal static Image Call()
+		{
+			return UiResources.Symbol_Information_2;
+		}
+	}
+
+	internal sealed class Singleton96
+	{
+		internal static Image Invoke()
+		{
+			return UiResources.Required;
+		}
+	}
+
+	internal sealed class Holder44
+	{
+		internal static string Call()
+		{
+			return UiResources.PRODUCT_DISPLAY_NAME;
+		}
+	}
+
+	internal sealed class GlobalLedgerHolder
+	{
+		internal static string Get()
+		{
+			return UiResources.EXCH_NOT_RECIPIENT;
+		}
+	}
+
+	internal sealed class LazyPoolHolder
+	{
+		internal static string Get()
+		{
+			return UiResources.EXCH_MAIL_ENABLED_USER;
+		}
+	}
+
+	internal sealed class SingletonHolder043
+	{
+		internal static string Get()
+		{
+			return UiResources.EXCH_MAIL_ENABLED_CONTACT;
+		}
+	}
+
+	internal sealed class YardToken
+	{
+		internal static string Get()
+		{
+			return UiResources.CONNECTED;
+		}
+	}
+
+	internal sealed class InstanceHolder1083
+	{
+		internal static string InvokeStatic()
+		{
+			return UiResources.NOT_CONNECTED;
+		}
+	}
+
+	internal sealed class LazyTableHolder
+	{
+		internal static string Invoke()
+		{
+			return UiResources.TEXT_READING_OBJECTS;
+		}
+	}
+
+	internal sealed class Singleton21
+	{
+		internal static string Invoke()
+		{
+			return UiResources.TEXT_LOADED_OBJECTS;
+		}
+	}
+
+	internal sealed class Singleton46
+	{
+		internal static string Invoke()
+		{
+			return UiResources.MAIN_RUNNING_TASK;
+		}
+	}
+
+	internal sealed class Mast
+	{
+		internal static string GetValue()
+		{
+			return UiResources.OPERATION_STATUS_SUCCESS;
+		}
+	}
+
+	internal sealed class SingletonHolder018
+	{
+		internal static string Invoke()
+		{
+			return UiResources.PARAMETERS_CREATE_MAILBOX;
+		}
+	}
+
+	internal sealed class ExchangeTaskOptionsProvider
+	{
+		internal static string Get()
+		{
+			return UiResources.TASKS_CONTROL_TITLE_SETTINGS;
+		}
+	}
+
+	// Condition names of the dynamic group rule wizard, in the order DynamicGroupRuleForm
+	// registers them (department, company, state, custom attributes 1 to 15).
+
+	internal sealed class Holder99
+	{
+		internal static string Call()
+		{
+			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM2;
+		}
+	}
+
+	internal sealed class ConditionSourceHolder
+	{
+		internal static string Call()
+		{
+			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM4;
+		}
+	}
+
+	internal sealed class ValueHolder7
+	{
+		internal static string Call()
+		{
+			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM4;
+		}
+	}
+
+	internal sealed class SingletonHolder059
+	{
+		internal static string Call()
+		{
+			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM7;
+		}
+	}
+
+	internal sealed class InstanceHolder21
+	{
+		internal static string Call()
+		{
+			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM12;
+		}
+	}
+
+	internal sealed class Lexer
+	{
+		internal static string Call()
+		{
+			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM14;
+		}
+	}
+
+	// Dynamic group rules.
+
+	internal sealed class InstanceHolder1232
+	{
+		internal static List<DynamicGroupRuleCondition> Invoke(DynamicGroupRule rule)
+		{
+			return rule.Fillups;
+		}
+	}
+
+	internal sealed class InstanceHolder77
+	{
+		internal static string Call(DynamicGroupRule rule)
+		{
+			return rule.Value;
+		}
+	}
+
+	internal sealed class Vanadinite
+	{
+		internal static string Invoke(DynamicGroupRuleCondition condition)
+		{
+			return condition.LinkText;
+		}
+	}
+
+	// Commands and PowerShell.
+
+	internal sealed class SingletonHolder432
+	{
+		internal static CmdletParameter Invoke(CmdletParameterCollection parameters, string name)
+		{
+			return parameters[name];
+		}
+	}
+
+	internal sealed class Holder52
+	{
+		internal static string Get(CmdletCommand command)
+		{
+			return command.Type;
+		}
+	}
+
+	internal sealed class SharedHolder083
+	{
+		internal static void Call(CmdletCommand command, string filter)
+		{
+			command.Filter = filter;
+		}
+	}
+
+	internal sealed class Delta
+	{
+		internal static void Invoke(PowerShellExecutor executor, string userName, SecureString password)
+		{
+			executor.Connect(userName, password);
+		}
+	}
+
+	internal sealed class InstanceHolder028
+	{
+		internal static PSMemberInfoCollection<PSPropertyInfo> Invoke(PSObject psObject)
+		{
+			return psObject.Properties;
+		}
+	}
+
+	// Exchange objects and search results.
+
+	internal sealed class RootRosterHolder
+	{
+		internal static string cc58eebaa5e4194fbb7a31889f8467fab(ExchangeObjectFields exchangeObject, string propertyName)
+		{
+			return exchangeObject.GetProperty(propertyName);
+		}
+	}
+
+	internal sealed class Lazulite
+	{
+		internal static string Invoke(ExchangeObjectFields exchangeObject)
+		{
+			return exchangeObject.DisplayName;
+		}
+	}
+
+	internal sealed class Observer
+	{
+		internal static bool Get(ExchangeObjectFields exchangeObject)
+		{
+			return exchangeObject.ExObjectIsOnlineExchange;
+		}
+	}
+
+	internal sealed class Ribbon
+	{
+		internal static void Call(ExchangeObjectFields exchangeObject, bool value)
+		{
+			exchangeObject.ExObjectIsOnlineExchange = value;
+		}
+	}
+
+	internal sealed class ElmToken
+	{
+		internal static bool Get(ExchangeObjectFields exchangeObject)
+		{
+			return exchangeObject.IsHiddenFromGal;
+		}
+	}
+
+	internal sealed class Singleton112
+	{
+		internal static void Invoke(ExchangeObjectFields exchangeObject, RecipientType value)
+		{
+			exchangeObject.RecipientDisplayType = value;
+		}
+	}
+
+	internal sealed class Holder113
+	{
+		internal static void Call(ExchangeObjectFields exchangeObject, int index)
+		{
+			exchangeObject.ExObjectIndex = index;
+		}
+	}
+
+	internal sealed class Kiln
+	{
+		internal static ObjectClasses Invoke(IExchangeObject exchangeObject)
+		{
+			return exchangeObject.Type;
+		}
+	}
+
+	internal sealed class LunarAnchorSingleton
+	{
+		internal static string Invoke(IObjectSearchResult result)
+		{
+			return result.ExObjectIdentity;
+		}
+	}
+
+	internal sealed class HollowGroveSingleton
+	{
+		internal static IObjectSearchResult Call(IWin32Window owner, IObjectSearcher searcher, bool multiSelect, string filter)
+		{
+			return ObjectSearchDialog.Show(owner, searcher, multiSelect, filter);
+		}
+	}
+
+	// Connections and their saved settings.
+
+	internal sealed class InstanceHolder074
+	{
+		internal static void Invoke(ExchangeConnection connection, string id)
+		{
+			connection.Id = id;
+		}
+	}
+
+	internal sealed class Holder19
+	{
+		internal static void Invoke(ExchangeConnection connection, bool value)
+		{
+			connection.SavePassword = value;
+		}
+	}
+
+	internal sealed class InstanceHolder0822
+	{
+		internal static bool Invoke(ExchangeConnection connection)
+		{
+			return connection.AutoConnection;
+		}
+	}
+
+	internal sealed class InstanceHolder46
+	{
+		internal static ConnectionsSetting InvokeStatic()
+		{
+			return ConnectionsSetting.LoadSettings();
+		}
+	}
+
+	internal sealed class PrimaryRegistryHolder
+	{
+		internal static Point Invoke(Settings settings)
+		{
+			return settings.MainWindowLocation;
+		}
+	}
+
+	internal sealed class SignetMarker
+	{
+		internal static FormWindowState Invoke(Settings settings)
+		{
+			return settings.MainWindowState;
+		}
+	}
+
+	internal sealed class SingletonHolder071
+	{
+		internal static bool Invoke(Settings settings)
+		{
+			return settings.UpdateSettings;
+		}
+	}
+
+	// Host settings (the type of IExchangeTasksHost.Settings).
+
+	internal sealed class SingletonHolder26
+	{
+		internal static bool Invoke(IExchangeTasksSettings settings, string name)
+		{
+			return settings.GetBoolean(name);
+		}
+	}
+
+	// Property pages and their sheets.
+
+	internal sealed class Timer2
+	{
+		internal static void cc58eebaa5e4194fbb7a31889f8467fab(PropertyPageForm propertyPage, string identity)
+		{
+			propertyPage.ExObjectUniqueIdentity = identity;
+		}
+	}
+
+	internal sealed class c0da3db818fafaa9513457c51b17f8f39
+	{
+		internal static bool cc58eebaa5e4194fbb7a31889f8467fab(IPropertySheetControl sheet, IEnumerable<IExchangeObject> selectedObjects, IPropertyPage parent, IExchangeTasksHost host, IExchangeConnection connection)
+		{
+			return sheet.Initialize(selectedObjects, parent, host, connection);
+		}
+	}
+
+	internal sealed class InstanceHolder1412
+	{
+		internal static NotifyResult cc58eebaa5e4194fbb7a31889f8467fab(IPropertySheetControl sheet)
+		{
+			return sheet.ApplyChanges();
+		}
+	}
+}
