@@ -1,0 +1,378 @@
+// Obfuscator proxies of group 5 that need project types not built yet.
+using System.Collections.Specialized;
+using System.Drawing;
+using System.Resources;
+using System.Security;
+using System.Windows.Forms;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.ExchangeTasksNew.Classes;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Interfaces;
+using LordeTro.Shared.Domain.PowerShell;
+using LordeTro.Shared.Infrastructure;
+using LordeTro.Shared.Infrastructure.Models;
+
+namespace App.Dialogs
+{
+    internal sealed class CmdletCommandFactory
+    {
+        internal static CmdletCommand Invoke(string identity, string name, string command, ExchangeVersions version)
+        {
+            return new CmdletCommand(identity, name, command, version);
+        }
+    }
+
+    internal sealed class Holder02
+    {
+        internal static void Invoke(PowerShellExecutor executor)
+        {
+            executor.Connect();
+        }
+    }
+
+    internal sealed class KeenHarborSingleton
+    {
+        internal static bool IsActive(PowerShellExecutor executor)
+        {
+            return executor.IsExchangeOnline;
+        }
+    }
+
+    internal sealed class SingletonHolder46
+    {
+        internal static void Invoke(PowerShellExecutor executor, CmdletCommand command, PowerShellExecutor.DataReadyEventHandler dataReady, PowerShellExecutor.DataEndEventHandler dataEnd, bool checkConnection)
+        {
+            executor.Execute(command, dataReady, dataEnd, checkConnection);
+        }
+    }
+
+    internal sealed class Holder77
+    {
+        internal static SecureString Get(string password)
+        {
+            return ExchangeHelpers.ToSecureString(password);
+        }
+    }
+
+    internal sealed class InstanceHolder1292
+    {
+        internal static CheckState Invoke(bool useRegistry64, string keyName, string valueName)
+        {
+            return ExchangeHelpers.GetPolicyValue(useRegistry64, keyName, valueName);
+        }
+    }
+
+    internal sealed class Holder78
+    {
+        internal static ConnectionsSetting InvokeStatic()
+        {
+            return new ConnectionsSetting();
+        }
+    }
+
+    internal sealed class Kaolin
+    {
+        internal static void Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings, bool value)
+        {
+            settings.UpdateSettings = value;
+        }
+    }
+
+    internal sealed class SharedHolder132
+    {
+        internal static StringCollection Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
+        {
+            return settings.FilterRetentionPolicy;
+        }
+    }
+
+    internal sealed class Singleton12
+    {
+        internal static ProductInfo Invoke(IExchangeTasksHost host)
+        {
+            return host.ProductInfo;
+        }
+    }
+
+    internal sealed class Zephyr
+    {
+        // The host's settings object; its type is whatever IExchangeTasksHost.Settings declares.
+        internal static object Invoke(IExchangeTasksHost host)
+        {
+            return host.Settings;
+        }
+    }
+
+    internal sealed class Singleton94
+    {
+        internal static void Invoke(Logger logger, string applicationName)
+        {
+            logger.ApplicationName = applicationName;
+        }
+    }
+
+    internal sealed class LoomMarker
+    {
+        internal static void Invoke(Logger logger, string eventLogName)
+        {
+            logger.EventLogName = eventLogName;
+        }
+    }
+
+    internal sealed class InstanceHolder049
+    {
+        internal static void Invoke(Logger logger, string logFile)
+        {
+            logger.LogFile = logFile;
+        }
+    }
+
+    internal sealed class InstanceHolder51
+    {
+        internal static void Invoke(Logger logger, EventSeverity level)
+        {
+            logger.LoggingLevel = level;
+        }
+    }
+
+    internal sealed class Sconce
+    {
+        internal static void Invoke(Logger logger, string message, EventSeverity severity)
+        {
+            logger.Log(message, severity);
+        }
+    }
+
+    internal sealed class SingletonHolder292
+    {
+        internal static void Invoke(Logger logger, System.Exception exception, string message)
+        {
+            logger.Error(exception, message);
+        }
+    }
+
+    internal sealed class InstanceHolder1123
+    {
+        internal static string Invoke(IExchangeObject exchangeObject)
+        {
+            return exchangeObject.Id;
+        }
+    }
+
+    internal sealed class Fluorapatite
+    {
+        // Cast to int by the callers, so the value is handed back boxed.
+        internal static object Invoke(IExchangeObject exchangeObject)
+        {
+            return exchangeObject.ExchangeObjectType;
+        }
+    }
+
+    internal sealed class ObjectNameAccessor
+    {
+        internal static string Invoke(IObjectSearchResult result)
+        {
+            return result.DisplayName;
+        }
+    }
+
+    internal sealed class CellTextSetter
+    {
+        internal static void Invoke(ExchangeObjectFields fields, string message)
+        {
+            fields.ExObjectRunErrors = message;
+        }
+    }
+
+    internal sealed class Holder128
+    {
+        internal static void Invoke(ExchangeObjectFields fields, bool removed)
+        {
+            fields.ExRemovedObject = removed;
+        }
+    }
+
+    internal sealed class SharedPoolHolder
+    {
+        internal static void Invoke(ExchangeObjectFields fields, string name)
+        {
+            fields.ExObjectName = name;
+        }
+    }
+
+    internal sealed class Singleton104
+    {
+        internal static void Invoke(ExchangeObjectFields fields, string displayType)
+        {
+            fields.ExObjectDisplayType = displayType;
+        }
+    }
+
+    internal sealed class Zeolite
+    {
+        internal static void Invoke(ExchangeObjectFields fields, RecipientTypeDetails recipientTypeDetails)
+        {
+            fields.RecipientTypeDetails = recipientTypeDetails;
+        }
+    }
+
+    internal sealed class SingletonHolder026
+    {
+        internal static bool Get(ExchangeObjectFields fields)
+        {
+            return fields.IsArchiveEnabled;
+        }
+    }
+
+    internal sealed class InstanceHolder0782
+    {
+        internal static void Call(UserProfile profile, string displayName)
+        {
+            profile.DisplayName = displayName;
+        }
+    }
+
+    internal sealed class SingletonHolder060
+    {
+        internal static void Call(UserProfile profile, string mail)
+        {
+            profile.Mail = mail;
+        }
+    }
+
+    internal sealed class SingletonHolder73
+    {
+        internal static ResourceManager GetResourceManager()
+        {
+            return UiResources.ResourceManager;
+        }
+    }
+
+    internal sealed class InstanceHolder0152
+    {
+        internal static Image Invoke()
+        {
+            return UiResources.ActiveSync;
+        }
+    }
+
+    internal sealed class CellToken
+    {
+        internal static string Call()
+        {
+            return UiResources.MESSAGE_MISSING_PARAMS;
+        }
+    }
+
+    internal sealed class Mortar
+    {
+        internal static string Call()
+        {
+            return UiResources.MESSAGE_ERROR;
+        }
+    }
+
+    internal sealed class Holder21
+    {
+        internal static string Invoke()
+        {
+            return UiResources.MESSAGE_BAD_MAILBOX_INFORMATION;
+        }
+    }
+
+    internal sealed class RootQueueHolder
+    {
+        internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        {
+            return UiResources.PROPERTIES;
+        }
+    }
+
+    internal sealed class InstanceHolder137
+    {
+        internal static string InvokeStatic()
+        {
+            return UiResources.GRID_STATUS_OBJECTS;
+        }
+    }
+
+    internal sealed class Lantern
+    {
+        internal static string Invoke()
+        {
+            return UiResources.GRID_TEXT_ERROR;
+        }
+    }
+
+    internal sealed class PrimaryRosterHolder
+    {
+        internal static string GetValue()
+        {
+            return UiResources.MAIN_TITLE_OBJ_SKIPPED_BY_USER;
+        }
+    }
+
+    internal sealed class SingletonHolder682
+    {
+        internal static string Get()
+        {
+            return UiResources.EXCH_MAILBOX_ENABLED_EQUIPMENT;
+        }
+    }
+
+    internal sealed class Cursor
+    {
+        internal static string Invoke()
+        {
+            return UiResources.MAILBOX_FEATURE_DESCRIPTION_UM;
+        }
+    }
+
+    internal sealed class Barite
+    {
+        internal static string Invoke()
+        {
+            return UiResources.MAILBOX_FEATURE_DESCRIPTION_IMAP;
+        }
+    }
+
+    internal sealed class SingletonHolder080
+    {
+        internal static string Call()
+        {
+            return UiResources.INVALID_SAM_CHARACTERS;
+        }
+    }
+
+    internal sealed class Singleton130
+    {
+        internal static string Call()
+        {
+            return UiResources.DYNAMIC_GROUP_CONDITION_COMPANY;
+        }
+    }
+
+    internal sealed class Injector
+    {
+        internal static string Call()
+        {
+            return UiResources.DYNAMIC_GROUP_CONDITION_STATE;
+        }
+    }
+
+    internal sealed class Hazel
+    {
+        internal static string Call()
+        {
+            return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM6;
+        }
+    }
+
+    internal sealed class InstanceHolder1102
+    {
+        internal static string Call()
+        {
+            return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM10;
+        }
+    }
+}

@@ -1,0 +1,523 @@
+// Obfuscator proxies of group 5 that need only .NET types or project types already built.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using LordeTro.ExchangeTasksNew.Classes;
+using LordeTro.Shared.Infrastructure.Interfaces;
+
+namespace App.Dialogs
+{
+    internal sealed class AlcoveMarker
+    {
+        internal static AssemblyName Invoke(Assembly assembly)
+        {
+            return assembly.GetName();
+        }
+    }
+
+    internal sealed class Alpha
+    {
+        internal static string Invoke(ConnectionInfo setting)
+        {
+            return setting.ServerName;
+        }
+    }
+
+    internal sealed class Enargite
+    {
+        internal static bool Invoke(ConnectionInfo setting)
+        {
+            return setting.IsExchangeOnline;
+        }
+    }
+
+    internal sealed class FiltersAccessor
+    {
+        internal static List<FilterInfo> Invoke(SearchFolderInfo folderInfo)
+        {
+            return folderInfo.Criterias;
+        }
+    }
+
+    internal sealed class CommonQueueHolder
+    {
+        internal static Brush Invoke()
+        {
+            return SystemBrushes.ControlText;
+        }
+    }
+
+    internal sealed class Tourmaline
+    {
+        internal static void Apply(Graphics graphics, string text, Font font, Brush brush, PointF point)
+        {
+            graphics.DrawString(text, font, brush, point);
+        }
+    }
+
+    internal sealed class CoralForgeSingleton
+    {
+        internal static string Call()
+        {
+            return Environment.NewLine;
+        }
+    }
+
+    internal sealed class Singleton39
+    {
+        internal static ComboBox.ObjectCollection Invoke(ComboBox comboBox)
+        {
+            return comboBox.Items;
+        }
+    }
+
+    internal sealed class CoreVaultHolder
+    {
+        internal static void Invoke(ComboBox.ObjectCollection items)
+        {
+            items.Clear();
+        }
+    }
+
+    internal sealed class Ilvaite
+    {
+        internal static void Invoke(ListBox.ObjectCollection items)
+        {
+            items.Clear();
+        }
+    }
+
+    internal sealed class Dial
+    {
+        internal static Hashtable cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        {
+            return new Hashtable();
+        }
+    }
+
+    internal sealed class FixedDirectoryHolder
+    {
+        internal static string Invoke(Control control)
+        {
+            return control.Text;
+        }
+    }
+
+    internal sealed class MainIndexHolder
+    {
+        internal static string Invoke(string value)
+        {
+            return value.Trim();
+        }
+    }
+
+    internal sealed class Holder56
+    {
+        internal static void Invoke(TextBoxBase textBox)
+        {
+            textBox.SelectAll();
+        }
+    }
+
+    internal sealed class Holder58
+    {
+        internal static string Invoke(object first, object second, object third)
+        {
+            return string.Concat(first, second, third);
+        }
+    }
+
+    internal sealed class InstanceHolder0133
+    {
+        internal static string Call(object first, object second)
+        {
+            return string.Concat(first, second);
+        }
+    }
+
+    internal sealed class InstanceHolder134
+    {
+        internal static Match Call(string input, string pattern)
+        {
+            return Regex.Match(input, pattern);
+        }
+    }
+
+    internal sealed class LazyLedgerHolder
+    {
+        internal static string Call(string path, string fileName)
+        {
+            return Path.Combine(path, fileName);
+        }
+    }
+
+    internal sealed class InstanceHolder1414
+    {
+        internal static Encoding Invoke()
+        {
+            return Encoding.UTF8;
+        }
+    }
+
+    internal sealed class Crate
+    {
+        internal static T cab95dcb1e33a8d6b83a0e7d339e2c7f6<T>(ref List<T>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+
+    internal sealed class InstanceHolder53
+    {
+        internal static T Call<T>(ref List<T>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+
+    internal sealed class InstanceHolder062
+    {
+        internal static T Invoke<T>(IEnumerator<T> enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+
+    internal sealed class InstanceHolder0282
+    {
+        internal static object Call(IEnumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+
+    internal sealed class InstanceHolder1092
+    {
+        internal static IEnumerator<T> Invoke<T>(IEnumerable<T> items)
+        {
+            return items.GetEnumerator();
+        }
+    }
+
+    internal sealed class VaultMarker
+    {
+        internal static T Call<T>(Queue<T> queue)
+        {
+            return queue.Dequeue();
+        }
+    }
+
+    internal sealed class Nectar
+    {
+        internal static void Call<T>(ICollection<T> items, T item)
+        {
+            items.Add(item);
+        }
+    }
+
+    internal sealed class InstanceHolder85
+    {
+        internal static void Invoke(List<string> lines, IEnumerable<string> items)
+        {
+            lines.AddRange(items);
+        }
+    }
+
+    internal sealed class SingletonHolder074
+    {
+        internal static bool Invoke(ICollection<string> names, string name)
+        {
+            return names.Contains(name);
+        }
+    }
+
+    internal sealed class InstanceHolder124
+    {
+        internal static void Invoke(IList properties, string property)
+        {
+            properties.Add(property);
+        }
+    }
+
+    internal sealed class InstanceHolder0752
+    {
+        internal static int Invoke(ICollection items)
+        {
+            return items.Count;
+        }
+    }
+
+    internal sealed class InstanceHolder22
+    {
+        internal static bool Call(IDictionary<string, string> dictionary, string key)
+        {
+            return dictionary.ContainsKey(key);
+        }
+    }
+
+    internal sealed class SingletonHolder51
+    {
+        internal static string Call(IDictionary<string, string> dictionary, string key)
+        {
+            return dictionary[key];
+        }
+    }
+
+    internal sealed class SingletonHolder106
+    {
+        internal static int Call(IDictionary<string, string> dictionary)
+        {
+            return dictionary.Count;
+        }
+    }
+
+    internal sealed class SharedHolder019
+    {
+        internal static bool cc58eebaa5e4194fbb7a31889f8467fab(IDictionary<int, bool> dictionary, int key)
+        {
+            return dictionary.ContainsKey(key);
+        }
+    }
+
+    internal sealed class GumMarker
+    {
+        internal static void cc58eebaa5e4194fbb7a31889f8467fab(Control control, EventHandler handler)
+        {
+            control.Click += handler;
+        }
+    }
+
+    internal sealed class SingletonHolder61
+    {
+        internal static void Invoke(Control control, EventHandler handler)
+        {
+            control.TextChanged += handler;
+        }
+    }
+
+    internal sealed class LazyIndexHolder
+    {
+        internal static Label Call()
+        {
+            return new Label();
+        }
+    }
+
+    internal sealed class Singleton58
+    {
+        internal static ListBox Call()
+        {
+            return new ListBox();
+        }
+    }
+
+    internal sealed class SingletonHolder039
+    {
+        internal static void Invoke(Control control, int tabIndex)
+        {
+            control.TabIndex = tabIndex;
+        }
+    }
+
+    internal sealed class InstanceHolder1212
+    {
+        internal static void Call(Control control, bool performLayout)
+        {
+            control.ResumeLayout(performLayout);
+        }
+    }
+
+    internal sealed class SingletonHolder0610
+    {
+        internal static bool IsEnabled(Control control)
+        {
+            return control.Enabled;
+        }
+    }
+
+    internal sealed class SingletonHolder003
+    {
+        internal static void Call(Control control, Font font)
+        {
+            control.Font = font;
+        }
+    }
+
+    internal sealed class SingletonHolder02
+    {
+        internal static void Invoke(SplitContainer splitContainer, int distance)
+        {
+            splitContainer.SplitterDistance = distance;
+        }
+    }
+
+    internal sealed class InstanceHolder132
+    {
+        internal static void Invoke(ToolStripItem item, Image image)
+        {
+            item.Image = image;
+        }
+    }
+
+    internal sealed class Holder35
+    {
+        internal static Image Invoke(ImageList.ImageCollection images, int index)
+        {
+            return images[index];
+        }
+    }
+
+    internal sealed class InstanceHolder143
+    {
+        internal static DataGridViewColumn Invoke(DataGridViewColumnCollection columns, int index)
+        {
+            return columns[index];
+        }
+    }
+
+    internal sealed class InstanceHolder0572
+    {
+        internal static void InvokeStatic(ref Point location, int x)
+        {
+            location.X = x;
+        }
+    }
+
+    internal sealed class MainPoolHolder
+    {
+        internal static TreeNode Invoke(TreeNodeCollection nodes, int index)
+        {
+            return nodes[index];
+        }
+    }
+
+    internal sealed class RootBufferHolder
+    {
+        internal static TreeNodeCollection Invoke(TreeNode node)
+        {
+            return node.Nodes;
+        }
+    }
+
+    internal sealed class SingletonHolder99
+    {
+        internal static int Invoke(TreeNodeCollection nodes, string key)
+        {
+            return nodes.IndexOfKey(key);
+        }
+    }
+
+    internal sealed class SingletonHolder140
+    {
+        internal static ListViewItem Invoke(ListView.ListViewItemCollection items, ListViewItem item)
+        {
+            return items.Add(item);
+        }
+    }
+
+    internal sealed class InstanceHolder0852
+    {
+        internal static bool cc58eebaa5e4194fbb7a31889f8467fab(ListViewItem item)
+        {
+            return item.Checked;
+        }
+    }
+
+    internal sealed class GildedCedarSingleton
+    {
+        internal static TabPage cab95dcb1e33a8d6b83a0e7d339e2c7f6(string text)
+        {
+            return new TabPage(text);
+        }
+    }
+
+    internal sealed class ca2919748b1fdd8d71b4afcefc210722e
+    {
+        internal static void cc58eebaa5e4194fbb7a31889f8467fab(TabControl.TabPageCollection tabPages, TabPage tabPage)
+        {
+            tabPages.Add(tabPage);
+        }
+    }
+
+    internal sealed class Holder114
+    {
+        internal static void Invoke(TabControl.TabPageCollection tabPages, TabPage tabPage)
+        {
+            tabPages.Remove(tabPage);
+        }
+    }
+
+    internal sealed class SharedHolder092
+    {
+        internal static void cc58eebaa5e4194fbb7a31889f8467fab(TabControl tabControl, string tabPageName)
+        {
+            tabControl.SelectTab(tabPageName);
+        }
+    }
+
+    internal sealed class SharedHolder149
+    {
+        internal static void Invoke(TabControl tabControl, TabPage tabPage)
+        {
+            tabControl.SelectedTab = tabPage;
+        }
+    }
+
+    internal sealed class SingletonHolder82
+    {
+        internal static void cc58eebaa5e4194fbb7a31889f8467fab(TabControl tabControl, TabSizeMode sizeMode)
+        {
+            tabControl.SizeMode = sizeMode;
+        }
+    }
+
+    internal sealed class SingletonHolder222
+    {
+        internal static Color cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        {
+            return Color.White;
+        }
+    }
+
+    internal sealed class SingletonHolder048
+    {
+        internal static void Invoke(IUserInteraction userInteraction, string htmlFileName)
+        {
+            userInteraction.ShowHelp(htmlFileName);
+        }
+    }
+
+    internal sealed class InstanceHolder95
+    {
+        internal static void Call(ApplicationSettingsBase settings)
+        {
+            settings.Reload();
+        }
+    }
+
+    internal sealed class Singleton23
+    {
+        private delegate bool CmdKeyHandler(ref Message msg, Keys keyData);
+
+        // base.ProcessCmdKey of a form: called non-virtually on the first base class outside the
+        // program, so the call does not come back into the form's own override.
+        internal static bool Call(Control control, ref Message msg, Keys keyData)
+        {
+            Type type = control.GetType().BaseType;
+            while (type.Assembly == typeof(Singleton23).Assembly)
+            {
+                type = type.BaseType;
+            }
+            MethodInfo method = type.GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
+            CmdKeyHandler handler = (CmdKeyHandler)Activator.CreateInstance(typeof(CmdKeyHandler), control, method.MethodHandle.GetFunctionPointer());
+            return handler(ref msg, keyData);
+        }
+    }
+}
