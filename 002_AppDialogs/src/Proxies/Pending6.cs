@@ -1,0 +1,354 @@
+// Obfuscator proxies of group 6 that reach project types not built yet (ExchangeConnection, ExchangeObjectFields, CmdletCommand, Settings, UiResources, ...).
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Drawing;
+using System.Management.Automation;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.ExchangeTasksNew.Properties;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Interfaces;
+using LordeTro.Shared.Domain.Models;
+using LordeTro.Shared.Domain.Models.ObjectSearchers;
+using LordeTro.Shared.Domain.PowerShell;
+using LordeTro.Shared.Infrastructure.Interfaces;
+using LordeTro.Shared.Infrastructure.Models;
+
+namespace App.Dialogs
+{
+    internal sealed class ApplicationIcon
+    {
+        internal static Icon Get()
+        {
+            return global::App.Properties.Resources.ApplicationIcon;
+        }
+    }
+
+    internal sealed class Axle
+    {
+        internal static string Invoke(Settings settings)
+        {
+            return settings.SelectedConnection;
+        }
+    }
+
+    internal sealed class ca5e714b4dbf2d9e82ff6890e512c3465
+    {
+        internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        {
+            return UiResources.PROPERTIES;
+        }
+    }
+
+    internal sealed class CommandUserReader
+    {
+        internal static ExchangeVersions Read(IExchangeObject exchangeObject)
+        {
+            return exchangeObject.ServerVersion;
+        }
+    }
+
+    internal sealed class CoreIndexHolder
+    {
+        internal static string Get()
+        {
+            return UiResources.EXCH_LEGACY_RECIPIENT;
+        }
+    }
+
+    internal sealed class DefaultCatalogHolder
+    {
+        internal static string Invoke(ExchangeConnection connection)
+        {
+            return connection.Name;
+        }
+    }
+
+    internal sealed class DefaultRegistryHolder
+    {
+        internal static ExchangeConnection Invoke(PseTreeNode node)
+        {
+            return node.PseInfo;
+        }
+    }
+
+    internal sealed class DuskyCedarSingleton
+    {
+        internal static string Call()
+        {
+            return UiResources.PROPSHEET_TITLE_ORGANIZATION;
+        }
+    }
+
+    internal sealed class Holder05
+    {
+        internal static IUserInteraction Get(IExchangeTasksHost host)
+        {
+            return host.UserInteraction;
+        }
+    }
+
+    internal sealed class Holder130
+    {
+        internal static void Invoke(ExchangeConnection connection, string value)
+        {
+            connection.ServerName = value;
+        }
+    }
+
+    internal sealed class Holder17
+    {
+        internal static string Invoke(ExchangeObjectFields fields)
+        {
+            return fields.DisplayName;
+        }
+    }
+
+    internal sealed class Holder27
+    {
+        internal static void Invoke(ExchangeConnection connection, bool value)
+        {
+            connection.IsExchangeOnline = value;
+        }
+    }
+
+    internal sealed class Holder79
+    {
+        internal static string Invoke(IExchangeConnection connection)
+        {
+            return connection.Runspace;
+        }
+    }
+
+    internal sealed class InstanceHolder0012
+    {
+        internal static string Invoke(ExchangeObjectFields fields)
+        {
+            return fields.ExObjectIdentity;
+        }
+    }
+
+    internal sealed class InstanceHolder011
+    {
+        internal static LicenseInfo.Status Invoke(LicenseInfo license)
+        {
+            return license.LicenseStatus;
+        }
+    }
+
+    internal sealed class InstanceHolder0253
+    {
+        internal static bool Get(ExchangeObjectFields fields)
+        {
+            return fields.ExObjectIsOnlineExchange;
+        }
+    }
+
+    internal sealed class InstanceHolder076
+    {
+        internal static Image InvokeStatic()
+        {
+            return UiResources.Server;
+        }
+    }
+
+    internal sealed class InstanceHolder0922
+    {
+        internal static void Invoke(ExchangeObjectFields fields, bool value)
+        {
+            fields.ExObjectIsUmEnabled = value;
+        }
+    }
+
+    internal sealed class InstanceHolder1114
+    {
+        internal static string Invoke()
+        {
+            return UiResources.TEXT_LOADED_OBJECTS;
+        }
+    }
+
+    internal sealed class InstanceHolder1252
+    {
+        internal static Image Invoke()
+        {
+            return UiResources.Symbol_Information_2;
+        }
+    }
+
+    internal sealed class InstanceHolder1282
+    {
+        internal static string Invoke(ExchangeConnection connection)
+        {
+            return connection.ServerName;
+        }
+    }
+
+    internal sealed class InstanceHolder138
+    {
+        internal static string Invoke()
+        {
+            return UiResources.MAILBOX_FEATURE_DESCRIPTION_ACTIVESYNC;
+        }
+    }
+
+    internal sealed class LazyRosterHolder
+    {
+        internal static object Invoke(IObjectSearchResult result)
+        {
+            return result.ObjectType;
+        }
+    }
+
+    internal sealed class ListenerMarker
+    {
+        internal static string Invoke(SearchFolderNode node)
+        {
+            return node.ObjectTypes;
+        }
+    }
+
+    internal sealed class Mullion
+    {
+        internal static IEnumerable<PsObj> Invoke(IExchangeConnection connection, CmdletCommand command, bool checkConnection, string instanceId)
+        {
+            return connection.Invoke(command, checkConnection, instanceId);
+        }
+    }
+
+    internal sealed class RootRegistryHolder
+    {
+        internal static RecipientType Invoke(string value)
+        {
+            return (RecipientType)Enum.Parse(typeof(RecipientType), value);
+        }
+    }
+
+    internal sealed class SharedBufferHolder
+    {
+        internal static Image Invoke()
+        {
+            return UiResources.Edit;
+        }
+    }
+
+    internal sealed class SharedHolder064
+    {
+        internal static string Invoke(ExchangeConnection connection)
+        {
+            return connection.UserName;
+        }
+    }
+
+    internal sealed class Singleton45
+    {
+        internal static string Invoke(CmdletCommand command)
+        {
+            return command.Name;
+        }
+    }
+
+    internal sealed class Singleton47
+    {
+        internal static string GetStringProperty(PsObj psObject, string name)
+        {
+            return psObject.GetPropertyAsString(name);
+        }
+    }
+
+    internal sealed class Singleton48
+    {
+        internal static ObjectClasses Invoke(string value)
+        {
+            return (ObjectClasses)Enum.Parse(typeof(ObjectClasses), value);
+        }
+    }
+
+    internal sealed class Singleton52
+    {
+        internal static void Call(UserProfile profile, string value)
+        {
+            profile.Mail = value;
+        }
+    }
+
+    internal sealed class SingletonHolder021
+    {
+        internal static string Get()
+        {
+            return UiResources.EXCH_MAIL_ENABLED_GROUP;
+        }
+    }
+
+    internal sealed class SingletonHolder049
+    {
+        internal static List<RecipientType> Call()
+        {
+            return new List<RecipientType>();
+        }
+    }
+
+    internal sealed class SingletonHolder082
+    {
+        internal static void Invoke(ExchangeObjectFields fields, string value)
+        {
+            fields.ExObjectIdentity = value;
+        }
+    }
+
+    internal sealed class SingletonHolder33
+    {
+        internal static List<IExchangeObject> cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        {
+            return new List<IExchangeObject>();
+        }
+    }
+
+    internal sealed class SingletonHolder342
+    {
+        internal static object Invoke(PSMemberInfo member)
+        {
+            return member.Value;
+        }
+    }
+
+    internal sealed class SingletonHolder69
+    {
+        internal static bool cc58eebaa5e4194fbb7a31889f8467fab(Settings settings)
+        {
+            return settings.AlwaysReload;
+        }
+    }
+
+    internal sealed class SingletonHolder86
+    {
+        internal static void Invoke(ExchangeConnection connection, string value)
+        {
+            connection.Name = value;
+        }
+    }
+
+    internal sealed class SingletonHolder94
+    {
+        internal static PowerShellSearcher Create(string command, string connection, string filter, int resultSize, StringCollection excluded)
+        {
+            return new PowerShellSearcher(command, connection, filter, resultSize, excluded);
+        }
+    }
+
+    internal sealed class TimerToken
+    {
+        internal static PowerShellExecutor Get(string connection)
+        {
+            return new PowerShellExecutor(connection);
+        }
+    }
+
+    internal sealed class TurretToken
+    {
+        internal static Settings Invoke()
+        {
+            return new Settings();
+        }
+    }
+}

@@ -1,0 +1,539 @@
+// Obfuscator proxies of group 6 that need only .NET types and types already built: each does the one call its call sites show.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Security;
+using System.Windows.Forms;
+using LordeTro.ExchangeTasksNew.Classes;
+
+namespace App.Dialogs
+{
+    internal sealed class AmberAnchorSingleton
+    {
+        internal static char Call(string text)
+        {
+            return char.Parse(text);
+        }
+    }
+
+    internal sealed class Basalt
+    {
+        // Called just before the same handler is added again, so a page set up twice does not
+        // answer help twice.
+        internal static void Call(Control control, HelpEventHandler handler)
+        {
+            control.HelpRequested -= handler;
+        }
+    }
+
+    internal sealed class Bravo
+    {
+        internal static void Invoke(Control control, string name)
+        {
+            control.Name = name;
+        }
+    }
+
+    internal sealed class ColumnMarker
+    {
+        internal static void Invoke(ButtonBase button, bool value)
+        {
+            button.UseVisualStyleBackColor = value;
+        }
+    }
+
+    internal sealed class ConditionEnumeratorHolder
+    {
+        internal static List<T>.Enumerator Invoke<T>(List<T> list)
+        {
+            return list.GetEnumerator();
+        }
+    }
+
+    internal sealed class EntryMarker
+    {
+        internal static Stream Call(Assembly assembly, string name)
+        {
+            return assembly.GetManifestResourceStream(name);
+        }
+    }
+
+    internal sealed class GildedEmberSingleton
+    {
+        internal static void Call(Form form, bool value)
+        {
+            form.MinimizeBox = value;
+        }
+    }
+
+    internal sealed class GildedKilnSingleton
+    {
+        internal static int GetLastWin32Error()
+        {
+            return Marshal.GetLastWin32Error();
+        }
+    }
+
+    internal sealed class GlacierToken
+    {
+        internal static void Invoke()
+        {
+            Application.DoEvents();
+        }
+    }
+
+    internal sealed class HashComputer
+    {
+        internal static byte[] Invoke(AssemblyName assemblyName)
+        {
+            return assemblyName.GetPublicKeyToken();
+        }
+    }
+
+    internal sealed class Hinge
+    {
+        internal static void Invoke(DataGridViewCell cell, object value)
+        {
+            cell.Value = value;
+        }
+    }
+
+    internal sealed class Holder04
+    {
+        internal static void Invoke(ConnectionInfo setting, bool value)
+        {
+            setting.SavePassword = value;
+        }
+    }
+
+    internal sealed class Holder07
+    {
+        internal static void Invoke(ISupportInitialize control)
+        {
+            control.BeginInit();
+        }
+    }
+
+    internal sealed class Holder109
+    {
+        internal static int Invoke(string text, string value, StringComparison comparisonType)
+        {
+            return text.IndexOf(value, comparisonType);
+        }
+    }
+
+    internal sealed class Holder12
+    {
+        internal static Delegate cab95dcb1e33a8d6b83a0e7d339e2c7f6(Delegate a, Delegate b)
+        {
+            return Delegate.Combine(a, b);
+        }
+    }
+
+    internal sealed class Holder133
+    {
+        internal static void Invoke(Control control, Point location)
+        {
+            control.Location = location;
+        }
+    }
+
+    internal sealed class Holder38
+    {
+        internal static ImageList.ImageCollection Invoke(ImageList imageList)
+        {
+            return imageList.Images;
+        }
+    }
+
+    internal sealed class Holder59
+    {
+        internal static void Invoke(HelpEventArgs e, bool value)
+        {
+            e.Handled = value;
+        }
+    }
+
+    internal sealed class Holder82
+    {
+        internal static string Invoke(byte[] data)
+        {
+            return Convert.ToBase64String(data);
+        }
+    }
+
+    internal sealed class Holder94
+    {
+        internal static void Invoke(ListControl control, bool value)
+        {
+            control.FormattingEnabled = value;
+        }
+    }
+
+    internal sealed class InstanceHolder0153
+    {
+        internal static Delegate cab95dcb1e33a8d6b83a0e7d339e2c7f6(Delegate source, Delegate value)
+        {
+            return Delegate.Remove(source, value);
+        }
+    }
+
+    internal sealed class InstanceHolder0373
+    {
+        internal static string Call()
+        {
+            return string.Empty;
+        }
+    }
+
+    internal sealed class InstanceHolder0502
+    {
+        internal static TValue cc58eebaa5e4194fbb7a31889f8467fab<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key)
+        {
+            return dictionary[key];
+        }
+    }
+
+    internal sealed class InstanceHolder063
+    {
+        internal static void Invoke(ApplicationSettingsBase settings)
+        {
+            settings.Upgrade();
+        }
+    }
+
+    internal sealed class InstanceHolder068
+    {
+        internal static int Invoke(ICollection items)
+        {
+            return items.Count;
+        }
+    }
+
+    internal sealed class InstanceHolder095
+    {
+        internal static Font Call(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte gdiCharSet)
+        {
+            return new Font(familyName, emSize, style, unit, gdiCharSet);
+        }
+    }
+
+    internal sealed class InstanceHolder1134
+    {
+        internal static int InvokeStatic(ref Point point)
+        {
+            return point.Y;
+        }
+    }
+
+    internal sealed class InstanceHolder1322
+    {
+        internal static int Execute(IntPtr pointer)
+        {
+            return Marshal.Release(pointer);
+        }
+    }
+
+    internal sealed class InstanceHolder1362
+    {
+        internal static T cab95dcb1e33a8d6b83a0e7d339e2c7f6<T>(ref List<T>.Enumerator enumerator)
+        {
+            return enumerator.Current;
+        }
+    }
+
+    internal sealed class InstanceHolder1453
+    {
+        internal static ComboBox Call()
+        {
+            return new ComboBox();
+        }
+    }
+
+    internal sealed class InstanceHolder56
+    {
+        internal static Type Call(object value)
+        {
+            return value.GetType();
+        }
+    }
+
+    internal sealed class InstanceHolder59
+    {
+        internal static ListView.CheckedListViewItemCollection cc58eebaa5e4194fbb7a31889f8467fab(ListView listView)
+        {
+            return listView.CheckedItems;
+        }
+    }
+
+    internal sealed class InstanceHolder82
+    {
+        internal static void Invoke(Label label, BorderStyle value)
+        {
+            label.BorderStyle = value;
+        }
+    }
+
+    internal sealed class ItemMarker
+    {
+        internal static void cc58eebaa5e4194fbb7a31889f8467fab(Control control, ImageLayout value)
+        {
+            control.BackgroundImageLayout = value;
+        }
+    }
+
+    internal sealed class JetMarker
+    {
+        internal static ListViewItem Invoke(ListView.ListViewItemCollection items, int index)
+        {
+            return items[index];
+        }
+    }
+
+    internal sealed class Juggler
+    {
+        internal static void Invoke(Control control, bool value)
+        {
+            control.Visible = value;
+        }
+    }
+
+    internal sealed class KeenForgeSingleton
+    {
+        internal static void Invoke(IList list)
+        {
+            list.Clear();
+        }
+    }
+
+    internal sealed class LanternToken
+    {
+        // The base class Dispose(bool), called non-virtually: the first base type outside this
+        // program gives the framework's method, so the call does not come back to the override.
+        internal static void Call(Control target, bool disposing)
+        {
+            Type type = target.GetType().BaseType;
+            while (type.Assembly == typeof(LanternToken).Assembly)
+            {
+                type = type.BaseType;
+            }
+            MethodInfo method = type.GetMethod("Dispose", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(bool) }, null);
+            Action<bool> dispose = (Action<bool>)Activator.CreateInstance(typeof(Action<bool>), target, method.MethodHandle.GetFunctionPointer());
+            dispose(disposing);
+        }
+    }
+
+    internal sealed class LunarBeaconSingleton
+    {
+        internal static string cc58eebaa5e4194fbb7a31889f8467fab(Version version, int fieldCount)
+        {
+            return version.ToString(fieldCount);
+        }
+    }
+
+    internal sealed class Onyx
+    {
+        internal static void Invoke(SecureString secure)
+        {
+            secure.MakeReadOnly();
+        }
+    }
+
+    internal sealed class PrimaryQueueHolder
+    {
+        internal static PictureBox Call()
+        {
+            return new PictureBox();
+        }
+    }
+
+    internal sealed class Pumice
+    {
+        internal static void Invoke()
+        {
+            GC.Collect();
+        }
+    }
+
+    internal sealed class Quince
+    {
+        internal static string Invoke(object value)
+        {
+            return Convert.ToString(value);
+        }
+    }
+
+    internal sealed class Rowan
+    {
+        internal static string Invoke(ConnectionInfo setting)
+        {
+            return setting.Password;
+        }
+    }
+
+    internal sealed class SharedHolder022
+    {
+        internal static void Invoke(ListViewItem item, string text)
+        {
+            item.Text = text;
+        }
+    }
+
+    internal sealed class SharedHolder047
+    {
+        internal static object Invoke(DataGridViewCell cell)
+        {
+            return cell.Tag;
+        }
+    }
+
+    internal sealed class SharedHolder093
+    {
+        internal static List<T>.Enumerator cc58eebaa5e4194fbb7a31889f8467fab<T>(List<T> list)
+        {
+            return list.GetEnumerator();
+        }
+    }
+
+    internal sealed class Singleton117
+    {
+        internal static void cc58eebaa5e4194fbb7a31889f8467fab(TabControl tabControl, bool value)
+        {
+            tabControl.Multiline = value;
+        }
+    }
+
+    internal sealed class Singleton24
+    {
+        internal static bool Call<T>(ref List<T>.Enumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+
+    internal sealed class Singleton29
+    {
+        internal static void Invoke(Control control, bool value)
+        {
+            control.Enabled = value;
+        }
+    }
+
+    internal sealed class Singleton41
+    {
+        internal static string Invoke(string text, string oldValue, string newValue)
+        {
+            return text.Replace(oldValue, newValue);
+        }
+    }
+
+    internal sealed class Singleton53
+    {
+        internal static int cc58eebaa5e4194fbb7a31889f8467fab(ListView.CheckedListViewItemCollection items)
+        {
+            return items.Count;
+        }
+    }
+
+    internal sealed class Singleton71
+    {
+        internal static GroupBox Call()
+        {
+            return new GroupBox();
+        }
+    }
+
+    internal sealed class SingletonHolder008
+    {
+        internal static char Invoke(string text, int index)
+        {
+            return text[index];
+        }
+    }
+
+    internal sealed class SingletonHolder041
+    {
+        internal static int ParseNumber(string text)
+        {
+            return int.Parse(text);
+        }
+    }
+
+    internal sealed class SingletonHolder067
+    {
+        internal static void Invoke(LinkLabel link, LinkLabelLinkClickedEventHandler handler)
+        {
+            link.LinkClicked += handler;
+        }
+    }
+
+    internal sealed class SingletonHolder103
+    {
+        internal static TreeNodeCollection Invoke(TreeView treeView)
+        {
+            return treeView.Nodes;
+        }
+    }
+
+    internal sealed class SingletonHolder1072
+    {
+        internal static string Call(Enum value)
+        {
+            return value.ToString();
+        }
+    }
+
+    internal sealed class SingletonHolder162
+    {
+        internal static List<T>.Enumerator cc58eebaa5e4194fbb7a31889f8467fab<T>(List<T> list)
+        {
+            return list.GetEnumerator();
+        }
+    }
+
+    internal sealed class SingletonHolder49
+    {
+        internal static int Invoke(ListViewItem item)
+        {
+            return item.Index;
+        }
+    }
+
+    internal sealed class SingletonHolder772
+    {
+        internal static bool Invoke(IEnumerator enumerator)
+        {
+            return enumerator.MoveNext();
+        }
+    }
+
+    internal sealed class Throttle
+    {
+        internal static void Invoke<T>(List<T> list, T item)
+        {
+            list.Add(item);
+        }
+    }
+
+    internal sealed class Tracker
+    {
+        internal static int cc58eebaa5e4194fbb7a31889f8467fab(ICollection collection)
+        {
+            return collection.Count;
+        }
+    }
+
+    internal sealed class Verbena
+    {
+        internal static int Invoke(IList items, object item)
+        {
+            return items.Add(item);
+        }
+    }
+}
