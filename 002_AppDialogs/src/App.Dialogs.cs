@@ -38,7 +38,7 @@ namespace App.Dialogs
 				{
 					throw ExceptionFactory.Invoke(StringPool.ReadString(142162));
 				}
-				while (!(value == null) && SingletonHolder12.Call(value) != 0)
+				while (!(value == null) && SingletonHolder12.Invoke(value) != 0)
 				{
 					byte[] value2 = InstanceHolder1464.Invoke(value);
 					this.Payload = value2;
@@ -94,7 +94,7 @@ namespace App.Dialogs
 				string text = "RXhjaGFuZ2VUYXNrczM2NSQ=";
 				byte[] array = InstanceHolder1464.Invoke(text);
 				string text2 = DriftMarker.Call(SingletonHolder090.Invoke(), array, 0, array.Length);
-				Stream manifestResourceStream = EntryMarker.Call(GrottoToken.Invoke(), text2);
+				Stream manifestResourceStream = EntryMarker.Call(GrottoToken.Execute(), text2);
 				StringPool.Table = Deserializer.Read(0, manifestResourceStream);
 			}
 		}

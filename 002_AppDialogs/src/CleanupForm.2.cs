@@ -22,7 +22,7 @@ namespace App.Dialogs
 				// The label shows the same object value that is later stored under the first
 				// parameter key, so what the user sees matches what is sent.
 				InstanceHolder1222.Invoke(dialog.cacheHintLabel, SharedHolder126.Invoke(exchangeObject));
-				InstanceHolder056.Invoke(dialog.autoRunCheck, (int)InstanceHolder1292.Call(alternate, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(32688));
+				InstanceHolder056.Invoke(dialog.autoRunCheck, (int)InstanceHolder1292.Invoke(alternate, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(32688));
 				// The shared running flag is taken from the check box before the dialog opens, so
 				// it reflects the initial state, not what the user picks.
 				ExchangeTasksForm2.IsRunning = InstanceHolder100.Invoke(dialog.autoRunCheck);
@@ -68,7 +68,7 @@ namespace App.Dialogs
 						SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(21614)), (object)Singleton43.Invoke(dialog.cacheSizeInput));
 						SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(53072)), (object)InstanceHolder100.Invoke(dialog.renameCheck));
 					}
-					if (SingletonHolder0610.Invoke(dialog.autoRefreshCheck))
+					if (SingletonHolder0610.IsEnabled(dialog.autoRefreshCheck))
 					{
 						SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(53111)), (object)InstanceHolder100.Invoke(dialog.autoRefreshCheck));
 					}
@@ -97,7 +97,7 @@ namespace App.Dialogs
 					// The enabled lists and date conditions are gathered into one list, in a fixed
 					// order. A separator entry goes in before each part except the first, so it
 					// never starts with a separator.
-					List<string> lines = InstanceHolder1033.Call();
+					List<string> lines = InstanceHolder1033.Invoke();
 					if (InstanceHolder100.Invoke(dialog.enableFirstList))
 					{
 						InstanceHolder85.Invoke(lines, BuildExportLines(dialog.FirstList, StringPool.ReadString(10655), BlobReader.ReadInt32(32708) != 0));

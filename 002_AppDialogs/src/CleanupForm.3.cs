@@ -18,231 +18,231 @@ namespace App.Dialogs
             bool flag = BlobReader.ReadInt32(32780) != 0;
             // The path input is checked even when no option is enabled, so its icon is always
             // updated.
-            if (BufferToken.cab95dcb1e33a8d6b83a0e7d339e2c7f6(FixedDirectoryHolder.cc58eebaa5e4194fbb7a31889f8467fab(this.pathLabel2)))
+            if (BufferToken.Call(FixedDirectoryHolder.Invoke(this.pathLabel2)))
             {
-                Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.iconBox, BlobReader.ReadInt32(32784) != 0);
-                SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, generalTab);
+                Juggler.Invoke(this.iconBox, BlobReader.ReadInt32(32784) != 0);
+                SharedHolder149.Invoke(this.mainTabs, generalTab);
                 flag = BlobReader.ReadInt32(32788) != 0;
             }
             else
             {
-                Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.iconBox, BlobReader.ReadInt32(32792) != 0);
+                Juggler.Invoke(this.iconBox, BlobReader.ReadInt32(32792) != 0);
             }
 
             // The three combo checks compare a selection value against a stored bound. Unlike the
             // later checks, they have no else branch for the disabled case, so their icons keep
             // whatever state they had when the option is off.
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.enableGeneral))
+            if (InstanceHolder100.Invoke(this.enableGeneral))
             {
                 // A combo value below the bound counts as no valid choice.
-                if (FernMarker.cc58eebaa5e4194fbb7a31889f8467fab(this.ageUnitCombo) < BlobReader.ReadInt32(32796))
+                if (FernMarker.Invoke(this.ageUnitCombo) < BlobReader.ReadInt32(32796))
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutLogoBox, BlobReader.ReadInt32(32800) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, generalTab);
+                    Juggler.Invoke(this.aboutLogoBox, BlobReader.ReadInt32(32800) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, generalTab);
                     flag = BlobReader.ReadInt32(32804) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutLogoBox, BlobReader.ReadInt32(32808) != 0);
+                    Juggler.Invoke(this.aboutLogoBox, BlobReader.ReadInt32(32808) != 0);
                 }
             }
 
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.enableThirdCombo))
+            if (InstanceHolder100.Invoke(this.enableThirdCombo))
             {
-                if (FernMarker.cc58eebaa5e4194fbb7a31889f8467fab(this.formatCombo) < BlobReader.ReadInt32(32812))
+                if (FernMarker.Invoke(this.formatCombo) < BlobReader.ReadInt32(32812))
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutFooterBox, BlobReader.ReadInt32(32816) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, generalTab);
+                    Juggler.Invoke(this.aboutFooterBox, BlobReader.ReadInt32(32816) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, generalTab);
                     flag = BlobReader.ReadInt32(32820) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutFooterBox, BlobReader.ReadInt32(32824) != 0);
+                    Juggler.Invoke(this.aboutFooterBox, BlobReader.ReadInt32(32824) != 0);
                 }
             }
 
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.deleteSourceCheck))
+            if (InstanceHolder100.Invoke(this.deleteSourceCheck))
             {
-                if (FernMarker.cc58eebaa5e4194fbb7a31889f8467fab(this.secondCombo) < BlobReader.ReadInt32(32828))
+                if (FernMarker.Invoke(this.secondCombo) < BlobReader.ReadInt32(32828))
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutBannerBox, BlobReader.ReadInt32(32832) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, generalTab);
+                    Juggler.Invoke(this.aboutBannerBox, BlobReader.ReadInt32(32832) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, generalTab);
                     flag = BlobReader.ReadInt32(32836) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutBannerBox, BlobReader.ReadInt32(32840) != 0);
+                    Juggler.Invoke(this.aboutBannerBox, BlobReader.ReadInt32(32840) != 0);
                 }
             }
 
             // From here on, every check also resets its icon when the option is disabled. A marker
             // left over from an earlier failed run is cleared once the option is turned off.
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.enableWarnings))
+            if (InstanceHolder100.Invoke(this.enableWarnings))
             {
                 // The name box gets the same missing-input test as the path label, but only when
                 // warnings are enabled.
-                if (BufferToken.cab95dcb1e33a8d6b83a0e7d339e2c7f6(FixedDirectoryHolder.cc58eebaa5e4194fbb7a31889f8467fab(this.nameBox)))
+                if (BufferToken.Call(FixedDirectoryHolder.Invoke(this.nameBox)))
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.thumbnailBox, BlobReader.ReadInt32(32844) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, generalTab);
+                    Juggler.Invoke(this.thumbnailBox, BlobReader.ReadInt32(32844) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, generalTab);
                     flag = BlobReader.ReadInt32(32848) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.thumbnailBox, BlobReader.ReadInt32(32852) != 0);
+                    Juggler.Invoke(this.thumbnailBox, BlobReader.ReadInt32(32852) != 0);
                 }
             }
             else
             {
-                Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.thumbnailBox, BlobReader.ReadInt32(32856) != 0);
+                Juggler.Invoke(this.thumbnailBox, BlobReader.ReadInt32(32856) != 0);
             }
 
             // For list options, a list with zero entries counts as missing input. Each list sends
             // the user to its own tab.
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.enableFirstList))
+            if (InstanceHolder100.Invoke(this.enableFirstList))
             {
-                if (EagerJettySingleton.cc58eebaa5e4194fbb7a31889f8467fab(Iris.cc58eebaa5e4194fbb7a31889f8467fab(this.FirstList)) == 0)
+                if (EagerJettySingleton.Invoke(Iris.Invoke(this.FirstList)) == 0)
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.exportPreviewBox, BlobReader.ReadInt32(32860) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, advancedTab);
+                    Juggler.Invoke(this.exportPreviewBox, BlobReader.ReadInt32(32860) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, advancedTab);
                     flag = BlobReader.ReadInt32(32864) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.exportPreviewBox, BlobReader.ReadInt32(32868) != 0);
+                    Juggler.Invoke(this.exportPreviewBox, BlobReader.ReadInt32(32868) != 0);
                 }
             }
             else
             {
-                Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.exportPreviewBox, BlobReader.ReadInt32(32872) != 0);
+                Juggler.Invoke(this.exportPreviewBox, BlobReader.ReadInt32(32872) != 0);
             }
 
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.enableSecondList))
+            if (InstanceHolder100.Invoke(this.enableSecondList))
             {
-                if (EagerJettySingleton.cc58eebaa5e4194fbb7a31889f8467fab(Iris.cc58eebaa5e4194fbb7a31889f8467fab(this.SecondList)) == 0)
+                if (EagerJettySingleton.Invoke(Iris.Invoke(this.SecondList)) == 0)
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.filterIconBox, BlobReader.ReadInt32(32876) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, listsTab);
+                    Juggler.Invoke(this.filterIconBox, BlobReader.ReadInt32(32876) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, listsTab);
                     flag = BlobReader.ReadInt32(32880) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.filterIconBox, BlobReader.ReadInt32(32884) != 0);
+                    Juggler.Invoke(this.filterIconBox, BlobReader.ReadInt32(32884) != 0);
                 }
             }
             else
             {
-                Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.filterIconBox, BlobReader.ReadInt32(32888) != 0);
+                Juggler.Invoke(this.filterIconBox, BlobReader.ReadInt32(32888) != 0);
             }
 
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.enableThirdList))
+            if (InstanceHolder100.Invoke(this.enableThirdList))
             {
-                if (EagerJettySingleton.cc58eebaa5e4194fbb7a31889f8467fab(Iris.cc58eebaa5e4194fbb7a31889f8467fab(this.ThirdList)) == 0)
+                if (EagerJettySingleton.Invoke(Iris.Invoke(this.ThirdList)) == 0)
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.historyIconBox, BlobReader.ReadInt32(32892) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, firstListTab);
+                    Juggler.Invoke(this.historyIconBox, BlobReader.ReadInt32(32892) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, firstListTab);
                     flag = BlobReader.ReadInt32(32896) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.historyIconBox, BlobReader.ReadInt32(32900) != 0);
+                    Juggler.Invoke(this.historyIconBox, BlobReader.ReadInt32(32900) != 0);
                 }
             }
             else
             {
-                Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.historyIconBox, BlobReader.ReadInt32(32904) != 0);
+                Juggler.Invoke(this.historyIconBox, BlobReader.ReadInt32(32904) != 0);
             }
 
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.enableFourthList))
+            if (InstanceHolder100.Invoke(this.enableFourthList))
             {
-                if (EagerJettySingleton.cc58eebaa5e4194fbb7a31889f8467fab(Iris.cc58eebaa5e4194fbb7a31889f8467fab(this.FourthList)) == 0)
+                if (EagerJettySingleton.Invoke(Iris.Invoke(this.FourthList)) == 0)
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.fourthListIcon, BlobReader.ReadInt32(32908) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, pagesTab);
+                    Juggler.Invoke(this.fourthListIcon, BlobReader.ReadInt32(32908) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, pagesTab);
                     flag = BlobReader.ReadInt32(32912) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.fourthListIcon, BlobReader.ReadInt32(32916) != 0);
+                    Juggler.Invoke(this.fourthListIcon, BlobReader.ReadInt32(32916) != 0);
                 }
             }
             else
             {
-                Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.fourthListIcon, BlobReader.ReadInt32(32920) != 0);
+                Juggler.Invoke(this.fourthListIcon, BlobReader.ReadInt32(32920) != 0);
             }
 
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.enableFifthList))
+            if (InstanceHolder100.Invoke(this.enableFifthList))
             {
-                if (EagerJettySingleton.cc58eebaa5e4194fbb7a31889f8467fab(Iris.cc58eebaa5e4194fbb7a31889f8467fab(this.FifthList)) == 0)
+                if (EagerJettySingleton.Invoke(Iris.Invoke(this.FifthList)) == 0)
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.fifthListIcon, BlobReader.ReadInt32(32924) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, recentTab);
+                    Juggler.Invoke(this.fifthListIcon, BlobReader.ReadInt32(32924) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, recentTab);
                     flag = BlobReader.ReadInt32(32928) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.fifthListIcon, BlobReader.ReadInt32(32932) != 0);
+                    Juggler.Invoke(this.fifthListIcon, BlobReader.ReadInt32(32932) != 0);
                 }
             }
             else
             {
-                Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.fifthListIcon, BlobReader.ReadInt32(32936) != 0);
+                Juggler.Invoke(this.fifthListIcon, BlobReader.ReadInt32(32936) != 0);
             }
 
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.cacheEnabledCheck))
+            if (InstanceHolder100.Invoke(this.cacheEnabledCheck))
             {
-                if (EagerJettySingleton.cc58eebaa5e4194fbb7a31889f8467fab(Iris.cc58eebaa5e4194fbb7a31889f8467fab(this.SixthList)) == 0)
+                if (EagerJettySingleton.Invoke(Iris.Invoke(this.SixthList)) == 0)
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.cacheIconBox, BlobReader.ReadInt32(32940) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, exportTab);
+                    Juggler.Invoke(this.cacheIconBox, BlobReader.ReadInt32(32940) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, exportTab);
                     flag = BlobReader.ReadInt32(32944) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.cacheIconBox, BlobReader.ReadInt32(32948) != 0);
+                    Juggler.Invoke(this.cacheIconBox, BlobReader.ReadInt32(32948) != 0);
                 }
             }
             else
             {
-                Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.cacheIconBox, BlobReader.ReadInt32(32952) != 0);
+                Juggler.Invoke(this.cacheIconBox, BlobReader.ReadInt32(32952) != 0);
             }
 
             // The last two lists are counted through a different accessor pair than the five
             // before. Both checks still treat a count of zero as failure.
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.enableBottomList))
+            if (InstanceHolder100.Invoke(this.enableBottomList))
             {
                 if (Singleton53.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder59.cc58eebaa5e4194fbb7a31889f8467fab(this.SeventhList)) == 0)
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.bottomListIcon, BlobReader.ReadInt32(32956) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, bottomTab);
+                    Juggler.Invoke(this.bottomListIcon, BlobReader.ReadInt32(32956) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, bottomTab);
                     flag = BlobReader.ReadInt32(32960) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.bottomListIcon, BlobReader.ReadInt32(32964) != 0);
+                    Juggler.Invoke(this.bottomListIcon, BlobReader.ReadInt32(32964) != 0);
                 }
             }
             else
             {
-                Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.bottomListIcon, BlobReader.ReadInt32(32968) != 0);
+                Juggler.Invoke(this.bottomListIcon, BlobReader.ReadInt32(32968) != 0);
             }
 
-            if (InstanceHolder100.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutEnabledCheck))
+            if (InstanceHolder100.Invoke(this.aboutEnabledCheck))
             {
                 if (Singleton53.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder59.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutList)) == 0)
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutIconBox, BlobReader.ReadInt32(32972) != 0);
-                    SharedHolder149.cc58eebaa5e4194fbb7a31889f8467fab(this.mainTabs, aboutTab);
+                    Juggler.Invoke(this.aboutIconBox, BlobReader.ReadInt32(32972) != 0);
+                    SharedHolder149.Invoke(this.mainTabs, aboutTab);
                     flag = BlobReader.ReadInt32(32976) != 0;
                 }
                 else
                 {
-                    Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutIconBox, BlobReader.ReadInt32(32980) != 0);
+                    Juggler.Invoke(this.aboutIconBox, BlobReader.ReadInt32(32980) != 0);
                 }
             }
             else
             {
-                Juggler.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutIconBox, BlobReader.ReadInt32(32984) != 0);
+                Juggler.Invoke(this.aboutIconBox, BlobReader.ReadInt32(32984) != 0);
             }
 
             return flag;
@@ -258,19 +258,19 @@ namespace App.Dialogs
             // Default result, sized from a stored value. It is returned unchanged whenever nothing
             // is collected.
             string[] result = new string[BlobReader.ReadInt32(32988)];
-            List<string> list = InstanceHolder1033.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+            List<string> list = InstanceHolder1033.Invoke();
             if (listView != null)
             {
                 // The item count is read again on every pass of the loop, so it is never cached.
-                if (EagerJettySingleton.cc58eebaa5e4194fbb7a31889f8467fab(Iris.cc58eebaa5e4194fbb7a31889f8467fab(listView)) > BlobReader.ReadInt32(32992))
+                if (EagerJettySingleton.Invoke(Iris.Invoke(listView)) > BlobReader.ReadInt32(32992))
                 {
                     int num = BlobReader.ReadInt32(32996);
-                    while (num < EagerJettySingleton.cc58eebaa5e4194fbb7a31889f8467fab(Iris.cc58eebaa5e4194fbb7a31889f8467fab(listView)))
+                    while (num < EagerJettySingleton.Invoke(Iris.Invoke(listView)))
                     {
                         // Unchecked entries are skipped but still advance the index. The Threshold
                         // comparison therefore uses the position in the view, not the position
                         // among checked entries.
-                        if (InstanceHolder0852.cc58eebaa5e4194fbb7a31889f8467fab(JetMarker.cc58eebaa5e4194fbb7a31889f8467fab(Iris.cc58eebaa5e4194fbb7a31889f8467fab(listView), num)))
+                        if (InstanceHolder0852.cc58eebaa5e4194fbb7a31889f8467fab(JetMarker.Invoke(Iris.Invoke(listView), num)))
                         {
                             // Only entries whose index is below Threshold are wrapped with the
                             // same pooled string on both sides. Later entries get a different
@@ -278,11 +278,11 @@ namespace App.Dialogs
                             // differently.
                             if (num < CleanupForm.Threshold)
                             {
-                                InstanceHolder1003.cc58eebaa5e4194fbb7a31889f8467fab(list, Siderite.cab95dcb1e33a8d6b83a0e7d339e2c7f6(StringPool.ReadString(53406), SingletonHolder412.cc58eebaa5e4194fbb7a31889f8467fab(JetMarker.cc58eebaa5e4194fbb7a31889f8467fab(Iris.cc58eebaa5e4194fbb7a31889f8467fab(listView), num)), StringPool.ReadString(53406)));
+                                InstanceHolder1003.Invoke(list, Siderite.Call(StringPool.ReadString(53406), SingletonHolder412.Invoke(JetMarker.Invoke(Iris.Invoke(listView), num)), StringPool.ReadString(53406)));
                             }
                             else
                             {
-                                InstanceHolder1003.cc58eebaa5e4194fbb7a31889f8467fab(list, ChoiceBuilder.cab95dcb1e33a8d6b83a0e7d339e2c7f6(SingletonHolder412.cc58eebaa5e4194fbb7a31889f8467fab(JetMarker.cc58eebaa5e4194fbb7a31889f8467fab(Iris.cc58eebaa5e4194fbb7a31889f8467fab(listView), num)), StringPool.ReadString(53409)));
+                                InstanceHolder1003.Invoke(list, ChoiceBuilder.Call(SingletonHolder412.Invoke(JetMarker.Invoke(Iris.Invoke(listView), num)), StringPool.ReadString(53409)));
                             }
                         }
 
@@ -293,18 +293,18 @@ namespace App.Dialogs
 
                     // The array is replaced only when more lines were gathered than the stored
                     // bound. Otherwise the default array from the start is kept.
-                    if (TorchMarker.cc58eebaa5e4194fbb7a31889f8467fab(list) > BlobReader.ReadInt32(33004))
+                    if (TorchMarker.Invoke(list) > BlobReader.ReadInt32(33004))
                     {
                         // Sized exactly to the list, so each gathered line lands in one slot in
                         // list order.
-                        result = new string[TorchMarker.cc58eebaa5e4194fbb7a31889f8467fab(list)];
+                        result = new string[TorchMarker.Invoke(list)];
                         int num2 = BlobReader.ReadInt32(33008);
-                        List<string>.Enumerator enumerator = Filter.cc58eebaa5e4194fbb7a31889f8467fab(list);
+                        List<string>.Enumerator enumerator = Filter.Invoke(list);
                         try
                         {
-                            while (InstanceHolder91.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator))
+                            while (InstanceHolder91.Call(ref enumerator))
                             {
-                                string text = Ulva.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator);
+                                string text = Ulva.Call(ref enumerator);
                                 // Takes the current slot before advancing. For example, with a
                                 // step of 1 starting at 0, three lines fill slots 0, 1 and 2.
                                 int index = num2;

@@ -87,11 +87,11 @@ namespace App.Dialogs
             }
 
             // The substitution runs before CleanName, so text it introduces is cleaned as well.
-            this.descriptionTextBox.Text = this.descriptionTextBox.Text.Replace(SingletonHolder080.GetValue(), SingletonHolder114.GetValue());
+            this.descriptionTextBox.Text = this.descriptionTextBox.Text.Replace(SingletonHolder080.Call(), SingletonHolder114.Call());
             this.descriptionTextBox.Text = CleanName(this.descriptionTextBox.Text, 39584);
 
             // The date value has this token removed outright rather than substituted.
-            this.dateBox.Text = this.dateBox.Text.Replace(CoralForgeSingleton.GetValue(), "");
+            this.dateBox.Text = this.dateBox.Text.Replace(CoralForgeSingleton.Call(), "");
             this.dateBox.Text = CleanName(this.dateBox.Text, 39588);
         }
 

@@ -69,7 +69,7 @@ namespace App.Dialogs
 
         private void OnFormShown(object sender, EventArgs e)
         {
-            InstanceHolder1064.Invoke(this);
+            InstanceHolder1064.Call(this);
         }
 
         protected override void Dispose(bool disposing)

@@ -75,11 +75,11 @@ namespace App.Dialogs
 
     private CmdletRunForm(string script, bool canEdit, LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction interaction)
     {
-      SingletonHolder003.Invoke(this, DefaultPoolHolder.Invoke());
+      SingletonHolder003.Call(this, DefaultPoolHolder.Call());
       InitializeComponent();
       userInteraction = interaction;
       allowEdit = canEdit;
-      InstanceHolder1222.Apply(titleLabel, "");
+      InstanceHolder1222.Invoke(titleLabel, "");
       ExchangeHelpers.ClearComboBox(domainComboBox);
       ExchangeHelpers.ClearComboBox(keyCombo);
       ExchangeHelpers.ClearComboBox(regionCombo);
@@ -87,36 +87,36 @@ namespace App.Dialogs
       ExchangeHelpers.ClearComboBox(authCombo);
       exchangeVersions = new System.Collections.Generic.List<string>();
       scriptText = script;
-      executor = TimerToken.Invoke(script);
-      ExchangeHelpers.PopulateComboBoxFromPowerShell(domainComboBox, KeenHarborSingleton.Apply(executor), script);
+      executor = TimerToken.Get(script);
+      ExchangeHelpers.PopulateComboBoxFromPowerShell(domainComboBox, KeenHarborSingleton.IsActive(executor), script);
       ExchangeHelpers.FillComboBox(keyCombo, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(41124), StringPool.ReadString(41124), null, script), exchangeVersions);
       if ((int)
 InstanceHolder1292.Invoke(canEdit, StringPool.ReadString(1836), StringPool.ReadString(48826)) == BlobReader.ReadInt32(41256))
       {
-        InstanceHolder056.Apply(enableCheck, BlobReader.ReadInt32(41260) != 0);
-        Singleton29.Apply(enableCheck, BlobReader.ReadInt32(41264) != 0);
-        Singleton29.Apply(keyCombo, BlobReader.ReadInt32(41268) != 0);
-        Singleton29.Apply(regionCombo, BlobReader.ReadInt32(41272) != 0);
+        InstanceHolder056.Invoke(enableCheck, BlobReader.ReadInt32(41260) != 0);
+        Singleton29.Invoke(enableCheck, BlobReader.ReadInt32(41264) != 0);
+        Singleton29.Invoke(keyCombo, BlobReader.ReadInt32(41268) != 0);
+        Singleton29.Invoke(regionCombo, BlobReader.ReadInt32(41272) != 0);
       }
-      ExchangeHelpers.FillComboBox(formatCombo, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(47802), StringPool.ReadString(47802), SharedHolder132.Apply(
-InstanceHolder1073.Invoke()), script), null);
-      ExchangeHelpers.FillComboBox(groupComboBox, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(46862), StringPool.ReadString(46862), SharedHolder132.Apply(
-InstanceHolder1073.Invoke()), script), null);
+      ExchangeHelpers.FillComboBox(formatCombo, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(47802), StringPool.ReadString(47802), SharedHolder132.Invoke(
+InstanceHolder1073.InvokeStatic()), script), null);
+      ExchangeHelpers.FillComboBox(groupComboBox, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(46862), StringPool.ReadString(46862), SharedHolder132.Invoke(
+InstanceHolder1073.InvokeStatic()), script), null);
       ExchangeHelpers.FillComboBox(authCombo, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(42312), StringPool.ReadString(42312), null, script), null);
       if ((int)
 InstanceHolder1292.Invoke(canEdit, StringPool.ReadString(1836), StringPool.ReadString(1853)) == BlobReader.ReadInt32(41276))
       {
-        InstanceHolder056.Apply(enableProxyCheckBox, BlobReader.ReadInt32(41280) != 0);
-        Singleton29.Apply(enableProxyCheckBox, BlobReader.ReadInt32(41284) != 0);
+        InstanceHolder056.Invoke(enableProxyCheckBox, BlobReader.ReadInt32(41280) != 0);
+        Singleton29.Invoke(enableProxyCheckBox, BlobReader.ReadInt32(41284) != 0);
       }
-      Singleton29.Apply(activeCheck, ((int) 
+      Singleton29.Invoke(activeCheck, ((int) 
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(1836),  
 StringPool.ReadString(47642)) == BlobReader.ReadInt32(41288) ? BlobReader.ReadInt32(41296) : ((int) 
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(1836),  
 StringPool.ReadString(47642)) != BlobReader.ReadInt32(41292) ? 0 : 1)) != 0);
-      Singleton29.Apply(
+      Singleton29.Invoke(
 enabledCheck, ((int) 
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(1836),  
@@ -124,7 +124,7 @@ StringPool.ReadString(47695)) == BlobReader.ReadInt32(41300) ? BlobReader.ReadIn
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(1836),  
 StringPool.ReadString(47695)) != BlobReader.ReadInt32(41304) ? 0 : 1)) != 0);
-      Singleton29.Apply(
+      Singleton29.Invoke(
 compressCheckBox, ((int) 
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(1836),  
@@ -132,7 +132,7 @@ StringPool.ReadString(41342)) == BlobReader.ReadInt32(41312) ? BlobReader.ReadIn
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(1836),  
 StringPool.ReadString(41342)) != BlobReader.ReadInt32(41316) ? 0 : 1)) != 0);
-      Singleton29.Apply(
+      Singleton29.Invoke(
 fullModeRadio, ((int) 
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(999),  
@@ -140,7 +140,7 @@ StringPool.ReadString(10796)) == BlobReader.ReadInt32(41324) ? BlobReader.ReadIn
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(999),  
 StringPool.ReadString(10796)) != BlobReader.ReadInt32(41328) ? 0 : 1)) != 0);
-      Singleton29.Apply(
+      Singleton29.Invoke(
 excludeRadioButton, ((int) 
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(999),  
@@ -148,7 +148,7 @@ StringPool.ReadString(1024)) == BlobReader.ReadInt32(41336) ? BlobReader.ReadInt
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(999),  
 StringPool.ReadString(1024)) != BlobReader.ReadInt32(41340) ? 0 : 1)) != 0);
-      Singleton29.Apply(
+      Singleton29.Invoke(
 includeRadioButton, ((int) 
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(999),  
@@ -156,7 +156,7 @@ StringPool.ReadString(1049)) == BlobReader.ReadInt32(41348) ? BlobReader.ReadInt
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(999),  
 StringPool.ReadString(1049)) != BlobReader.ReadInt32(41352) ? 0 : 1)) != 0);
-      Singleton29.Apply(
+      Singleton29.Invoke(
 allRadioButton, ((int) 
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(999),  
@@ -164,22 +164,22 @@ StringPool.ReadString(1084)) == BlobReader.ReadInt32(41360) ? BlobReader.ReadInt
 InstanceHolder1292.Invoke(canEdit,  
 StringPool.ReadString(999),  
 StringPool.ReadString(1084)) != BlobReader.ReadInt32(41364) ? 0 : 1)) != 0);
-      if (!SingletonHolder0610.Apply(fullModeRadio))
+      if (!SingletonHolder0610.IsEnabled(fullModeRadio))
       {
         Singleton04.Apply(fullModeRadio, BlobReader.ReadInt32(41372) != 0);
-        if (SingletonHolder0610.Apply(excludeRadioButton))
+        if (SingletonHolder0610.IsEnabled(excludeRadioButton))
         {
           Singleton04.Apply(excludeRadioButton, BlobReader.ReadInt32(41376) != 0);
         }
         else
         {
-          if (SingletonHolder0610.Apply(includeRadioButton))
+          if (SingletonHolder0610.IsEnabled(includeRadioButton))
           {
             Singleton04.Apply(includeRadioButton, BlobReader.ReadInt32(41380) != 0);
           }
           else
           {
-            if (!SingletonHolder0610.Apply(allRadioButton))
+            if (!SingletonHolder0610.IsEnabled(allRadioButton))
             {
               return;
             }

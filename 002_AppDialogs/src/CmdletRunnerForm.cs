@@ -192,7 +192,7 @@ namespace App.Dialogs
             this.lbStatus.Refresh();
             this.lvwData.Items.Clear();
 
-            this.currentCommand = CmdletCommandFactory.Create(string.Empty, "Get-Recipient", "Get-Recipient", ExchangeVersions.Office365);
+            this.currentCommand = CmdletCommandFactory.Invoke(string.Empty, "Get-Recipient", "Get-Recipient", ExchangeVersions.Office365);
             // When FilterAll is chosen, RecipientTypeDetails is left unset, so recipients of every
             // type are returned. Any other entry is passed as the type name.
             if (this.cmbFilter.Text != Resources.FilterAll)
@@ -317,7 +317,7 @@ namespace App.Dialogs
 
             foreach (ListViewItem item in this.lvwData.SelectedItems)
             {
-                this.currentCommand = CmdletCommandFactory.Create(item.Tag.ToString(), "Update-Recipient", "Update-Recipient", ExchangeVersions.Office365);
+                this.currentCommand = CmdletCommandFactory.Invoke(item.Tag.ToString(), "Update-Recipient", "Update-Recipient", ExchangeVersions.Office365);
                 this.ExecuteCmd(this.currentCommand);
                 while (this.isRunningCmdlet)
                 {
@@ -344,7 +344,7 @@ namespace App.Dialogs
 
         private void btnExecute_Click(object sender, EventArgs e)
         {
-            this.currentCommand = CmdletCommandFactory.Create(string.Empty, "Update-AddressList", "Update-GlobalAddressList", ExchangeVersions.Office365);
+            this.currentCommand = CmdletCommandFactory.Invoke(string.Empty, "Update-AddressList", "Update-GlobalAddressList", ExchangeVersions.Office365);
             this.ExecuteCmd(this.currentCommand);
             // The list is reloaded after the command so that its result is visible.
             this.RefreshList(this, e);

@@ -105,13 +105,13 @@ namespace App.Dialogs
                 }
                 // The executor has to exist before the combo box is populated, because the combo
                 // box reads from it.
-                dialog.executor = TimerToken.Call(connectionUri);
+                dialog.executor = TimerToken.Get(connectionUri);
                 ExchangeHelpers.PopulateComboBoxFromPowerShell(dialog.domainComboBox,
-                    KeenHarborSingleton.Invoke(dialog.executor),
+                    KeenHarborSingleton.IsActive(dialog.executor),
                     connectionUri);
                 // The option checkbox is changed only when this setting matches. Otherwise it
                 // keeps its designer defaults.
-                if((int)InstanceHolder1292.Call(isCloud, StringPool.ReadString(1836), StringPool.ReadString(1853)) == BlobReader.ReadInt32(1128))
+                if((int)InstanceHolder1292.Invoke(isCloud, StringPool.ReadString(1836), StringPool.ReadString(1853)) == BlobReader.ReadInt32(1128))
                 {
                     InstanceHolder056.Invoke(dialog.optionCheckBox, BlobReader.ReadInt32(1132) != 0);
                     Singleton29.Invoke(dialog.optionCheckBox, BlobReader.ReadInt32(1136) != 0);
@@ -120,9 +120,9 @@ namespace App.Dialogs
                 // properties. Its CheckedChanged handler may therefore run and rebuild the server
                 // URL before the dialog is shown.
                 InstanceHolder056.Invoke(dialog.formatCheckBox,
-                    (int)InstanceHolder1292.Call(isCloud, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(1140));
+                    (int)InstanceHolder1292.Invoke(isCloud, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(1140));
                 Singleton29.Invoke(dialog.formatCheckBox,
-                    ((int)InstanceHolder1292.Call(isCloud, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(1144) ? 1 : 0) == BlobReader.ReadInt32(1148));
+                    ((int)InstanceHolder1292.Invoke(isCloud, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(1144) ? 1 : 0) == BlobReader.ReadInt32(1148));
                 // Only this one dialog result yields a value. Every other close path falls through
                 // to null.
                 if(FernForgeSingleton.Invoke(dialog, owner) ==
@@ -171,7 +171,7 @@ namespace App.Dialogs
             // The user name and domain are required only when the executor flag is false. The
             // other branch does not look at them, which matches OkButton_Click choosing its
             // parameter set on the same flag.
-            if(!KeenHarborSingleton.Invoke(executor))
+            if(!KeenHarborSingleton.IsActive(executor))
             {
                 // A blank user name or a blank domain selection fails the pair, and both share the
                 // single user name error icon.
@@ -233,8 +233,8 @@ namespace App.Dialogs
                 string message = "";
                 foreach(object item in SingletonHolder139.Invoke(executor))
                 {
-                    message = Holder58.Call(message,
-                        item, SingletonHolder24.Call());
+                    message = Holder58.Invoke(message,
+                        item, SingletonHolder24.Invoke());
                 }
                 Juggler.Invoke(statusLabel, BlobReader.ReadInt32(1240) != 0);
                 Singleton29.Invoke(settingsGroupBox, BlobReader.ReadInt32(1244) != 0);
@@ -273,7 +273,7 @@ namespace App.Dialogs
             {
                 // The control updates below repeat those in the error path of ProcessResults, so a
                 // thrown failure and a reported failure leave the form looking the same.
-                InstanceHolder0042.Invoke(userInteraction,
+                InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction,
                     StringPool.ReadString(1974), ex, (EventSeverity)BlobReader.ReadInt32(1288));
                 Juggler.Invoke(statusLabel, BlobReader.ReadInt32(1292) != 0);
                 Singleton29.Invoke(settingsGroupBox, BlobReader.ReadInt32(1296) != 0);
@@ -296,7 +296,7 @@ namespace App.Dialogs
                 Juggler.Invoke(statusLabel, BlobReader.ReadInt32(1324) != 0);
                 // A fresh command object is created on every accepted click, and each parameter
                 // below is added to it by name.
-                this.currentCommand = CmdletCommandFactory.Call(String.Empty, StringPool.ReadString(2017), StringPool.ReadString(2017), (ExchangeVersions)BlobReader.ReadInt32(1328));
+                this.currentCommand = CmdletCommandFactory.Invoke(String.Empty, StringPool.ReadString(2017), StringPool.ReadString(2017), (ExchangeVersions)BlobReader.ReadInt32(1328));
                 SharedHolder100.Invoke(
                     SingletonHolder432.Invoke(
                         Gorse.Invoke(this.currentCommand), StringPool.ReadString(1)),
@@ -304,7 +304,7 @@ namespace App.Dialogs
                 // Both branches pass the combined user name and domain, but under different
                 // parameter names. Only the branch where the flag is false also adds the primary
                 // server and the option checkbox state.
-                if(KeenHarborSingleton.Invoke(executor))
+                if(KeenHarborSingleton.IsActive(executor))
                 {
                     SharedHolder100.Invoke(
                         SingletonHolder432.Invoke(
@@ -677,7 +677,7 @@ namespace App.Dialogs
             this.fieldLabel3 = LazyIndexHolder.Call();
             this.fieldLabel4 = LazyIndexHolder.Call();
             this.statusLabel = LazyIndexHolder.Call();
-            HollowJettySingleton.Invoke(this.settingsGroupBox);
+            HollowJettySingleton.Call(this.settingsGroupBox);
             Holder07.Invoke(this.primaryServerErrorIcon);
             Holder07.Invoke(this.secondaryServerErrorIcon);
             Holder07.Invoke(this.additionalServerErrorIcon);
@@ -715,8 +715,8 @@ namespace App.Dialogs
             SingletonHolder039.Invoke(this.okButton, BlobReader.ReadInt32(1464));
             InstanceHolder1222.Invoke(this.okButton, StringPool.ReadString(2380));
             ColumnMarker.Invoke(this.okButton, BlobReader.ReadInt32(1468) != 0);
-            GumMarker.Invoke(this.okButton, this.OkButton_Click);
-            InstanceHolder108.Invoke(this.cancelButton, (DialogResult)BlobReader.ReadInt32(1472));
+            GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(this.okButton, this.OkButton_Click);
+            InstanceHolder108.cc58eebaa5e4194fbb7a31889f8467fab(this.cancelButton, (DialogResult)BlobReader.ReadInt32(1472));
             Holder133.Invoke(this.cancelButton, new Point(BlobReader.ReadInt32(1476), BlobReader.ReadInt32(1480)));
             Bravo.Invoke(this.cancelButton, StringPool.ReadString(2395));
             IvoryAnchorSingleton.Invoke(this.cancelButton,
@@ -1022,22 +1022,22 @@ namespace App.Dialogs
             InstanceHolder0422.Call(this, (AutoScaleMode)BlobReader.ReadInt32(2376));
             AcceptButtonSetter.Call(this, this.cancelButton);
             Vermeil.Call(this, new Size(BlobReader.ReadInt32(2380), BlobReader.ReadInt32(2384)));
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.statusLabel);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.okButton);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.cancelButton);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.settingsGroupBox);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.statusLabel);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.okButton);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.cancelButton);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.settingsGroupBox);
             InstanceHolder0883.Call(this, (FormBorderStyle)BlobReader.ReadInt32(2388));
             Quenselite.Call(this, BlobReader.ReadInt32(2392) != 0);
             GildedEmberSingleton.Call(this, BlobReader.ReadInt32(2396) != 0);
-            Bravo.Call(this, StringPool.ReadString(3549));
+            Bravo.Invoke(this, StringPool.ReadString(3549));
             SingletonHolder013.Call(this, BlobReader.ReadInt32(2400) != 0);
             Channel.Call(this, (SizeGripStyle)BlobReader.ReadInt32(2404));
             StartPositionSetter.Call(this, (FormStartPosition)BlobReader.ReadInt32(2408));
             InstanceHolder1222.Invoke(this, StringPool.ReadString(3572));
             SingletonHolder50.Call(this, this.Dialog_FormClosing);
             InstanceHolder1002.Call(this, this.Dialog_Load);
-            InstanceHolder1212.Invoke(this.settingsGroupBox, BlobReader.ReadInt32(2412) != 0);
-            InstanceHolder046.Invoke(this.settingsGroupBox);
+            InstanceHolder1212.Call(this.settingsGroupBox, BlobReader.ReadInt32(2412) != 0);
+            InstanceHolder046.Call(this.settingsGroupBox);
             ChildControlsRemover.Invoke(this.primaryServerErrorIcon);
             ChildControlsRemover.Invoke(this.secondaryServerErrorIcon);
             ChildControlsRemover.Invoke(this.additionalServerErrorIcon);

@@ -28,7 +28,7 @@ namespace App.Dialogs
 
                 // The same pooled string is passed for both middle arguments; the version comes
                 // from a stored value.
-                this.cmdletCommand = CmdletCommandFactory.Call(
+                this.cmdletCommand = CmdletCommandFactory.Invoke(
                     string.Empty,
                     StringPool.ReadString(3706),
                     StringPool.ReadString(3706),

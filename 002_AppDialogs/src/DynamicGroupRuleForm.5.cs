@@ -123,7 +123,7 @@ namespace App.Dialogs
 			this.conditionsPage.TabIndex = BlobReader.ReadInt32(2888);
 			this.conditionsPage.Text = StringPool.ReadString(5768);
 			this.conditionsPage.UseVisualStyleBackColor = BlobReader.ReadInt32(2892) != 0;
-			this.descriptionErrorIcon.Image = DefaultAnchorProvider.Create();
+			this.descriptionErrorIcon.Image = DefaultAnchorProvider.Call();
 			this.descriptionErrorIcon.Location = new Point(BlobReader.ReadInt32(2896), BlobReader.ReadInt32(2900));
 			this.descriptionErrorIcon.Name = StringPool.ReadString(2565);
 			this.descriptionErrorIcon.Size = new Size(BlobReader.ReadInt32(2904), BlobReader.ReadInt32(2908));
@@ -145,7 +145,7 @@ namespace App.Dialogs
 			this.filterLabel.Size = new Size(BlobReader.ReadInt32(2964), BlobReader.ReadInt32(2968));
 			this.filterLabel.TabIndex = BlobReader.ReadInt32(2972);
 			this.filterLabel.Text = StringPool.ReadString(2642);
-			this.nameErrorIcon.Image = DefaultAnchorProvider.Create();
+			this.nameErrorIcon.Image = DefaultAnchorProvider.Call();
 			this.nameErrorIcon.Location = new Point(BlobReader.ReadInt32(2976), BlobReader.ReadInt32(2980));
 			this.nameErrorIcon.Name = StringPool.ReadString(2902);
 			this.nameErrorIcon.Size = new Size(BlobReader.ReadInt32(2984), BlobReader.ReadInt32(2988));
@@ -187,7 +187,7 @@ namespace App.Dialogs
 			this.optionsPage.TabIndex = BlobReader.ReadInt32(3076);
 			this.optionsPage.Text = StringPool.ReadString(5826);
 			this.optionsPage.UseVisualStyleBackColor = BlobReader.ReadInt32(3080) != 0;
-			this.iconPictureBox.Image = DefaultAnchorProvider.Create();
+			this.iconPictureBox.Image = DefaultAnchorProvider.Call();
 			this.iconPictureBox.Location = new Point(BlobReader.ReadInt32(3084), BlobReader.ReadInt32(3088));
 			this.iconPictureBox.Name = StringPool.ReadString(5857);
 			this.iconPictureBox.Size = new Size(BlobReader.ReadInt32(3092), BlobReader.ReadInt32(3096));
@@ -344,7 +344,7 @@ namespace App.Dialogs
 			this.headerLabel.Name = StringPool.ReadString(2883);
 			this.headerLabel.Size = new Size(BlobReader.ReadInt32(3680), BlobReader.ReadInt32(3684));
 			this.headerLabel.TabIndex = BlobReader.ReadInt32(3688);
-			this.logoPictureBox.Image = Holder26.Create();
+			this.logoPictureBox.Image = Holder26.Call();
 			this.logoPictureBox.Location = new Point(BlobReader.ReadInt32(3692), BlobReader.ReadInt32(3696));
 			this.logoPictureBox.Name = StringPool.ReadString(2931);
 			this.logoPictureBox.Size = new Size(BlobReader.ReadInt32(3700), BlobReader.ReadInt32(3704));

@@ -126,7 +126,7 @@ internal sealed partial class DynamicGroupRuleForm : System.Windows.Forms.Form {
             // The connection and executor are set only after the licence passes, so a refused run
             // never builds a session for the tenant.
             form.connection = exchangeConnection;
-            form.powerShellExecutor = TimerToken.Call(Holder79.Invoke
+            form.powerShellExecutor = TimerToken.Get(Holder79.Invoke
 				(exchangeConnection));
             ValueHolderI.Invoke(form.resultLabel, "");
             InstanceHolder1222.Invoke

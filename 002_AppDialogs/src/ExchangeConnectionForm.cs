@@ -65,7 +65,7 @@ namespace App.Dialogs
             bool interactive,
             string rsEnv)
         {
-            SingletonHolder003.Invoke(this, DefaultPoolHolder.Invoke());
+            SingletonHolder003.Call(this, DefaultPoolHolder.Call());
             InitializeComponent();
             this.userInteraction = userInteraction;
             this.interactive = interactive;
@@ -95,11 +95,11 @@ namespace App.Dialogs
 
             ExchangeHelpers.FillComboBox(
                 secondOptionComboBox,
-                ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(47802), StringPool.ReadString(47802), SharedHolder132.Invoke(InstanceHolder1073.Invoke()), rsEnv),
+                ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(47802), StringPool.ReadString(47802), SharedHolder132.Invoke(InstanceHolder1073.InvokeStatic()), rsEnv),
                 null);
             ExchangeHelpers.FillComboBox(
                 firstOptionComboBox,
-                ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(46862), StringPool.ReadString(46862), SharedHolder132.Invoke(InstanceHolder1073.Invoke()), rsEnv),
+                ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(46862), StringPool.ReadString(46862), SharedHolder132.Invoke(InstanceHolder1073.InvokeStatic()), rsEnv),
                 null);
             ExchangeHelpers.FillComboBox(
                 thirdOptionComboBox,
@@ -301,7 +301,7 @@ namespace App.Dialogs
                 return;
             }
 
-            CoreQueueHolder.Invoke(userInteraction, null, CellToken.Invoke(), (EventSeverity)BlobReader.ReadInt32(49024), BlobReader.ReadInt32(49028) != 0);
+            CoreQueueHolder.Invoke(userInteraction, null, CellToken.Call(), (EventSeverity)BlobReader.ReadInt32(49024), BlobReader.ReadInt32(49028) != 0);
             DialogResult = (DialogResult)BlobReader.ReadInt32(49032);
         }
 
@@ -596,7 +596,7 @@ namespace App.Dialogs
             infoPictureBox.TabIndex = BlobReader.ReadInt32(49396);
             infoPictureBox.TabStop = BlobReader.ReadInt32(49400) != 0;
 
-            firstOptionWarningPictureBox.Image = DefaultAnchorProvider.Invoke();
+            firstOptionWarningPictureBox.Image = DefaultAnchorProvider.Call();
             firstOptionWarningPictureBox.Location = new Point(BlobReader.ReadInt32(49404), BlobReader.ReadInt32(49408));
             firstOptionWarningPictureBox.Name = StringPool.ReadString(47963);
             firstOptionWarningPictureBox.Size = new Size(BlobReader.ReadInt32(49412), BlobReader.ReadInt32(49416));
@@ -661,7 +661,7 @@ namespace App.Dialogs
             secondOptionCheckBox.UseVisualStyleBackColor = BlobReader.ReadInt32(49608) != 0;
             secondOptionCheckBox.CheckedChanged += OnSecondOptionCheckedChanged;
 
-            thirdOptionWarningPictureBox.Image = DefaultAnchorProvider.Invoke();
+            thirdOptionWarningPictureBox.Image = DefaultAnchorProvider.Call();
             thirdOptionWarningPictureBox.Location = new Point(BlobReader.ReadInt32(49612), BlobReader.ReadInt32(49616));
             thirdOptionWarningPictureBox.Name = StringPool.ReadString(48392);
             thirdOptionWarningPictureBox.Size = new Size(BlobReader.ReadInt32(49620), BlobReader.ReadInt32(49624));
@@ -680,7 +680,7 @@ namespace App.Dialogs
             thirdOptionComboBox.TabIndex = BlobReader.ReadInt32(49672);
             thirdOptionComboBox.Tag = "";
 
-            secondOptionWarningPictureBox.Image = DefaultAnchorProvider.Invoke();
+            secondOptionWarningPictureBox.Image = DefaultAnchorProvider.Call();
             secondOptionWarningPictureBox.Location = new Point(BlobReader.ReadInt32(49676), BlobReader.ReadInt32(49680));
             secondOptionWarningPictureBox.Name = StringPool.ReadString(48470);
             secondOptionWarningPictureBox.Size = new Size(BlobReader.ReadInt32(49684), BlobReader.ReadInt32(49688));
@@ -722,7 +722,7 @@ namespace App.Dialogs
             databaseLabel.Tag = "";
             databaseLabel.Text = StringPool.ReadString(45012);
 
-            databaseWarningPictureBox.Image = DefaultAnchorProvider.Invoke();
+            databaseWarningPictureBox.Image = DefaultAnchorProvider.Call();
             databaseWarningPictureBox.Location = new Point(BlobReader.ReadInt32(49820), BlobReader.ReadInt32(49824));
             databaseWarningPictureBox.Name = StringPool.ReadString(39773);
             databaseWarningPictureBox.Size = new Size(BlobReader.ReadInt32(49828), BlobReader.ReadInt32(49832));

@@ -17,7 +17,7 @@ namespace App.Dialogs
 		/// </summary>
 		private static bool IsKey(string value, int key)
 		{
-			return Holder103.AreEqual(value, StringPool.ReadString(key));
+			return Holder103.Call(value, StringPool.ReadString(key));
 		}
 		#endregion
 
@@ -33,13 +33,13 @@ namespace App.Dialogs
 			{
 				// The last argument comes from the connection object through Holder79, not from
 				// the name parameter.
-				return CommandDialog3.ShowCommandDialog(owner, Holder05.Get(host), name, command, Holder79.Get(connection));
+				return CommandDialog3.ShowCommandDialog(owner, Holder05.Get(host), name, command, Holder79.Invoke(connection));
 			}
 			if (IsKey(commandType, 15284))
 			{
 				// The option flag is read from the host's settings under pooled key 10487.
 				// ShowTaskDialog reads the same flag in the same way.
-				bool optionEnabled = SingletonHolder26.Get(Zephyr.Get(host), StringPool.ReadString(10487));
+				bool optionEnabled = SingletonHolder26.Invoke(Zephyr.Invoke(host), StringPool.ReadString(10487));
 				return ExchangeConnectionDialog.ShowConnectionDialog(owner, name, command, connection, optionEnabled, Holder05.Get(host));
 			}
 			// This is the fallback result when neither type key matches. Its value comes from the
@@ -58,9 +58,9 @@ namespace App.Dialogs
 		{
 			// Every value is resolved once up front, even though many branches use only some of
 			// them.
-			string connectionName = IvoryIsletSingleton.Get(connection);
-			bool optionEnabled = SingletonHolder26.Get(Zephyr.Get(host), StringPool.ReadString(10487));
-			string commandName = Singleton45.Get(command);
+			string connectionName = IvoryIsletSingleton.Invoke(connection);
+			bool optionEnabled = SingletonHolder26.Invoke(Zephyr.Invoke(host), StringPool.ReadString(10487));
+			string commandName = Singleton45.Invoke(command);
 			string commandType = Holder52.Get(command);
 			var userInteraction = Holder05.Get(host);
 
@@ -304,7 +304,7 @@ namespace App.Dialogs
 			{
 				// The third argument is derived from the fields here, while ShowConnectionDialog
 				// passes a value taken from the connection.
-				return CommandDialog3.ShowCommandDialog(owner, userInteraction, InstanceHolder45.Get(fields), command, connectionName);
+				return CommandDialog3.ShowCommandDialog(owner, userInteraction, InstanceHolder45.Invoke(fields), command, connectionName);
 			}
 			if (IsKey(commandName, 15639))
 			{
@@ -328,7 +328,7 @@ namespace App.Dialogs
 			{
 				// The host is passed through Singleton12 rather than as the option flag used by
 				// the neighbouring connection windows.
-				return ExchangeConnectionDialog2.ShowConnectionDialog(owner, fields, command, connection, Singleton12.Get(host), userInteraction);
+				return ExchangeConnectionDialog2.ShowConnectionDialog(owner, fields, command, connection, Singleton12.Invoke(host), userInteraction);
 			}
 			if (IsKey(commandName, 15375))
 			{
@@ -348,7 +348,7 @@ namespace App.Dialogs
 		internal static string GetDialogText(CmdletCommand command, ExchangeObjectFields fields, string attributeName)
 		{
 			string text = string.Empty;
-			string commandName = Singleton45.Get(command);
+			string commandName = Singleton45.Invoke(command);
 			if (IsKey(commandName, 17025))
 			{
 				return ExchangeOptionsForm3.ResolveExchangeName(fields, attributeName);

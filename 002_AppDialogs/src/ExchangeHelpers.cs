@@ -54,7 +54,7 @@ namespace App.Dialogs
         /// </summary>
         internal static string BuildConnectionUrl(bool useOnline, string server, string port, string virtualDirectory, string organization)
         {
-            if ((int)InstanceHolder1292.Call(useOnline, StringPool.ReadString(1902), StringPool.ReadString(120460)) ==
+            if ((int)InstanceHolder1292.Invoke(useOnline, StringPool.ReadString(1902), StringPool.ReadString(120460)) ==
                 BlobReader.ReadInt32(75628))
             {
                 if (BufferToken.Call(MainIndexHolder.Invoke(organization)))
@@ -166,7 +166,7 @@ namespace App.Dialogs
                 else
                 {
                     ValueHolderI.Invoke(comboBox,
-                        Holder58.Call(
+                        Holder58.Invoke(
                             Holder91.Invoke(comboBox),
                             StringPool.ReadString(11240),
                             LunarAnchorSingleton.Invoke(result)));
@@ -218,7 +218,7 @@ namespace App.Dialogs
             // The flag only chooses which of the two command strings is sent; the rest of the
             // search is the same.
             string command = useAlternateCommand ? StringPool.ReadString(120597) : StringPool.ReadString(120540);
-            PowerShellSearcher searcher = SingletonHolder94.Call(command, connectionUri, "",
+            PowerShellSearcher searcher = SingletonHolder94.Create(command, connectionUri, "",
                 BlobReader.ReadInt32(75668), null);
             IEnumerable<IObjectSearchResult> results = LinkMarker.Invoke(searcher);
             foreach (IObjectSearchResult result in results)
@@ -295,7 +295,7 @@ namespace App.Dialogs
                 return null;
             }
 
-            CmdletCommand command = CmdletCommandFactory.Call(StringPool.ReadString(1163),
+            CmdletCommand command = CmdletCommandFactory.Invoke(StringPool.ReadString(1163),
                 cmdletName, filter,
                 (ExchangeVersions)BlobReader.ReadInt32(75700));
             PowerShellSearcher searcher = Holder125.Call(command, connectionUri,
@@ -503,12 +503,12 @@ namespace App.Dialogs
 
             // The dialog result is set before the prompt and only overwritten when the prompt
             // returns true, so the first value is what remains otherwise.
-            Buttress.Invoke(form,
+            Buttress.Call(form,
                 (DialogResult)BlobReader.ReadInt32(75956));
             if (SingletonHolder052.Invoke(userInteraction, null, EagerCedarSingleton.Call(),
                     (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(75960)))
             {
-                Buttress.Invoke(form,
+                Buttress.Call(form,
                     (DialogResult)BlobReader.ReadInt32(75964));
             }
         }

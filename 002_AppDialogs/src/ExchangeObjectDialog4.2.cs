@@ -20,22 +20,22 @@ namespace App.Dialogs
             {
                 InstanceHolder1222.Invoke(dialog.labelHint, SharedHolder126.Invoke(exchangeObject));
                 dialog.exchangeConnection = connection;
-                dialog.powerShellExecutor = TimerToken.Call(Holder79.Invoke(connection));
+                dialog.powerShellExecutor = TimerToken.Get(Holder79.Invoke(connection));
                 dialog.exchangeObject = exchangeObject;
                 // The enabled checkbox starts from a comparison against a stored value, not from
                 // enableOption directly; the initial state depends on what the call with
                 // enableOption returns.
-                InstanceHolder056.Invoke(dialog.checkBoxEnabled, (int)InstanceHolder1292.Call(enableOption, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(81180));
+                InstanceHolder056.Invoke(dialog.checkBoxEnabled, (int)InstanceHolder1292.Invoke(enableOption, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(81180));
                 // This writes a static flag on another form from the checkbox's starting state, so
                 // it reflects the dialog before the user changes anything.
                 ExchangeTasksForm2.IsRunning = InstanceHolder100.Invoke(dialog.checkBoxEnabled);
-                Holder114.Invoke(SharedHolder060.Invoke(dialog.tabControl), dialog.tabPageLog);
+                Holder114.Invoke(SharedHolder060.cc58eebaa5e4194fbb7a31889f8467fab(dialog.tabControl), dialog.tabPageLog);
                 // These three controls are switched by the same check on the object, each compared
                 // with its own stored threshold. A control can be switched while the controls
                 // after it are not.
-                Juggler.Invoke(dialog.checkBoxLogEnabled, ((int)CommandUserReader.Invoke(exchangeObject) < BlobReader.ReadInt32(81184)));
-                Juggler.Invoke(dialog.checkBoxLogAlert, ((int)CommandUserReader.Invoke(exchangeObject) < BlobReader.ReadInt32(81188)));
-                Juggler.Invoke(dialog.fifthLimitNumeric, ((int)CommandUserReader.Invoke(exchangeObject) < BlobReader.ReadInt32(81192)));
+                Juggler.Invoke(dialog.checkBoxLogEnabled, ((int)CommandUserReader.Read(exchangeObject) < BlobReader.ReadInt32(81184)));
+                Juggler.Invoke(dialog.checkBoxLogAlert, ((int)CommandUserReader.Read(exchangeObject) < BlobReader.ReadInt32(81188)));
+                Juggler.Invoke(dialog.fifthLimitNumeric, ((int)CommandUserReader.Read(exchangeObject) < BlobReader.ReadInt32(81192)));
                 DialogResult result = FernForgeSingleton.Invoke(dialog, owner);
                 // Nothing is written to the command unless the result equals the stored value
                 // checked here; any other result leaves the command untouched.

@@ -64,7 +64,7 @@ namespace App.Dialogs
                 ? StringPool.ReadString(132410)
                 : StringPool.ReadString(132365);
 
-            cmdletCommand = CmdletCommandFactory.Create(ExchangeNameResolver.Resolve(exchangeObject), commandName, commandName, CommandUserReader.Read(exchangeObject));
+            cmdletCommand = CmdletCommandFactory.Invoke(ExchangeNameResolver.Resolve(exchangeObject), commandName, commandName, CommandUserReader.Read(exchangeObject));
             ExecuteCommand(cmdletCommand);
 
             // Pumps messages until the command finishes, keeping the form responsive; control

@@ -67,10 +67,10 @@ namespace App.Dialogs
 				}
 				// This uses the field copied at line 24, so it has to come after the common block.
 				// The kind checks below read from this object, so they also depend on this step.
-				Singleton112.Call(this, Singleton48.Call(RootRosterHolder.Call(this, StringPool.ReadString(11569))));
+				Singleton112.Invoke(this, Singleton48.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(11569))));
 				// Group for two kinds. The same five properties also appear in the groups at lines
 				// 65 and 122, so each kind that gets them copies them once per matching group.
-				if ((int)SingletonHolder692.Call(this) == BlobReader.ReadInt32(8000) || (int)SingletonHolder692.Call(this) == BlobReader.ReadInt32(8004))
+				if ((int)SingletonHolder692.Invoke(this) == BlobReader.ReadInt32(8000) || (int)SingletonHolder692.Invoke(this) == BlobReader.ReadInt32(8004))
 				{
 					SetProperty(StringPool.ReadString(13232), Emitter.Invoke(InstanceHolder028.Invoke(psObject), StringPool.ReadString(13232)));
 					SetProperty(StringPool.ReadString(13277), Emitter.Invoke(InstanceHolder028.Invoke(psObject), StringPool.ReadString(13277)));
@@ -80,7 +80,7 @@ namespace App.Dialogs
 				}
 				// Largest group, for three kinds. It repeats the five properties from line 57, so
 				// these kinds receive them too.
-				if ((int)SingletonHolder692.Call(this) == BlobReader.ReadInt32(8008) || ((int)SingletonHolder692.Call(this) == BlobReader.ReadInt32(8012) || (int)SingletonHolder692.Call(this) == BlobReader.ReadInt32(8016)))
+				if ((int)SingletonHolder692.Invoke(this) == BlobReader.ReadInt32(8008) || ((int)SingletonHolder692.Invoke(this) == BlobReader.ReadInt32(8012) || (int)SingletonHolder692.Invoke(this) == BlobReader.ReadInt32(8016)))
 				{
 					// This is the one property here that is skipped when the member is null. The
 					// others are passed to SetProperty even when the lookup yields nothing.
@@ -141,7 +141,7 @@ namespace App.Dialogs
 				}
 				// Group for one kind only. It includes the same five shared properties and a few
 				// that belong to this kind alone.
-				if ((int)SingletonHolder692.Call(this) == BlobReader.ReadInt32(8020))
+				if ((int)SingletonHolder692.Invoke(this) == BlobReader.ReadInt32(8020))
 				{
 					SetProperty(StringPool.ReadString(4833), Emitter.Invoke(InstanceHolder028.Invoke(psObject), StringPool.ReadString(4833)));
 					SetProperty(StringPool.ReadString(3803), Emitter.Invoke(InstanceHolder028.Invoke(psObject), StringPool.ReadString(3803)));

@@ -45,7 +45,7 @@ namespace App.Dialogs {
             } catch (SystemException ex) {
                 // The exception is logged and not rethrown, so the caller gets no sign of the
                 // failure beyond the log entry.
-                SingletonHolder292.WriteExceptions(CoreRegistryHolder.GetErrorSource(), ex, StringPool.ReadString(12704));
+                SingletonHolder292.Invoke(CoreRegistryHolder.Call(), ex, StringPool.ReadString(12704));
             }
         }
 

@@ -341,7 +341,7 @@ namespace App.Dialogs
 
         private bool IsVersionAtLeast(int versionOffset)
         {
-            return (int)InstanceHolder0632.Get(this) >= BlobReader.ReadInt32(versionOffset);
+            return (int)InstanceHolder0632.Invoke(this) >= BlobReader.ReadInt32(versionOffset);
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace App.Dialogs
         private Dictionary<string, string> BuildSearchFields()
         {
             // When access is missing, the dictionary is returned before any field is added.
-            if (BufferToken.Invoke(Holder17.Invoke(this)) || Holder103.Invoke(Holder17.Invoke(this), GlobalLedgerHolder.Invoke()))
+            if (BufferToken.Call(Holder17.Invoke(this)) || Holder103.Call(Holder17.Invoke(this), GlobalLedgerHolder.Get()))
             {
                 return accessProperties;
             }
@@ -26,7 +26,7 @@ namespace App.Dialogs
             Func<int> productVersion = () => (int)InstanceHolder0632.Invoke(this);
             // Field names and values are StringPool ids. Each pair is passed to SingletonHolder79
             // together with the dictionary.
-            Action<int, int> add = (field, value) => SingletonHolder79.Invoke(accessProperties, StringPool.ReadString(field), StringPool.ReadString(value));
+            Action<int, int> add = (field, value) => SingletonHolder79.Call(accessProperties, StringPool.ReadString(field), StringPool.ReadString(value));
 
             // Only the first edition branch that matches runs. An edition that matches none adds
             // nothing.
@@ -35,7 +35,7 @@ namespace App.Dialogs
                 // Below this version, this edition adds no fields at all.
                 if (productVersion() >= BlobReader.ReadInt32(8148))
                 {
-                    if (Observer.Invoke(this))
+                    if (Observer.Get(this))
                     {
                         add(17697, 14977);
                         add(17728, 14977);
@@ -54,7 +54,7 @@ namespace App.Dialogs
             else if ((int)SingletonHolder692.Invoke(this) == BlobReader.ReadInt32(8152))
             {
                 // Fields in this branch depend on SingletonHolder692, not on the edition id.
-                if (Observer.Invoke(this))
+                if (Observer.Get(this))
                 {
                     add(17697, 17461);
                     add(17728, 17461);
@@ -191,7 +191,7 @@ namespace App.Dialogs
             else if (serviceid() == BlobReader.ReadInt32(8212))
             {
                 // Fields in this branch depend on Observer as well as on the edition.
-                if (Observer.Invoke(this))
+                if (Observer.Get(this))
                 {
                     add(17697, 17367);
                     add(17728, 17367);

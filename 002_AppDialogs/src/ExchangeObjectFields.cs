@@ -89,11 +89,11 @@ namespace App.Dialogs
       /// </summary>
       internal void InitializeDefaults()
       {
-         InstanceHolder30.Invoke(this, RootRosterHolder.Invoke(this, StringPool.ReadString(11243)));
-         SingletonHolder082.Invoke(this, RootRosterHolder.Invoke(this,  StringPool.ReadString( 8694)));
-         SharedPoolHolder.Invoke(this, RootRosterHolder.Invoke(this,  StringPool.ReadString(12145)));
-         Singleton112.Invoke(this, Singleton48.Invoke(RootRosterHolder.Invoke(this, StringPool.ReadString(11569))));
-         Zeolite.Invoke(this, RootRegistryHolder.Invoke(RootRosterHolder.Invoke(this, StringPool.ReadString(1183))));
+         InstanceHolder30.Invoke(this, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(11243)));
+         SingletonHolder082.Invoke(this, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this,  StringPool.ReadString( 8694)));
+         SharedPoolHolder.Invoke(this, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this,  StringPool.ReadString(12145)));
+         Singleton112.Invoke(this, Singleton48.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(11569))));
+         Zeolite.Invoke(this, RootRegistryHolder.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(1183))));
          Keystone.Invoke(this, IsMobileClientEnabled());
          InstanceHolder0922.Invoke(this, HasUmEnabled());
          // The version is computed after the fields above are set, since ComputeExchangeVersion
@@ -120,10 +120,10 @@ namespace App.Dialogs
          {
             return;
          }
-         string key = Vial.Call(name);
+         string key = Vial.Invoke(name);
 
 
-         object obj = SingletonHolder342.Call(member);
+         object obj = SingletonHolder342.Invoke(member);
          if (obj == null)
          {
             SingletonHolder79.Call(properties, key, tmpValue);
@@ -135,7 +135,7 @@ namespace App.Dialogs
          // Values of this wrapped type are unwrapped to an ArrayList and the non-null items are
          // joined into one string with a separator. If the unwrap gives no ArrayList, the empty
          // string is stored.
-         if (Holder103.Invoke(InstanceHolder0482.Call(type),  StringPool.ReadString(12154)))
+         if (Holder103.Call(InstanceHolder0482.Call(type),  StringPool.ReadString(12154)))
          {
             var list = PsObjectUnwrapper.Call((PSObject)obj) as ArrayList;
             if (list != null)
@@ -150,7 +150,7 @@ namespace App.Dialogs
                {
                   if (item != null)
                   {
-                     tmpValue += Quince.Call(item);
+                     tmpValue += Quince.Invoke(item);
                      if (count != InstanceHolder0732.Call(list) - BlobReader.ReadInt32( 7920))
                      {
                         tmpValue += StringPool.ReadString(11240);
@@ -162,7 +162,7 @@ namespace App.Dialogs
          }
          else
          {
-            tmpValue = Quince.Call(obj);
+            tmpValue = Quince.Invoke(obj);
          }
 
          // Both branches write through the same call, so a repeated member name overwrites the
@@ -178,7 +178,7 @@ namespace App.Dialogs
       internal void SetProperty(string name, string value)
       {
          
-         var key = Vial.Call(name);
+         var key = Vial.Invoke(name);
          if (InstanceHolder22.Call(properties, key))
          {
             SingletonHolder79.Call(properties, key, value);
@@ -195,7 +195,7 @@ namespace App.Dialogs
       /// </summary>
       internal string GetExtraProperty(string key)
       {
-         if (BufferToken.Invoke(key))
+         if (BufferToken.Call(key))
          {
             return null;
          }
@@ -214,7 +214,7 @@ namespace App.Dialogs
       /// </summary>
       internal void SetExtraProperty(string key, string value)
       {
-         if (BufferToken.Invoke(key))
+         if (BufferToken.Call(key))
          {
             return;
          }
@@ -356,11 +356,11 @@ namespace App.Dialogs
       /// </summary>
       public string GetProperty(string propertyName)
       {
-         if (BufferToken.Invoke(propertyName))
+         if (BufferToken.Call(propertyName))
          {
             return null;
          }
-         var key = Vial.Call(propertyName);
+         var key = Vial.Invoke(propertyName);
 
          if (!InstanceHolder22.Call(properties, key))
          {
@@ -386,9 +386,9 @@ namespace App.Dialogs
       {
          get
          {
-            var value = RootRosterHolder.Invoke(this, StringPool.ReadString(12222));
+            var value = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12222));
 
-            return BufferToken.Invoke(value) ? false : Sorter.Invoke(value);
+            return BufferToken.Call(value) ? false : Sorter.Invoke(value);
          }
       }
       #endregion automatic Members
@@ -399,9 +399,9 @@ namespace App.Dialogs
       {
          get
          {
-            var value = RootRosterHolder.Invoke(this, StringPool.ReadString(12281));
+            var value = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12281));
 
-            return BufferToken.Invoke(value);
+            return BufferToken.Call(value);
          }
       }
       #region automatic Members
@@ -535,8 +535,8 @@ namespace App.Dialogs
       /// </summary>
       public override string ToString()
       {
-         string ret = RootRosterHolder.Invoke(this, StringPool.ReadString(11761));
-         if (!BufferToken.Invoke(ret))
+         string ret = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(11761));
+         if (!BufferToken.Call(ret))
          {
             return ret;
          }
@@ -555,18 +555,18 @@ namespace App.Dialogs
      /// </summary>
      LordeTro.Shared.Domain.ExchangeVersions ComputeExchangeVersion()
       {
-         if (!Observer.Invoke(this))
+         if (!Observer.Get(this))
          {
             if (InstanceHolder1274.Invoke(this))
             {
-               var value = RootRosterHolder.Invoke(this, StringPool.ReadString(12304));
+               var value = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12304));
                return ExchangeHelpers.DetectExchangeVersion(value);
             }
 
-            string value1 = RootRosterHolder.Invoke(this, StringPool.ReadString(12335));
-            if (BufferToken.Invoke(value1))
+            string value1 = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12335));
+            if (BufferToken.Call(value1))
             {
-               string value2 = RootRosterHolder.Invoke(this, StringPool.ReadString(12304));
+               string value2 = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12304));
                return ExchangeHelpers.ParseExchangeVersion(value2);
             }
 
@@ -584,16 +584,16 @@ namespace App.Dialogs
       /// </summary>
       bool IsMobileClientEnabled()
       {
-         string value = RootRosterHolder.Invoke(this, StringPool.ReadString(12356));
+         string value = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12356));
 
-         return BufferToken.Invoke(value) ? false : Holder103.Invoke(value, StringPool.ReadString(12417));
+         return BufferToken.Call(value) ? false : Holder103.Call(value, StringPool.ReadString(12417));
       }
 
       bool HasUmEnabled()
       {
-         string value = RootRosterHolder.Invoke(this, StringPool.ReadString(12426));
+         string value = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12426));
 
-         return BufferToken.Invoke(value) ? false : Holder103.Invoke(value, StringPool.ReadString(12417));
+         return BufferToken.Call(value) ? false : Holder103.Call(value, StringPool.ReadString(12417));
       }
    }
 }

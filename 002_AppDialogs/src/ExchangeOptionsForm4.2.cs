@@ -11,7 +11,7 @@ namespace App.Dialogs
          var isValid = BlobReader.ReadInt32(9936) != 0;
          if (SingletonHolder127.Invoke(this.exportSelectedRadio))
          {
-            if (BufferToken.Execute(FixedDirectoryHolder.Invoke(this.folderPathLabel)))
+            if (BufferToken.Call(FixedDirectoryHolder.Invoke(this.folderPathLabel)))
             {
                Juggler.Invoke(successIcon, BlobReader.ReadInt32(9940) != 0);
                // Several checks can fail in one pass; each one selects its own tab, so the last
@@ -36,7 +36,7 @@ namespace App.Dialogs
          // path check, and each has its own icon.
          if (SingletonHolder127.Invoke(this.exportAllRadio))
          {
-            if (BufferToken.Execute(FixedDirectoryHolder.Invoke(this.filterTextBox)))
+            if (BufferToken.Call(FixedDirectoryHolder.Invoke(this.filterTextBox)))
             {
                Juggler.Invoke(errorIcon, BlobReader.ReadInt32(9956) != 0);
                SharedHolder149.Invoke(mainTabControl, generalTab);
@@ -46,7 +46,7 @@ namespace App.Dialogs
             {
                Juggler.Invoke(errorIcon, BlobReader.ReadInt32(9964) != 0);
             }
-            if (BufferToken.Execute(FixedDirectoryHolder.Invoke(this.exportPathLabel)))
+            if (BufferToken.Call(FixedDirectoryHolder.Invoke(this.exportPathLabel)))
             {
                Juggler.Invoke(infoIcon, BlobReader.ReadInt32(9968) != 0);
                SharedHolder149.Invoke(mainTabControl, generalTab);
@@ -66,7 +66,7 @@ namespace App.Dialogs
          }
          if (InstanceHolder100.Invoke(this.includeContactsCheckBox))
          {
-            if (BufferToken.Execute(FixedDirectoryHolder.Invoke(this.savePathLabel)))
+            if (BufferToken.Call(FixedDirectoryHolder.Invoke(this.savePathLabel)))
             {
                Juggler.Invoke(warningIcon, BlobReader.ReadInt32(9988) != 0);
                SharedHolder149.Invoke(mainTabControl, generalTab);
@@ -224,7 +224,7 @@ namespace App.Dialogs
          // result only decides the dialog result.
          if (this.ValidateSelections())
          {
-            Buttress.Execute(this, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(10116));
+            Buttress.Call(this, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(10116));
             // This return keeps the failure path from overwriting the dialog result that was just
             // set.
             return;
@@ -232,8 +232,8 @@ namespace App.Dialogs
 
          // On failure the user is shown a message first, and a separate dialog result is set only
          // after that call returns.
-         CoreQueueHolder.Invoke(userInteraction, null, CellToken.Execute(), (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(10120), BlobReader.ReadInt32(10124) != 0);
-         Buttress.Execute(this, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(10128));
+         CoreQueueHolder.Invoke(userInteraction, null, CellToken.Call(), (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(10120), BlobReader.ReadInt32(10124) != 0);
+         Buttress.Call(this, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(10128));
       }
 
       private void OnOptionToggled(object sender, System.EventArgs e)

@@ -150,7 +150,7 @@ namespace App.Dialogs
         // The auto-retry box starts checked only when the looked-up value equals the stored
         // constant, and the same state is copied to ExchangeTasksForm2.IsRunning before the dialog
         // opens, so that flag reflects the initial state, not what the user later picks.
-        frmConnect.autoRetryCheckBox.Checked = (int)InstanceHolder1292.Call(forceOfflineExport, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(9928);
+        frmConnect.autoRetryCheckBox.Checked = (int)InstanceHolder1292.Invoke(forceOfflineExport, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(9928);
         ExchangeTasksForm2.IsRunning = frmConnect.autoRetryCheckBox.Checked;
 
         // The connection must be set before ShowDialog so the form's handlers can use it while the
@@ -197,7 +197,7 @@ namespace App.Dialogs
 
           // Here the condition comes from SingletonHolder0610 on the check box rather than from
           // its Checked property, while the value passed is Checked itself.
-          if (SingletonHolder0610.Invoke(frmConnect.limitSizeCheckBox))
+          if (SingletonHolder0610.IsEnabled(frmConnect.limitSizeCheckBox))
             SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(offlineCommandLine), StringPool.ReadString(21660)), frmConnect.limitSizeCheckBox.Checked);
 
           // Attachments, notes and folders are always added as true/false switches, whether the

@@ -54,7 +54,7 @@ namespace App.Dialogs {
                 return (BlobReader.ReadInt32(43228) != 0);
             }
             parentPage = parent;
-            userInteraction = Holder05.Invoke(exchangeTasksHost);
+            userInteraction = Holder05.Get(exchangeTasksHost);
             // The cast uses "as", so an object of another type leaves exchangeObject null. Later
             // calls read through it without checking.
             exchangeObject = System.Linq.Enumerable.First<LordeTro.ExchangeTasks.Interfaces.IExchangeObject>(selectedObjects) as ExchangeObjectFields;
@@ -70,7 +70,7 @@ namespace App.Dialogs {
                 // The help handler is registered only on the path where the page can be shown.
                 Basalt.Call(this, new System.Windows.Forms.HelpEventHandler(OnHelpRequested));
                 InstanceHolder1224.Call(this, new System.Windows.Forms.HelpEventHandler(OnHelpRequested));
-                if ((int)InstanceHolder1292.Call(isAvailable, StringPool.ReadString(36554), StringPool.ReadString(61804)) == BlobReader.ReadInt32(43256) || (int)InstanceHolder1292.Call(isAvailable, StringPool.ReadString(36554), StringPool.ReadString(61804)) == BlobReader.ReadInt32(43260)) {
+                if ((int)InstanceHolder1292.Invoke(isAvailable, StringPool.ReadString(36554), StringPool.ReadString(61804)) == BlobReader.ReadInt32(43256) || (int)InstanceHolder1292.Invoke(isAvailable, StringPool.ReadString(36554), StringPool.ReadString(61804)) == BlobReader.ReadInt32(43260)) {
                     return (BlobReader.ReadInt32(43264) != 0);
                 }
                 return (BlobReader.ReadInt32(43268) != 0);
@@ -85,11 +85,11 @@ namespace App.Dialogs {
         /// </summary>
         public void RefreshData() {
             if ((int)SingletonHolder692.Invoke(exchangeObject) == BlobReader.ReadInt32(43276) || (int)SingletonHolder692.Invoke(exchangeObject) == BlobReader.ReadInt32(43280)) {
-                LordeTro.Shared.Domain.PowerShell.CmdletCommand command = CmdletCommandFactory.Call(InstanceHolder1123.Invoke(exchangeObject), StringPool.ReadString(1166), StringPool.ReadString(1166), InstanceHolder0632.Invoke(exchangeObject));
+                LordeTro.Shared.Domain.PowerShell.CmdletCommand command = CmdletCommandFactory.Invoke(InstanceHolder1123.Invoke(exchangeObject), StringPool.ReadString(1166), StringPool.ReadString(1166), InstanceHolder0632.Invoke(exchangeObject));
                 bool loaded = RunCommand(command, (BlobReader.ReadInt32(43284) != 0));
             }
             else if ((int)SingletonHolder692.Invoke(exchangeObject) == BlobReader.ReadInt32(43288)) {
-                LordeTro.Shared.Domain.PowerShell.CmdletCommand command = CmdletCommandFactory.Call(InstanceHolder1123.Invoke(exchangeObject), StringPool.ReadString(11690), StringPool.ReadString(11690), InstanceHolder0632.Invoke(exchangeObject));
+                LordeTro.Shared.Domain.PowerShell.CmdletCommand command = CmdletCommandFactory.Invoke(InstanceHolder1123.Invoke(exchangeObject), StringPool.ReadString(11690), StringPool.ReadString(11690), InstanceHolder0632.Invoke(exchangeObject));
                 bool loaded = RunCommand(command, (BlobReader.ReadInt32(43292) != 0));
             }
             // Unticking the boxes also disables their editors through the CheckedChanged handlers.
@@ -119,10 +119,10 @@ namespace App.Dialogs {
             // The set cmdlet depends on the object type, mirroring the choice of read cmdlet in
             // RefreshData.
             if ((int)SingletonHolder692.Invoke(exchangeObject) == BlobReader.ReadInt32(43332)) {
-                command = CmdletCommandFactory.Call(InstanceHolder1123.Invoke(exchangeObject), StringPool.ReadString(36666), StringPool.ReadString(36666), InstanceHolder0632.Invoke(exchangeObject));
+                command = CmdletCommandFactory.Invoke(InstanceHolder1123.Invoke(exchangeObject), StringPool.ReadString(36666), StringPool.ReadString(36666), InstanceHolder0632.Invoke(exchangeObject));
             }
             else {
-                command = CmdletCommandFactory.Call(InstanceHolder1123.Invoke(exchangeObject), StringPool.ReadString(36689), StringPool.ReadString(36689), InstanceHolder0632.Invoke(exchangeObject));
+                command = CmdletCommandFactory.Invoke(InstanceHolder1123.Invoke(exchangeObject), StringPool.ReadString(36689), StringPool.ReadString(36689), InstanceHolder0632.Invoke(exchangeObject));
             }
             if (InstanceHolder100.Invoke(field1CheckBox)) {
                 SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(12473)), FixedDirectoryHolder.Invoke(field1TextBox));
@@ -175,7 +175,7 @@ namespace App.Dialogs {
         private bool RunCommand(LordeTro.Shared.Domain.PowerShell.CmdletCommand command, bool loadResults = true) {
             try {
                 if ((commandSource != null)) {
-                    Citrine.Invoke(userInteraction, Holder52.Invoke(command), Singleton45.Invoke(command), SingletonHolder542.Invoke(command), (BlobReader.ReadInt32(43376) != 0), BlobReader.ReadInt32(43380), BlobReader.ReadInt32(43384), (BlobReader.ReadInt32(43388) != 0));
+                    Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, Holder52.Get(command), Singleton45.Invoke(command), SingletonHolder542.Invoke(command), (BlobReader.ReadInt32(43376) != 0), BlobReader.ReadInt32(43380), BlobReader.ReadInt32(43384), (BlobReader.ReadInt32(43388) != 0));
                     System.Collections.Generic.IEnumerable<LordeTro.Shared.Domain.Models.PsObj> results = Mullion.Invoke(commandSource, command, (BlobReader.ReadInt32(43392) != 0), null);
                     if (loadResults) {
                         LoadResults(results);
@@ -184,11 +184,11 @@ namespace App.Dialogs {
                 return (BlobReader.ReadInt32(43396) != 0);
             }
             catch (System.SystemException ex) {
-                InstanceHolder0042.Invoke(userInteraction, StringPool.ReadString(36706), ex, ((LordeTro.Shared.Infrastructure.EventSeverity)(BlobReader.ReadInt32(43400))));
+                InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36706), ex, ((LordeTro.Shared.Infrastructure.EventSeverity)(BlobReader.ReadInt32(43400))));
                 return (BlobReader.ReadInt32(43404) != 0);
             }
             finally {
-                Citrine.Invoke(userInteraction, StringPool.ReadString(36767), StringPool.ReadString(8732), StringPool.ReadString(36784), (BlobReader.ReadInt32(43408) != 0), BlobReader.ReadInt32(43412), BlobReader.ReadInt32(43416), (BlobReader.ReadInt32(43420) != 0));
+                Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36767), StringPool.ReadString(8732), StringPool.ReadString(36784), (BlobReader.ReadInt32(43408) != 0), BlobReader.ReadInt32(43412), BlobReader.ReadInt32(43416), (BlobReader.ReadInt32(43420) != 0));
             }
         }
         
@@ -213,7 +213,7 @@ namespace App.Dialogs {
                     ; SingletonHolder772.Invoke(errorEnumerator); 
                     ) {
                         error = SharedHolder072.Invoke(errorEnumerator);
-                        errorText = Siderite.Call(errorText, error, SingletonHolder24.Call());
+                        errorText = Siderite.Call(errorText, error, SingletonHolder24.Invoke());
                     }
                 }
                 finally {
@@ -241,12 +241,12 @@ namespace App.Dialogs {
                     InstanceHolder146.Invoke(itemEnumerator);
                 }
             }
-            InstanceHolder1222.Invoke(field1TextBox, RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(12473)));
-            InstanceHolder1222.Invoke(field2TextBox, RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(14668)));
-            InstanceHolder1222.Invoke(field3TextBox, RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(12484)));
-            InstanceHolder1222.Invoke(field4TextBox, RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(12505)));
-            InstanceHolder1222.Invoke(recipientLabel, RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(14683)));
-            valuesText = RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(14752));
+            InstanceHolder1222.Invoke(field1TextBox, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(12473)));
+            InstanceHolder1222.Invoke(field2TextBox, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(14668)));
+            InstanceHolder1222.Invoke(field3TextBox, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(12484)));
+            InstanceHolder1222.Invoke(field4TextBox, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(12505)));
+            InstanceHolder1222.Invoke(recipientLabel, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(14683)));
+            valuesText = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(14752));
             // The list is cleared and refilled only when the values text is non-empty. Otherwise
             // the current list entries stay.
             if (!BufferToken.Call(valuesText)) {
@@ -403,7 +403,7 @@ namespace App.Dialogs {
             SingletonHolder039.Invoke(this.clearButton, BlobReader.ReadInt32(43536));
             InstanceHolder1222.Invoke(this.clearButton, StringPool.ReadString(62006));
             ColumnMarker.Invoke(this.clearButton, (BlobReader.ReadInt32(43540) != 0));
-            GumMarker.Invoke(this.clearButton, new System.EventHandler(clearButton_Click));
+            GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(this.clearButton, new System.EventHandler(clearButton_Click));
             Holder94.Invoke(this.valuesListBox, (BlobReader.ReadInt32(43544) != 0));
             Holder133.Invoke(this.valuesListBox, new System.Drawing.Point(BlobReader.ReadInt32(43548), BlobReader.ReadInt32(43552)));
             Bravo.Invoke(this.valuesListBox, StringPool.ReadString(62019));
@@ -416,7 +416,7 @@ namespace App.Dialogs {
             SingletonHolder039.Invoke(this.browseButton, BlobReader.ReadInt32(43588));
             InstanceHolder1222.Invoke(this.browseButton, StringPool.ReadString(6855));
             ColumnMarker.Invoke(this.browseButton, (BlobReader.ReadInt32(43592) != 0));
-            GumMarker.Invoke(this.browseButton, new System.EventHandler(browseButton_Click));
+            GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(this.browseButton, new System.EventHandler(browseButton_Click));
             SharedHolder073.Invoke(this.recipientCheckBox, (BlobReader.ReadInt32(43596) != 0));
             Holder133.Invoke(this.recipientCheckBox, new System.Drawing.Point(BlobReader.ReadInt32(43600), BlobReader.ReadInt32(43604)));
             Bravo.Invoke(this.recipientCheckBox, StringPool.ReadString(62099));
@@ -522,30 +522,30 @@ namespace App.Dialogs {
             SingletonHolder039.Invoke(this.label8, BlobReader.ReadInt32(44036));
             InstanceHolder1184.Call(this, new System.Drawing.SizeF(BlobReader.ReadSingle(44040), BlobReader.ReadSingle(44044)));
             InstanceHolder0422.Call(this, ((System.Windows.Forms.AutoScaleMode)(BlobReader.ReadInt32(44048))));
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.recipientLabel);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.label8);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.clearButton);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.valuesListBox);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.label7);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.browseButton);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.label6);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.recipientCheckBox);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.label5);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.field3CheckBox);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.field1TextBox);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.field2CheckBox);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.field3TextBox);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.field1CheckBox);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.label4);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.field4CheckBox);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.field2TextBox);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.label1);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.label3);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.label2);
-            InstanceHolder1352.Invoke(InstanceHolder102.Call(this), this.field4TextBox);
-            Bravo.Call(this, StringPool.ReadString(62681));
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.recipientLabel);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.label8);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.clearButton);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.valuesListBox);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.label7);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.browseButton);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.label6);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.recipientCheckBox);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.label5);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.field3CheckBox);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.field1TextBox);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.field2CheckBox);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.field3TextBox);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.field1CheckBox);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.label4);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.field4CheckBox);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.field2TextBox);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.label1);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.label3);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.label2);
+            InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.field4TextBox);
+            Bravo.Invoke(this, StringPool.ReadString(62681));
             QuillMarker.Call(this, new System.Windows.Forms.Padding(BlobReader.ReadInt32(44052)));
-            IvoryAnchorSingleton.Call(this, new System.Drawing.Size(BlobReader.ReadInt32(44056), BlobReader.ReadInt32(44060)));
+            IvoryAnchorSingleton.Invoke(this, new System.Drawing.Size(BlobReader.ReadInt32(44056), BlobReader.ReadInt32(44060)));
             InstanceHolder1212.Call(this, (BlobReader.ReadInt32(44064) != 0));
             InstanceHolder046.Call(this);
         }

@@ -53,7 +53,7 @@ namespace App.Dialogs
         
         private ExchangeTaskDialog2(LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction userInteraction)
         {
-            this.Icon = DefaultPoolHolder.GetIcon();
+            this.Icon = DefaultPoolHolder.Call();
             this.InitializeComponent();
             this.userInteraction = userInteraction;
             this.Text = TrailerToken.GetTitle();
@@ -340,13 +340,13 @@ namespace App.Dialogs
             using (ExchangeTaskDialog2 dialog = new ExchangeTaskDialog2(userInteraction))
             {
                 dialog.currentRow = exchangeObject;
-                dialog.executor = TimerToken.GetExecutor(connectionName);
+                dialog.executor = TimerToken.Get(connectionName);
                 dialog.connectionName = connectionName;
-                if (KeenHarborSingleton.Check(dialog.executor))
+                if (KeenHarborSingleton.IsActive(dialog.executor))
                 {
                     dialog.secondRecipientCheckBox.Enabled = BlobReader.ReadInt32(26008) != 0;
                 }
-                dialog.objectNameLabel.Text = SharedHolder126.GetDisplayName(exchangeObject);
+                dialog.objectNameLabel.Text = SharedHolder126.Invoke(exchangeObject);
                 dialog.LoadRecipients();
                 dialog.LoadStartDate();
                 dialog.LoadEndDate();
@@ -355,14 +355,14 @@ namespace App.Dialogs
                     dialog.firstRecipientCheckBox.Enabled = BlobReader.ReadInt32(26016) != 0;
                     dialog.browseFirstButton.Enabled = BlobReader.ReadInt32(26020) != 0;
                 }
-                dialog.isRunningCheckBox.Checked = (int)InstanceHolder1292.GetSetting(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(26024);
-                bool firstAllowed = (int)InstanceHolder1292.GetSetting(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47642)) != BlobReader.ReadInt32(26028)
-                    ? (int)InstanceHolder1292.GetSetting(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(26032)
+                dialog.isRunningCheckBox.Checked = (int)InstanceHolder1292.Invoke(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(26024);
+                bool firstAllowed = (int)InstanceHolder1292.Invoke(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47642)) != BlobReader.ReadInt32(26028)
+                    ? (int)InstanceHolder1292.Invoke(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(26032)
                     : BlobReader.ReadInt32(26036) != 0;
                 dialog.firstRecipientCheckBox.Enabled = firstAllowed;
                 dialog.browseFirstButton.Enabled = firstAllowed;
-                bool secondAllowed = (int)InstanceHolder1292.GetSetting(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47695)) != BlobReader.ReadInt32(26040)
-                    ? (int)InstanceHolder1292.GetSetting(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(26044)
+                bool secondAllowed = (int)InstanceHolder1292.Invoke(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47695)) != BlobReader.ReadInt32(26040)
+                    ? (int)InstanceHolder1292.Invoke(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(26044)
                     : BlobReader.ReadInt32(26048) != 0;
                 dialog.secondRecipientCheckBox.Enabled = secondAllowed;
                 dialog.browseSecondButton.Enabled = secondAllowed;
@@ -375,62 +375,62 @@ namespace App.Dialogs
                     {
                         if (dialog.firstRecipientCheckBox.Enabled)
                         {
-                            SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14005)), !string.IsNullOrEmpty(dialog.firstRecipientLabel.Text) ? dialog.firstRecipientLabel.Text : null);
+                            SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14005)), !string.IsNullOrEmpty(dialog.firstRecipientLabel.Text) ? dialog.firstRecipientLabel.Text : null);
                         }
-                        else if ((int)InstanceHolder1292.GetSetting(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(26056))
+                        else if ((int)InstanceHolder1292.Invoke(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(26056))
                         {
-                            SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14005)), null);
+                            SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14005)), null);
                         }
                         else
                         {
-                            SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14005)), !string.IsNullOrEmpty(Quince.Normalize(Holder91.GetValue(dialog.firstRecipientLabel))) ? Quince.Normalize(Holder91.GetValue(dialog.firstRecipientLabel)) : null);
+                            SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14005)), !string.IsNullOrEmpty(Quince.Invoke(Holder91.Invoke(dialog.firstRecipientLabel))) ? Quince.Invoke(Holder91.Invoke(dialog.firstRecipientLabel)) : null);
                         }
                         if (dialog.secondRecipientCheckBox.Enabled)
                         {
-                            SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14036)), !string.IsNullOrEmpty(dialog.secondRecipientLabel.Text) ? dialog.secondRecipientLabel.Text : null);
+                            SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14036)), !string.IsNullOrEmpty(dialog.secondRecipientLabel.Text) ? dialog.secondRecipientLabel.Text : null);
                         }
-                        else if ((int)InstanceHolder1292.GetSetting(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(26060))
+                        else if ((int)InstanceHolder1292.Invoke(settingsFlag, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(26060))
                         {
-                            SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14036)), null);
+                            SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14036)), null);
                         }
                         else
                         {
-                            SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14036)), !string.IsNullOrEmpty(Quince.Normalize(Holder91.GetValue(dialog.secondRecipientLabel))) ? Quince.Normalize(Holder91.GetValue(dialog.secondRecipientLabel)) : null);
+                            SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14036)), !string.IsNullOrEmpty(Quince.Invoke(Holder91.Invoke(dialog.secondRecipientLabel))) ? Quince.Invoke(Holder91.Invoke(dialog.secondRecipientLabel)) : null);
                         }
                     }
-                    if (KeenHarborSingleton.Check(dialog.executor))
+                    if (KeenHarborSingleton.IsActive(dialog.executor))
                     {
-                        SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(174)), StringPool.ReadString(27));
-                        SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14036)), StringPool.ReadString(27));
+                        SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(174)), StringPool.ReadString(27));
+                        SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14036)), StringPool.ReadString(27));
                     }
-                    SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(47758)), (object)dialog.enabledCheckBox.Checked);
+                    SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(47758)), (object)dialog.enabledCheckBox.Checked);
                     if (dialog.enabledCheckBox.Checked)
                     {
                         if (dialog.startDateCheckBox.Checked)
                         {
-                            LordeTro.Shared.Domain.PowerShell.CmdletParameter startParameter = SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14089));
+                            LordeTro.Shared.Domain.PowerShell.CmdletParameter startParameter = SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14089));
                             System.DateTime startDate = dialog.startDatePicker.Value;
-                            SharedHolder100.SetValue(startParameter, (object)InstanceHolder097.Convert(ref startDate));
+                            SharedHolder100.Invoke(startParameter, (object)InstanceHolder097.Convert(ref startDate));
                         }
                         else
                         {
-                            SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14089)), null);
+                            SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14089)), null);
                         }
                         if (dialog.endDateCheckBox.Checked)
                         {
-                            LordeTro.Shared.Domain.PowerShell.CmdletParameter endParameter = SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14140));
+                            LordeTro.Shared.Domain.PowerShell.CmdletParameter endParameter = SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14140));
                             System.DateTime endDate = dialog.endDatePicker.Value;
-                            SharedHolder100.SetValue(endParameter, (object)InstanceHolder097.Convert(ref endDate));
+                            SharedHolder100.Invoke(endParameter, (object)InstanceHolder097.Convert(ref endDate));
                         }
                         else
                         {
-                            SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14140)), null);
+                            SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14140)), null);
                         }
                     }
                     else
                     {
-                        SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14089)), null);
-                        SharedHolder100.SetValue(SingletonHolder432.GetParameter(Gorse.GetParameters(command), StringPool.ReadString(14140)), null);
+                        SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14089)), null);
+                        SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14140)), null);
                     }
                 }
                 return result;
@@ -440,11 +440,11 @@ namespace App.Dialogs
         private void BrowseFirstButton_Click(object sender, System.EventArgs e)
         {
             this.browseFirstButton.Enabled = BlobReader.ReadInt32(26064) != 0;
-            LordeTro.Shared.Domain.Models.ObjectSearchers.PowerShellSearcher searcher = SingletonHolder94.Create(StringPool.ReadString(46862), this.connectionName, "", BlobReader.ReadInt32(26068), SharedHolder132.Get(InstanceHolder1073.Get()));
-            LordeTro.Shared.Domain.Interfaces.IObjectSearchResult searchResult = HollowGroveSingleton.Show(this, searcher, BlobReader.ReadInt32(26072) != 0, null);
+            LordeTro.Shared.Domain.Models.ObjectSearchers.PowerShellSearcher searcher = SingletonHolder94.Create(StringPool.ReadString(46862), this.connectionName, "", BlobReader.ReadInt32(26068), SharedHolder132.Invoke(InstanceHolder1073.InvokeStatic()));
+            LordeTro.Shared.Domain.Interfaces.IObjectSearchResult searchResult = HollowGroveSingleton.Call(this, searcher, BlobReader.ReadInt32(26072) != 0, null);
             if ((searchResult != null))
             {
-                string name = ObjectNameAccessor.GetName(searchResult);
+                string name = ObjectNameAccessor.Invoke(searchResult);
                 this.firstRecipientLabel.Text = name;
             }
             this.browseFirstButton.Enabled = BlobReader.ReadInt32(26076) != 0;
@@ -504,8 +504,8 @@ namespace App.Dialogs
         
         private void LoadRecipients()
         {
-            string firstValue = InstanceHolder86.GetProperty(this.currentRow, StringPool.ReadString(14005));
-            string secondValue = InstanceHolder86.GetProperty(this.currentRow, StringPool.ReadString(14036));
+            string firstValue = InstanceHolder86.Invoke(this.currentRow, StringPool.ReadString(14005));
+            string secondValue = InstanceHolder86.Invoke(this.currentRow, StringPool.ReadString(14036));
             if (!string.IsNullOrEmpty(firstValue))
             {
                 int index = firstValue.IndexOf(StringPool.ReadString(47799));
@@ -543,7 +543,7 @@ namespace App.Dialogs
         
         private void LoadStartDate()
         {
-            string value = InstanceHolder86.GetProperty(this.currentRow, StringPool.ReadString(14089));
+            string value = InstanceHolder86.Invoke(this.currentRow, StringPool.ReadString(14089));
             if (!string.IsNullOrEmpty(value))
             {
                 this.enabledCheckBox.Checked = BlobReader.ReadInt32(26120) != 0;
@@ -564,7 +564,7 @@ namespace App.Dialogs
         
         private void LoadEndDate()
         {
-            string value = InstanceHolder86.GetProperty(this.currentRow, StringPool.ReadString(14140));
+            string value = InstanceHolder86.Invoke(this.currentRow, StringPool.ReadString(14140));
             if (!string.IsNullOrEmpty(value))
             {
                 this.enabledCheckBox.Checked = BlobReader.ReadInt32(26132) != 0;
@@ -598,11 +598,11 @@ namespace App.Dialogs
         private void BrowseSecondButton_Click(object sender, System.EventArgs e)
         {
             this.browseSecondButton.Enabled = BlobReader.ReadInt32(26148) != 0;
-            LordeTro.Shared.Domain.Models.ObjectSearchers.PowerShellSearcher searcher = SingletonHolder94.Create(StringPool.ReadString(47802), this.connectionName, "", BlobReader.ReadInt32(26152), SharedHolder132.Get(InstanceHolder1073.Get()));
-            LordeTro.Shared.Domain.Interfaces.IObjectSearchResult searchResult = HollowGroveSingleton.Show(this, searcher, BlobReader.ReadInt32(26156) != 0, null);
+            LordeTro.Shared.Domain.Models.ObjectSearchers.PowerShellSearcher searcher = SingletonHolder94.Create(StringPool.ReadString(47802), this.connectionName, "", BlobReader.ReadInt32(26152), SharedHolder132.Invoke(InstanceHolder1073.InvokeStatic()));
+            LordeTro.Shared.Domain.Interfaces.IObjectSearchResult searchResult = HollowGroveSingleton.Call(this, searcher, BlobReader.ReadInt32(26156) != 0, null);
             if ((searchResult != null))
             {
-                string name = ObjectNameAccessor.GetName(searchResult);
+                string name = ObjectNameAccessor.Invoke(searchResult);
                 this.secondRecipientLabel.Text = name;
             }
             this.browseSecondButton.Enabled = BlobReader.ReadInt32(26160) != 0;

@@ -139,7 +139,7 @@ namespace App.Dialogs
             // 
             // picSwitchesWarning
             // 
-            this.picSwitchesWarning.Image = DefaultAnchorProvider.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+            this.picSwitchesWarning.Image = DefaultAnchorProvider.Call();
             this.picSwitchesWarning.Location = new System.Drawing.Point(BlobReader.ReadInt32(35260), BlobReader.ReadInt32(35264));
             this.picSwitchesWarning.Name = StringPool.ReadString(20615);
             this.picSwitchesWarning.Size = new System.Drawing.Size(BlobReader.ReadInt32(35268), BlobReader.ReadInt32(35272));
@@ -264,7 +264,7 @@ namespace App.Dialogs
             // 
             // picTargetWarning
             // 
-            this.picTargetWarning.Image = DefaultAnchorProvider.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+            this.picTargetWarning.Image = DefaultAnchorProvider.Call();
             this.picTargetWarning.Location = new System.Drawing.Point(BlobReader.ReadInt32(35628), BlobReader.ReadInt32(35632));
             this.picTargetWarning.Name = StringPool.ReadString(1596);
             this.picTargetWarning.Size = new System.Drawing.Size(BlobReader.ReadInt32(35636), BlobReader.ReadInt32(35640));

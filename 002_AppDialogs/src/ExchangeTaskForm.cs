@@ -24,7 +24,7 @@ namespace App.Dialogs
 
         private ExchangeTaskForm(IUserInteraction interaction)
         {
-            SingletonHolder003.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, DefaultPoolHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
+            SingletonHolder003.Call(this, DefaultPoolHolder.Call());
             InitializeComponent();
             this.userInteraction = interaction;
             this.Text = InstanceHolder67.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
@@ -41,8 +41,8 @@ namespace App.Dialogs
             ExchangeTaskForm form = new ExchangeTaskForm(interaction);
             try
             {
-                form.lblObject.Text = SharedHolder126.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject);
-                form.chkIsRunning.Checked = (int)InstanceHolder1292.cab95dcb1e33a8d6b83a0e7d339e2c7f6(allowChangingConnection, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(35872);
+                form.lblObject.Text = SharedHolder126.Invoke(exchangeObject);
+                form.chkIsRunning.Checked = (int)InstanceHolder1292.Invoke(allowChangingConnection, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(35872);
                 // Seeds the shared static IsRunning before the dialog opens. After that,
                 // chkIsRunning_CheckedChanged keeps it in step while the dialog is open.
                 ExchangeTasksForm2.IsRunning = form.chkIsRunning.Checked;
@@ -57,21 +57,21 @@ namespace App.Dialogs
                         // had.
                         if (form.selectedSwitches.Count > BlobReader.ReadInt32(35880))
                         {
-                            SharedHolder100.cc58eebaa5e4194fbb7a31889f8467fab(SingletonHolder432.cc58eebaa5e4194fbb7a31889f8467fab(Gorse.cc58eebaa5e4194fbb7a31889f8467fab(command), StringPool.ReadString(19835)), Singleton92.cc58eebaa5e4194fbb7a31889f8467fab(form.selectedSwitches));
+                            SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(19835)), Singleton92.cc58eebaa5e4194fbb7a31889f8467fab(form.selectedSwitches));
                         }
                         // The target is written only when both the displayed text and the Tag pass
                         // the check. Tag carries the value actually sent, while Text is only what
                         // the user sees.
-                        if (!BufferToken.cab95dcb1e33a8d6b83a0e7d339e2c7f6(form.lblTarget.Text))
+                        if (!BufferToken.Call(form.lblTarget.Text))
                         {
-                            if (!BufferToken.cab95dcb1e33a8d6b83a0e7d339e2c7f6(Quince.cc58eebaa5e4194fbb7a31889f8467fab(form.lblTarget.Tag)))
+                            if (!BufferToken.Call(Quince.Invoke(form.lblTarget.Tag)))
                             {
-                                SharedHolder100.cc58eebaa5e4194fbb7a31889f8467fab(SingletonHolder432.cc58eebaa5e4194fbb7a31889f8467fab(Gorse.cc58eebaa5e4194fbb7a31889f8467fab(command), StringPool.ReadString(1113)), Quince.cc58eebaa5e4194fbb7a31889f8467fab(form.lblTarget.Tag));
+                                SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(1113)), Quince.Invoke(form.lblTarget.Tag));
                             }
                         }
                         // This flag is written whenever the custom option is on, whether
                         // chkParameter is ticked or not.
-                        SharedHolder100.cc58eebaa5e4194fbb7a31889f8467fab(SingletonHolder432.cc58eebaa5e4194fbb7a31889f8467fab(Gorse.cc58eebaa5e4194fbb7a31889f8467fab(command), StringPool.ReadString(19891)), form.chkParameter.Checked);
+                        SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(19891)), form.chkParameter.Checked);
                     }
                 }
                 return dialogResult;
@@ -94,7 +94,7 @@ namespace App.Dialogs
             bool result = BlobReader.ReadInt32(35884) != 0;
             if (radCustom.Checked)
             {
-                if (BufferToken.cab95dcb1e33a8d6b83a0e7d339e2c7f6(lblTarget.Text))
+                if (BufferToken.Call(lblTarget.Text))
                 {
                     picTargetWarning.Visible = BlobReader.ReadInt32(35888) != 0;
                     result = BlobReader.ReadInt32(35892) != 0;
@@ -138,7 +138,7 @@ namespace App.Dialogs
                 DialogResult = (DialogResult)BlobReader.ReadInt32(35912);
                 return;
             }
-            CoreQueueHolder.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, null, CellToken.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), (EventSeverity)BlobReader.ReadInt32(35916), BlobReader.ReadInt32(35920) != 0);
+            CoreQueueHolder.Invoke(userInteraction, null, CellToken.Call(), (EventSeverity)BlobReader.ReadInt32(35916), BlobReader.ReadInt32(35920) != 0);
             DialogResult = (DialogResult)BlobReader.ReadInt32(35924);
         }
 
@@ -156,22 +156,22 @@ namespace App.Dialogs
             recipientTypes.Add((RecipientType)BlobReader.ReadInt32(35932));
             recipientTypes.Add((RecipientType)BlobReader.ReadInt32(35936));
             recipientTypes.Add((RecipientType)BlobReader.ReadInt32(35940));
-            IObjectSearcher searcher = Fern.cc58eebaa5e4194fbb7a31889f8467fab(commandSource, recipientTypes);
-            IObjectSearchResult searchResult = HollowGroveSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, searcher, BlobReader.ReadInt32(35944) != 0, null);
+            IObjectSearcher searcher = Fern.Invoke(commandSource, recipientTypes);
+            IObjectSearchResult searchResult = HollowGroveSingleton.Call(this, searcher, BlobReader.ReadInt32(35944) != 0, null);
             if (searchResult != null)
             {
-                string objectName = ObjectNameAccessor.cc58eebaa5e4194fbb7a31889f8467fab(searchResult);
-                string objectKind = InstanceHolder25.cab95dcb1e33a8d6b83a0e7d339e2c7f6(LazyRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(searchResult));
+                string objectName = ObjectNameAccessor.Invoke(searchResult);
+                string objectKind = InstanceHolder25.Call(LazyRosterHolder.Invoke(searchResult));
                 // For this object kind, Text and Tag get the same built string. For other kinds,
                 // Tag gets the result's own identifier and Text gets the display name.
                 if (objectKind == StringPool.ReadString(19911))
                 {
-                    lblTarget.Text = ChoiceBuilder.cab95dcb1e33a8d6b83a0e7d339e2c7f6(InstanceHolder1334.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), objectName);
-                    lblTarget.Tag = ChoiceBuilder.cab95dcb1e33a8d6b83a0e7d339e2c7f6(InstanceHolder1334.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), objectName);
+                    lblTarget.Text = ChoiceBuilder.Call(InstanceHolder1334.Call(), objectName);
+                    lblTarget.Tag = ChoiceBuilder.Call(InstanceHolder1334.Call(), objectName);
                 }
                 else
                 {
-                    lblTarget.Tag = LunarAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(searchResult);
+                    lblTarget.Tag = LunarAnchorSingleton.Invoke(searchResult);
                     lblTarget.Text = objectName;
                 }
             }
@@ -257,7 +257,7 @@ namespace App.Dialogs
                 CreateParams createParams = base.CreateParams;
                 // The extra style bits are ORed into the base value, which keeps every bit the
                 // base class already set.
-                SingletonHolder073.cc58eebaa5e4194fbb7a31889f8467fab(createParams, FixedLedgerHolder.cc58eebaa5e4194fbb7a31889f8467fab(createParams) | BlobReader.ReadInt32(35952));
+                SingletonHolder073.Invoke(createParams, FixedLedgerHolder.Invoke(createParams) | BlobReader.ReadInt32(35952));
                 return createParams;
             }
         }

@@ -22,24 +22,24 @@ namespace App.Dialogs {
             // The three settings calls inside this block run only when the check on the same
             // settings instance passes; otherwise they are skipped and the following registry
             // calls still run.
-            if (SingletonHolder071.Invoke(InstanceHolder1073.Call())) {
-                InstanceHolder063.Invoke(InstanceHolder1073.Call());
-                Kaolin.Invoke(InstanceHolder1073.Call(), BlobReader.ReadInt32(48576) != 0);
-                SingletonHolder0710.Invoke(InstanceHolder1073.Call());
+            if (SingletonHolder071.Invoke(InstanceHolder1073.InvokeStatic())) {
+                InstanceHolder063.Invoke(InstanceHolder1073.InvokeStatic());
+                Kaolin.Invoke(InstanceHolder1073.InvokeStatic(), BlobReader.ReadInt32(48576) != 0);
+                SingletonHolder0710.Invoke(InstanceHolder1073.InvokeStatic());
             }
             Singleton94.Invoke(CoreRegistryHolder.Call(), Holder44.Call());
             LoomMarker.Invoke(CoreRegistryHolder.Call(), Icon2.Call());
             InstanceHolder049.Invoke(CoreRegistryHolder.Call(), InstanceHolder13.Call());
             this.tasksHost = host;
-            this.userInteraction = Holder05.Invoke(this.tasksHost);
+            this.userInteraction = Holder05.Get(this.tasksHost);
             LicenseInfo license = LicenseManager.Instance.GetLicense();
             // The severity passed to the registry depends on this comparison: a match selects a
             // fixed severity, and any other result falls back to the severity taken from the
             // settings instance.
-            if ((int) InstanceHolder1292.Call(SingletonHolder26.Invoke(Zephyr.Invoke(this.tasksHost), StringPool.ReadString(10487)), StringPool.ReadString(1836), StringPool.ReadString(74614)) == BlobReader.ReadInt32(48580))
+            if ((int) InstanceHolder1292.Invoke(SingletonHolder26.Invoke(Zephyr.Invoke(this.tasksHost), StringPool.ReadString(10487)), StringPool.ReadString(1836), StringPool.ReadString(74614)) == BlobReader.ReadInt32(48580))
                 InstanceHolder51.Invoke(CoreRegistryHolder.Call(), (EventSeverity) BlobReader.ReadInt32(48584));
             else
-                InstanceHolder51.Invoke(CoreRegistryHolder.Call(), SharedHolder140.Invoke(InstanceHolder1073.Call()));
+                InstanceHolder51.Invoke(CoreRegistryHolder.Call(), SharedHolder140.Invoke(InstanceHolder1073.InvokeStatic()));
             SharedHolder029.Invoke(CoreRegistryHolder.Call(), BlobReader.ReadInt32(48588) != 0);
             #endregion
             // This call runs before InitializeComponent, so it acts on the form before any
@@ -76,7 +76,7 @@ namespace App.Dialogs {
             #endregion
             #region ObjectSettings
             // The interval is read once here, so the label shows the value from construction time.
-            this.refreshIntervalSeconds = Opal.Invoke(InstanceHolder1073.Call());
+            this.refreshIntervalSeconds = Opal.Invoke(InstanceHolder1073.InvokeStatic());
             InstanceHolder1413.Invoke(this.lastRunLabel, BaseIndexHolder.Call(Singleton86.Call(), (object) this.refreshIntervalSeconds));
             // The form starts in the disconnected state before the grid is set up.
             this.ShowDisconnectedState();

@@ -14,7 +14,7 @@ namespace App.Dialogs
                 return;
             }
 
-            LordeTro.Shared.Domain.PowerShell.PowerShellExecutor executor = TimerToken.InvokeStatic(IvoryIsletSingleton.Invoke(connection));
+            LordeTro.Shared.Domain.PowerShell.PowerShellExecutor executor = TimerToken.Get(IvoryIsletSingleton.Invoke(connection));
             if (executor == null)
             {
                 return;
@@ -43,7 +43,7 @@ namespace App.Dialogs
 
             // This final call runs on every path that gets past the two null checks, whether the
             // connected or disconnected view was shown.
-            GlacierToken.InvokeStatic();
+            GlacierToken.Invoke();
         }
 
         /// <summary>
@@ -54,9 +54,9 @@ namespace App.Dialogs
         {
             // The progress label is filled the same way in both states, so it stays in step with
             // the grid rows whichever view is shown.
-            InstanceHolder1413.Invoke(progressLabel, BaseIndexHolder.InvokeStatic(InstanceHolder137.InvokeStatic(), (object)RowIndexReader.Invoke(RelayMarker.Invoke(taskGrid))));
+            InstanceHolder1413.Invoke(progressLabel, BaseIndexHolder.Call(InstanceHolder137.InvokeStatic(), (object)RowIndexReader.Invoke(RelayMarker.Invoke(taskGrid))));
             InstanceHolder132.Invoke(statusLabel, InstanceHolder076.InvokeStatic());
-            InstanceHolder1413.Invoke(statusLabel, YardToken.InvokeStatic());
+            InstanceHolder1413.Invoke(statusLabel, YardToken.Get());
             gridController.SetActionsEnabled(BlobReader.ReadInt32(46948) != 0, BlobReader.ReadInt32(46952) != 0);
             ExchangeConnection connection = GetSelectedRepository();
             if (connection != null)
@@ -77,7 +77,7 @@ namespace App.Dialogs
         /// </summary>
         private void ShowDisconnectedState()
         {
-            InstanceHolder1413.Invoke(progressLabel, BaseIndexHolder.InvokeStatic(InstanceHolder137.InvokeStatic(), (object)RowIndexReader.Invoke(RelayMarker.Invoke(taskGrid))));
+            InstanceHolder1413.Invoke(progressLabel, BaseIndexHolder.Call(InstanceHolder137.InvokeStatic(), (object)RowIndexReader.Invoke(RelayMarker.Invoke(taskGrid))));
             InstanceHolder132.Invoke(statusLabel, MarbleToken.InvokeStatic());
             InstanceHolder1413.Invoke(statusLabel, InstanceHolder1083.InvokeStatic());
             gridController.SetActionsEnabled(BlobReader.ReadInt32(46960) != 0, BlobReader.ReadInt32(46964) != 0);
@@ -140,7 +140,7 @@ namespace App.Dialogs
         /// </summary>
         private void PopulateConnectionTree(object sender, System.EventArgs e)
         {
-            if ((int)InstanceHolder1292.InvokeStatic(SingletonHolder26.Invoke(Zephyr.Invoke(tasksHost), StringPool.ReadString(10487)), StringPool.ReadString(1836), StringPool.ReadString(71614)) == BlobReader.ReadInt32(47008) || InstanceHolder041.Invoke(InstanceHolder1073.InvokeStatic()))
+            if ((int)InstanceHolder1292.Invoke(SingletonHolder26.Invoke(Zephyr.Invoke(tasksHost), StringPool.ReadString(10487)), StringPool.ReadString(1836), StringPool.ReadString(71614)) == BlobReader.ReadInt32(47008) || InstanceHolder041.Invoke(InstanceHolder1073.InvokeStatic()))
             {
                 NoticeHolder.InvokeStatic(userInteraction, Singleton12.Invoke(tasksHost), BlobReader.ReadInt32(47012) != 0);
             }
@@ -155,10 +155,10 @@ namespace App.Dialogs
                 return;
             }
 
-            System.Collections.Generic.List<string> failedConnections = InstanceHolder1033.InvokeStatic();
+            System.Collections.Generic.List<string> failedConnections = InstanceHolder1033.Invoke();
             foreach (LordeTro.ExchangeTasksNew.Classes.ConnectionInfo setting in connectionSettings.SettingsCollection)
             {
-                if ((int)InstanceHolder1292.InvokeStatic(SingletonHolder26.Invoke(Zephyr.Invoke(tasksHost), StringPool.ReadString(10487)), StringPool.ReadString(60730), StringPool.ReadString(60767)) == BlobReader.ReadInt32(47016))
+                if ((int)InstanceHolder1292.Invoke(SingletonHolder26.Invoke(Zephyr.Invoke(tasksHost), StringPool.ReadString(10487)), StringPool.ReadString(60730), StringPool.ReadString(60767)) == BlobReader.ReadInt32(47016))
                 {
                     Holder04.Invoke(setting, BlobReader.ReadInt32(47020) != 0);
                 }
@@ -232,11 +232,11 @@ namespace App.Dialogs
 
             // The last saved selection is restored only when one was stored. The first matching
             // node wins.
-            if (!BufferToken.InvokeStatic(Axle.Invoke(InstanceHolder1073.InvokeStatic())))
+            if (!BufferToken.Call(Axle.Invoke(InstanceHolder1073.InvokeStatic())))
             {
                 foreach (System.Windows.Forms.TreeNode candidate in RootBufferHolder.Invoke(MainPoolHolder.Invoke(SingletonHolder103.Invoke(taskTree), BlobReader.ReadInt32(47056))))
                 {
-                    if (Holder103.InvokeStatic(LazyCacheHolder.Invoke(candidate), Axle.Invoke(InstanceHolder1073.InvokeStatic())))
+                    if (Holder103.Call(LazyCacheHolder.Invoke(candidate), Axle.Invoke(InstanceHolder1073.InvokeStatic())))
                     {
                         SingletonHolder113.Invoke(taskTree, candidate);
                         break;

@@ -55,7 +55,7 @@ namespace App.Dialogs
                                 updatedTenant = TimerToken.Get(IvoryIsletSingleton.Invoke(updatedModel));
                                 Delta.Invoke(updatedTenant, SharedHolder064.Invoke(updatedModel), Holder77.Get(SharedHolder050.Invoke(updatedModel)));
                             }
-                            else if (BufferToken.Get(InstanceHolder1282.Invoke(updatedModel)))
+                            else if (BufferToken.Call(InstanceHolder1282.Invoke(updatedModel)))
                             {
                                 updatedTenant = TimerToken.Get(IvoryIsletSingleton.Invoke(updatedModel));
                                 Holder02.Invoke(updatedTenant);
@@ -63,7 +63,7 @@ namespace App.Dialogs
                             else
                             {
                                 updatedTenant = TimerToken.Get(IvoryIsletSingleton.Invoke(updatedModel));
-                                if (BufferToken.Get(SharedHolder064.Invoke(updatedModel)))
+                                if (BufferToken.Call(SharedHolder064.Invoke(updatedModel)))
                                 {
                                     QuarryMarker.Invoke(updatedTenant, InstanceHolder1282.Invoke(updatedModel), "", "");
                                 }
@@ -89,12 +89,12 @@ namespace App.Dialogs
                             if (msgMaxLength > BlobReader.ReadInt32(47636)) maxMsg = SingletonHolder064.Invoke(maxMsg, msgMaxLength);
 
                             CoreQueueHolder.Invoke(this.userInteraction, null, maxMsg, (EventSeverity)BlobReader.ReadInt32(47640), BlobReader.ReadInt32(47644) != 0);
-                            FernIsletSingleton.Invoke(CoreRegistryHolder.Get(), exc, StringPool.ReadString(72594), (EventSeverity)BlobReader.ReadInt32(47648), BlobReader.ReadInt32(47652) != 0, BlobReader.ReadInt32(47656) != 0, BlobReader.ReadInt32(47660));
+                            FernIsletSingleton.Invoke(CoreRegistryHolder.Call(), exc, StringPool.ReadString(72594), (EventSeverity)BlobReader.ReadInt32(47648), BlobReader.ReadInt32(47652) != 0, BlobReader.ReadInt32(47656) != 0, BlobReader.ReadInt32(47660));
                             return;
                         }
                         catch (SystemException exc)
                         {
-                            InstanceHolder0042.Invoke(this.userInteraction, StringPool.ReadString(72594), exc, (EventSeverity)BlobReader.ReadInt32(47664));
+                            InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(this.userInteraction, StringPool.ReadString(72594), exc, (EventSeverity)BlobReader.ReadInt32(47664));
                             return;
                         }
 
@@ -119,7 +119,7 @@ namespace App.Dialogs
                         updatedTenant = TimerToken.Get(IvoryIsletSingleton.Invoke(updatedModel));
                         SingletonHolder87.Invoke(updatedModel, TaskMarker.Invoke(updatedTenant));
 
-                        if (!KeenHarborSingleton.Invoke(updatedTenant))
+                        if (!KeenHarborSingleton.IsActive(updatedTenant))
                         {
                             if (!InstanceHolder018.Invoke(updatedTenant))
                             {
@@ -127,13 +127,13 @@ namespace App.Dialogs
                                 // The prompt is evaluated twice with the same arguments. The first
                                 // result decides whether to warn at all, the second decides
                                 // between a dialog that is then handled and a plain message.
-                                if ((int)InstanceHolder1292.Get(reachable, StringPool.ReadString(1836), StringPool.ReadString(72704)) == BlobReader.ReadInt32(47676) || !SharedHolder148.Invoke(InstanceHolder1073.Get()))
+                                if ((int)InstanceHolder1292.Invoke(reachable, StringPool.ReadString(1836), StringPool.ReadString(72704)) == BlobReader.ReadInt32(47676) || !SharedHolder148.Invoke(InstanceHolder1073.InvokeStatic()))
                                 {
-                                    bool showDialog = ((int)InstanceHolder1292.Get(reachable, StringPool.ReadString(1836), StringPool.ReadString(72704)) == BlobReader.ReadInt32(47680) ? 1 : 0) == BlobReader.ReadInt32(47684);
+                                    bool showDialog = ((int)InstanceHolder1292.Invoke(reachable, StringPool.ReadString(1836), StringPool.ReadString(72704)) == BlobReader.ReadInt32(47680) ? 1 : 0) == BlobReader.ReadInt32(47684);
                                     if (showDialog)
                                     {
-                                        Holder110.Invoke(InstanceHolder1073.Get(), CoreQueueHolder.Invoke(this.userInteraction, null, Kermesite.Get(), (EventSeverity)BlobReader.ReadInt32(47688), BlobReader.ReadInt32(47692) != 0));
-                                        SingletonHolder0710.Invoke(InstanceHolder1073.Get());
+                                        Holder110.Invoke(InstanceHolder1073.InvokeStatic(), CoreQueueHolder.Invoke(this.userInteraction, null, Kermesite.Get(), (EventSeverity)BlobReader.ReadInt32(47688), BlobReader.ReadInt32(47692) != 0));
+                                        SingletonHolder0710.Invoke(InstanceHolder1073.InvokeStatic());
                                     }
                                     else
                                     {
@@ -146,7 +146,7 @@ namespace App.Dialogs
 
                     if (Upland.Invoke(this.loadWorker)) return;
 
-                    Citrine.Invoke(this.userInteraction, LazyTableHolder.Get(), string.Empty, string.Empty, BlobReader.ReadInt32(47704) != 0, BlobReader.ReadInt32(47708), BlobReader.ReadInt32(47712), BlobReader.ReadInt32(47716) != 0);
+                    Citrine.cc58eebaa5e4194fbb7a31889f8467fab(this.userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(47704) != 0, BlobReader.ReadInt32(47708), BlobReader.ReadInt32(47712), BlobReader.ReadInt32(47716) != 0);
 
                     Dioptase.Invoke(this.connectMenuItem, BlobReader.ReadInt32(47720) != 0);
                     Dioptase.Invoke(this.cancelMenuItem, BlobReader.ReadInt32(47724) != 0);
@@ -155,7 +155,7 @@ namespace App.Dialogs
                     InstanceHolder1413.Invoke(this.statusLabel, YardToken.Get());
                     InstanceHolder132.Invoke(this.statusLabel, SingletonHolder065.Get());
 
-                    GlacierToken.Get();
+                    GlacierToken.Invoke();
                     // The server cache is initialized only after the menus are switched, and it
                     // must happen before the operations are refreshed, which use the same
                     // executor.
@@ -167,7 +167,7 @@ namespace App.Dialogs
                     updatedModel.Options.Loaded = BlobReader.ReadInt32(47732) != 0;
                     updatedModel.Session.Loaded = BlobReader.ReadInt32(47736) != 0;
 
-                    List<string> taskNames = InstanceHolder1033.Get();
+                    List<string> taskNames = InstanceHolder1033.Invoke();
                     // Option and operation task names are added only when this check on the
                     // connection is false. Otherwise the list is applied as returned by
                     // InstanceHolder1033.
@@ -183,8 +183,8 @@ namespace App.Dialogs
                 {
                     // Any unexpected failure first clears the status text, then reports the
                     // exception. The finally block clears it again.
-                    Citrine.Invoke(this.userInteraction, string.Empty, string.Empty, string.Empty, BlobReader.ReadInt32(47740) != 0, BlobReader.ReadInt32(47744), BlobReader.ReadInt32(47748), BlobReader.ReadInt32(47752) != 0);
-                    InstanceHolder0042.Invoke(this.userInteraction, StringPool.ReadString(72594), exc, (EventSeverity)BlobReader.ReadInt32(47756));
+                    Citrine.cc58eebaa5e4194fbb7a31889f8467fab(this.userInteraction, string.Empty, string.Empty, string.Empty, BlobReader.ReadInt32(47740) != 0, BlobReader.ReadInt32(47744), BlobReader.ReadInt32(47748), BlobReader.ReadInt32(47752) != 0);
+                    InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(this.userInteraction, StringPool.ReadString(72594), exc, (EventSeverity)BlobReader.ReadInt32(47756));
                 }
             }
             finally
@@ -192,7 +192,7 @@ namespace App.Dialogs
                 // This runs on every exit path, including the early returns and the catch-all
                 // below, so the status shown through the user interaction is reset however the
                 // background work ends.
-                Citrine.Invoke(this.userInteraction, string.Empty, string.Empty, string.Empty, BlobReader.ReadInt32(47760) != 0, BlobReader.ReadInt32(47764), BlobReader.ReadInt32(47768), BlobReader.ReadInt32(47772) != 0);
+                Citrine.cc58eebaa5e4194fbb7a31889f8467fab(this.userInteraction, string.Empty, string.Empty, string.Empty, BlobReader.ReadInt32(47760) != 0, BlobReader.ReadInt32(47764), BlobReader.ReadInt32(47768), BlobReader.ReadInt32(47772) != 0);
             }
         }
 
@@ -225,7 +225,7 @@ namespace App.Dialogs
                 // node is added.
                 if (TaskMarker.Invoke(executor))
                 {
-                    CmdletCommand command = CmdletCommandFactory.Get(StringPool.ReadString(1163), StringPool.ReadString(72773), StringPool.ReadString(72773), (ExchangeVersions)BlobReader.ReadInt32(47784));
+                    CmdletCommand command = CmdletCommandFactory.Invoke(StringPool.ReadString(1163), StringPool.ReadString(72773), StringPool.ReadString(72773), (ExchangeVersions)BlobReader.ReadInt32(47784));
                     Collection<PSObject> psOutput = Holder83.Invoke(executor, command, BlobReader.ReadInt32(47788) != 0);
                     if (psOutput != null)
                     {
@@ -250,7 +250,7 @@ namespace App.Dialogs
             }
             catch (Exception exc)
             {
-                SingletonHolder292.Invoke(CoreRegistryHolder.Get(), exc, StringPool.ReadString(72892));
+                SingletonHolder292.Invoke(CoreRegistryHolder.Call(), exc, StringPool.ReadString(72892));
             }
         }
 

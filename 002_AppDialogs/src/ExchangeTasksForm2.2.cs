@@ -32,7 +32,7 @@ namespace App.Dialogs
 		{
 			// All fields must be set before InitializeBindings, which reads items.Count.
 			context = connection;
-			executor = TimerToken.Invoke(IvoryIsletSingleton.Call(connection));
+			executor = TimerToken.Get(IvoryIsletSingleton.Invoke(connection));
 			items = exportItems;
 			isCancelRequested = reload;
 			resultSink = sink;
@@ -42,7 +42,7 @@ namespace App.Dialogs
 
 		private void InitializeBindings()
 		{
-			InstanceHolder95.Call(InstanceHolder1073.Invoke());
+			InstanceHolder95.Call(InstanceHolder1073.InvokeStatic());
 			progressBar2.Maximum = items.Count;
 			AddRow(detailGrid, BlobReader.ReadInt32(62988), Lantern.Invoke(), string.Empty);
 			AddRow(detailGrid, BlobReader.ReadInt32(62992), Singleton46.Invoke(), string.Empty);
@@ -143,8 +143,8 @@ namespace App.Dialogs
 			ValueHolderG.Call(groupBoxLog, BlobReader.ReadInt32(63040));
 			ValueHolderG.Call(historyGrid, BlobReader.ReadInt32(63044));
 			ValueHolderG.Call(detailGrid, BlobReader.ReadInt32(63048));
-			countLabel.Text = BriskForgeSingleton.Invoke(StringPool.ReadString(87939), GlobalPoolHolder.Invoke(), (object)mainGrid.RowCount);
-			bool tasksEnabled = SingletonHolder26.Call(Zephyr.Call(tasksHost), StringPool.ReadString(10487));
+			countLabel.Text = BriskForgeSingleton.Call(StringPool.ReadString(87939), GlobalPoolHolder.Invoke(), (object)mainGrid.RowCount);
+			bool tasksEnabled = SingletonHolder26.Invoke(Zephyr.Invoke(tasksHost), StringPool.ReadString(10487));
 			bindingSource.PopulateTasks(seenKeys, tasksEnabled);
 			bindingSource.PopulateSettings(queuedUrls, tasksEnabled);
 			InstanceHolder33.Call(mainGrid, new EventHandler(OnResultsChanged));
@@ -175,11 +175,11 @@ namespace App.Dialogs
 			ExchangeObjectFields item = VaultMarker.Call(pendingPages);
 			int rowIndex = mainGrid.Rows.Add();
 			Holder113.Call(item, rowIndex);
-			countLabel.Text = EagerHarborSingleton.Invoke(StringPool.ReadString(87952), Singleton21.Invoke(), (object)mainGrid.RowCount, (object)items.Count);
+			countLabel.Text = EagerHarborSingleton.Call(StringPool.ReadString(87952), Singleton21.Invoke(), (object)mainGrid.RowCount, (object)items.Count);
 			Holder101.Call(countLabel);
 			mainGrid[BlobReader.ReadInt32(63064), rowIndex].Value = null;
 			mainGrid[BlobReader.ReadInt32(63068), rowIndex].Tag = item;
-			int type = (int)SingletonHolder692.Call(item);
+			int type = (int)SingletonHolder692.Invoke(item);
 			if (type == BlobReader.ReadInt32(63072) || type == BlobReader.ReadInt32(63076) || type == BlobReader.ReadInt32(63080))
 			{
 				mainGrid[BlobReader.ReadInt32(63084), rowIndex].Value = defaultImages.Images[BlobReader.ReadInt32(63088)];
@@ -196,8 +196,8 @@ namespace App.Dialogs
 			{
 				mainGrid[BlobReader.ReadInt32(63132), rowIndex].Value = defaultImages.Images[BlobReader.ReadInt32(63136)];
 			}
-			mainGrid[BlobReader.ReadInt32(63140), rowIndex].Value = InstanceHolder45.Call(item);
-			mainGrid[BlobReader.ReadInt32(63144), rowIndex].Value = (object)InstanceHolder120.Call(item);
+			mainGrid[BlobReader.ReadInt32(63140), rowIndex].Value = InstanceHolder45.Invoke(item);
+			mainGrid[BlobReader.ReadInt32(63144), rowIndex].Value = (object)InstanceHolder120.Invoke(item);
 			SingletonHolder75.Call(mainGrid, rowIndex);
 			Holder101.Call(mainGrid);
 			// The calling form is told about each row as it is added, not only at the end.

@@ -95,23 +95,23 @@ namespace App.Dialogs
 
         internal ExchangeTasksForm2(LordeTro.ExchangeTasks.Interfaces.IExchangeTasksHost host)
         {
-            SingletonHolder003.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, DefaultPoolHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
+            SingletonHolder003.Call(this, DefaultPoolHolder.Call());
             // Controls exist only after InitializeComponent, so any code here that touches this
             // form's controls must come after it.
             this.InitializeComponent();
             exchangeHost = host;
             // This takes the constructor argument rather than the field, so it does not depend on
             // the assignment just above it.
-            userInteraction = Holder05.cc58eebaa5e4194fbb7a31889f8467fab(host);
+            userInteraction = Holder05.Get(host);
 
            LordeTro.Shared.Infrastructure.Models.LicenseInfo license= LicenseManager.Instance.GetLicense();
             
             // This reads exchangeHost twice, so it must stay below the assignment of that field.
             // Moved above it, both calls would receive null.
-            InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(this, BriskForgeSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(
+            InstanceHolder1222.Invoke(this, BriskForgeSingleton.Call(
                 StringPool.ReadString(35265),
-                Holder81.cc58eebaa5e4194fbb7a31889f8467fab(Singleton12.cc58eebaa5e4194fbb7a31889f8467fab(exchangeHost)),
-                LunarBeaconSingleton.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder079.cc58eebaa5e4194fbb7a31889f8467fab(Singleton12.cc58eebaa5e4194fbb7a31889f8467fab(exchangeHost)), BlobReader.ReadInt32(63868))));
+                Holder81.Invoke(Singleton12.Invoke(exchangeHost)),
+                LunarBeaconSingleton.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder079.cc58eebaa5e4194fbb7a31889f8467fab(Singleton12.Invoke(exchangeHost)), BlobReader.ReadInt32(63868))));
 
             InstanceHolder0532.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
         }

@@ -136,7 +136,7 @@ namespace App.Dialogs
         
          // This call runs before InitializeComponent, so it must not depend on any
          // designer-created control existing yet.
-         SingletonHolder003.Execute(this, DefaultPoolHolder.Execute()); 
+         SingletonHolder003.Call(this, DefaultPoolHolder.Call()); 
             
             
             InitializeComponent();
@@ -175,7 +175,7 @@ namespace App.Dialogs
                 
                 // The main checkbox starts in the state derived from isEnabled; the comparison
                 // turns the looked-up value into the checked or unchecked flag.
-                InstanceHolder056.Invoke(form.mainCheckBox, (int)InstanceHolder1292.Execute(isEnabled, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(35964));
+                InstanceHolder056.Invoke(form.mainCheckBox, (int)InstanceHolder1292.Invoke(isEnabled, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(35964));
                 
                 // The running flag is set from the main checkbox before the dialog is shown, so it
                 // reflects the state passed in through isEnabled rather than any change the user

@@ -24,7 +24,7 @@ namespace App.Dialogs
                 popUp.lblMinimumChars.Text = ds.GetDisplayName();
                 // The checkbox state and the shared IsRunning flag must be set before ShowDialog,
                 // because the CheckedChanged handler only keeps them in sync afterwards.
-                popUp.chkSetComplexityRequirements.Checked = InstanceHolder1292.GetState(isChange, StringPool.ReadString(1836), StringPool.ReadString(19796)) == CheckState.Checked;
+                popUp.chkSetComplexityRequirements.Checked = InstanceHolder1292.Invoke(isChange, StringPool.ReadString(1836), StringPool.ReadString(19796)) == CheckState.Checked;
                 ExchangeTasksForm2.IsRunning = popUp.chkSetComplexityRequirements.Checked;
                 popUp.unescapedDomainName = domainName;
                 DialogResult result = popUp.ShowDialog(owner);
@@ -74,7 +74,7 @@ namespace App.Dialogs
         /// </summary>
         private ItemPickerDialog(string domainName, IUserInteraction iui)
         {
-            Icon = DefaultPoolHolder.GetIcon();
+            Icon = DefaultPoolHolder.Call();
             InitializeComponent();
             userInteraction = iui;
             Text = SingletonHolder562.GetTitle();
@@ -92,7 +92,7 @@ namespace App.Dialogs
                 DialogResult = DialogResult.None;
                 return;
             }
-            userInteraction.AddEventNotification(null, CellToken.GetMessage(), EventSeverity.Low, false);
+            userInteraction.AddEventNotification(null, CellToken.Call(), EventSeverity.Low, false);
             DialogResult = DialogResult.OK;
         }
 

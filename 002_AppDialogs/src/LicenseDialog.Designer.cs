@@ -7,7 +7,7 @@ namespace App.Dialogs
 {
   internal sealed partial class LicenseDialog : Form
   {
-    private string primaryText = Holder44.GetValue();
+    private string primaryText = Holder44.Call();
     private readonly IContainer components;
     private readonly IUserInteraction userInteraction;
     private string secondaryText = InstanceHolder1463.GetValue();
@@ -63,7 +63,7 @@ namespace App.Dialogs
 
     private LicenseDialog()
     {
-      SingletonHolder003.Invoke(this, DefaultPoolHolder.GetValue());
+      SingletonHolder003.Call(this, DefaultPoolHolder.Call());
       this.InitializeComponent();
     }
 
@@ -79,8 +79,8 @@ namespace App.Dialogs
     protected override void Dispose(bool disposing)
     {
       if (disposing && this.components != null)
-        InstanceHolder146.Release(this.components);
-      GildedJettySingleton.Invoke(this, disposing);
+        InstanceHolder146.Invoke(this.components);
+      GildedJettySingleton.Call(this, disposing);
     }
   }
 }

@@ -21,7 +21,7 @@ namespace App.Dialogs
 				mailboxes = new List<UserProfile>();
 				// A new executor is built on each refresh, so errors from an earlier run cannot
 				// leak into this one.
-				executor = new PowerShellExecutor(IvoryIsletSingleton.Call(connection));
+				executor = new PowerShellExecutor(IvoryIsletSingleton.Invoke(connection));
 				userInteraction = interaction;
 				// isArchiveQuery is shared state read by ProcessResults; it must be set before
 				// ExecuteCommand runs or records go to the wrong list.
@@ -39,14 +39,14 @@ namespace App.Dialogs
 				// Replaced before the run; an empty result is still cached and returned until
 				// forceRefresh or ClearArchiveMailboxCache.
 				archiveMailboxes = new List<UserProfile>();
-				executor = new PowerShellExecutor(IvoryIsletSingleton.Call(connection));
+				executor = new PowerShellExecutor(IvoryIsletSingleton.Invoke(connection));
 				userInteraction = interaction;
 				// Set for this run before ExecuteArchiveCommand, since ProcessResults reads it to
 				// choose archiveMailboxes.
 				isArchiveQuery = BlobReader.ReadInt32(34344) != 0;
 				CmdletCommand e = CmdletCommandFactory.Invoke(string.Empty, StringPool.ReadString(54324), StringPool.ReadString(54324), (ExchangeVersions)BlobReader.ReadInt32(34348));
-				SharedHolder100.Call(SingletonHolder432.Call(Gorse.Call(e), StringPool.ReadString(2042)), StringPool.ReadString(27));
-				SharedHolder100.Call(SingletonHolder432.Call(Gorse.Call(e), StringPool.ReadString(56815)), BlobReader.ReadInt32(34352) != 0);
+				SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(e), StringPool.ReadString(2042)), StringPool.ReadString(27));
+				SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(e), StringPool.ReadString(56815)), BlobReader.ReadInt32(34352) != 0);
 				ExecuteArchiveCommand(e);
 			}
 			return archiveMailboxes;
@@ -64,16 +64,16 @@ namespace App.Dialogs
 				executor = new PowerShellExecutor(connectionString);
 				userInteraction = interaction;
 				CmdletCommand e = CmdletCommandFactory.Invoke(string.Empty, StringPool.ReadString(56852), SingletonHolder078.Invoke(), (ExchangeVersions)BlobReader.ReadInt32(34356));
-				if (!BufferToken.Invoke(identity))
+				if (!BufferToken.Call(identity))
 				{
-					SharedHolder083.Call(e, Singleton41.Call(StringPool.ReadString(56852), StringPool.ReadString(1163), identity));
+					SharedHolder083.Call(e, Singleton41.Invoke(StringPool.ReadString(56852), StringPool.ReadString(1163), identity));
 				}
 				// When secondaryIdentity is given, the command built for identity is discarded and
 				// only the secondary query runs.
-				if (!BufferToken.Invoke(secondaryIdentity))
+				if (!BufferToken.Call(secondaryIdentity))
 				{
 					e = CmdletCommandFactory.Invoke(string.Empty, MailboxNameProvider.Invoke(), SingletonHolder078.Invoke(), (ExchangeVersions)BlobReader.ReadInt32(34360));
-					SharedHolder083.Call(e, Singleton41.Call(MailboxNameProvider.Invoke(), StringPool.ReadString(1163), secondaryIdentity));
+					SharedHolder083.Call(e, Singleton41.Invoke(MailboxNameProvider.Invoke(), StringPool.ReadString(1163), secondaryIdentity));
 				}
 				ExecuteCommand(e);
 			}
@@ -86,32 +86,32 @@ namespace App.Dialogs
 		/// </summary>
 		private static string GetPropertyText(PSObject item, string propertyName)
 		{
-			return Emitter.Call(InstanceHolder028.Call(item), propertyName) == null ? null : Quince.Call(SingletonHolder342.Call(Emitter.Call(InstanceHolder028.Call(item), propertyName)));
+			return Emitter.Invoke(InstanceHolder028.Invoke(item), propertyName) == null ? null : Quince.Invoke(SingletonHolder342.Invoke(Emitter.Invoke(InstanceHolder028.Invoke(item), propertyName)));
 		}
 
 		private void ProcessResults(ICollection<PSObject> results)
 		{
-			if (SingletonHolder139.Call(executor) != null)
+			if (SingletonHolder139.Invoke(executor) != null)
 			{
 				// Error items are folded one after another into a single text, so the user gets
 				// one message for the whole run.
 				string e = "";
-				using (IEnumerator<object> enumerator = InstanceHolder1333.Call(SingletonHolder139.Call(executor)))
+				using (IEnumerator<object> enumerator = InstanceHolder1333.Call(SingletonHolder139.Invoke(executor)))
 				{
-					while (SingletonHolder772.Call(enumerator))
+					while (SingletonHolder772.Invoke(enumerator))
 					{
 						object f = InstanceHolder0282.Call(enumerator);
 						e = Holder58.Invoke(e, f, SingletonHolder24.Invoke());
 					}
 				}
-				CoreQueueHolder.Call(userInteraction, null, ChoiceBuilder.Invoke(Holder21.Invoke(), e), (EventSeverity)BlobReader.ReadInt32(34364), BlobReader.ReadInt32(34368) != 0);
+				CoreQueueHolder.Invoke(userInteraction, null, ChoiceBuilder.Call(Holder21.Invoke(), e), (EventSeverity)BlobReader.ReadInt32(34364), BlobReader.ReadInt32(34368) != 0);
 				return;
 			}
 			// Results are read only when the executor reports no errors; on error every record is
 			// dropped and nothing is added to either list.
 			using (IEnumerator<PSObject> enumerator2 = SharedHolder079.Call(results))
 			{
-				while (SingletonHolder772.Call(enumerator2))
+				while (SingletonHolder772.Invoke(enumerator2))
 				{
 					PSObject g = EnumeratorCurrent.Call(enumerator2);
 					UserProfile h = new UserProfile();
@@ -164,13 +164,13 @@ namespace App.Dialogs
 				try
 				{
 					isRunningCmdlet = BlobReader.ReadInt32(34376) != 0;
-					Citrine.Call(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34380) != 0, BlobReader.ReadInt32(34384), BlobReader.ReadInt32(34388), BlobReader.ReadInt32(34392) != 0);
-					Collection<PSObject> results = Holder83.Call(executor, command, BlobReader.ReadInt32(34396) != 0);
+					Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34380) != 0, BlobReader.ReadInt32(34384), BlobReader.ReadInt32(34388), BlobReader.ReadInt32(34392) != 0);
+					Collection<PSObject> results = Holder83.Invoke(executor, command, BlobReader.ReadInt32(34396) != 0);
 					ProcessResults(results);
 				}
 				finally
 				{
-					Citrine.Call(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34400) != 0, BlobReader.ReadInt32(34404), BlobReader.ReadInt32(34408), BlobReader.ReadInt32(34412) != 0);
+					Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34400) != 0, BlobReader.ReadInt32(34404), BlobReader.ReadInt32(34408), BlobReader.ReadInt32(34412) != 0);
 				}
 			}
 		}
@@ -185,13 +185,13 @@ namespace App.Dialogs
 				try
 				{
 					isRunningCmdlet = BlobReader.ReadInt32(34416) != 0;
-					Citrine.Call(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34420) != 0, BlobReader.ReadInt32(34424), BlobReader.ReadInt32(34428), BlobReader.ReadInt32(34432) != 0);
+					Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34420) != 0, BlobReader.ReadInt32(34424), BlobReader.ReadInt32(34428), BlobReader.ReadInt32(34432) != 0);
 					Collection<PSObject> results = CommandRunner.Call(executor, command);
 					ProcessResults(results);
 				}
 				finally
 				{
-					Citrine.Call(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34436) != 0, BlobReader.ReadInt32(34440), BlobReader.ReadInt32(34444), BlobReader.ReadInt32(34448) != 0);
+					Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34436) != 0, BlobReader.ReadInt32(34440), BlobReader.ReadInt32(34444), BlobReader.ReadInt32(34448) != 0);
 				}
 			}
 		}

@@ -54,7 +54,7 @@ namespace App.Dialogs {
 					// These two settings are read only when the current command matches this name;
 					// for any other command the check box and number field keep their previous
 					// values.
-					if (Holder52.Invoke(cmdletCommand) == StringPool.ReadString(132410)) {
+					if (Holder52.Get(cmdletCommand) == StringPool.ReadString(132410)) {
 						if (e.Properties[StringPool.ReadString(131333)].Value != null) {
 							checkBoxLogEnabled.Checked = (bool)e.Properties[StringPool.ReadString(131333)].Value;
 						}

@@ -134,7 +134,7 @@ namespace App.Dialogs
             // blocks painting.
             this.statusLabel.Refresh();
 
-            this.currentCommand = CmdletCommandFactory.Create(
+            this.currentCommand = CmdletCommandFactory.Invoke(
                 this.detailsGroupBox.Tag.ToString(),
                 LordeTro.Shared.Domain.ParameterNames.Identity,
                 LordeTro.Shared.Domain.ParameterNames.Identity,

@@ -66,7 +66,7 @@ namespace App.Dialogs
                         // comparison entirely.
                         if (SingletonHolder12.Invoke(publicKeyToken) > BlobReader.ReadInt32(98468))
                         {
-                            byte[] array = InstanceHolder1464.Execute(publicKeyToken);
+                            byte[] array = InstanceHolder1464.Invoke(publicKeyToken);
                             if (array != null)
                             {
                                 byte[] array2 = HashComputer.Invoke(AlcoveMarker.Invoke(GrottoToken.Execute()));
@@ -111,10 +111,10 @@ namespace App.Dialogs
                 {
                     // The error names the assembly. When an exception was caught, its text is
                     // appended so the cause survives into the single thrown error.
-                    string text2 = Siderite.Execute("Strong name validation for the assembly '", SingletonHolder069.Invoke(AlcoveMarker.Invoke(GrottoToken.Execute())), "'  failed. Assembly not strong-named or is tampered. ");
+                    string text2 = Siderite.Call("Strong name validation for the assembly '", SingletonHolder069.Invoke(AlcoveMarker.Invoke(GrottoToken.Execute())), "'  failed. Assembly not strong-named or is tampered. ");
                     if (ex != null)
                     {
-                        text2 = ChoiceBuilder.Execute(text2, InstanceHolder1202.Invoke(ex));
+                        text2 = ChoiceBuilder.Call(text2, InstanceHolder1202.Invoke(ex));
                     }
                     throw HarborToken.Execute(text2);
                 }
@@ -143,7 +143,7 @@ namespace App.Dialogs
                             // The runtime is requested by version text. The text is "v" plus the
                             // leading part of the current runtime version, cut at a separator
                             // character, so it must match a name the host knows.
-                            text = ChoiceBuilder.Execute("v", ValueHolderF.Invoke(text, BlobReader.ReadInt32(98484), BaseDirectoryHolder.Invoke(text, (char)BlobReader.ReadInt32(98488))));
+                            text = ChoiceBuilder.Call("v", ValueHolderF.Invoke(text, BlobReader.ReadInt32(98484), BaseDirectoryHolder.Invoke(text, (char)BlobReader.ReadInt32(98488))));
                             // The out handle is cleared before each query, so a failed call cannot
                             // leave the previous, already released pointer in the variable that is
                             // checked next.

@@ -64,11 +64,11 @@ namespace App.Dialogs
 		private PropertyPageForm(IExchangeTasksHost host)
 		{
 			exchangeHost = host;
-			userInteraction = Holder05.cc58eebaa5e4194fbb7a31889f8467fab(host);
-			SingletonHolder003.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, DefaultPoolHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
+			userInteraction = Holder05.Get(host);
+			SingletonHolder003.Call(this, DefaultPoolHolder.Call());
 			InitializeComponent();
-			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, ca5e714b4dbf2d9e82ff6890e512c3465.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
-			StartPositionSetter.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(19100));
+			InstanceHolder1222.Invoke(tabControl, ca5e714b4dbf2d9e82ff6890e512c3465.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
+			StartPositionSetter.Call(this, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(19100));
 			List<Type> list = new List<Type>();
 			// Registration order here sets the order in which tabs appear.
 			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetGeneral).TypeHandle));
@@ -99,90 +99,90 @@ namespace App.Dialogs
 		{
 			if (disposing && components != null)
 			{
-				InstanceHolder146.cc58eebaa5e4194fbb7a31889f8467fab(components);
+				InstanceHolder146.Invoke(components);
 			}
-			GildedJettySingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, disposing);
+			GildedJettySingleton.Call(this, disposing);
 		}
 
 		private void InitializeComponent()
 		{
 			tabControl = Jade.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
-			okButton = Singleton40.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
-			cancelButton = Singleton40.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
-			applyButton = Singleton40.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
-			refreshButton = Singleton40.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
-			noSheetsLabel = LazyIndexHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
-			HollowJettySingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
+			okButton = Singleton40.Call();
+			cancelButton = Singleton40.Call();
+			applyButton = Singleton40.Call();
+			refreshButton = Singleton40.Call();
+			noSheetsLabel = LazyIndexHolder.Call();
+			HollowJettySingleton.Call(this);
 			Grid.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18612));
-			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, new Point(BlobReader.ReadInt32(18616), BlobReader.ReadInt32(18620)));
+			Holder133.Invoke(tabControl, new Point(BlobReader.ReadInt32(18616), BlobReader.ReadInt32(18620)));
 			Singleton117.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, BlobReader.ReadInt32(18624) != 0);
-			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, StringPool.ReadString(35991));
+			Bravo.Invoke(tabControl, StringPool.ReadString(35991));
 			GlobalVaultHolder.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, BlobReader.ReadInt32(18628));
-			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, new Size(BlobReader.ReadInt32(18632), BlobReader.ReadInt32(18636)));
+			IvoryAnchorSingleton.Invoke(tabControl, new Size(BlobReader.ReadInt32(18632), BlobReader.ReadInt32(18636)));
 			SingletonHolder82.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, (System.Windows.Forms.TabSizeMode)BlobReader.ReadInt32(18640));
-			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, BlobReader.ReadInt32(18644));
+			SingletonHolder039.Invoke(tabControl, BlobReader.ReadInt32(18644));
 			Holder16.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, new System.EventHandler(TabControl_SelectedIndexChanged));
 			Grid.cc58eebaa5e4194fbb7a31889f8467fab(okButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18648));
 			InstanceHolder108.cc58eebaa5e4194fbb7a31889f8467fab(okButton, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(18652));
-			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(okButton, new Point(BlobReader.ReadInt32(18656), BlobReader.ReadInt32(18660)));
-			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(okButton, StringPool.ReadString(241));
-			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(okButton, new Size(BlobReader.ReadInt32(18664), BlobReader.ReadInt32(18668)));
-			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(okButton, BlobReader.ReadInt32(18672));
-			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(okButton, StringPool.ReadString(36032));
-			ColumnMarker.cc58eebaa5e4194fbb7a31889f8467fab(okButton, BlobReader.ReadInt32(18676) != 0);
+			Holder133.Invoke(okButton, new Point(BlobReader.ReadInt32(18656), BlobReader.ReadInt32(18660)));
+			Bravo.Invoke(okButton, StringPool.ReadString(241));
+			IvoryAnchorSingleton.Invoke(okButton, new Size(BlobReader.ReadInt32(18664), BlobReader.ReadInt32(18668)));
+			SingletonHolder039.Invoke(okButton, BlobReader.ReadInt32(18672));
+			InstanceHolder1222.Invoke(okButton, StringPool.ReadString(36032));
+			ColumnMarker.Invoke(okButton, BlobReader.ReadInt32(18676) != 0);
 			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(okButton, new System.EventHandler(OkButton_Click));
 			Grid.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18680));
 			InstanceHolder108.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(18684));
-			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, new Point(BlobReader.ReadInt32(18688), BlobReader.ReadInt32(18692)));
-			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, StringPool.ReadString(2395));
-			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, new Size(BlobReader.ReadInt32(18696), BlobReader.ReadInt32(18700)));
-			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, BlobReader.ReadInt32(18704));
-			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, StringPool.ReadString(36037));
-			ColumnMarker.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, BlobReader.ReadInt32(18708) != 0);
+			Holder133.Invoke(cancelButton, new Point(BlobReader.ReadInt32(18688), BlobReader.ReadInt32(18692)));
+			Bravo.Invoke(cancelButton, StringPool.ReadString(2395));
+			IvoryAnchorSingleton.Invoke(cancelButton, new Size(BlobReader.ReadInt32(18696), BlobReader.ReadInt32(18700)));
+			SingletonHolder039.Invoke(cancelButton, BlobReader.ReadInt32(18704));
+			InstanceHolder1222.Invoke(cancelButton, StringPool.ReadString(36037));
+			ColumnMarker.Invoke(cancelButton, BlobReader.ReadInt32(18708) != 0);
 			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, new System.EventHandler(CancelButton_Click));
 			Grid.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18712));
-			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, new Point(BlobReader.ReadInt32(18716), BlobReader.ReadInt32(18720)));
-			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, StringPool.ReadString(36050));
-			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, new Size(BlobReader.ReadInt32(18724), BlobReader.ReadInt32(18728)));
-			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, BlobReader.ReadInt32(18732));
-			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, StringPool.ReadString(36073));
-			ColumnMarker.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, BlobReader.ReadInt32(18736) != 0);
+			Holder133.Invoke(applyButton, new Point(BlobReader.ReadInt32(18716), BlobReader.ReadInt32(18720)));
+			Bravo.Invoke(applyButton, StringPool.ReadString(36050));
+			IvoryAnchorSingleton.Invoke(applyButton, new Size(BlobReader.ReadInt32(18724), BlobReader.ReadInt32(18728)));
+			SingletonHolder039.Invoke(applyButton, BlobReader.ReadInt32(18732));
+			InstanceHolder1222.Invoke(applyButton, StringPool.ReadString(36073));
+			ColumnMarker.Invoke(applyButton, BlobReader.ReadInt32(18736) != 0);
 			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, new System.EventHandler(ApplyButton_Click));
 			Grid.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18740));
-			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, new Point(BlobReader.ReadInt32(18744), BlobReader.ReadInt32(18748)));
-			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, StringPool.ReadString(9213));
-			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, new Size(BlobReader.ReadInt32(18752), BlobReader.ReadInt32(18756)));
-			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, BlobReader.ReadInt32(18760));
-			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, StringPool.ReadString(9240));
-			ColumnMarker.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, BlobReader.ReadInt32(18764) != 0);
+			Holder133.Invoke(refreshButton, new Point(BlobReader.ReadInt32(18744), BlobReader.ReadInt32(18748)));
+			Bravo.Invoke(refreshButton, StringPool.ReadString(9213));
+			IvoryAnchorSingleton.Invoke(refreshButton, new Size(BlobReader.ReadInt32(18752), BlobReader.ReadInt32(18756)));
+			SingletonHolder039.Invoke(refreshButton, BlobReader.ReadInt32(18760));
+			InstanceHolder1222.Invoke(refreshButton, StringPool.ReadString(9240));
+			ColumnMarker.Invoke(refreshButton, BlobReader.ReadInt32(18764) != 0);
 			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, new System.EventHandler(RefreshButton_Click));
 			Grid.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18768));
-			SharedHolder073.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, BlobReader.ReadInt32(18772) != 0);
-			Holder133.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, new Point(BlobReader.ReadInt32(18776), BlobReader.ReadInt32(18780)));
-			Bravo.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, StringPool.ReadString(36084));
-			IvoryAnchorSingleton.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, new Size(BlobReader.ReadInt32(18784), BlobReader.ReadInt32(18788)));
-			SingletonHolder039.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, BlobReader.ReadInt32(18792));
-			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, StringPool.ReadString(36125));
-			Juggler.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, BlobReader.ReadInt32(18796) != 0);
-			InstanceHolder47.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, okButton);
-			InstanceHolder1184.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, new SizeF(BlobReader.ReadSingle(18800), BlobReader.ReadSingle(18804)));
-			InstanceHolder0422.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, (System.Windows.Forms.AutoScaleMode)BlobReader.ReadInt32(18808));
-			AcceptButtonSetter.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, cancelButton);
-			Vermeil.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, new System.Drawing.Size(BlobReader.ReadInt32(18812), BlobReader.ReadInt32(18816)));
-			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), noSheetsLabel);
-			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), refreshButton);
-			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), applyButton);
-			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), cancelButton);
-			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), okButton);
-			InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this), tabControl);
-			InstanceHolder0883.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, (System.Windows.Forms.FormBorderStyle)BlobReader.ReadInt32(18820));
-			Quenselite.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, BlobReader.ReadInt32(18824) != 0);
-			GildedEmberSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, BlobReader.ReadInt32(18828) != 0);
-			Bravo.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, StringPool.ReadString(36236));
-			Channel.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, (System.Windows.Forms.SizeGripStyle)BlobReader.ReadInt32(18832));
-			InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(36236));
-			InstanceHolder1212.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, BlobReader.ReadInt32(18836) != 0);
-			InstanceHolder046.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
+			SharedHolder073.Invoke(noSheetsLabel, BlobReader.ReadInt32(18772) != 0);
+			Holder133.Invoke(noSheetsLabel, new Point(BlobReader.ReadInt32(18776), BlobReader.ReadInt32(18780)));
+			Bravo.Invoke(noSheetsLabel, StringPool.ReadString(36084));
+			IvoryAnchorSingleton.Invoke(noSheetsLabel, new Size(BlobReader.ReadInt32(18784), BlobReader.ReadInt32(18788)));
+			SingletonHolder039.Invoke(noSheetsLabel, BlobReader.ReadInt32(18792));
+			InstanceHolder1222.Invoke(noSheetsLabel, StringPool.ReadString(36125));
+			Juggler.Invoke(noSheetsLabel, BlobReader.ReadInt32(18796) != 0);
+			InstanceHolder47.Call(this, okButton);
+			InstanceHolder1184.Call(this, new SizeF(BlobReader.ReadSingle(18800), BlobReader.ReadSingle(18804)));
+			InstanceHolder0422.Call(this, (System.Windows.Forms.AutoScaleMode)BlobReader.ReadInt32(18808));
+			AcceptButtonSetter.Call(this, cancelButton);
+			Vermeil.Call(this, new System.Drawing.Size(BlobReader.ReadInt32(18812), BlobReader.ReadInt32(18816)));
+			InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), noSheetsLabel);
+			InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), refreshButton);
+			InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), applyButton);
+			InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), cancelButton);
+			InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), okButton);
+			InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), tabControl);
+			InstanceHolder0883.Call(this, (System.Windows.Forms.FormBorderStyle)BlobReader.ReadInt32(18820));
+			Quenselite.Call(this, BlobReader.ReadInt32(18824) != 0);
+			GildedEmberSingleton.Call(this, BlobReader.ReadInt32(18828) != 0);
+			Bravo.Invoke(this, StringPool.ReadString(36236));
+			Channel.Call(this, (System.Windows.Forms.SizeGripStyle)BlobReader.ReadInt32(18832));
+			InstanceHolder1222.Invoke(this, StringPool.ReadString(36236));
+			InstanceHolder1212.Call(this, BlobReader.ReadInt32(18836) != 0);
+			InstanceHolder046.Call(this);
 		}
 
 		/// <summary>
@@ -193,11 +193,11 @@ namespace App.Dialogs
 		{
 			get
 			{
-				return SingletonHolder0610.cc58eebaa5e4194fbb7a31889f8467fab(applyButton);
+				return SingletonHolder0610.IsEnabled(applyButton);
 			}
 			set
 			{
-				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, value);
+				Singleton29.Invoke(applyButton, value);
 			}
 		}
 
@@ -220,7 +220,7 @@ namespace App.Dialogs
 		/// </summary>
 		internal static bool ShowPropertyPage(ExchangeObjectFields exchangeObject, ExchangeConnection connection, IExchangeTasksHost host, ExchangeTasksForm ownerForm = null)
 		{
-			IUserInteraction userInteraction = Holder05.cc58eebaa5e4194fbb7a31889f8467fab(host);
+			IUserInteraction userInteraction = Holder05.Get(host);
 			PropertyPageForm propertyPage = new PropertyPageForm(host);
 			bool result;
 			try
@@ -228,32 +228,32 @@ namespace App.Dialogs
 				// The Apply button is set before the object is attached, and then set again after
 				// the caption is set, so that setting up the dialog does not leave Dirty in a
 				// stale state.
-				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.applyButton, BlobReader.ReadInt32(18840) != 0);
+				Singleton29.Invoke(propertyPage.applyButton, BlobReader.ReadInt32(18840) != 0);
 				propertyPage.exchangeObject = exchangeObject;
 				// The caption is built from the object's value, so exchangeObject must be assigned
 				// before this line.
-				InstanceHolder1222.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage, ChoiceBuilder.cab95dcb1e33a8d6b83a0e7d339e2c7f6(Lazulite.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.exchangeObject), RootQueueHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6()));
+				InstanceHolder1222.Invoke(propertyPage, ChoiceBuilder.Call(Lazulite.Invoke(propertyPage.exchangeObject), RootQueueHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6()));
 				propertyPage.ownerForm = ownerForm;
 				// The sheets receive commandSource and exchangeObject during LoadPropertySheets,
 				// so both must be assigned before that call.
 				propertyPage.commandSource = connection;
 				propertyPage.exchangeObject = exchangeObject;
-				Timer2.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage, InstanceHolder1123.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject));
-				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.applyButton, BlobReader.ReadInt32(18844) != 0);
+				Timer2.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage, InstanceHolder1123.Invoke(exchangeObject));
+				Singleton29.Invoke(propertyPage.applyButton, BlobReader.ReadInt32(18844) != 0);
 				propertyPage.LoadPropertySheets();
 				// The dialog is centred on the owner only when there is an owner. Otherwise the
 				// start position set in the constructor applies.
 				if (ownerForm != null)
 				{
-					StartPositionSetter.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(18848));
+					StartPositionSetter.Call(propertyPage, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(18848));
 					PropertyPageForm centeredPage = propertyPage;
 					Point point = Holder107.cc58eebaa5e4194fbb7a31889f8467fab(ownerForm);
 					// The offset is the difference in width between the owner and the dialog,
 					// divided by a stored divisor, added to the owner's left edge. The next
 					// statement does the same with the height and the top edge.
-					int left = InstanceHolder0953.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref point) + (SingletonHolder109.cc58eebaa5e4194fbb7a31889f8467fab(ownerForm) - SingletonHolder109.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage)) / BlobReader.ReadInt32(18852);
+					int left = InstanceHolder0953.InvokeStatic(ref point) + (SingletonHolder109.InvokeStatic(ownerForm) - SingletonHolder109.InvokeStatic(propertyPage)) / BlobReader.ReadInt32(18852);
 					Point point2 = Holder107.cc58eebaa5e4194fbb7a31889f8467fab(ownerForm);
-					SingletonHolder05.cc58eebaa5e4194fbb7a31889f8467fab(centeredPage, new Point(left, InstanceHolder1134.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref point2) + (InstanceHolder23.cc58eebaa5e4194fbb7a31889f8467fab(ownerForm) - InstanceHolder23.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage)) / BlobReader.ReadInt32(18856)));
+					SingletonHolder05.InvokeStatic(centeredPage, new Point(left, InstanceHolder1134.InvokeStatic(ref point2) + (InstanceHolder23.InvokeStatic(ownerForm) - InstanceHolder23.InvokeStatic(propertyPage)) / BlobReader.ReadInt32(18856)));
 				}
 				Magnetite.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage);
 				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(18860) != 0, BlobReader.ReadInt32(18864), BlobReader.ReadInt32(18868), BlobReader.ReadInt32(18872) != 0);
@@ -272,14 +272,14 @@ namespace App.Dialogs
 					{
 						// No sheet applied to this object, so the label takes the place of the
 						// empty tab control.
-						Juggler.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.noSheetsLabel, BlobReader.ReadInt32(18880) != 0);
+						Juggler.Invoke(propertyPage.noSheetsLabel, BlobReader.ReadInt32(18880) != 0);
 					}
 					result = BlobReader.ReadInt32(18884) != 0;
 				}
 				else
 				{
 					Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(18888) != 0, BlobReader.ReadInt32(18892), BlobReader.ReadInt32(18896), BlobReader.ReadInt32(18900) != 0);
-					bool answered = CoreQueueHolder.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, null, BaseIndexHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6(StringPool.ReadString(36263), Lazulite.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject)), (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(18904), BlobReader.ReadInt32(18908) != 0);
+					bool answered = CoreQueueHolder.Invoke(userInteraction, null, BaseIndexHolder.Call(StringPool.ReadString(36263), Lazulite.Invoke(exchangeObject)), (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(18904), BlobReader.ReadInt32(18908) != 0);
 					result = BlobReader.ReadInt32(18912) != 0;
 				}
 			}
@@ -321,15 +321,15 @@ namespace App.Dialogs
 					{
 						DefaultLedgerHolder.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets, propertySheetControl);
 						TabPage tabPage = GildedCedarSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(Epidote.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl));
-						Bravo.cc58eebaa5e4194fbb7a31889f8467fab(tabPage, Epidote.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl));
+						Bravo.Invoke(tabPage, Epidote.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl));
 						// A tab is added only for sheets that are UserControls. Because
 						// propertySheets is indexed by tab index, every accepted sheet has to be a
 						// UserControl to keep both lists aligned.
 						UserControl userControl = propertySheetControl as UserControl;
 						if (userControl != null)
 						{
-							InstanceHolder1352.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder102.cc58eebaa5e4194fbb7a31889f8467fab(tabPage), userControl);
-							SharedHolder070.cc58eebaa5e4194fbb7a31889f8467fab(userControl, (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(18940));
+							InstanceHolder1352.Invoke(InstanceHolder102.Invoke(tabPage), userControl);
+							SharedHolder070.Invoke(userControl, (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(18940));
 							Fjord.cc58eebaa5e4194fbb7a31889f8467fab(userControl, SingletonHolder222.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
 							ItemMarker.cc58eebaa5e4194fbb7a31889f8467fab(userControl, (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(18944));
 							InstanceHolder1233.cc58eebaa5e4194fbb7a31889f8467fab(userControl, Singleton14.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
@@ -344,7 +344,7 @@ namespace App.Dialogs
 			}
 			// The sheets may have changed the dirty state while they loaded, so the Apply button
 			// is set once after all of them have loaded.
-			Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, BlobReader.ReadInt32(18948) != 0);
+			Singleton29.Invoke(applyButton, BlobReader.ReadInt32(18948) != 0);
 		}
 
 		/// <summary>
@@ -366,7 +366,7 @@ namespace App.Dialogs
 			{
 				enumerator.Dispose();
 			}
-			Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, BlobReader.ReadInt32(18952) != 0);
+			Singleton29.Invoke(applyButton, BlobReader.ReadInt32(18952) != 0);
 		}
 
 		internal void SetReadOnly()
@@ -396,8 +396,8 @@ namespace App.Dialogs
 				// the dialog reset the dirty state, and it refreshes when the global check passes.
 				if ((int)notifyResult != BlobReader.ReadInt32(18960))
 				{
-					Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, BlobReader.ReadInt32(18964) != 0);
-					if (SingletonHolder69.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder1073.cab95dcb1e33a8d6b83a0e7d339e2c7f6()))
+					Singleton29.Invoke(applyButton, BlobReader.ReadInt32(18964) != 0);
+					if (SingletonHolder69.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder1073.InvokeStatic()))
 					{
 						RefreshButton_Click(sender, e);
 					}
@@ -405,9 +405,9 @@ namespace App.Dialogs
 				}
 				// Validation changed these buttons' state, so they are reset here whatever the
 				// outcome, unless an exception is thrown first.
-				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, BlobReader.ReadInt32(18972) != 0);
-				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(okButton, BlobReader.ReadInt32(18976) != 0);
-				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, BlobReader.ReadInt32(18980) != 0);
+				Singleton29.Invoke(refreshButton, BlobReader.ReadInt32(18972) != 0);
+				Singleton29.Invoke(okButton, BlobReader.ReadInt32(18976) != 0);
+				Singleton29.Invoke(cancelButton, BlobReader.ReadInt32(18980) != 0);
 			}
 			catch (Exception ex)
 			{
@@ -429,9 +429,9 @@ namespace App.Dialogs
 			NotifyResult result;
 			try
 			{
-				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, BlobReader.ReadInt32(19004) != 0);
-				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(okButton, BlobReader.ReadInt32(19008) != 0);
-				Singleton29.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, BlobReader.ReadInt32(19012) != 0);
+				Singleton29.Invoke(refreshButton, BlobReader.ReadInt32(19004) != 0);
+				Singleton29.Invoke(okButton, BlobReader.ReadInt32(19008) != 0);
+				Singleton29.Invoke(cancelButton, BlobReader.ReadInt32(19012) != 0);
 				NotifyResult notifyResult = (NotifyResult)BlobReader.ReadInt32(19016);
 				List<IPropertySheetControl>.Enumerator enumerator = SingletonHolder162.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets);
 				try

@@ -42,7 +42,7 @@ namespace App.Dialogs
         /// </summary>
         internal void ExecuteSearch(string connection, IUserInteraction progress)
         {
-            executor = TimerToken.Invoke(connection);
+            executor = TimerToken.Get(connection);
             CommonBufferHolder.Invoke(results);
             try
             {
@@ -63,14 +63,14 @@ namespace App.Dialogs
                     while (isRunningCmdlet)
                     {
                         if (SingletonHolder135.Invoke(results) > 0)
-                            Citrine.Invoke(progress, BaseIndexHolder.Invoke(InstanceHolder1114.Invoke(), (object)SingletonHolder135.Invoke(results)), string.Empty, string.Empty, BlobReader.ReadInt32(70888) != 0, BlobReader.ReadInt32(70892), BlobReader.ReadInt32(70896), BlobReader.ReadInt32(70900) != 0);
+                            Citrine.cc58eebaa5e4194fbb7a31889f8467fab(progress, BaseIndexHolder.Call(InstanceHolder1114.Invoke(), (object)SingletonHolder135.Invoke(results)), string.Empty, string.Empty, BlobReader.ReadInt32(70888) != 0, BlobReader.ReadInt32(70892), BlobReader.ReadInt32(70896), BlobReader.ReadInt32(70900) != 0);
                         Singleton27.Invoke(10);
                     }
 
                     // The final call with null data picks up any errors the executor left after
                     // the stream ended. With null data, no objects are touched.
                     OnDataReady(null);
-                    if (!BufferToken.Invoke(lastError))
+                    if (!BufferToken.Call(lastError))
                     {
                         CoreQueueHolder.Invoke(progress, null, lastError, EventSeverity.Error, true);
                     }
@@ -78,13 +78,13 @@ namespace App.Dialogs
             }
             catch (ApplicationException ex)
             {
-                SingletonHolder292.Invoke(CoreRegistryHolder.Invoke(), ex, StringPool.ReadString(113858));
+                SingletonHolder292.Invoke(CoreRegistryHolder.Call(), ex, StringPool.ReadString(113858));
                 isRunningCmdlet = false;
                 throw;
             }
             catch (SystemException ex)
             {
-                SingletonHolder292.Invoke(CoreRegistryHolder.Invoke(), ex, StringPool.ReadString(113858));
+                SingletonHolder292.Invoke(CoreRegistryHolder.Call(), ex, StringPool.ReadString(113858));
                 isRunningCmdlet = false;
             }
             Pumice.Invoke();
@@ -187,10 +187,10 @@ namespace App.Dialogs
             // another field together with the recipient type, which covers an entry whose name
             // differs from the target's.
             target.InitializeDictionaries();
-            ExchangeObjectFields match = InstanceHolder133.Invoke(results, item => Holder103.Invoke(InstanceHolder1123.Invoke(item), InstanceHolder1123.Invoke(target)));
+            ExchangeObjectFields match = InstanceHolder133.Invoke(results, item => Holder103.Call(InstanceHolder1123.Invoke(item), InstanceHolder1123.Invoke(target)));
             if (match == null)
                 match = InstanceHolder133.Invoke(results, item =>
-                    Holder103.Invoke(InstanceHolder45.Invoke(item), InstanceHolder45.Invoke(target)) &&
+                    Holder103.Call(InstanceHolder45.Invoke(item), InstanceHolder45.Invoke(target)) &&
                     SingletonHolder692.Invoke(item) == SingletonHolder692.Invoke(target));
             return match;
         }
@@ -199,7 +199,7 @@ namespace App.Dialogs
         {
             if (results != null)
                 return InstanceHolder133.Invoke(results, item =>
-                    Holder103.Invoke(RootRosterHolder.Invoke(item, "Name"), value));
+                    Holder103.Call(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, "Name"), value));
             return null;
         }
 
@@ -207,7 +207,7 @@ namespace App.Dialogs
         {
             if (results != null)
                 return InstanceHolder133.Invoke(results, item =>
-                    Holder103.Invoke(InstanceHolder1123.Invoke(item), value));
+                    Holder103.Call(InstanceHolder1123.Invoke(item), value));
             return null;
         }
 
@@ -230,7 +230,7 @@ namespace App.Dialogs
             pattern = Singleton41.Invoke(pattern, StringPool.ReadString(53440), StringPool.ReadString(74729));
             pattern = Singleton41.Invoke(pattern, StringPool.ReadString(53458), StringPool.ReadString(74734));
             // When typeName equals the "all types" string, no type filter is applied.
-            if (Holder103.Invoke(typeName, StringPool.ReadString(1163)))
+            if (Holder103.Call(typeName, StringPool.ReadString(1163)))
                 return SingletonHolder145.Invoke(results, item =>
                     HollowEmberSingleton.Invoke(Lazulite.Invoke(item), pattern, RegexOptions.IgnoreCase));
             return SingletonHolder145.Invoke(results, item => SingletonHolder692.Invoke(item) == Singleton48.Invoke(typeName)
@@ -276,21 +276,21 @@ namespace App.Dialogs
             if (results == null || SingletonHolder135.Invoke(results) == 0)
                 return results;
 
-            List<ExchangeObjectFields> filtered = Holder103.Invoke(typeName, StringPool.ReadString(1163)) ? results : SingletonHolder145.Invoke(results, item =>
+            List<ExchangeObjectFields> filtered = Holder103.Call(typeName, StringPool.ReadString(1163)) ? results : SingletonHolder145.Invoke(results, item =>
                 SingletonHolder692.Invoke(item) == Singleton48.Invoke(typeName));
 
-            if (!BufferToken.Invoke(propertyName))
+            if (!BufferToken.Call(propertyName))
             {
-                if (BufferToken.Invoke(pattern)) return filtered;
-                filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.Invoke(item, propertyName) != null);
+                if (BufferToken.Call(pattern)) return filtered;
+                filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, propertyName) != null);
                 try
                 {
                     return SingletonHolder145.Invoke(filtered, item =>
-                        HollowEmberSingleton.Invoke(RootRosterHolder.Invoke(item, propertyName), pattern, RegexOptions.IgnoreCase));
+                        HollowEmberSingleton.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, propertyName), pattern, RegexOptions.IgnoreCase));
                 }
                 catch (ArgumentException ex)
                 {
-                    CoreQueueHolder.Invoke(userInteraction, null, ChoiceBuilder.Invoke("Failed to filter ", InstanceHolder1202.Invoke(ex)), EventSeverity.Error, BlobReader.ReadInt32(71036) != 0);
+                    CoreQueueHolder.Invoke(userInteraction, null, ChoiceBuilder.Call("Failed to filter ", InstanceHolder1202.Invoke(ex)), EventSeverity.Error, BlobReader.ReadInt32(71036) != 0);
                 }
                 return filtered;
             }
@@ -307,7 +307,7 @@ namespace App.Dialogs
             if (results == null || SingletonHolder135.Invoke(results) == 0)
                 return results;
 
-            List<ExchangeObjectFields> filtered = Holder103.Invoke(typeName, StringPool.ReadString(1163)) ? results : SingletonHolder145.Invoke(results, item =>
+            List<ExchangeObjectFields> filtered = Holder103.Call(typeName, StringPool.ReadString(1163)) ? results : SingletonHolder145.Invoke(results, item =>
                 InstanceHolder120.Invoke(item) == RootRegistryHolder.Invoke(typeName));
 
             foreach (FilterInfo filter in FiltersAccessor.Invoke(folderInfo))
@@ -315,28 +315,28 @@ namespace App.Dialogs
                 string filterName = SingletonHolder382.Invoke(filter);
                 string filterValue = InstanceHolder0062.Invoke(filter);
 
-                if (!BufferToken.Invoke(filterName))
+                if (!BufferToken.Call(filterName))
                 {
-                    if (!BufferToken.Invoke(filterValue))
+                    if (!BufferToken.Call(filterValue))
                     {
-                        filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.Invoke(item, filterName) != null);
-                        filtered = SingletonHolder145.Invoke(filtered, item => CommonDirectoryHolder.Invoke(Vial.Invoke(RootRosterHolder.Invoke(item, filterName)), Vial.Invoke(filterValue)));
+                        filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, filterName) != null);
+                        filtered = SingletonHolder145.Invoke(filtered, item => CommonDirectoryHolder.Invoke(Vial.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, filterName)), Vial.Invoke(filterValue)));
                     }
                 }
             }
 
-            if (!BufferToken.Invoke(propertyName))
+            if (!BufferToken.Call(propertyName))
             {
-                if (BufferToken.Invoke(pattern)) return filtered;
-                filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.Invoke(item, propertyName) != null);
+                if (BufferToken.Call(pattern)) return filtered;
+                filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, propertyName) != null);
                 try
                 {
                     return SingletonHolder145.Invoke(filtered, item =>
-                        HollowEmberSingleton.Invoke(RootRosterHolder.Invoke(item, propertyName), pattern, RegexOptions.IgnoreCase));
+                        HollowEmberSingleton.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, propertyName), pattern, RegexOptions.IgnoreCase));
                 }
                 catch (ArgumentException ex)
                 {
-                    CoreQueueHolder.Invoke(userInteraction, null, ChoiceBuilder.Invoke("Failed to filter ", InstanceHolder1202.Invoke(ex)), EventSeverity.Error, BlobReader.ReadInt32(71044) != 0);
+                    CoreQueueHolder.Invoke(userInteraction, null, ChoiceBuilder.Call("Failed to filter ", InstanceHolder1202.Invoke(ex)), EventSeverity.Error, BlobReader.ReadInt32(71044) != 0);
                 }
                 return filtered;
             }
@@ -364,7 +364,7 @@ namespace App.Dialogs
                     errors = Holder58.Invoke(errors, error, SingletonHolder24.Invoke());
                 }
 
-                Sconce.Invoke(CoreRegistryHolder.Invoke(), errors, EventSeverity.Error);
+                Sconce.Invoke(CoreRegistryHolder.Call(), errors, EventSeverity.Error);
                 if (Holder126.Invoke(errors, "is not recognized as the name of a cmdlet") || CommonDirectoryHolder.Invoke(errors, "is not recognized as a cmdlet"))
                     cmdletNotRecognized = true;
                 else
@@ -386,9 +386,9 @@ namespace App.Dialogs
                     // follow-up commands only copy chosen properties onto objects already in
                     // results and never add new ones, so a follow-up row whose name has no match
                     // is ignored.
-                    if (Holder103.Invoke(currentCmdlet, StringPool.ReadString(113946)))
+                    if (Holder103.Call(currentCmdlet, StringPool.ReadString(113946)))
                     {
-                        ExchangeObjectFields existing = InstanceHolder133.Invoke(results, item => Holder103.Invoke(InstanceHolder1123.Invoke(item), name));
+                        ExchangeObjectFields existing = InstanceHolder133.Invoke(results, item => Holder103.Call(InstanceHolder1123.Invoke(item), name));
                         if (existing != null)
                         {
                             foreach (int propertyId in new[] { 41438, 41459, 41494, 41517, 41540, 41561, 41608, 41667, 41922, 41955, 41901 })
@@ -398,9 +398,9 @@ namespace App.Dialogs
                             }
                         }
                     }
-                    else if (Holder103.Invoke(currentCmdlet, StringPool.ReadString(11742)))
+                    else if (Holder103.Call(currentCmdlet, StringPool.ReadString(11742)))
                     {
-                        ExchangeObjectFields existing = InstanceHolder133.Invoke(results, item => Holder103.Invoke(InstanceHolder1123.Invoke(item), name));
+                        ExchangeObjectFields existing = InstanceHolder133.Invoke(results, item => Holder103.Call(InstanceHolder1123.Invoke(item), name));
                         if (existing != null)
                         {
                             existing.SetProperty(StringPool.ReadString(74503), Emitter.Invoke(InstanceHolder028.Invoke(psObject), StringPool.ReadString(74503)));
@@ -411,12 +411,12 @@ namespace App.Dialogs
                         // For the main search, a new name is appended unless the check on its
                         // property excludes it. A repeated name reloads the existing entry in
                         // place, so results never holds two entries with the same name.
-                        int index = InstanceHolder017.Invoke(results, item => Holder103.Invoke(InstanceHolder1123.Invoke(item), name));
+                        int index = InstanceHolder017.Invoke(results, item => Holder103.Call(InstanceHolder1123.Invoke(item), name));
                         if (index < BlobReader.ReadInt32(71012))
                         {
-                            ExchangeObjectFields created = new ExchangeObjectFields(name, psObject, KeenHarborSingleton.Invoke(executor));
-                            if (RootRosterHolder.Invoke(created, StringPool.ReadString(13124)) == null ||
-                                !CommonDirectoryHolder.Invoke(RootRosterHolder.Invoke(created, StringPool.ReadString(13124)), StringPool.ReadString(114359)))
+                            ExchangeObjectFields created = new ExchangeObjectFields(name, psObject, KeenHarborSingleton.IsActive(executor));
+                            if (RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(created, StringPool.ReadString(13124)) == null ||
+                                !CommonDirectoryHolder.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(created, StringPool.ReadString(13124)), StringPool.ReadString(114359)))
                             {
                                 SharedHolder014.Invoke(results, created);
                             }

@@ -46,9 +46,9 @@ namespace App.Dialogs
 			InitializeComponent();
 			userInteraction = interaction;
 
-			int privateState = (int)InstanceHolder1292.Call(isOnline, StringPool.ReadString(8541), StringPool.ReadString(8576));
+			int privateState = (int)InstanceHolder1292.Invoke(isOnline, StringPool.ReadString(8541), StringPool.ReadString(8576));
 			privateRadioButton.Enabled = privateState != BlobReader.ReadInt32(4660) ? privateState == BlobReader.ReadInt32(4664) : BlobReader.ReadInt32(4668) != 0;
-			int publicState = (int)InstanceHolder1292.Call(isOnline, StringPool.ReadString(8541), StringPool.ReadString(8639));
+			int publicState = (int)InstanceHolder1292.Invoke(isOnline, StringPool.ReadString(8541), StringPool.ReadString(8639));
 			publicRadioButton.Enabled = publicState == BlobReader.ReadInt32(4672) ? BlobReader.ReadInt32(4680) != 0 : publicState == BlobReader.ReadInt32(4676);
 			// If the private option is disabled, the selection moves to public when public is
 			// available, otherwise neither option stays checked.
@@ -304,7 +304,7 @@ namespace App.Dialogs
 			{
 				// The license check runs after the dialog is constructed, so an invalid license
 				// still builds the form and then disposes it unshown, returning null.
-				if (InstanceHolder011.CallVirtual(LicenseManager.Instance.GetLicense()) != LicenseInfo.Status.OK)
+				if (InstanceHolder011.Invoke(LicenseManager.Instance.GetLicense()) != LicenseInfo.Status.OK)
 				{
 					return null;
 				}
@@ -364,10 +364,10 @@ namespace App.Dialogs
 		{
 			// Any non-null error collection from the executor counts as failure, even when it
 			// holds no items; only a null collection lets the dialog close with OK.
-			if (SingletonHolder139.CallVirtual(executor) != null)
+			if (SingletonHolder139.Invoke(executor) != null)
 			{
 				string text = "";
-				foreach (object error in SingletonHolder139.CallVirtual(executor))
+				foreach (object error in SingletonHolder139.Invoke(executor))
 				{
 					text = string.Concat(text, error, Environment.NewLine);
 				}
@@ -379,26 +379,26 @@ namespace App.Dialogs
 				// the admin can correct the fields and retry; the controls disabled in
 				// OkButton_Click are re-enabled here for the same reason.
 				DialogResult = DialogResult.None;
-				CoreQueueHolder.CallVirtual(userInteraction, null, ChoiceBuilder.Call(Mortar.Call(), text), EventSeverity.Info, false);
+				CoreQueueHolder.Invoke(userInteraction, null, ChoiceBuilder.Call(Mortar.Call(), text), EventSeverity.Info, false);
 				return;
 			}
 			messageLabel.Visible = false;
 			DialogResult = DialogResult.OK;
-			CoreQueueHolder.CallVirtual(userInteraction, null, Rue.Call(), EventSeverity.Info, false);
+			CoreQueueHolder.Invoke(userInteraction, null, Rue.Call(), EventSeverity.Info, false);
 		}
 
 		private void RunCommand(CmdletCommand command)
 		{
 			try
 			{
-				Collection<PSObject> collection = Holder83.CallVirtual(executor, command, false);
+				Collection<PSObject> collection = Holder83.Invoke(executor, command, false);
 				HandleResult(collection);
 			}
 			catch (Exception ex)
 			{
 				// Exceptions from the run are reported rather than rethrown, and the dialog stays
 				// open the same way as when the executor reports errors.
-				InstanceHolder0042.CallVirtual(userInteraction, "Launching connection to Office 365", ex, EventSeverity.Info);
+				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, "Launching connection to Office 365", ex, EventSeverity.Info);
 				messageLabel.Visible = true;
 				optionsGroupBox.Enabled = true;
 				cancelButton.Enabled = true;
@@ -417,20 +417,20 @@ namespace App.Dialogs
 				okButton.Enabled = false;
 				cancelButton.Enabled = false;
 				messageLabel.Visible = false;
-				currentCommand = CmdletCommandFactory.Call(string.Empty, "Add-PrivilegedAccessManagerConfiguration", "Add-PrivilegedAccessManagerConfiguration", (ExchangeVersions)BlobReader.ReadInt32(4624));
-				SharedHolder100.CallVirtual(SingletonHolder432.CallVirtual(Gorse.CallVirtual(currentCommand), "Identity"), MainIndexHolder.CallVirtual(adminAccountTextBox.Text));
+				currentCommand = CmdletCommandFactory.Invoke(string.Empty, "Add-PrivilegedAccessManagerConfiguration", "Add-PrivilegedAccessManagerConfiguration", (ExchangeVersions)BlobReader.ReadInt32(4624));
+				SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(currentCommand), "Identity"), MainIndexHolder.Invoke(adminAccountTextBox.Text));
 				// The allowed-members parameter is added only when the executor reports false; the
 				// other three parameters are always sent.
-				if (!KeenHarborSingleton.CallVirtual(executor))
+				if (!KeenHarborSingleton.IsActive(executor))
 				{
-					SharedHolder100.CallVirtual(SingletonHolder432.CallVirtual(Gorse.CallVirtual(currentCommand), StringPool.ReadString(2077)), MainIndexHolder.CallVirtual(allowedMembersTextBox.Text));
+					SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(currentCommand), StringPool.ReadString(2077)), MainIndexHolder.Invoke(allowedMembersTextBox.Text));
 				}
-				SharedHolder100.CallVirtual(SingletonHolder432.CallVirtual(Gorse.CallVirtual(currentCommand), "RoleAssignmentPolicies"), (privateRadioButton.Checked ? InstanceHolder045.Call() : InstanceHolder0373.Call()));
-				SharedHolder100.CallVirtual(SingletonHolder432.CallVirtual(Gorse.CallVirtual(currentCommand), "ApplicationAccessPolicies"), MainIndexHolder.CallVirtual(additionalMembersTextBox.Text));
+				SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(currentCommand), "RoleAssignmentPolicies"), (privateRadioButton.Checked ? InstanceHolder045.Call() : InstanceHolder0373.Call()));
+				SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(currentCommand), "ApplicationAccessPolicies"), MainIndexHolder.Invoke(additionalMembersTextBox.Text));
 				RunCommand(currentCommand);
 				return;
 			}
-			CoreQueueHolder.CallVirtual(userInteraction, null, CellToken.Call(), EventSeverity.Info, false);
+			CoreQueueHolder.Invoke(userInteraction, null, CellToken.Call(), EventSeverity.Info, false);
 			// Without this the dialog would close even though validation failed.
 			DialogResult = DialogResult.None;
 		}

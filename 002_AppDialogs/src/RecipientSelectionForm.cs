@@ -103,7 +103,7 @@ namespace App.Dialogs
             try
             {
                 opt.lblSubject.Text = SharedHolder126.Invoke(editingObject);
-                opt.chkRememberMeOnThisMachine.Checked = (int)InstanceHolder1292.Call(exchange2010OnlineOnly, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(8608);
+                opt.chkRememberMeOnThisMachine.Checked = (int)InstanceHolder1292.Invoke(exchange2010OnlineOnly, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(8608);
                 // Mirrors the initial check state into the shared static flag. The CheckedChanged
                 // handler keeps it in step after this.
                 ExchangeTasksForm2.IsRunning = opt.chkRememberMeOnThisMachine.Checked;

@@ -131,7 +131,7 @@ namespace App.Dialogs
                         IDisposable disposable = enumerator as IDisposable;
                         if (disposable != null)
                         {
-                            InstanceHolder146.cc58eebaa5e4194fbb7a31889f8467fab(disposable);
+                            InstanceHolder146.Invoke(disposable);
                         }
                     }
                 }
@@ -143,7 +143,7 @@ namespace App.Dialogs
             {
                 // Like every getter below, this reads from the current record on each call instead
                 // of caching, so a replaced record shows up immediately without further state.
-                return InstanceHolder1123.cc58eebaa5e4194fbb7a31889f8467fab(this.exchangeObject);
+                return InstanceHolder1123.Invoke(this.exchangeObject);
             }
         }
         public LordeTro.Shared.Domain.ObjectClasses Type
@@ -152,8 +152,8 @@ namespace App.Dialogs
             {
                 // The raw object class from the record is mapped to the shared domain enumeration
                 // before it is returned.
-                return ObjectClassMapper.cab95dcb1e33a8d6b83a0e7d339e2c7f6(
-                    SingletonHolder692.cc58eebaa5e4194fbb7a31889f8467fab(
+                return ObjectClassMapper.Invoke(
+                    SingletonHolder692.Invoke(
                         this.exchangeObject));
             }
         }
@@ -182,7 +182,7 @@ namespace App.Dialogs
         {
             get
             {
-                return InstanceHolder120.cc58eebaa5e4194fbb7a31889f8467fab(
+                return InstanceHolder120.Invoke(
                     this.exchangeObject);
             }
         }
@@ -228,7 +228,7 @@ namespace App.Dialogs
             {
                 // The flag is read as a bool and turned into a string. This lets the binding show
                 // it like the other text columns.
-                bool archiveEnabled = SingletonHolder026.cc58eebaa5e4194fbb7a31889f8467fab(
+                bool archiveEnabled = SingletonHolder026.Get(
                     this.exchangeObject);
                 // The bool is passed by reference to the conversion helper. The local copy is used
                 // so the record itself is never handed over by reference.

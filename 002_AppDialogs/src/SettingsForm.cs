@@ -66,32 +66,32 @@ namespace App.Dialogs
             string sessionKey,
             IUserInteraction userInteraction)
         {
-            SingletonHolder003.Invoke(this, DefaultPoolHolder.Invoke());
+            SingletonHolder003.Call(this, DefaultPoolHolder.Call());
             InitializeComponent();
             interaction = userInteraction;
-            InstanceHolder1222.Apply(this, SingletonHolder018.Invoke());
+            InstanceHolder1222.Invoke(this, SingletonHolder018.Invoke());
             // Both lists are emptied before either branch runs, so reopening the dialog never
             // stacks new entries on top of old ones.
             ExchangeHelpers.ClearComboBox(comboBoxServer);
             ExchangeHelpers.ClearComboBox(comboBoxProfile);
-            var executor = TimerToken.Invoke(sessionKey);
+            var executor = TimerToken.Get(sessionKey);
             // When the executor check fails, the lists get placeholder search results and the
             // tenant-scoped database list, and the method returns early, so the stored-flag step
             // below is skipped.
-            if (!KeenHarborSingleton.Apply(executor))
+            if (!KeenHarborSingleton.IsActive(executor))
             {
                 ExchangeHelpers.FillComboBox(comboBoxServer, ExchangeHelpers.RunPowerShellSearch("Отсутствует", "Отсутствует", null, sessionKey), null);
                 ExchangeHelpers.FillComboBox(comboBoxProfile, ExchangeHelpers.RunPowerShellSearch("Отсутствует", "Отсутствует", null, sessionKey), null);
                 // An empty string is the fallback when no stored value exists, and that value is
                 // passed as-is into the search on the next line.
-                var tenant = Singleton41.Apply("TenantId", "PowerShellSession", "");
+                var tenant = Singleton41.Invoke("TenantId", "PowerShellSession", "");
                 ExchangeHelpers.FillComboBox(comboBoxDatabase, ExchangeHelpers.RunPowerShellSearch("TenantId", tenant, null, sessionKey), null);
                 return;
             }
             // Each list's state comes from a stored 32-bit value, where any non-zero value counts
             // as true; the two reads sit 4 bytes apart, one Int32 each.
-            Singleton29.Apply(comboBoxServer, BlobReader.ReadInt32(22200) != 0);
-            Singleton29.Apply(comboBoxProfile, BlobReader.ReadInt32(22204) != 0);
+            Singleton29.Invoke(comboBoxServer, BlobReader.ReadInt32(22200) != 0);
+            Singleton29.Invoke(comboBoxProfile, BlobReader.ReadInt32(22204) != 0);
         }
     }
 }
