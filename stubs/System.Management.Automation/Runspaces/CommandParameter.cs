@@ -1,0 +1,16 @@
+// Stand-in for PowerShell's CommandParameter: one named argument of a command.
+namespace System.Management.Automation.Runspaces
+{
+	public sealed class CommandParameter
+	{
+		public CommandParameter(string name, object value)
+		{
+			Name = name;
+			Value = value;
+		}
+
+		public string Name { get; }
+
+		public object Value { get; }
+	}
+}
