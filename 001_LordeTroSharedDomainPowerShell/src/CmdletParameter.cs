@@ -112,6 +112,13 @@ namespace LordeTro.Shared.Domain.PowerShell
 		public bool CmdletParameterCanApplyToAll { get; set; }
 
 		/// <summary>
+		/// Gets or sets a value indicating whether the parameter takes the text a dialog gives for
+		/// each object, rather than a value kept from an earlier object.
+		/// </summary>
+		[DataMember]
+		public bool CmdletParameterIsDialogText { get; set; }
+
+		/// <summary>
 		/// Gets or sets a value indicating the Cmdlet Parameter's minimum supported exchange version.
 		/// </summary>
 		[DataMember]

@@ -3,6 +3,7 @@ namespace LordeTro.Shared.Domain.PowerShell
 	using System;
 	using System.Collections.Generic;
 	using System.Collections.ObjectModel;
+	using System.Linq;
 	using System.Management.Automation;
 	using System.Management.Automation.Runspaces;
 	using System.Threading;
@@ -49,6 +50,11 @@ namespace LordeTro.Shared.Domain.PowerShell
 		/// Gets the errors of the last run, or null when it had none.
 		/// </summary>
 		public Collection<object> Errors { get; private set; }
+
+		/// <summary>
+		/// Gets the objects the last run returned, or null when it returned none.
+		/// </summary>
+		public Collection<object> CommandOutput { get; private set; }
 
 		/// <summary>
 		/// Gets a value indicating whether the last run had errors.
@@ -146,11 +152,13 @@ namespace LordeTro.Shared.Domain.PowerShell
 			if (checkConnection && !IsConnected)
 			{
 				Errors = new Collection<object> { "The connection is not open." };
+				CommandOutput = null;
 				return new Collection<PSObject>();
 			}
 
 			Collection<PSObject> output = pipeline.Invoke();
 			Errors = pipeline.Error.Count > 0 ? pipeline.Error.ReadToEnd() : null;
+			CommandOutput = output.Count > 0 ? new Collection<object>(output.Cast<object>().ToList()) : null;
 			return output;
 		}
 	}

@@ -55,36 +55,36 @@ namespace App.Dialogs
                         server = StringPool.ReadString(27);
                     }
                 }
-                // The version is passed to Create, applied with SetExchangeVersion and later
+                // The version is passed to the constructor, applied through ExchangeVersion and later
                 // stored as a parameter. The parameter lookups below expect the command to already
                 // contain these names for that version.
-                this.cmdletCommand = CmdletCommand.Create(string.Empty, StringPool.ReadString(15451), StringPool.ReadString(15451), exchangeVersion);
-                this.cmdletCommand.SetExchangeVersion(exchangeVersion);
-                this.cmdletCommand.Parameters[StringPool.ReadString(1)].Value = this.nameBox.Text.Trim();
-                this.cmdletCommand.Parameters[StringPool.ReadString(10)].Value = server;
-                this.cmdletCommand.Parameters[StringPool.ReadString(106)].Value = ExchangeHelpers.ToSecureString(this.identityTextBox.Text);
-                this.cmdletCommand.Parameters[StringPool.ReadString(2106)].Value = this.enableProxyCheckBox.Checked;
-                this.cmdletCommand.Parameters[StringPool.ReadString(2196)].Value = this.extensionBox.Text.Trim();
-                this.cmdletCommand.Parameters[StringPool.ReadString(2215)].Value = this.domainBox.Text.Trim();
+                this.cmdletCommand = new CmdletCommand(string.Empty, StringPool.ReadString(15451), StringPool.ReadString(15451), exchangeVersion);
+                this.cmdletCommand.ExchangeVersion = exchangeVersion;
+                this.cmdletCommand.Parameters[StringPool.ReadString(1)].CmdletParameterValue = this.nameBox.Text.Trim();
+                this.cmdletCommand.Parameters[StringPool.ReadString(10)].CmdletParameterValue = server;
+                this.cmdletCommand.Parameters[StringPool.ReadString(106)].CmdletParameterValue = ExchangeHelpers.ToSecureString(this.identityTextBox.Text);
+                this.cmdletCommand.Parameters[StringPool.ReadString(2106)].CmdletParameterValue = this.enableProxyCheckBox.Checked;
+                this.cmdletCommand.Parameters[StringPool.ReadString(2196)].CmdletParameterValue = this.extensionBox.Text.Trim();
+                this.cmdletCommand.Parameters[StringPool.ReadString(2215)].CmdletParameterValue = this.domainBox.Text.Trim();
                 // The name text and the domain text are joined before trimming, so only the outer
                 // whitespace of the combined string is removed.
-                this.cmdletCommand.Parameters[StringPool.ReadString(2042)].Value = string.Concat(this.nameTextBox.Text, this.domainComboBox.Text).Trim();
-                this.cmdletCommand.Parameters[StringPool.ReadString(2077)].Value = this.descriptionTextBox.Text.Trim();
+                this.cmdletCommand.Parameters[StringPool.ReadString(2042)].CmdletParameterValue = string.Concat(this.nameTextBox.Text, this.domainComboBox.Text).Trim();
+                this.cmdletCommand.Parameters[StringPool.ReadString(2077)].CmdletParameterValue = this.descriptionTextBox.Text.Trim();
                 // These radio checks are independent ifs, so only the parameter for the checked
                 // button is set; the others keep their defaults.
                 if (this.includeRadioButton.Checked)
                 {
-                    this.cmdletCommand.Parameters[StringPool.ReadString(1122)].Value = BlobReader.ReadInt32(39532) != 0;
+                    this.cmdletCommand.Parameters[StringPool.ReadString(1122)].CmdletParameterValue = BlobReader.ReadInt32(39532) != 0;
                 }
                 if (this.excludeRadioButton.Checked)
                 {
-                    this.cmdletCommand.Parameters[StringPool.ReadString(1141)].Value = BlobReader.ReadInt32(39536) != 0;
+                    this.cmdletCommand.Parameters[StringPool.ReadString(1141)].CmdletParameterValue = BlobReader.ReadInt32(39536) != 0;
                 }
                 if (this.allRadioButton.Checked)
                 {
-                    this.cmdletCommand.Parameters[StringPool.ReadString(1150)].Value = BlobReader.ReadInt32(39540) != 0;
+                    this.cmdletCommand.Parameters[StringPool.ReadString(1150)].CmdletParameterValue = BlobReader.ReadInt32(39540) != 0;
                 }
-                this.cmdletCommand.Parameters[StringPool.ReadString(2232)].Value = this.dateBox.Text.Trim();
+                this.cmdletCommand.Parameters[StringPool.ReadString(2232)].CmdletParameterValue = this.dateBox.Text.Trim();
                 // Each optional list value is set only when its checkbox is ticked, and each uses
                 // the same split-and-index rule as the region combo above.
                 if (this.enabledCheck.Checked)
@@ -94,7 +94,7 @@ namespace App.Dialogs
                     {
                         Convert.ToChar(StringPool.ReadString(11240))
                     });
-                    this.cmdletCommand.Parameters[StringPool.ReadString(14036)].Value = array[this.formatCombo.SelectedIndex];
+                    this.cmdletCommand.Parameters[StringPool.ReadString(14036)].CmdletParameterValue = array[this.formatCombo.SelectedIndex];
                 }
                 if (this.activeCheck.Checked)
                 {
@@ -103,7 +103,7 @@ namespace App.Dialogs
                     {
                         Convert.ToChar(StringPool.ReadString(11240))
                     });
-                    this.cmdletCommand.Parameters[StringPool.ReadString(14005)].Value = array[this.groupComboBox.SelectedIndex];
+                    this.cmdletCommand.Parameters[StringPool.ReadString(14005)].CmdletParameterValue = array[this.groupComboBox.SelectedIndex];
                 }
                 if (this.compressCheckBox.Checked)
                 {
@@ -112,9 +112,9 @@ namespace App.Dialogs
                     {
                         Convert.ToChar(StringPool.ReadString(11240))
                     });
-                    this.cmdletCommand.Parameters[StringPool.ReadString(41955)].Value = array[this.authCombo.SelectedIndex];
+                    this.cmdletCommand.Parameters[StringPool.ReadString(41955)].CmdletParameterValue = array[this.authCombo.SelectedIndex];
                 }
-                this.cmdletCommand.Parameters[StringPool.ReadString(47863)].Value = exchangeVersion;
+                this.cmdletCommand.Parameters[StringPool.ReadString(47863)].CmdletParameterValue = exchangeVersion;
                 this.RunCommand(this.cmdletCommand);
                 return;
             }

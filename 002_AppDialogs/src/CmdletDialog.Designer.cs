@@ -74,7 +74,7 @@ namespace App.Dialogs
                     return DialogResult.None;
                 }
 
-                dialog.executor = PSRunspace.Create(shellId);
+                dialog.executor = new PowerShellExecutor(shellId);
 
                 return dialog.ShowDialog(owner);
             }
@@ -86,11 +86,11 @@ namespace App.Dialogs
 
         private void AddBatchesToUI(ICollection<PSObject> migrationBatches)
         {
-            if (executor.Output != null)
+            if (executor.Errors != null)
             {
                 var rr = string.Empty;
 
-                foreach (var outputResult in executor.Output)
+                foreach (var outputResult in executor.Errors)
                 {
                     rr += outputResult + Environment.NewLine;
                 }
@@ -168,12 +168,12 @@ namespace App.Dialogs
             _labelBusy.Refresh();
 
             _currentBatchesListView.Items.Clear();
-            currentCommand = CmdletCommand.Create(string.Empty, Strings.Constants.GET_MIGRATION_BATCH,
+            currentCommand = new CmdletCommand(string.Empty, Strings.Constants.GET_MIGRATION_BATCH,
                 Strings.Constants.GET_MIGRATION_BATCH, ExchangeVersions.Office365);
 
             if (Equals(_comboBox.Text, Resources.Resources.MigrationForm_dataGridView_CurrentCellChanged_COMBO_ANY_STATE) == false)
             {
-                currentCommand.AddParameter("Status", _comboBox.Text);
+                currentCommand.Parameters["Status"].CmdletParameterValue = _comboBox.Text;
             }
 
             ExecuteCommand(currentCommand);
@@ -257,7 +257,7 @@ namespace App.Dialogs
 
             foreach (ListViewItem item in _currentBatchesListView.SelectedItems)
             {
-                currentCommand = CmdletCommand.Create(item.Tag.ToString(), cmdletName, cmdletName,
+                currentCommand = new CmdletCommand(item.Tag.ToString(), cmdletName, cmdletName,
                     ExchangeVersions.Office365);
                 ExecuteCommand(currentCommand);
 

@@ -122,7 +122,7 @@ namespace App.Dialogs
 			try
 			{
 				isRunningCmdlet = true;
-				Collection<PSObject> output = executor.InvokeCmdlet(command, false);
+				Collection<PSObject> output = executor.Execute(command, false);
 				WriteOutput(output);
 			}
 			catch (Exception ex)

@@ -46,38 +46,38 @@ namespace App.Dialogs
                 errorLabel.Visible = false;
                 ExchangeVersions version = ExchangeVersions.Exchange2010;
                 command = new CmdletCommand(string.Empty, CmdletFactory.AddMergedMailbox, CmdletFactory.AddMergedMailbox, version);
-                command.Version = version;
-                command.Parameters[StringPool.ReadString(1)].Value = messageTextBox.Text.Trim();
-                command.Parameters[StringPool.ReadString(10)].Value = StringPool.ReadString(27);
-                command.Parameters[StringPool.ReadString(106)].Value = ExchangeHelpers.ToSecureString(limitTextBox.Text);
-                command.Parameters[StringPool.ReadString(2106)].Value = enableCheckBox.Checked;
-                command.Parameters[StringPool.ReadString(2196)].Value = nameTextBox.Text.Trim();
-                command.Parameters[StringPool.ReadString(2215)].Value = aliasTextBox.Text.Trim();
+                command.ExchangeVersion = version;
+                command.Parameters[StringPool.ReadString(1)].CmdletParameterValue = messageTextBox.Text.Trim();
+                command.Parameters[StringPool.ReadString(10)].CmdletParameterValue = StringPool.ReadString(27);
+                command.Parameters[StringPool.ReadString(106)].CmdletParameterValue = ExchangeHelpers.ToSecureString(limitTextBox.Text);
+                command.Parameters[StringPool.ReadString(2106)].CmdletParameterValue = enableCheckBox.Checked;
+                command.Parameters[StringPool.ReadString(2196)].CmdletParameterValue = nameTextBox.Text.Trim();
+                command.Parameters[StringPool.ReadString(2215)].CmdletParameterValue = aliasTextBox.Text.Trim();
                 // The combined logon text goes to exactly one of the two parameters, and the other
                 // gets the fixed pool value.
                 if (mailboxRadioButton.Checked)
                 {
-                    command.Parameters[StringPool.ReadString(123)].Value = (logBox.Text + authComboBox.Text).Trim();
-                    command.Parameters[StringPool.ReadString(12879)].Value = StringPool.ReadString(27);
+                    command.Parameters[StringPool.ReadString(123)].CmdletParameterValue = (logBox.Text + authComboBox.Text).Trim();
+                    command.Parameters[StringPool.ReadString(12879)].CmdletParameterValue = StringPool.ReadString(27);
                 }
                 else
                 {
-                    command.Parameters[StringPool.ReadString(12879)].Value = (logBox.Text + authComboBox.Text).Trim();
-                    command.Parameters[StringPool.ReadString(123)].Value = StringPool.ReadString(27);
+                    command.Parameters[StringPool.ReadString(12879)].CmdletParameterValue = (logBox.Text + authComboBox.Text).Trim();
+                    command.Parameters[StringPool.ReadString(123)].CmdletParameterValue = StringPool.ReadString(27);
                 }
                 if (groupRadioButton.Checked)
                 {
-                    command.Parameters[StringPool.ReadString(1122)].Value = true;
+                    command.Parameters[StringPool.ReadString(1122)].CmdletParameterValue = true;
                 }
                 if (basicRadio.Checked)
                 {
-                    command.Parameters[StringPool.ReadString(1141)].Value = true;
+                    command.Parameters[StringPool.ReadString(1141)].CmdletParameterValue = true;
                 }
                 if (distributionRadioButton.Checked)
                 {
-                    command.Parameters[StringPool.ReadString(1150)].Value = true;
+                    command.Parameters[StringPool.ReadString(1150)].CmdletParameterValue = true;
                 }
-                command.Parameters[StringPool.ReadString(2232)].Value = contentBox.Text.Trim();
+                command.Parameters[StringPool.ReadString(2232)].CmdletParameterValue = contentBox.Text.Trim();
                 // The combo box Tag holds all the values in one string, and the selected index
                 // picks one of them. The Tag must have at least as many parts as there are items,
                 // or indexing throws.
@@ -89,10 +89,10 @@ namespace App.Dialogs
                     // Only the first character of the pooled string is used as the separator.
                     separators[0] = Convert.ToChar(StringPool.ReadString(11240));
                     parts = values.Split(separators);
-                    command.Parameters[StringPool.ReadString(41955)].Value = parts[listComboBox.SelectedIndex];
+                    command.Parameters[StringPool.ReadString(41955)].CmdletParameterValue = parts[listComboBox.SelectedIndex];
                 }
-                command.Parameters[StringPool.ReadString(174)].Value = StringPool.ReadString(27);
-                command.Parameters[StringPool.ReadString(47863)].Value = version;
+                command.Parameters[StringPool.ReadString(174)].CmdletParameterValue = StringPool.ReadString(27);
+                command.Parameters[StringPool.ReadString(47863)].CmdletParameterValue = version;
                 ExecuteCommand(command);
                 return;
             }

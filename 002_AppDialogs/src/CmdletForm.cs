@@ -99,7 +99,7 @@ namespace App.Dialogs
 					}
 
 					// initialize connection settings from original dialog
-					dlg.executor = PowerShellExecutor.GetInstance(origin);
+					dlg.executor = new PowerShellExecutor(origin);
 
 					ExchangeHelpers.PopulateComboBoxFromPowerShell(dlg.authComboBox, dlg.executor.Office365Environment, origin);
 					ExchangeHelpers.FillComboBox(dlg.listComboBox,
@@ -242,11 +242,11 @@ namespace App.Dialogs
 		/// </summary>
 		private void DisplayOutput(ICollection<PSObject> result)
 		{
-			if (this.executor.PathMatchers != null)
+			if (this.executor.Errors != null)
 			{
 				string value = "";
 
-				foreach (object path in this.executor.PathMatchers)
+				foreach (object path in this.executor.Errors)
 				{
 					// Each entry ends with a newline, so the text also ends with one, e.g. two
 					// entries give "a\nb\n".

@@ -279,7 +279,7 @@ namespace App.Dialogs
 
             try
             {
-                dialog._psExecutor = PowerShellExecutor.Create(exchangeConnection.Runspace);
+                dialog._psExecutor = new PowerShellExecutor(exchangeConnection.Runspace);
                 dialog.lbl_ObjectName.Text = exchangeObject.DisplayName;
                 // A missing registry value falls back to "0", so overwrite starts unchecked; only
                 // a stored 1 checks it.
@@ -311,28 +311,28 @@ namespace App.Dialogs
                         if (dialog._psExecutor.IsConnected)
                         {
                             ExchangeTasksForm2.IsRunning = dialog.chkAllowOverwrite.Checked;
-                            cmdletCommand.Parameters[Resources.CSVDataNames_NewMailboxAlias].Value = exchangeObject.GetObservationValueOrDefault(Resources.CSVDataNames_NewMailboxAlias);
-                            cmdletCommand.Parameters["Password"].Value = dialog.txtPassword.Text;
-                            cmdletCommand.Parameters["ConvertToShared"].Value = dialog.chkConvertToSharedMailbox.Checked;
-                            cmdletCommand.Parameters["AlwaysOverwrite"].Value = dialog.chk_AlwaysOverwriteProperties.Checked;
+                            cmdletCommand.Parameters[Resources.CSVDataNames_NewMailboxAlias].CmdletParameterValue = exchangeObject.GetObservationValueOrDefault(Resources.CSVDataNames_NewMailboxAlias);
+                            cmdletCommand.Parameters["Password"].CmdletParameterValue = dialog.txtPassword.Text;
+                            cmdletCommand.Parameters["ConvertToShared"].CmdletParameterValue = dialog.chkConvertToSharedMailbox.Checked;
+                            cmdletCommand.Parameters["AlwaysOverwrite"].CmdletParameterValue = dialog.chk_AlwaysOverwriteProperties.Checked;
                         }
                     }
                     else
                     {
                         ExchangeTasksForm2.IsRunning = dialog.chkAllowOverwrite.Checked;
-                        cmdletCommand.Parameters[Resources.CSVDataColumn_AssociatedLicense].Value = exchangeObject.GetObservationValueOrDefault(Resources.CSVDataColumn_AssociatedLicense);
-                        cmdletCommand.Parameters["Password"].Value = dialog.txtPassword.Text;
-                        cmdletCommand.Parameters["ConvertToShared"].Value = dialog.chkConvertToSharedMailbox.Checked;
-                        cmdletCommand.Parameters["AlwaysOverwrite"].Value = dialog.chk_AlwaysOverwriteProperties.Checked;
+                        cmdletCommand.Parameters[Resources.CSVDataColumn_AssociatedLicense].CmdletParameterValue = exchangeObject.GetObservationValueOrDefault(Resources.CSVDataColumn_AssociatedLicense);
+                        cmdletCommand.Parameters["Password"].CmdletParameterValue = dialog.txtPassword.Text;
+                        cmdletCommand.Parameters["ConvertToShared"].CmdletParameterValue = dialog.chkConvertToSharedMailbox.Checked;
+                        cmdletCommand.Parameters["AlwaysOverwrite"].CmdletParameterValue = dialog.chk_AlwaysOverwriteProperties.Checked;
                         // Server and Credential are set only on this branch; the online branch
                         // relies on the connection made above.
-                        cmdletCommand.Parameters["Server"].Value = exchangeConnection.ServerName;
+                        cmdletCommand.Parameters["Server"].CmdletParameterValue = exchangeConnection.ServerName;
 
                         // A credential is set only when both user name and password are present;
                         // otherwise the command runs without one.
                         if (!string.IsNullOrEmpty(exchangeConnection.UserName) && !string.IsNullOrEmpty(exchangeConnection.Password))
                         {
-                            cmdletCommand.Parameters["Credential"].Value = new PSCredential(exchangeConnection.UserName, SecureStringHelper.ToSecureString(exchangeConnection.Password));
+                            cmdletCommand.Parameters["Credential"].CmdletParameterValue = new PSCredential(exchangeConnection.UserName, SecureStringHelper.ToSecureString(exchangeConnection.Password));
                         }
                     }
                 }

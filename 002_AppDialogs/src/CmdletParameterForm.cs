@@ -114,13 +114,13 @@ namespace App.Dialogs
                     // account radio button is not checked.
                     if (dlg.rdbAccount.Checked)
                     {
-                        cmdletCommand.Parameters[StringPool.ReadString(44274)].Value = StringPool.ReadString(27);
-                        cmdletCommand.Parameters[StringPool.ReadString(44289)].Value = true;
-                        cmdletCommand.Parameters[StringPool.ReadString(44316)].Value = dlg.trustee.Text;
+                        cmdletCommand.Parameters[StringPool.ReadString(44274)].CmdletParameterValue = StringPool.ReadString(27);
+                        cmdletCommand.Parameters[StringPool.ReadString(44289)].CmdletParameterValue = true;
+                        cmdletCommand.Parameters[StringPool.ReadString(44316)].CmdletParameterValue = dlg.trustee.Text;
                     }
                     else if (dlg.chkDatabase.Checked)
                     {
-                        cmdletCommand.Parameters[StringPool.ReadString(44274)].Value = true;
+                        cmdletCommand.Parameters[StringPool.ReadString(44274)].CmdletParameterValue = true;
                         // The combo box Tag holds one delimited string with one entry per item, in
                         // item order. SelectedIndex therefore indexes the split array directly.
                         // This relies on FillComboBox keeping the Tag and the items aligned.
@@ -128,7 +128,7 @@ namespace App.Dialogs
                         string[] values = databases.Split(new[] { Convert.ToChar(StringPool.ReadString(11240)) });
                         // ValidateInput has already required a database text, and the list is
                         // drop-down only, so SelectedIndex should be a valid index here.
-                        cmdletCommand.Parameters[StringPool.ReadString(44343)].Value = values[dlg.cboDatabase.SelectedIndex];
+                        cmdletCommand.Parameters[StringPool.ReadString(44343)].CmdletParameterValue = values[dlg.cboDatabase.SelectedIndex];
                     }
                 }
 
@@ -214,7 +214,7 @@ namespace App.Dialogs
             // started twice.
             btnSearch.Enabled = false;
 
-            PowerShellSearcher searcher = new PowerShellSearcher(PowerShellHelper.GetCmdletText(PowerShellCmdletText.Get, PowerShellAreas.Recipient), _organizationName, "", false, new StringCollection { PowerShellResultPropertyNames.PrimarySmtpAddress });
+            PowerShellSearcher searcher = new PowerShellSearcher(PowerShellHelper.GetCmdletText(PowerShellCmdletText.Get, PowerShellAreas.Recipient), _organizationName, "", 0, new StringCollection { PowerShellResultPropertyNames.PrimarySmtpAddress });
 
             IObjectSearchResult objectSearchResult = _userInteraction.SearchObject(this, searcher, false);
 
@@ -222,7 +222,7 @@ namespace App.Dialogs
             // was.
             if (objectSearchResult != null)
             {
-                trustee.Text = objectSearchResult.ObjectName;
+                trustee.Text = objectSearchResult.ExObjectName;
             }
 
             btnSearch.Enabled = true;

@@ -115,9 +115,9 @@ namespace App.Dialogs
                     // Online, so for that connection they keep whatever value they already had.
                     if (!frm.powerShellExecutor.IsExchangeOnline)
                     {
-                        cmdType.Parameters[StringPool.ReadString(14586)].Value = frm.mainParameterCheckBox.Checked;
-                        cmdType.Parameters[StringPool.ReadString(14187)].Value = frm.firstParameterCheckBox.Checked;
-                        cmdType.Parameters[StringPool.ReadString(14465)].Value =
+                        cmdType.Parameters[StringPool.ReadString(14586)].CmdletParameterValue = frm.mainParameterCheckBox.Checked;
+                        cmdType.Parameters[StringPool.ReadString(14187)].CmdletParameterValue = frm.firstParameterCheckBox.Checked;
+                        cmdType.Parameters[StringPool.ReadString(14465)].CmdletParameterValue =
                             string.Concat(frm.commandPathBox.Text, Resources.PathSuffix);
                     }
 
@@ -131,7 +131,7 @@ namespace App.Dialogs
                             // parameter as it was. It does not fall back to the fixed value.
                             if (frm.fourthParameterValue.Text != string.Empty)
                             {
-                                cmdType.Parameters[StringPool.ReadString(14346)].Value =
+                                cmdType.Parameters[StringPool.ReadString(14346)].CmdletParameterValue =
                                     string.Concat(frm.fourthParameterValue.Text, frm.fourthParameterCombo.Text);
                             }
                         }
@@ -139,33 +139,33 @@ namespace App.Dialogs
                         {
                             // An unchecked limit is always written as the same fixed value,
                             // whatever the value box holds.
-                            cmdType.Parameters[StringPool.ReadString(14346)].Value = StringPool.ReadString(31752);
+                            cmdType.Parameters[StringPool.ReadString(14346)].CmdletParameterValue = StringPool.ReadString(31752);
                         }
 
                         if (frm.secondParameterCheckBox.Checked)
                         {
                             if (frm.firstPortNumeric.Text != string.Empty)
                             {
-                                cmdType.Parameters[StringPool.ReadString(14381)].Value =
+                                cmdType.Parameters[StringPool.ReadString(14381)].CmdletParameterValue =
                                     string.Concat(frm.firstPortNumeric.Text, frm.secondParameterCombo.Text);
                             }
                         }
                         else
                         {
-                            cmdType.Parameters[StringPool.ReadString(14381)].Value = StringPool.ReadString(31752);
+                            cmdType.Parameters[StringPool.ReadString(14381)].CmdletParameterValue = StringPool.ReadString(31752);
                         }
 
                         if (frm.secondAddressCheck.Checked)
                         {
                             if (frm.secondPortNumeric.Text != string.Empty)
                             {
-                                cmdType.Parameters[StringPool.ReadString(14416)].Value =
+                                cmdType.Parameters[StringPool.ReadString(14416)].CmdletParameterValue =
                                     string.Concat(frm.secondPortNumeric.Text, frm.secondaryServerCombo.Text);
                             }
                         }
                         else
                         {
-                            cmdType.Parameters[StringPool.ReadString(14416)].Value = StringPool.ReadString(31752);
+                            cmdType.Parameters[StringPool.ReadString(14416)].CmdletParameterValue = StringPool.ReadString(31752);
                         }
                     }
 
@@ -181,7 +181,7 @@ namespace App.Dialogs
                             {
                                 // For the small unit, the text is passed through exactly as typed,
                                 // with no parsing.
-                                cmdType.Parameters[StringPool.ReadString(14303)].Value =
+                                cmdType.Parameters[StringPool.ReadString(14303)].CmdletParameterValue =
                                     frm.firstParameterValueBox.Text;
                             }
                             else if (frm.firstParameterCombo.Text == Resources.UnitMedium)
@@ -193,7 +193,7 @@ namespace App.Dialogs
                                 // multiplier of 1024 gives "10240".
                                 int.TryParse(frm.firstParameterValueBox.Text, out numericValue);
                                 numericValue *= BlobReader.ReadInt32(57012);
-                                cmdType.Parameters[StringPool.ReadString(14303)].Value = numericValue.ToString();
+                                cmdType.Parameters[StringPool.ReadString(14303)].CmdletParameterValue = numericValue.ToString();
                             }
                             else if (frm.firstParameterCombo.Text == Resources.UnitLarge)
                             {
@@ -202,7 +202,7 @@ namespace App.Dialogs
                                 // 0 and a large product can wrap.
                                 int.TryParse(frm.firstParameterValueBox.Text, out numericValue);
                                 numericValue *= BlobReader.ReadInt32(57016);
-                                cmdType.Parameters[StringPool.ReadString(14303)].Value = numericValue.ToString();
+                                cmdType.Parameters[StringPool.ReadString(14303)].CmdletParameterValue = numericValue.ToString();
                             }
                         }
 
@@ -214,31 +214,31 @@ namespace App.Dialogs
                             {
                                 if (frm.fifthParameterValue.Text != string.Empty)
                                 {
-                                    cmdType.Parameters[StringPool.ReadString(14486)].Value =
+                                    cmdType.Parameters[StringPool.ReadString(14486)].CmdletParameterValue =
                                         string.Concat(frm.fifthParameterValue.Text, frm.fifthParameterCombo.Text);
                                 }
                             }
                             else
                             {
-                                cmdType.Parameters[StringPool.ReadString(14486)].Value = StringPool.ReadString(31752);
+                                cmdType.Parameters[StringPool.ReadString(14486)].CmdletParameterValue = StringPool.ReadString(31752);
                             }
 
                             if (frm.secondaryEnabledCheck.Checked)
                             {
                                 if (frm.fourthPortNumeric.Text != string.Empty)
                                 {
-                                    cmdType.Parameters[StringPool.ReadString(14543)].Value =
+                                    cmdType.Parameters[StringPool.ReadString(14543)].CmdletParameterValue =
                                         string.Concat(frm.fourthPortNumeric.Text, frm.secondaryDomainCombo.Text);
                                 }
                             }
                             else
                             {
-                                cmdType.Parameters[StringPool.ReadString(14543)].Value = StringPool.ReadString(31752);
+                                cmdType.Parameters[StringPool.ReadString(14543)].CmdletParameterValue = StringPool.ReadString(31752);
                             }
 
                             // This switch is written as a bool, unlike the limits, which are
                             // written as text.
-                            cmdType.Parameters[StringPool.ReadString(14244)].Value = frm.firstAddressCheck.Checked;
+                            cmdType.Parameters[StringPool.ReadString(14244)].CmdletParameterValue = frm.firstAddressCheck.Checked;
                         }
                     }
                 }

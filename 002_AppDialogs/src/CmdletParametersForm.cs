@@ -88,14 +88,14 @@ namespace App.Dialogs
 
                 if ((int)dialogResult == BlobReader.ReadInt32(84960))
                 {
-                    cmdletCommand.Parameters[StringPool.ReadString(140087)].Value = form._nameTextBox.Text;
-                    cmdletCommand.Parameters[StringPool.ReadString(140116)].Value = form._targetTextBox.Text;
+                    cmdletCommand.Parameters[StringPool.ReadString(140087)].CmdletParameterValue = form._nameTextBox.Text;
+                    cmdletCommand.Parameters[StringPool.ReadString(140116)].CmdletParameterValue = form._targetTextBox.Text;
 
                     // For an existing object the value always goes to this parameter. For a new
                     // object it is left out only when the second option is chosen.
                     if (!exchangeObject.IsNewObject || !form._secondOptionRadioButton.Checked)
                     {
-                        cmdletCommand.Parameters[StringPool.ReadString(140157)].Value = form._valueTextBox.Text;
+                        cmdletCommand.Parameters[StringPool.ReadString(140157)].CmdletParameterValue = form._valueTextBox.Text;
                     }
 
                     // With the first option on a new object, the value is written both here and
@@ -104,7 +104,7 @@ namespace App.Dialogs
                     {
                         if (form._firstOptionRadioButton.Checked || form._secondOptionRadioButton.Checked)
                         {
-                            cmdletCommand.Parameters[StringPool.ReadString(140198)].Value = form._valueTextBox.Text;
+                            cmdletCommand.Parameters[StringPool.ReadString(140198)].CmdletParameterValue = form._valueTextBox.Text;
                         }
                     }
 
@@ -115,22 +115,22 @@ namespace App.Dialogs
                         SecureString credentialPasswordSecureString = ExchangeHelpers.ToSecureString(form._windowsPasswordTextBox.Text);
                         PSCredential psCredential = new PSCredential(form._windowsUserTextBox.Text, credentialPasswordSecureString);
 
-                        cmdletCommand.Parameters[StringPool.ReadString(140253)].Value = psCredential;
+                        cmdletCommand.Parameters[StringPool.ReadString(140253)].CmdletParameterValue = psCredential;
                     }
 
                     // The limit and its flag are sent as a pair, and only when the limit is
                     // enabled. Otherwise neither parameter is set.
                     if (form._limitCheckBox.Checked)
                     {
-                        cmdletCommand.Parameters[StringPool.ReadString(21614)].Value = form._limitNumericUpDown.Value;
-                        cmdletCommand.Parameters[StringPool.ReadString(53072)].Value = form._limitOptionCheckBox.Checked;
+                        cmdletCommand.Parameters[StringPool.ReadString(21614)].CmdletParameterValue = form._limitNumericUpDown.Value;
+                        cmdletCommand.Parameters[StringPool.ReadString(53072)].CmdletParameterValue = form._limitOptionCheckBox.Checked;
                     }
 
                     // This parameter is set only when checked. An unchecked box leaves any
                     // existing value on the command as it was.
                     if (form._switchCheckBox.Checked)
                     {
-                        cmdletCommand.Parameters[StringPool.ReadString(91113)].Value = form._switchCheckBox.Checked;
+                        cmdletCommand.Parameters[StringPool.ReadString(91113)].CmdletParameterValue = form._switchCheckBox.Checked;
                     }
 
                     // The option flags for a new object are each tied to one radio button. Exactly
@@ -139,7 +139,7 @@ namespace App.Dialogs
                     {
                         if (form._thirdOptionRadioButton.Checked)
                         {
-                            cmdletCommand.Parameters[StringPool.ReadString(91199)].Value = BlobReader.ReadInt32(84964) != 0;
+                            cmdletCommand.Parameters[StringPool.ReadString(91199)].CmdletParameterValue = BlobReader.ReadInt32(84964) != 0;
                         }
                     }
 
@@ -147,7 +147,7 @@ namespace App.Dialogs
                     {
                         if (form._secondOptionRadioButton.Checked)
                         {
-                            cmdletCommand.Parameters[StringPool.ReadString(91222)].Value = BlobReader.ReadInt32(84968) != 0;
+                            cmdletCommand.Parameters[StringPool.ReadString(91222)].CmdletParameterValue = BlobReader.ReadInt32(84968) != 0;
                         }
                     }
                 }
@@ -282,7 +282,7 @@ namespace App.Dialogs
             // A cancelled search returns null and keeps the current target text.
             if (searchResult != null)
             {
-                _targetTextBox.Text = searchResult.Name;
+                _targetTextBox.Text = searchResult.ExObjectName;
             }
 
             _browseButton.Enabled = BlobReader.ReadInt32(85052) != 0;

@@ -143,12 +143,12 @@ namespace App.Dialogs
 
 	    private void ShowResults(ICollection<PSObject> results)
 	    {
-	        // A null command list means nothing was run, so a warning is shown instead of output.
+	        // A null output means the command returned nothing, so a warning is shown instead.
 	        // DialogResult is still set to OK on both paths.
-	        if (executor.ExecutedCommands != null)
+	        if (executor.CommandOutput != null)
 	        {
                 string output = "";
-	            foreach (object line in executor.ExecutedCommands)
+	            foreach (object line in executor.CommandOutput)
 	            {
 	                output = String.Concat(output, line, Environment.NewLine);
 	            }
@@ -174,7 +174,7 @@ namespace App.Dialogs
 	        {
                 // Exceptions from the executor are caught below; the controls are re-enabled so
                 // the dialog stays usable.
-                Collection<PSObject> output = executor.ExecuteEx(command, true);
+                Collection<PSObject> output = executor.Execute(command, true);
 	            ShowResults(output);
 	        }
 	        catch (Exception ex)

@@ -91,7 +91,7 @@ namespace App.Dialogs
                     return DialogResult.Cancel;
                 }
 
-                frm.executor = ConnectionFactory.CreatePowerShellExecutor(connectionPool.Connection);
+                frm.executor = new PowerShellExecutor(connectionPool.Connection);
                 return frm.ShowDialog(owner);
             }
         }
@@ -197,7 +197,7 @@ namespace App.Dialogs
             // type are returned. Any other entry is passed as the type name.
             if (this.cmbFilter.Text != Resources.FilterAll)
             {
-                this.currentCommand.Parameters["RecipientTypeDetails"].Value = this.cmbFilter.Text;
+                this.currentCommand.Parameters["RecipientTypeDetails"].CmdletParameterValue = this.cmbFilter.Text;
             }
 
             this.ExecuteCmd(this.currentCommand);

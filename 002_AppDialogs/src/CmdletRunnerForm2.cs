@@ -42,7 +42,7 @@ namespace App.Dialogs
 			{
 				dlg.lblUser.Text = TextMapper.GetUserFieldValue(managedObject);
 				dlg.lblUser.Tag = managedObject;
-				dlg.executor = ExecutePowershell.GetPowerShellExecutor(consoleId);
+				dlg.executor = new PowerShellExecutor(consoleId);
 				dlg.currentRow = managedObject;
 				dlg.chbShowCriteria.Checked = ((int)SettingsHelperController.GetSetting(askingToContinue, "RemoveUsrLicesense", "showDlg") == 1);
 				ExchangeTasksForm2.IsRunning = dlg.chbShowCriteria.Checked;
@@ -52,13 +52,13 @@ namespace App.Dialogs
 				{
 					// The dialog's checkbox state is written back into the command only when the
 					// dialog closed with OK; Skip and Close leave the command untouched.
-					executeCommand.Parameters["Identity"].Value = dlg.chkShowTerminated.Checked;
+					executeCommand.Parameters["Identity"].CmdletParameterValue = dlg.chkShowTerminated.Checked;
 					if (dlg.chkUseLastLogon.Checked)
 					{
 						// TimeSpan(hours, minutes, seconds) puts the control value in the minutes
 						// slot, so a value of 90 becomes 1 hour 30 minutes.
 						ts = new TimeSpan(0, decimal.ToInt32(dlg.numDaysSinceLastLogon.Value), 0);
-						executeCommand.Parameters["daysSinceLastLogon"].Value = ts;
+						executeCommand.Parameters["daysSinceLastLogon"].CmdletParameterValue = ts;
 					}
 				}
 				return dd;
@@ -106,13 +106,13 @@ namespace App.Dialogs
 			System.TimeSpan timeToExpired;
 
 			bool show;
-			// A non-null Results is treated as a failure: its entries are joined one per line and
+			// A non-null Errors is treated as a failure: its entries are joined one per line and
 			// reported, and the returned messages are ignored.
-			if ((executor.Results != null))
+			if ((executor.Errors != null))
 			{
 				total = "";
 
-				using (IEnumerator<object> iterator = executor.Results.GetEnumerator())
+				using (IEnumerator<object> iterator = executor.Errors.GetEnumerator())
 				{
 					while (iterator.MoveNext())
 					{
@@ -152,7 +152,7 @@ namespace App.Dialogs
 			try
 			{
 				isRunningCmdlet = true;
-				Collection<PSObject> psResults = this.executor.InvokeCommand(updater, false);
+				Collection<PSObject> psResults = this.executor.Execute(updater, false);
 				UpdateCounters(psResults);
 			}
 			catch (System.SystemException ex)

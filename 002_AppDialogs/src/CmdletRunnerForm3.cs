@@ -50,10 +50,10 @@ namespace App.Dialogs
 		{
 			// Any errors reported by the executor discard the whole result; no rows are added and
 			// only the joined error text is shown.
-			if (executor.GetErrors() != null)
+			if (executor.Errors != null)
 			{
 				var message = string.Empty;
-				using (var enumerator = executor.GetErrors().GetEnumerator())
+				using (var enumerator = executor.Errors.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
@@ -123,7 +123,7 @@ namespace App.Dialogs
 			// Choosing the GlobalText.All entry sends the list command with no location filter.
 			if (ComboBoxConnectArchive.Text != GlobalText.All)
 			{
-				currentCommand.Parameters[Invariant.LocationProperty].Value = ComboBoxConnectArchive.Text;
+				currentCommand.Parameters[Invariant.LocationProperty].CmdletParameterValue = ComboBoxConnectArchive.Text;
 			}
 			ExecuteCommand(currentCommand);
 			// The DoEvents loop lets queued UI messages, such as a Stop click, run between

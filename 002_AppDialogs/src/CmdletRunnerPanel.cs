@@ -291,8 +291,8 @@ namespace App.Dialogs
                 // reach ShowErrors.
                 executor = new PowerShellExecutor(connection.BypassProxyOnLocal);
                 isRunningCmdlet = true;
-                userInteraction.ShowUserProgress(command.FunctionName, command.Description,
-                    command.IconBase64, true, progress, -1, true);
+                userInteraction.ShowUserProgress(command.Name, command.CommandText,
+                    command.CommandText, true, progress, -1, true);
                 var TrueTypeResults = executor.Execute(command);
                 ShowErrors(TrueTypeResults);
                 ShowResult(TrueTypeResults);
@@ -401,7 +401,7 @@ namespace App.Dialogs
             foreach (ListViewItem lvi in mailboxListView.CheckedItems)
             {
                 CmdletCommand command = new CmdletCommand(string.Empty, "DisableMAPICalendar", "DisableMAPICalendar", ExchangeVersions.Exchange2007);
-                command.Parameters[CmdletCommand.IDENTITY_MAILBOX].Value = lvi.Tag.ToString();
+                command.Parameters[CmdletCommand.IDENTITY_MAILBOX].CmdletParameterValue = lvi.Tag.ToString();
                 RunCmdlet(command, ll * 100 / li);
                 ll += 1;
                 // RunCmdlet resets the flag in its finally block, so after it returns this loop
@@ -459,7 +459,7 @@ namespace App.Dialogs
             foreach (ListViewItem lvi in mailboxListView.CheckedItems)
             {
                 CmdletCommand command = new CmdletCommand(string.Empty, "EnableMAPICalendar", "EnableMAPICalendar", ExchangeVersions.Exchange2007);
-                command.Parameters[CmdletCommand.IDENTITY_MAILBOX].Value = lvi.Tag.ToString();
+                command.Parameters[CmdletCommand.IDENTITY_MAILBOX].CmdletParameterValue = lvi.Tag.ToString();
                 RunCmdlet(command, ll * 100 / li);
                 ll += 1;
                 while (isRunningCmdlet)

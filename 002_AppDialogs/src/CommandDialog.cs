@@ -411,7 +411,7 @@ namespace App.Dialogs {
                     return null;
                 }
 
-                dialog.executor = PowerShellExecutor.CreateShellExecutor(basePath);
+                dialog.executor = new PowerShellExecutor(basePath);
                 // Both the checked and enabled states come from the same name-order lookup, so the
                 // initial display-name order follows the configured setting.
                 dialog.lastNameFirstCheckBox.Checked = (int)ExchangeHelpers.GetNameOrder(isServerInSite, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(67828);
@@ -571,11 +571,11 @@ namespace App.Dialogs {
                 // Every value is trimmed, so surrounding whitespace in the boxes never reaches the
                 // command.
                 currentCommand = new CmdletCommand(string.Empty, StringPool.ReadString(93127), StringPool.ReadString(93127), (ExchangeVersions)BlobReader.ReadInt32(67980));
-                currentCommand.Parameters[StringPool.ReadString(1)].Value = displayNameTextBox.Text.Trim();
-                currentCommand.Parameters[StringPool.ReadString(2155)].Value = userPrincipalNameTextBox.Text.Trim();
-                currentCommand.Parameters[StringPool.ReadString(2196)].Value = firstNameTextBox.Text.Trim();
-                currentCommand.Parameters[StringPool.ReadString(2215)].Value = lastNameTextBox.Text.Trim();
-                currentCommand.Parameters[StringPool.ReadString(2232)].Value = aliasTextBox.Text.Trim();
+                currentCommand.Parameters[StringPool.ReadString(1)].CmdletParameterValue = displayNameTextBox.Text.Trim();
+                currentCommand.Parameters[StringPool.ReadString(2155)].CmdletParameterValue = userPrincipalNameTextBox.Text.Trim();
+                currentCommand.Parameters[StringPool.ReadString(2196)].CmdletParameterValue = firstNameTextBox.Text.Trim();
+                currentCommand.Parameters[StringPool.ReadString(2215)].CmdletParameterValue = lastNameTextBox.Text.Trim();
+                currentCommand.Parameters[StringPool.ReadString(2232)].CmdletParameterValue = aliasTextBox.Text.Trim();
 
                 RunCommand(currentCommand);
                 return;

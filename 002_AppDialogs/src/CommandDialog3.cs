@@ -340,7 +340,7 @@ namespace App.Dialogs
 
             try
             {
-                form.executor = PowerShellExecutor.Instance(serverName);
+                form.executor = new PowerShellExecutor(serverName);
 
                 ExchangeHelpers.PopulateComboBoxFromPowerShell(
                     form.domainComboBox,
@@ -358,11 +358,11 @@ namespace App.Dialogs
                 {
                     // Name takes the caption kept in the title label's Tag, not the user name
                     // text.
-                    instance.Parameters["Name"].Value = form.titleLabel.Tag.ToString();
-                    instance.Parameters["Force"].Value = "$true";
-                    instance.Parameters["Password"].Value = ExchangeHelpers.ToSecureString(form.passwordTextBox.Text);
-                    instance.Parameters["UserPrincipalName"].Value = string.Concat(form.userNameTextBox.Text, form.domainComboBox.Text).Trim();
-                    instance.Parameters["ResetPasswordOnNextLogon"].Value = "$true";
+                    instance.Parameters["Name"].CmdletParameterValue = form.titleLabel.Tag.ToString();
+                    instance.Parameters["Force"].CmdletParameterValue = "$true";
+                    instance.Parameters["Password"].CmdletParameterValue = ExchangeHelpers.ToSecureString(form.passwordTextBox.Text);
+                    instance.Parameters["UserPrincipalName"].CmdletParameterValue = string.Concat(form.userNameTextBox.Text, form.domainComboBox.Text).Trim();
+                    instance.Parameters["ResetPasswordOnNextLogon"].CmdletParameterValue = "$true";
                 }
 
                 return dialogResult;

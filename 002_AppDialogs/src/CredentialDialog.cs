@@ -287,9 +287,9 @@ namespace App.Dialogs
                 fields,
                 connection))
             {
-                // The executor is looked up per connection user, so every dialog for the same user
-                // shares it.
-                frm.executor = PowerShellExecutor.GetInstance(connection.User);
+                // The executor is made for the connection user, so every dialog for the same user
+                // shares its runspace.
+                frm.executor = new PowerShellExecutor(connection.User);
                 frm.lblO365Domain.Text = fields.DisplayName;
                 // The Tag keeps the original fields object. currentRow can later be replaced by
                 // the reloaded copy.
@@ -380,11 +380,11 @@ namespace App.Dialogs
             {
                 try
                 {
-                    var cmd = CmdletCommand.GetInstance(currentRow.Command,
+                    var cmd = new CmdletCommand(currentRow.Command,
                         StringPool.ReadString(54324),
                         StringPool.ReadString(54324),
                         currentRow.Script);
-                    cmd.Parameters[StringPool.ReadString(2042)].Value = currentRow.GetValue(StringPool.ReadString(2042));
+                    cmd.Parameters[StringPool.ReadString(2042)].CmdletParameterValue = currentRow.GetValue(StringPool.ReadString(2042));
                     RunCommand(cmd);
                 }
                 catch (SystemException ex)
@@ -411,7 +411,7 @@ namespace App.Dialogs
                 bool cmdRetVal = BlobReader.ReadInt32(78416) != 0;
                 if (commandSource.IsOnline)
                 {
-                    cmd = CmdletCommand.GetInstance(currentRow.Command,
+                    cmd = new CmdletCommand(currentRow.Command,
                         StringPool.ReadString(15474),
                         StringPool.ReadString(15503),
                         currentRow.Script);
@@ -423,29 +423,29 @@ namespace App.Dialogs
                     {
                         // The online and offline branches identify the account by different fields
                         // of currentRow.
-                        cmd.Parameters[StringPool.ReadString(2042)].Value = currentRow.GetValue(StringPool.ReadString(2042));
-                        cmd.Parameters[StringPool.ReadString(61046)].Value = txtOffPWD.Text;
-                        cmd.Parameters[StringPool.ReadString(61069)].Value = chkSaveCompAccess.Checked;
-                        cmd.Parameters[StringPool.ReadString(61108)].Value = chkDirectAssoc.Checked;
+                        cmd.Parameters[StringPool.ReadString(2042)].CmdletParameterValue = currentRow.GetValue(StringPool.ReadString(2042));
+                        cmd.Parameters[StringPool.ReadString(61046)].CmdletParameterValue = txtOffPWD.Text;
+                        cmd.Parameters[StringPool.ReadString(61069)].CmdletParameterValue = chkSaveCompAccess.Checked;
+                        cmd.Parameters[StringPool.ReadString(61108)].CmdletParameterValue = chkDirectAssoc.Checked;
                         cmdRetVal = RunCommand(cmd);
                     }
                 }
                 else
                 {
-                    cmd = CmdletCommand.GetInstance(currentRow.Command,
+                    cmd = new CmdletCommand(currentRow.Command,
                         StringPool.ReadString(15474),
                         StringPool.ReadString(15676),
                         currentRow.Script);
-                    cmd.Parameters[StringPool.ReadString(11260)].Value = currentRow.GetValue(StringPool.ReadString(11260));
-                    cmd.Parameters[StringPool.ReadString(61046)].Value = txtOffPWD.Text;
-                    cmd.Parameters[StringPool.ReadString(61069)].Value = chkSaveCompAccess.Checked;
-                    cmd.Parameters[StringPool.ReadString(61108)].Value = chkDirectAssoc.Checked;
-                    cmd.Parameters[StringPool.ReadString(61147)].Value = commandSource.ServerName;
+                    cmd.Parameters[StringPool.ReadString(11260)].CmdletParameterValue = currentRow.GetValue(StringPool.ReadString(11260));
+                    cmd.Parameters[StringPool.ReadString(61046)].CmdletParameterValue = txtOffPWD.Text;
+                    cmd.Parameters[StringPool.ReadString(61069)].CmdletParameterValue = chkSaveCompAccess.Checked;
+                    cmd.Parameters[StringPool.ReadString(61108)].CmdletParameterValue = chkDirectAssoc.Checked;
+                    cmd.Parameters[StringPool.ReadString(61147)].CmdletParameterValue = commandSource.ServerName;
                     // A credential is passed only when both the user name and the password are
                     // non-empty. Otherwise the parameter keeps whatever CmdletCommand gave it.
                     if (!string.IsNullOrEmpty(commandSource.UserName) && !string.IsNullOrEmpty(commandSource.Password))
                     {
-                        cmd.Parameters[StringPool.ReadString(61182)].Value = new PSCredential(commandSource.UserName, PasswordHelper.ToSecureString(commandSource.Password));
+                        cmd.Parameters[StringPool.ReadString(61182)].CmdletParameterValue = new PSCredential(commandSource.UserName, PasswordHelper.ToSecureString(commandSource.Password));
                     }
                     cmdRetVal = RunCommand(cmd);
                 }
@@ -547,8 +547,8 @@ namespace App.Dialogs
         {
             try
             {
-                userInteraction.ReportProgress(cmd.Command, cmd.Name, cmd.Description, BlobReader.ReadInt32(78512) != 0, BlobReader.ReadInt32(78516), BlobReader.ReadInt32(78520), BlobReader.ReadInt32(78524) != 0);
-                Collection<PSObject> results = this.executor.RunCommand(cmd, BlobReader.ReadInt32(78528) != 0);
+                userInteraction.ReportProgress(cmd.Name, cmd.Name, cmd.CommandText, BlobReader.ReadInt32(78512) != 0, BlobReader.ReadInt32(78516), BlobReader.ReadInt32(78520), BlobReader.ReadInt32(78524) != 0);
+                Collection<PSObject> results = this.executor.Execute(cmd, BlobReader.ReadInt32(78528) != 0);
                 return ProcessResults(results, cmd.Name);
             }
             catch (Exception ex)
@@ -562,7 +562,7 @@ namespace App.Dialogs
             }
             finally
             {
-                userInteraction.ReportProgress(cmd.Command, cmd.Name, cmd.Description, BlobReader.ReadInt32(78556) != 0, BlobReader.ReadInt32(78560), BlobReader.ReadInt32(78564), BlobReader.ReadInt32(78568) != 0);
+                userInteraction.ReportProgress(cmd.Name, cmd.Name, cmd.CommandText, BlobReader.ReadInt32(78556) != 0, BlobReader.ReadInt32(78560), BlobReader.ReadInt32(78564), BlobReader.ReadInt32(78568) != 0);
             }
         }
     }

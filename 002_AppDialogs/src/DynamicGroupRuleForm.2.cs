@@ -73,11 +73,11 @@ namespace App.Dialogs
 
         private void ShowResults(ICollection<PSObject> results)
         {
-            // Any non-null Error collection, even an empty one, takes the error path.
-            if (powerShellExecutor.Error != null)
+            // Any non-null Errors collection, even an empty one, takes the error path.
+            if (powerShellExecutor.Errors != null)
             {
                 var errorText = "";
-                foreach (var error in powerShellExecutor.Error)
+                foreach (var error in powerShellExecutor.Errors)
                 {
                     errorText += error + Environment.NewLine;
                 }

@@ -132,7 +132,7 @@ namespace App.Dialogs
             {
                 resultLabel.Text = result.DisplayName;
                 // The identity goes in the Tag, separate from the display name shown to the user.
-                resultLabel.Tag = result.Identity;
+                resultLabel.Tag = result.ExObjectIdentity;
             }
             browseButton.Enabled = BlobReader.ReadInt32(2660) != 0;
         }

@@ -468,7 +468,7 @@ namespace App.Dialogs
 					{
 						if (form.rbAllRecipients.Checked)
 						{
-							command.Parameters[StringPool.ReadString(3763)].Argument = form.rbAllRecipients.Tag.ToString();
+							command.Parameters[StringPool.ReadString(3763)].CmdletParameterValue = form.rbAllRecipients.Tag.ToString();
 						}
 						else
 						{
@@ -488,7 +488,7 @@ namespace App.Dialogs
 								recipientTypes = recipientTypes.Substring(BlobReader.ReadInt32(14452), recipientTypes.Length - BlobReader.ReadInt32(14456));
 							}
 
-							command.Parameters[StringPool.ReadString(3763)].Argument = recipientTypes;
+							command.Parameters[StringPool.ReadString(3763)].CmdletParameterValue = recipientTypes;
 						}
 					}
 					else
@@ -502,14 +502,14 @@ namespace App.Dialogs
 							typeFilter = string.Format(StringPool.ReadString(4810), typeFilter);
 						}
 
-						command.Parameters[StringPool.ReadString(4833)].Argument = string.Concat(filter, typeFilter);
+						command.Parameters[StringPool.ReadString(4833)].CmdletParameterValue = string.Concat(filter, typeFilter);
 					}
 
 					// The container tag is set only by a successful browse, so the container
 					// parameter is left untouched unless the user picked a new one.
 					if (form.lblContainer.Tag != null)
 					{
-						command.Parameters[StringPool.ReadString(3803)].Argument = form.lblContainer.Tag.ToString();
+						command.Parameters[StringPool.ReadString(3803)].CmdletParameterValue = form.lblContainer.Tag.ToString();
 					}
 				}
 
@@ -802,7 +802,7 @@ namespace App.Dialogs
 			if (selected != null)
 			{
 				lblContainer.Text = selected.DisplayName;
-				lblContainer.Tag = selected.Identity;
+				lblContainer.Tag = selected.ExObjectIdentity;
 			}
 
 			btnBrowseContainer.Enabled = BlobReader.ReadInt32(14760) != 0;

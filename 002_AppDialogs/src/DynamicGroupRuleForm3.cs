@@ -85,24 +85,24 @@ namespace App.Dialogs
 
                     if (form.modified)
                     {
-                        cmdlet.Parameters["DepartmentCondition"].Value = form.BuildFilter("{dept}");
-                        cmdlet.Parameters["CompanyCondition"].Value = form.BuildFilter("{company}");
-                        cmdlet.Parameters["StateCondition"].Value = form.BuildFilter("{state}");
-                        cmdlet.Parameters["CustomAttribute1Condition"].Value = form.BuildFilter("{custAttr1}");
-                        cmdlet.Parameters["CustomAttribute2Condition"].Value = form.BuildFilter("{custAttr2}");
-                        cmdlet.Parameters["CustomAttribute3Condition"].Value = form.BuildFilter("{custAttr3}");
-                        cmdlet.Parameters["CustomAttribute4Condition"].Value = form.BuildFilter("{custAttr4}");
-                        cmdlet.Parameters["CustomAttribute5Condition"].Value = form.BuildFilter("{custAttr5}");
-                        cmdlet.Parameters["CustomAttribute6Condition"].Value = form.BuildFilter("{custAttr6}");
-                        cmdlet.Parameters["CustomAttribute7Condition"].Value = form.BuildFilter("{custAttr7}");
-                        cmdlet.Parameters["CustomAttribute8Condition"].Value = form.BuildFilter("{custAttr8}");
-                        cmdlet.Parameters["CustomAttribute9Condition"].Value = form.BuildFilter("{custAttr9}");
-                        cmdlet.Parameters["CustomAttribute10Condition"].Value = form.BuildFilter("{custAttr10}");
-                        cmdlet.Parameters["CustomAttribute11Condition"].Value = form.BuildFilter("{custAttr11}");
-                        cmdlet.Parameters["CustomAttribute12Condition"].Value = form.BuildFilter("{custAttr12}");
-                        cmdlet.Parameters["CustomAttribute13Condition"].Value = form.BuildFilter("{custAttr13}");
-                        cmdlet.Parameters["CustomAttribute14Condition"].Value = form.BuildFilter("{custAttr14}");
-                        cmdlet.Parameters["CustomAttribute15Condition"].Value = form.BuildFilter("{custAttr15}");
+                        cmdlet.Parameters["DepartmentCondition"].CmdletParameterValue = form.BuildFilter("{dept}");
+                        cmdlet.Parameters["CompanyCondition"].CmdletParameterValue = form.BuildFilter("{company}");
+                        cmdlet.Parameters["StateCondition"].CmdletParameterValue = form.BuildFilter("{state}");
+                        cmdlet.Parameters["CustomAttribute1Condition"].CmdletParameterValue = form.BuildFilter("{custAttr1}");
+                        cmdlet.Parameters["CustomAttribute2Condition"].CmdletParameterValue = form.BuildFilter("{custAttr2}");
+                        cmdlet.Parameters["CustomAttribute3Condition"].CmdletParameterValue = form.BuildFilter("{custAttr3}");
+                        cmdlet.Parameters["CustomAttribute4Condition"].CmdletParameterValue = form.BuildFilter("{custAttr4}");
+                        cmdlet.Parameters["CustomAttribute5Condition"].CmdletParameterValue = form.BuildFilter("{custAttr5}");
+                        cmdlet.Parameters["CustomAttribute6Condition"].CmdletParameterValue = form.BuildFilter("{custAttr6}");
+                        cmdlet.Parameters["CustomAttribute7Condition"].CmdletParameterValue = form.BuildFilter("{custAttr7}");
+                        cmdlet.Parameters["CustomAttribute8Condition"].CmdletParameterValue = form.BuildFilter("{custAttr8}");
+                        cmdlet.Parameters["CustomAttribute9Condition"].CmdletParameterValue = form.BuildFilter("{custAttr9}");
+                        cmdlet.Parameters["CustomAttribute10Condition"].CmdletParameterValue = form.BuildFilter("{custAttr10}");
+                        cmdlet.Parameters["CustomAttribute11Condition"].CmdletParameterValue = form.BuildFilter("{custAttr11}");
+                        cmdlet.Parameters["CustomAttribute12Condition"].CmdletParameterValue = form.BuildFilter("{custAttr12}");
+                        cmdlet.Parameters["CustomAttribute13Condition"].CmdletParameterValue = form.BuildFilter("{custAttr13}");
+                        cmdlet.Parameters["CustomAttribute14Condition"].CmdletParameterValue = form.BuildFilter("{custAttr14}");
+                        cmdlet.Parameters["CustomAttribute15Condition"].CmdletParameterValue = form.BuildFilter("{custAttr15}");
                     }
 
                     if (!form.modified || form.useFormatData)
@@ -122,25 +122,25 @@ namespace App.Dialogs
 
                         // In the combined form every separate condition is reset to "", so only
                         // RecipientFilter carries the rule.
-                        cmdlet.Parameters["RecipientFilter"].Value = string.Concat(ruleText, existingFilter);
-                        cmdlet.Parameters["DepartmentCondition"].Value = "";
-                        cmdlet.Parameters["CompanyCondition"].Value = "";
-                        cmdlet.Parameters["StateCondition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute1Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute2Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute3Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute4Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute5Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute6Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute7Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute8Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute9Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute10Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute11Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute12Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute13Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute14Condition"].Value = "";
-                        cmdlet.Parameters["CustomAttribute15Condition"].Value = "";
+                        cmdlet.Parameters["RecipientFilter"].CmdletParameterValue = string.Concat(ruleText, existingFilter);
+                        cmdlet.Parameters["DepartmentCondition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CompanyCondition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["StateCondition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute1Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute2Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute3Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute4Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute5Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute6Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute7Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute8Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute9Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute10Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute11Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute12Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute13Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute14Condition"].CmdletParameterValue = "";
+                        cmdlet.Parameters["CustomAttribute15Condition"].CmdletParameterValue = "";
                     }
                 }
 

@@ -186,14 +186,14 @@ namespace App.Dialogs
         {
             // The shell is always looked up by this.Id; the instanceId argument is accepted but
             // not used here, unlike in GetErrors.
-            Collection<PSObject> collection = LordeTro.ExchangeTasks.PowerShell.RunspaceManager.GetShell(this.Id).RunCommand(command);
+            Collection<PSObject> collection = LordeTro.ExchangeTasks.PowerShell.RunspaceManager.GetShell(this.Id).Execute(command);
             List<LordeTro.Shared.Domain.Models.PsObj> objList = new List<LordeTro.Shared.Domain.Models.PsObj>();
             // Each PSObject is wrapped into a domain PsObj and collected into a list, so the
             // result is fully built before it is returned and an empty shell result gives an empty
             // list, not null.
             foreach (PSObject obj in collection)
             {
-                LordeTro.Shared.Domain.Models.PsObj item = LordeTro.ExchangeTasks.Models.PsObj.Create(obj);
+                LordeTro.Shared.Domain.Models.PsObj item = LordeTro.Shared.Domain.Models.PsObj.Create(obj);
                 objList.Add(item);
             }
 
@@ -212,11 +212,11 @@ namespace App.Dialogs
             // checkConnection is handed to the shell unchanged, so a caller passing false skips
             // whatever check the shell makes before running the cmdlet. As in RunCommand,
             // instanceId is not used and this.Id picks the shell.
-            Collection<PSObject> collection = LordeTro.ExchangeTasks.PowerShell.RunspaceManager.GetShell(this.Id).RunCommand(command, checkConnection);
+            Collection<PSObject> collection = LordeTro.ExchangeTasks.PowerShell.RunspaceManager.GetShell(this.Id).Execute(command, checkConnection);
             List<LordeTro.Shared.Domain.Models.PsObj> objList = new List<LordeTro.Shared.Domain.Models.PsObj>();
             foreach (PSObject obj in collection)
             {
-                LordeTro.Shared.Domain.Models.PsObj item = LordeTro.ExchangeTasks.Models.PsObj.Create(obj);
+                LordeTro.Shared.Domain.Models.PsObj item = LordeTro.Shared.Domain.Models.PsObj.Create(obj);
                 objList.Add(item);
             }
 
@@ -235,7 +235,7 @@ namespace App.Dialogs
             string id = instanceId ?? this.Id;
             // A null error collection is passed on as null rather than as an empty sequence, so
             // callers must check for null before enumerating.
-            if (LordeTro.ExchangeTasks.PowerShell.RunspaceManager.GetShell(id).GetErrors() == null)
+            if (LordeTro.ExchangeTasks.PowerShell.RunspaceManager.GetShell(id).Errors == null)
             {
                 return null;
             }
@@ -243,7 +243,7 @@ namespace App.Dialogs
             // The shell is fetched and its errors read a second time here. Each error is turned
             // into text with ToString, and the Select is deferred, so the strings are produced
             // only when the caller enumerates the result.
-            return LordeTro.ExchangeTasks.PowerShell.RunspaceManager.GetShell(id).GetErrors().Select<object, string>((object o) => o.ToString());
+            return LordeTro.ExchangeTasks.PowerShell.RunspaceManager.GetShell(id).Errors.Select<object, string>((object o) => o.ToString());
         }
         /// <summary>
         /// Gets the originating server.

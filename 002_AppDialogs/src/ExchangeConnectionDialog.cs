@@ -52,20 +52,20 @@ namespace App.Dialogs
 				{
 					// The Tag is used rather than the Text, because the Tag holds the identity
 					// returned by Browse or the domain passed in. The Tag must be non-null here.
-					command.Parameters["Domain"].Value = dialog.lblDomain.Tag.ToString();
+					command.Parameters["Domain"].CmdletParameterValue = dialog.lblDomain.Tag.ToString();
 					// Only one type parameter is set. If several are checked, Shared wins, then
 					// Program, then Internal. If none is checked, no type parameter is written.
 					if (dialog.chkShared.Checked)
 					{
-						command.Parameters["Shared"].Value = true;
+						command.Parameters["Shared"].CmdletParameterValue = true;
 					}
 					else if (dialog.chkProgram.Checked)
 					{
-						command.Parameters["Program"].Value = true;
+						command.Parameters["Program"].CmdletParameterValue = true;
 					}
 					else if (dialog.chkInternal.Checked)
 					{
-						command.Parameters["Internal"].Value = true;
+						command.Parameters["Internal"].CmdletParameterValue = true;
 					}
 				}
 				return result;
@@ -108,14 +108,14 @@ namespace App.Dialogs
 			CmdletCommand cmdletCommand = TaskFactory.NewMailUser("-", "-", "-", ExchangeVersions.Exchange2010);
 			// The command serves only as the search query, and its output is limited to the Domain
 			// property.
-			cmdletCommand.Parameters["Properties"].Value = "Domain";
+			cmdletCommand.Parameters["Properties"].CmdletParameterValue = "Domain";
 			PowerShellSearcher powerShellSearcher = new PowerShellSearcher(cmdletCommand, commandSource.Runspace, "", 0, null);
 			IObjectSearchResult objectSearchResult = ObjectSearchDialog.Execute(this, powerShellSearcher, true, null);
 			// A null result means the search was cancelled, so the current domain is kept.
 			if (objectSearchResult != null)
 			{
-				lblDomain.Tag = objectSearchResult.Identity;
-				string name = objectSearchResult.Name;
+				lblDomain.Tag = objectSearchResult.ExObjectIdentity;
+				string name = objectSearchResult.ExObjectName;
 				lblDomain.Text = name;
 			}
 			btnBrowse.Enabled = true;

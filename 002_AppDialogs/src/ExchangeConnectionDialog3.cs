@@ -64,11 +64,11 @@ namespace App.Dialogs
 						return (DialogResult)BlobReader.ReadInt32(7392);
 					}
 					ExchangeTasksForm2.IsRunning = true;
-					cmdletCommand.Parameters["ExternalDirectoryObjectId"].Value = problemDataObject["ExternalDirectoryObjectId"];
+					cmdletCommand.Parameters["ExternalDirectoryObjectId"].CmdletParameterValue = problemDataObject["ExternalDirectoryObjectId"];
 					// Identity takes the address typed by the administrator, not the problem
 					// object's identity, so the address must be read while the form is still
 					// alive.
-					cmdletCommand.Parameters["Identity"].Value = form.errorMessageTextBox.Text;
+					cmdletCommand.Parameters["Identity"].CmdletParameterValue = form.errorMessageTextBox.Text;
 				}
 				return dialogResult;
 			}

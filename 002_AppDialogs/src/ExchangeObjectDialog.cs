@@ -175,25 +175,25 @@ namespace App.Dialogs
                     ExchangeVersions version = ExchangeHelpers.GetDefaultExchangeVersion();
                     // The version parameter and the command's ExchangeVersion both take the
                     // default version, not the one read from the selected server.
-                    lastCommand.Parameters[StringPool.ReadString(47863)].Value = version;
+                    lastCommand.Parameters[StringPool.ReadString(47863)].CmdletParameterValue = version;
                     lastCommand.ExchangeVersion = version;
                     // With automatic mode checked, the identity parameter is left as it is, so the
                     // command keeps any value it already held.
                     if (!dlg.chk_Automatic.Checked)
                     {
-                        lastCommand.Parameters[StringPool.ReadString(10)].Value = identity;
+                        lastCommand.Parameters[StringPool.ReadString(10)].CmdletParameterValue = identity;
                     }
                     if (dlg.rb_Option2.Checked)
                     {
-                        lastCommand.Parameters[StringPool.ReadString(1122)].Value = BlobReader.ReadInt32(26252) != 0;
+                        lastCommand.Parameters[StringPool.ReadString(1122)].CmdletParameterValue = BlobReader.ReadInt32(26252) != 0;
                     }
                     if (dlg.rb_Option3.Checked)
                     {
-                        lastCommand.Parameters[StringPool.ReadString(1141)].Value = BlobReader.ReadInt32(26256) != 0;
+                        lastCommand.Parameters[StringPool.ReadString(1141)].CmdletParameterValue = BlobReader.ReadInt32(26256) != 0;
                     }
                     if (dlg.rb_Option1.Checked)
                     {
-                        lastCommand.Parameters[StringPool.ReadString(1150)].Value = BlobReader.ReadInt32(26260) != 0;
+                        lastCommand.Parameters[StringPool.ReadString(1150)].CmdletParameterValue = BlobReader.ReadInt32(26260) != 0;
                     }
                     // Option B is reset to null when unchecked, so a value from an earlier run of
                     // the same command does not carry over.
@@ -205,11 +205,11 @@ namespace App.Dialogs
                         char[] separatorsB = new char[BlobReader.ReadInt32(26264)];
                         separatorsB[BlobReader.ReadInt32(26268)] = char.Parse(StringPool.ReadString(11240));
                         parts = optionBIds.Split(separatorsB);
-                        lastCommand.Parameters[StringPool.ReadString(14036)].Value = parts[dlg.cmb_OptionB.SelectedIndex];
+                        lastCommand.Parameters[StringPool.ReadString(14036)].CmdletParameterValue = parts[dlg.cmb_OptionB.SelectedIndex];
                     }
                     else
                     {
-                        lastCommand.Parameters[StringPool.ReadString(14036)].Value = null;
+                        lastCommand.Parameters[StringPool.ReadString(14036)].CmdletParameterValue = null;
                     }
                     if (dlg.chk_OptionA.Checked)
                     {
@@ -217,7 +217,7 @@ namespace App.Dialogs
                         char[] separatorsA = new char[BlobReader.ReadInt32(26272)];
                         separatorsA[BlobReader.ReadInt32(26276)] = char.Parse(StringPool.ReadString(11240));
                         parts = optionAIds.Split(separatorsA);
-                        lastCommand.Parameters[StringPool.ReadString(14005)].Value = parts[dlg.cmb_OptionA.SelectedIndex];
+                        lastCommand.Parameters[StringPool.ReadString(14005)].CmdletParameterValue = parts[dlg.cmb_OptionA.SelectedIndex];
                     }
                     if (dlg.chk_OptionC.Checked)
                     {
@@ -225,7 +225,7 @@ namespace App.Dialogs
                         char[] separatorsC = new char[BlobReader.ReadInt32(26280)];
                         separatorsC[BlobReader.ReadInt32(26284)] = char.Parse(StringPool.ReadString(11240));
                         parts = optionCIds.Split(separatorsC);
-                        lastCommand.Parameters[StringPool.ReadString(41955)].Value = parts[dlg.cmb_OptionC.SelectedIndex];
+                        lastCommand.Parameters[StringPool.ReadString(41955)].CmdletParameterValue = parts[dlg.cmb_OptionC.SelectedIndex];
                     }
                 }
 

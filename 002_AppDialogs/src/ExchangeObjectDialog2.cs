@@ -76,21 +76,21 @@ namespace App.Dialogs
 					// successful Execute leaves the checkbox value out of the command.
 					var exe = new PowerShellExecutor(userOption);
 					if (!exe.Execute()){
-						cc.Parameters[StringPool.ReadString(78471)].Value = (object)form.chkAutoUpdate.Checked;
+						cc.Parameters[StringPool.ReadString(78471)].CmdletParameterValue = (object)form.chkAutoUpdate.Checked;
 					}
 
 					// An empty list view still writes an array to the address parameter rather
 					// than skipping it, so the command always receives an explicit value for it.
 					if(form.lvAddresses.Items.Count > BlobReader.ReadInt32(54308)){
-						cc.Parameters[StringPool.ReadString(13124)].Value = form.GetAddressList();
+						cc.Parameters[StringPool.ReadString(13124)].CmdletParameterValue = form.GetAddressList();
 						// The alternate parameter is built from the primary prefix plus the item
 						// text, and only when an alternate item is found past the threshold index.
 						if(AddressListHelper.GetAlternateIndex(form.lvAddresses) > BlobReader.ReadInt32(54312)){
-							cc.Parameters[StringPool.ReadString(2155)].Value = AddressConstants.PrimaryPrefix
+							cc.Parameters[StringPool.ReadString(2155)].CmdletParameterValue = AddressConstants.PrimaryPrefix
 								+ form.lvAddresses.Items[AddressListHelper.GetAlternateIndex(form.lvAddresses)].Text;
 						}
 					}else{
-						cc.Parameters[StringPool.ReadString(13124)].Value = new string [BlobReader.ReadInt32(54316)];
+						cc.Parameters[StringPool.ReadString(13124)].CmdletParameterValue = new string [BlobReader.ReadInt32(54316)];
 					}
 				}
 				return answer;

@@ -497,20 +497,20 @@ namespace App.Dialogs
 				{
 					// An empty list is sent as an empty array rather than null, so the pending
 					// command clears all send-on-behalf entries.
-					command.Parameters[StringPool.ReadString(13847)].Value = dialog.lv_SendOnBehalf.Items.Count > 0 ? dialog.GetSendOnBehalfIdentities() : new string[0];
+					command.Parameters[StringPool.ReadString(13847)].CmdletParameterValue = dialog.lv_SendOnBehalf.Items.Count > 0 ? dialog.GetSendOnBehalfIdentities() : new string[0];
 
 					if (dialog.chk_ForwardingAddress.Checked)
 					{
 						// The resolved identity in Tag is sent, not the displayed text.
-						command.Parameters[StringPool.ReadString(13886)].Value = dialog.lbl_ForwardingAddress.Tag.ToString();
-						command.Parameters[StringPool.ReadString(13921)].Value = (object)dialog.chk_DeliverToMailboxAndForward.Checked;
+						command.Parameters[StringPool.ReadString(13886)].CmdletParameterValue = dialog.lbl_ForwardingAddress.Tag.ToString();
+						command.Parameters[StringPool.ReadString(13921)].CmdletParameterValue = (object)dialog.chk_DeliverToMailboxAndForward.Checked;
 					}
 					else
 					{
 						// Unchecking forwarding writes null and false explicitly, which removes
 						// any existing forwarding rather than keeping it.
-						command.Parameters[StringPool.ReadString(13886)].Value = null;
-						command.Parameters[StringPool.ReadString(13921)].Value = (object)false;
+						command.Parameters[StringPool.ReadString(13886)].CmdletParameterValue = null;
+						command.Parameters[StringPool.ReadString(13921)].CmdletParameterValue = (object)false;
 					}
 
 					// The SMTP forwarding parameter is left untouched on legacy servers; otherwise
@@ -518,7 +518,7 @@ namespace App.Dialogs
 					// unset.
 					if (!dialog.executor.IsLegacyExchange)
 					{
-						command.Parameters[StringPool.ReadString(13974)].Value = dialog.chk_ForwardingSmtpAddress.Checked ? dialog.txt_ForwardingSmtpAddress.Text : StringPool.ReadString(31752);
+						command.Parameters[StringPool.ReadString(13974)].CmdletParameterValue = dialog.chk_ForwardingSmtpAddress.Checked ? dialog.txt_ForwardingSmtpAddress.Text : StringPool.ReadString(31752);
 					}
 				}
 
@@ -590,7 +590,7 @@ namespace App.Dialogs
 
 					// An unresolved identity gets an empty-string Tag rather than null, so it is
 					// still sent as an empty entry on OK.
-					listViewItem.Tag = searchResult == null ? "" : searchResult.Identity;
+					listViewItem.Tag = searchResult == null ? "" : searchResult.ExObjectIdentity;
 					listViewItem.Text = identity;
 					listViewItem.ImageIndex = BlobReader.ReadInt32(15776);
 					this.lv_SendOnBehalf.Items.Add(listViewItem);
@@ -622,7 +622,7 @@ namespace App.Dialogs
 				var searchResult = this.commandSource.ResolveObject(value);
 				// An unresolved address stores an empty string, so the Tag null check in
 				// ValidateInput does not catch it.
-				this.lbl_ForwardingAddress.Tag = searchResult == null ? "" : searchResult.Identity;
+				this.lbl_ForwardingAddress.Tag = searchResult == null ? "" : searchResult.ExObjectIdentity;
 				this.lbl_ForwardingAddress.Text = value;
 				return;
 			}
@@ -732,7 +732,7 @@ namespace App.Dialogs
 				{
 					if (objectSearchResult != null)
 					{
-						this.lv_SendOnBehalf.Items.AddItem(objectSearchResult.DisplayName, objectSearchResult.Identity, BlobReader.ReadInt32(15724));
+						this.lv_SendOnBehalf.Items.AddItem(objectSearchResult.DisplayName, objectSearchResult.ExObjectIdentity, BlobReader.ReadInt32(15724));
 					}
 				}
 
@@ -763,8 +763,8 @@ namespace App.Dialogs
 
 			if (searchResult != null)
 			{
-				this.lbl_ForwardingAddress.Tag = searchResult.Identity;
-				var name = searchResult.Name;
+				this.lbl_ForwardingAddress.Tag = searchResult.ExObjectIdentity;
+				var name = searchResult.ExObjectName;
 				this.lbl_ForwardingAddress.Text = name;
 			}
 

@@ -152,7 +152,7 @@ namespace App.Dialogs
                     {
                         // The recipient's Identity becomes the item key and DisplayName the
                         // visible text, with image index 0.
-                        listView.Items.Add(result.Identity, result.DisplayName, 0);
+                        listView.Items.Add(result.ExObjectIdentity, result.DisplayName, 0);
                     }
                 }
                 // The first column is only resized when the list holds at least one item.

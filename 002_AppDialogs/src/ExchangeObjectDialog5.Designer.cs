@@ -86,24 +86,24 @@ namespace App.Dialogs
                         {
                             if (form.firstValueTextBox.Text != string.Empty)
                             {
-                                command.Parameters[StringPool.ReadString(13072)].Value = string.Concat(form.firstValueTextBox.Text, form.firstUnitComboBox.Text);
+                                command.Parameters[StringPool.ReadString(13072)].CmdletParameterValue = string.Concat(form.firstValueTextBox.Text, form.firstUnitComboBox.Text);
                             }
                         }
                         else
                         {
-                            command.Parameters[StringPool.ReadString(13072)].Value = StringPool.ReadString(31752);
+                            command.Parameters[StringPool.ReadString(13072)].CmdletParameterValue = StringPool.ReadString(31752);
                         }
 
                         if (form.secondValueCheckBox.Checked)
                         {
                             if (form.secondValueTextBox.Text != string.Empty)
                             {
-                                command.Parameters[StringPool.ReadString(13095)].Value = string.Concat(form.secondValueTextBox.Text, form.secondUnitComboBox.Text);
+                                command.Parameters[StringPool.ReadString(13095)].CmdletParameterValue = string.Concat(form.secondValueTextBox.Text, form.secondUnitComboBox.Text);
                             }
                         }
                         else
                         {
-                            command.Parameters[StringPool.ReadString(13095)].Value = StringPool.ReadString(31752);
+                            command.Parameters[StringPool.ReadString(13095)].CmdletParameterValue = StringPool.ReadString(31752);
                         }
                     }
                 }

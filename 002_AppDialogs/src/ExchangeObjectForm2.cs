@@ -86,19 +86,19 @@ namespace App.Dialogs
 					// options and their flags keep whatever the command already held.
 					if (objRunNow.allUsersCheckBox.Checked)
 					{
-						cmdLetCommand.Parameters[TextValues.AllUsersLine].Value = objRunNow.allUsersCheckBox.Checked;
+						cmdLetCommand.Parameters[TextValues.AllUsersLine].CmdletParameterValue = objRunNow.allUsersCheckBox.Checked;
 					}
 					else
 					{
-						cmdLetCommand.Parameters[TextValues.AllUsersLine].Value = objRunNow.allUsersCheckBox.Checked;
-						cmdLetCommand.Parameters[TextValues.ProcAfterMissingDaysEnabledLine].Value = objRunNow.processAfterMissingDaysCheckBox.Checked;
-						cmdLetCommand.Parameters[TextValues.ProcAfterMissingDaysLine].Value = objRunNow.processAfterMissingDaysNumericUpDown.Value;
-						cmdLetCommand.Parameters[TextValues.InAdEnabledLine].Value = objRunNow.causeAdUpdateCheckBox.Checked;
-						cmdLetCommand.Parameters[TextValues.InAdLine].Value = objRunNow.causeAdUpdateNumericUpDown.Value;
-						cmdLetCommand.Parameters[TextValues.CauseVerifyEnabledLine].Value = objRunNow.causeVerifyCheckBox.Checked;
-						cmdLetCommand.Parameters[TextValues.CauseVerifyLine].Value = objRunNow.causeVerifyNumericUpDown.Value;
-						cmdLetCommand.Parameters[TextValues.CauseMigrateEnabledLine].Value = objRunNow.causeMigrateCheckBox.Checked;
-						cmdLetCommand.Parameters[TextValues.CauseMigrateLine].Value = objRunNow.causeMigrateNumericUpDown.Value;
+						cmdLetCommand.Parameters[TextValues.AllUsersLine].CmdletParameterValue = objRunNow.allUsersCheckBox.Checked;
+						cmdLetCommand.Parameters[TextValues.ProcAfterMissingDaysEnabledLine].CmdletParameterValue = objRunNow.processAfterMissingDaysCheckBox.Checked;
+						cmdLetCommand.Parameters[TextValues.ProcAfterMissingDaysLine].CmdletParameterValue = objRunNow.processAfterMissingDaysNumericUpDown.Value;
+						cmdLetCommand.Parameters[TextValues.InAdEnabledLine].CmdletParameterValue = objRunNow.causeAdUpdateCheckBox.Checked;
+						cmdLetCommand.Parameters[TextValues.InAdLine].CmdletParameterValue = objRunNow.causeAdUpdateNumericUpDown.Value;
+						cmdLetCommand.Parameters[TextValues.CauseVerifyEnabledLine].CmdletParameterValue = objRunNow.causeVerifyCheckBox.Checked;
+						cmdLetCommand.Parameters[TextValues.CauseVerifyLine].CmdletParameterValue = objRunNow.causeVerifyNumericUpDown.Value;
+						cmdLetCommand.Parameters[TextValues.CauseMigrateEnabledLine].CmdletParameterValue = objRunNow.causeMigrateCheckBox.Checked;
+						cmdLetCommand.Parameters[TextValues.CauseMigrateLine].CmdletParameterValue = objRunNow.causeMigrateNumericUpDown.Value;
 					}
 				}
 

@@ -108,42 +108,42 @@ namespace App.Dialogs
                     {
                         if (frm.lvw_ObjectsList.Items.Count > BlobReader.ReadInt32(65780))
                         {
-                            command.Parameters[StringPool.ReadString(91579)].Value = frm.GetObjectNames(BlobReader.ReadInt32(65784));
-                            command.Parameters[StringPool.ReadString(91624)].Value = frm.GetObjectNames(BlobReader.ReadInt32(65788));
+                            command.Parameters[StringPool.ReadString(91579)].CmdletParameterValue = frm.GetObjectNames(BlobReader.ReadInt32(65784));
+                            command.Parameters[StringPool.ReadString(91624)].CmdletParameterValue = frm.GetObjectNames(BlobReader.ReadInt32(65788));
                         }
                         else
                         {
-                            command.Parameters[StringPool.ReadString(91579)].Value = new string[BlobReader.ReadInt32(65792)];
-                            command.Parameters[StringPool.ReadString(91624)].Value = new string[BlobReader.ReadInt32(65796)];
+                            command.Parameters[StringPool.ReadString(91579)].CmdletParameterValue = new string[BlobReader.ReadInt32(65792)];
+                            command.Parameters[StringPool.ReadString(91624)].CmdletParameterValue = new string[BlobReader.ReadInt32(65796)];
                         }
                     }
                     else
                     {
-                        command.Parameters[StringPool.ReadString(91579)].Value = new string[BlobReader.ReadInt32(65800)];
-                        command.Parameters[StringPool.ReadString(91624)].Value = new string[BlobReader.ReadInt32(65804)];
+                        command.Parameters[StringPool.ReadString(91579)].CmdletParameterValue = new string[BlobReader.ReadInt32(65800)];
+                        command.Parameters[StringPool.ReadString(91624)].CmdletParameterValue = new string[BlobReader.ReadInt32(65804)];
                     }
 
                     // The resolve flag is written whatever the radio buttons say, so it is stored
                     // even when a list is set to all objects.
-                    command.Parameters[StringPool.ReadString(13432)].Value = frm.cbx_ResolvedGroups.Checked;
+                    command.Parameters[StringPool.ReadString(13432)].CmdletParameterValue = frm.cbx_ResolvedGroups.Checked;
 
                     if (frm.rbt_SourceSelected.Checked)
                     {
                         if (frm.lvw_ObjectsFrom.Items.Count > BlobReader.ReadInt32(65808))
                         {
-                            command.Parameters[StringPool.ReadString(91687)].Value = frm.GetObjectNames(BlobReader.ReadInt32(65812));
-                            command.Parameters[StringPool.ReadString(91724)].Value = frm.GetObjectNames(BlobReader.ReadInt32(65816));
+                            command.Parameters[StringPool.ReadString(91687)].CmdletParameterValue = frm.GetObjectNames(BlobReader.ReadInt32(65812));
+                            command.Parameters[StringPool.ReadString(91724)].CmdletParameterValue = frm.GetObjectNames(BlobReader.ReadInt32(65816));
                         }
                         else
                         {
-                            command.Parameters[StringPool.ReadString(91687)].Value = new string[BlobReader.ReadInt32(65820)];
-                            command.Parameters[StringPool.ReadString(91724)].Value = new string[BlobReader.ReadInt32(65824)];
+                            command.Parameters[StringPool.ReadString(91687)].CmdletParameterValue = new string[BlobReader.ReadInt32(65820)];
+                            command.Parameters[StringPool.ReadString(91724)].CmdletParameterValue = new string[BlobReader.ReadInt32(65824)];
                         }
                     }
                     else
                     {
-                        command.Parameters[StringPool.ReadString(91687)].Value = new string[BlobReader.ReadInt32(65828)];
-                        command.Parameters[StringPool.ReadString(91724)].Value = new string[BlobReader.ReadInt32(65832)];
+                        command.Parameters[StringPool.ReadString(91687)].CmdletParameterValue = new string[BlobReader.ReadInt32(65828)];
+                        command.Parameters[StringPool.ReadString(91724)].CmdletParameterValue = new string[BlobReader.ReadInt32(65832)];
                     }
                 }
                 return result;
@@ -330,8 +330,8 @@ namespace App.Dialogs
             {
                 foreach (IObjectSearchResult result in results)
                 {
-                    int imageIndex = (int)result.ObjectType;
-                    this.lvw_ObjectsList.Items.Add(result.Identity, result.DisplayName, imageIndex);
+                    int imageIndex = (int)result.Type;
+                    this.lvw_ObjectsList.Items.Add(result.ExObjectIdentity, result.DisplayName, imageIndex);
                 }
 
                 // Columns are resized only when the list has items, so an empty list keeps its
@@ -357,8 +357,8 @@ namespace App.Dialogs
                     if (result == null)
                         continue;
 
-                    int imageIndex = (int)result.ObjectType;
-                    this.lvw_ObjectsFrom.Items.Add(result.Identity, result.DisplayName, imageIndex);
+                    int imageIndex = (int)result.Type;
+                    this.lvw_ObjectsFrom.Items.Add(result.ExObjectIdentity, result.DisplayName, imageIndex);
                 }
 
                 if (this.lvw_ObjectsFrom.Items.Count > BlobReader.ReadInt32(65996))
@@ -417,7 +417,7 @@ namespace App.Dialogs
                 // that wrapping.
                 IObjectSearchResult result = this.commandSource.FindObject(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66036)) : name);
                 ListViewItem item = new ListViewItem { Name = name, Text = name };
-                item.ImageIndex = (int)result.ObjectType;
+                item.ImageIndex = (int)result.Type;
                 this.lvw_ObjectsList.Items.Add(item);
             }
 
@@ -449,7 +449,7 @@ namespace App.Dialogs
 
                 IObjectSearchResult result = this.commandSource.FindObject(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66072)) : name);
                 ListViewItem item = new ListViewItem { Name = name, Text = name };
-                item.ImageIndex = (int)result.ObjectType;
+                item.ImageIndex = (int)result.Type;
                 this.lvw_ObjectsFrom.Items.Add(item);
             }
 
@@ -481,7 +481,7 @@ namespace App.Dialogs
 
                 IObjectSearchResult result = this.commandSource.FindObject(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66108)) : name);
                 ListViewItem item = new ListViewItem { Name = name, Text = name };
-                item.ImageIndex = (int)result.ObjectType;
+                item.ImageIndex = (int)result.Type;
                 this.lvw_ObjectsList.Items.Add(item);
             }
 
@@ -513,7 +513,7 @@ namespace App.Dialogs
 
                 IObjectSearchResult result = this.commandSource.FindObject(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66144)) : name);
                 ListViewItem item = new ListViewItem { Name = name, Text = name };
-                item.ImageIndex = (int)result.ObjectType;
+                item.ImageIndex = (int)result.Type;
                 this.lvw_ObjectsFrom.Items.Add(item);
             }
 

@@ -120,17 +120,17 @@ namespace App.Dialogs
 				DialogResult dr = frm.ShowDialog(handle);
 				if ((int)dr == BlobReader.ReadInt32(22256))
 				{
-					retrieveCommand.Parameters[StringPool.ReadString(41438)].Value = frm.checkFirst.Checked;
-					retrieveCommand.Parameters[StringPool.ReadString(41459)].Value = frm.checkThird.Checked;
-					retrieveCommand.Parameters[StringPool.ReadString(41494)].Value = frm.checkSecond.Checked;
-					retrieveCommand.Parameters[StringPool.ReadString(41517)].Value = frm.checkFifth.Checked;
-					retrieveCommand.Parameters[StringPool.ReadString(41540)].Value = frm.checkFourth.Checked;
+					retrieveCommand.Parameters[StringPool.ReadString(41438)].CmdletParameterValue = frm.checkFirst.Checked;
+					retrieveCommand.Parameters[StringPool.ReadString(41459)].CmdletParameterValue = frm.checkThird.Checked;
+					retrieveCommand.Parameters[StringPool.ReadString(41494)].CmdletParameterValue = frm.checkSecond.Checked;
+					retrieveCommand.Parameters[StringPool.ReadString(41517)].CmdletParameterValue = frm.checkFifth.Checked;
+					retrieveCommand.Parameters[StringPool.ReadString(41540)].CmdletParameterValue = frm.checkFourth.Checked;
 					// Timestamp, retention, detail level and notification are only applied for
 					// on-premises connections, keeping the command's defaults otherwise.
 					if (!frm.connection.IsExchangeOnlineType)
 					{
-						retrieveCommand.Parameters[StringPool.ReadString(41561)].Value = (frm.appendTimestampCheck.Checked ? 1 : 0) == BlobReader.ReadInt32(22260);
-						retrieveCommand.Parameters[StringPool.ReadString(41608)].Value = frm.checkRetain.Checked;
+						retrieveCommand.Parameters[StringPool.ReadString(41561)].CmdletParameterValue = (frm.appendTimestampCheck.Checked ? 1 : 0) == BlobReader.ReadInt32(22260);
+						retrieveCommand.Parameters[StringPool.ReadString(41608)].CmdletParameterValue = frm.checkRetain.Checked;
 						// A detail level is sent only when details are requested and an item is
 						// selected; otherwise the parameter is cleared to null so no level is
 						// passed.
@@ -141,45 +141,45 @@ namespace App.Dialogs
 							switch (frm.choiceComboBox.SelectedIndex)
 							{
 								case 0:
-									retrieveCommand.Parameters[StringPool.ReadString(41667)].Value = StringPool.ReadString(41716);
+									retrieveCommand.Parameters[StringPool.ReadString(41667)].CmdletParameterValue = StringPool.ReadString(41716);
 									break;
 								case 1:
-									retrieveCommand.Parameters[StringPool.ReadString(41667)].Value = StringPool.ReadString(41741);
+									retrieveCommand.Parameters[StringPool.ReadString(41667)].CmdletParameterValue = StringPool.ReadString(41741);
 									break;
 								case 2:
-									retrieveCommand.Parameters[StringPool.ReadString(41667)].Value = StringPool.ReadString(41766);
+									retrieveCommand.Parameters[StringPool.ReadString(41667)].CmdletParameterValue = StringPool.ReadString(41766);
 									break;
 								case 3:
-									retrieveCommand.Parameters[StringPool.ReadString(41667)].Value = StringPool.ReadString(41791);
+									retrieveCommand.Parameters[StringPool.ReadString(41667)].CmdletParameterValue = StringPool.ReadString(41791);
 									break;
 								case 4:
-									retrieveCommand.Parameters[StringPool.ReadString(41667)].Value = StringPool.ReadString(41816);
+									retrieveCommand.Parameters[StringPool.ReadString(41667)].CmdletParameterValue = StringPool.ReadString(41816);
 									break;
 								case 5:
-									retrieveCommand.Parameters[StringPool.ReadString(41667)].Value = StringPool.ReadString(41839);
+									retrieveCommand.Parameters[StringPool.ReadString(41667)].CmdletParameterValue = StringPool.ReadString(41839);
 									break;
 								case 6:
-									retrieveCommand.Parameters[StringPool.ReadString(41667)].Value = StringPool.ReadString(41862);
+									retrieveCommand.Parameters[StringPool.ReadString(41667)].CmdletParameterValue = StringPool.ReadString(41862);
 									break;
 							}
 						}
 						else
 						{
-							retrieveCommand.Parameters[StringPool.ReadString(41667)].Value = null;
+							retrieveCommand.Parameters[StringPool.ReadString(41667)].CmdletParameterValue = null;
 						}
-						retrieveCommand.Parameters[StringPool.ReadString(41901)].Value = frm.checkNotify.Checked;
+						retrieveCommand.Parameters[StringPool.ReadString(41901)].CmdletParameterValue = frm.checkNotify.Checked;
 					}
 					// Empty text is sent as null so the parameter is omitted rather than passed as
 					// an empty string.
-					retrieveCommand.Parameters[StringPool.ReadString(41922)].Value = string.IsNullOrEmpty(frm.helpText) ? null : frm.helpText;
-					retrieveCommand.Parameters[StringPool.ReadString(41955)].Value = string.IsNullOrEmpty(frm.captionText) ? null : frm.captionText;
+					retrieveCommand.Parameters[StringPool.ReadString(41922)].CmdletParameterValue = string.IsNullOrEmpty(frm.helpText) ? null : frm.helpText;
+					retrieveCommand.Parameters[StringPool.ReadString(41955)].CmdletParameterValue = string.IsNullOrEmpty(frm.captionText) ? null : frm.captionText;
 					// For these two object types the third option and caption parameters are
 					// overwritten after the user's choices, so the dialog's values never reach the
 					// command for them.
 					if ((int)exchangeObject.ExchangeObjectType == BlobReader.ReadInt32(22268) || (int)exchangeObject.ExchangeObjectType == BlobReader.ReadInt32(22272))
 					{
-						retrieveCommand.Parameters[StringPool.ReadString(41459)].Value = StringPool.ReadString(27);
-						retrieveCommand.Parameters[StringPool.ReadString(41955)].Value = StringPool.ReadString(27);
+						retrieveCommand.Parameters[StringPool.ReadString(41459)].CmdletParameterValue = StringPool.ReadString(27);
+						retrieveCommand.Parameters[StringPool.ReadString(41955)].CmdletParameterValue = StringPool.ReadString(27);
 					}
 				}
 				return dr;

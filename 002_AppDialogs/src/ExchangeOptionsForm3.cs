@@ -113,11 +113,11 @@ namespace App.Dialogs
 
                 if (result == DialogResult.OK)
                 {
-                    selectedCommand.Parameters[""].Value = CurrentMailbox.Email;
+                    selectedCommand.Parameters[""].CmdletParameterValue = CurrentMailbox.Email;
                     // pathLabel.Tag must be set before OK can be pressed. The check in
                     // UpdateTabVisibility looks only at pathLabel.Text, so an empty Tag with
                     // filled Text throws here.
-                    selectedCommand.Parameters[""].Value = FormOptions.pathLabel.Tag.ToString();
+                    selectedCommand.Parameters[""].CmdletParameterValue = FormOptions.pathLabel.Tag.ToString();
 
                     // The count value is passed only when the box is ticked and an entry is
                     // chosen; otherwise the parameter keeps whatever value the command already
@@ -126,14 +126,14 @@ namespace App.Dialogs
                     {
                         if (FormOptions.countComboBox.SelectedIndex >= 0)
                         {
-                            selectedCommand.Parameters[""].Value = FormOptions.countComboBox.SelectedItem.ToString();
+                            selectedCommand.Parameters[""].CmdletParameterValue = FormOptions.countComboBox.SelectedItem.ToString();
                         }
                     }
                     if (FormOptions.formatCheckBox.Checked)
                     {
                         if (FormOptions.formatComboBox.SelectedIndex >= 0)
                         {
-                            selectedCommand.Parameters[""].Value = FormOptions.formatComboBox.SelectedItem.ToString();
+                            selectedCommand.Parameters[""].CmdletParameterValue = FormOptions.formatComboBox.SelectedItem.ToString();
                         }
                     }
                     // The interval and the delay flag are sent together, and only while the
@@ -141,33 +141,33 @@ namespace App.Dialogs
                     if (FormOptions.intervalCheck.Checked)
                     {
                         // The value is the decimal from the NumericUpDown, passed as it stands.
-                        selectedCommand.Parameters[""].Value = FormOptions.delayNumeric.Value;
-                        selectedCommand.Parameters[""].Value = FormOptions.delayCheck.Checked;
+                        selectedCommand.Parameters[""].CmdletParameterValue = FormOptions.delayNumeric.Value;
+                        selectedCommand.Parameters[""].CmdletParameterValue = FormOptions.delayCheck.Checked;
                     }
                     // This follows Enabled rather than Checked, so a disabled box sends nothing
                     // while an enabled, unticked box sends false.
                     if (FormOptions.notifyCheck.Enabled)
                     {
-                        selectedCommand.Parameters[""].Value = FormOptions.notifyCheck.Checked;
+                        selectedCommand.Parameters[""].CmdletParameterValue = FormOptions.notifyCheck.Checked;
                     }
                     // The summary flag is always sent, ticked or not.
-                    selectedCommand.Parameters[""].Value = FormOptions.summaryCheck.Checked;
+                    selectedCommand.Parameters[""].CmdletParameterValue = FormOptions.summaryCheck.Checked;
                     // This tick box guards the filter text, so the filter is sent only when it is
                     // ticked; UpdateTabVisibility has already refused an empty filter in that
                     // case.
                     if (FormOptions.defaultPathCheckBox.Checked)
                     {
-                        selectedCommand.Parameters[""].Value = FormOptions.filterTextBox.Text;
+                        selectedCommand.Parameters[""].CmdletParameterValue = FormOptions.filterTextBox.Text;
                     }
                     // The file and folder lists are sent only when ticked; the OK check has
                     // already refused an empty list for either.
                     if (FormOptions.listCheck.Checked)
                     {
-                        selectedCommand.Parameters[""].Value = CollectListViewValues(FormOptions.fileListView);
+                        selectedCommand.Parameters[""].CmdletParameterValue = CollectListViewValues(FormOptions.fileListView);
                     }
                     if (FormOptions.folderCheck.Checked)
                     {
-                        selectedCommand.Parameters["IncludeFolders"].Value = CollectListViewValues(FormOptions.folderListView);
+                        selectedCommand.Parameters["IncludeFolders"].CmdletParameterValue = CollectListViewValues(FormOptions.folderListView);
                     }
                 }
                 return result;

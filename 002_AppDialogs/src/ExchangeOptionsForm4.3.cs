@@ -139,7 +139,7 @@ namespace App.Dialogs
             if (searchResult != null)
             {
                 exportPathLabel.Text = searchResult.DisplayName;
-                exportPathLabel.Tag = searchResult.Name;
+                exportPathLabel.Tag = searchResult.ExObjectName;
             }
             browseFilterButton.Enabled = BlobReader.ReadInt32(10340) != 0;
         }

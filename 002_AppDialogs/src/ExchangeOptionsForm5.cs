@@ -40,13 +40,13 @@ namespace App.Dialogs
 					// Checked first wins, in this order: failed, none, all. The else branch covers
 					// the case where the user unchecked every log box.
 					if (frm.chkFailedLogOnComplete.Checked)
-						Command.SetParameter(StringPool.ReadString(8532), StringPool.ReadString(1122));
+						Command.Parameters[StringPool.ReadString(8532)].CmdletParameterValue = StringPool.ReadString(1122);
 					else if (frm.chkLogNotNeeded.Checked)
-						Command.SetParameter(StringPool.ReadString(8532), StringPool.ReadString(1141));
+						Command.Parameters[StringPool.ReadString(8532)].CmdletParameterValue = StringPool.ReadString(1141);
 					else if (frm.chkAllLogOnComplete.Checked)
-						Command.SetParameter(StringPool.ReadString(8532), StringPool.ReadString(1150));
+						Command.Parameters[StringPool.ReadString(8532)].CmdletParameterValue = StringPool.ReadString(1150);
 					else
-						Command.SetParameter(StringPool.ReadString(8532), StringPool.ReadString(62732));
+						Command.Parameters[StringPool.ReadString(8532)].CmdletParameterValue = StringPool.ReadString(62732);
 				}
 				
 				return dr;

@@ -217,7 +217,7 @@ namespace App.Dialogs
             {
                 if (ExchangeServerCache.executor != null)
                 {
-                    Collection<PSObject> results = ExchangeServerCache.executor.RunCommand(command, true);
+                    Collection<PSObject> results = ExchangeServerCache.executor.Execute(command, true);
                     ExchangeServerCache.ProcessResults(results);
                     // Not reached when RunCommand or ProcessResults throws. The catch in
                     // Initialize then resets the flag.

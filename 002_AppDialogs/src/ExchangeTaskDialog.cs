@@ -115,20 +115,20 @@ namespace App.Dialogs
                     {
                         value = "*";
                     }
-                    cmdletCommand.Parameters["Task"].Value = value;
+                    cmdletCommand.Parameters["Task"].CmdletParameterValue = value;
 
                     // Log size and append are written only when logging is on. Otherwise those
                     // parameters keep whatever values they already had.
                     if (view.logTo.Checked)
                     {
-                        cmdletCommand.Parameters["LogSize"].Value = view.udPropertyValueIndex.Value;
-                        cmdletCommand.Parameters["Append"].Value = view.cbAppend.Checked;
+                        cmdletCommand.Parameters["LogSize"].CmdletParameterValue = view.udPropertyValueIndex.Value;
+                        cmdletCommand.Parameters["Append"].CmdletParameterValue = view.cbAppend.Checked;
                     }
 
                     // EnableExceptions is only ever set to true here and is never cleared.
                     if (view.cbEnableExceptions.Checked)
                     {
-                        cmdletCommand.Parameters["EnableExceptions"].Value = view.cbEnableExceptions.Checked;
+                        cmdletCommand.Parameters["EnableExceptions"].CmdletParameterValue = view.cbEnableExceptions.Checked;
                     }
 
                     // Role is written only when a role item is selected and one of the two RBAC
@@ -146,7 +146,7 @@ namespace App.Dialogs
                             {
                                 value = roleTokens[view.cbRole.SelectedIndex];
                             }
-                            cmdletCommand.Parameters["Role"].Value = value;
+                            cmdletCommand.Parameters["Role"].CmdletParameterValue = value;
                         }
                     }
 
@@ -154,12 +154,12 @@ namespace App.Dialogs
                     // designer. Without them, objects without role support would still get NoRole.
                     if (view.rbNone.Visible && view.rbNone.Checked)
                     {
-                        cmdletCommand.Parameters["NoRole"].Value = true;
+                        cmdletCommand.Parameters["NoRole"].CmdletParameterValue = true;
                     }
 
                     if (view.rbExchangeRoles.Visible && view.rbExchangeRoles.Checked)
                     {
-                        cmdletCommand.Parameters["ExchangeRoles"].Value = true;
+                        cmdletCommand.Parameters["ExchangeRoles"].CmdletParameterValue = true;
                     }
                 }
 

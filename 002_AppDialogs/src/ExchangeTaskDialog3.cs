@@ -75,7 +75,7 @@ namespace App.Dialogs
                     // Tag holds the name chosen in BrowseForMailbox. ValidateInput refuses OK
                     // while the label text is empty, and both are set together, so this is never
                     // empty here.
-                    exchangeOptionsCommand.Parameters[StringPool.ReadString(129862)].Value =
+                    exchangeOptionsCommand.Parameters[StringPool.ReadString(129862)].CmdletParameterValue =
                         Convert.ToString(dialog.lblMailbox.Tag);
 
                     if (dialog.chkMaxItemSize.Checked)
@@ -83,20 +83,20 @@ namespace App.Dialogs
                         // With ExcludePromptAndLiterals and the "9999" mask, Text holds only the
                         // typed digits: 0 to 4 of them, so at most 9999. For example, typing 25
                         // gives "25".
-                        exchangeOptionsCommand.Parameters[StringPool.ReadString(129893)].Value = dialog.txtMaxSize.Text;
+                        exchangeOptionsCommand.Parameters[StringPool.ReadString(129893)].CmdletParameterValue = dialog.txtMaxSize.Text;
                     }
 
                     if (dialog.chkDays.Checked)
                     {
-                        exchangeOptionsCommand.Parameters[StringPool.ReadString(129914)].Value = dialog.txtDays.Text;
+                        exchangeOptionsCommand.Parameters[StringPool.ReadString(129914)].CmdletParameterValue = dialog.txtDays.Text;
                         // Written only together with the days value. The option is cleared and
                         // disabled whenever chkDays is unchecked.
-                        exchangeOptionsCommand.Parameters[StringPool.ReadString(129921)].Value = (object)dialog.chkDaysOption.Checked;
+                        exchangeOptionsCommand.Parameters[StringPool.ReadString(129921)].CmdletParameterValue = (object)dialog.chkDaysOption.Checked;
                     }
 
                     if (dialog.chkSubject.Checked)
                     {
-                        exchangeOptionsCommand.Parameters[StringPool.ReadString(129942)].Value = dialog.txtSubjectContains.Text;
+                        exchangeOptionsCommand.Parameters[StringPool.ReadString(129942)].CmdletParameterValue = dialog.txtSubjectContains.Text;
                     }
                 }
 
@@ -197,13 +197,13 @@ namespace App.Dialogs
         {
             // Disabled while the finder is open so a second search cannot start from this dialog.
             btnBrowse.Enabled = false;
-            PowerShellSearcher searcher = CommandBuilder.BrowseMailboxesCommand(StringPool.ReadString(129985), this._siteName, "", 0, null);
+            PowerShellSearcher searcher = new PowerShellSearcher(StringPool.ReadString(129985), this._siteName, "", 0, null);
             IObjectSearchResult findResult = ObjectFinder.ShowMailboxFinder(this, searcher, true, null);
 
             // A null result leaves the previous mailbox selected.
             if (findResult != null)
             {
-                string userName = findResult.ObjectNamePerceivedLowerCase;
+                string userName = findResult.ExObjectName;
                 // Tag is the value later written to the command. Text is only what the label
                 // shows.
                 lblMailbox.Tag = userName;

@@ -581,18 +581,18 @@ namespace App.Dialogs
         }
 
         /// <summary>
-        /// A non-null LogInfo is treated as the warning outcome, even when the command itself
+        /// A non-null Errors is treated as the warning outcome, even when the command itself
         /// returned results. The results argument is not inspected.
         /// </summary>
         private void ShowResults(System.Collections.Generic.ICollection<System.Management.Automation.PSObject> results)
         {
-            if (null != this.executor.LogInfo)
+            if (null != this.executor.Errors)
             {
                 string log = "";
 
                 // Entries are joined one per line so that each log entry appears on its own line
                 // in the warning message.
-                foreach (object entry in this.executor.LogInfo)
+                foreach (object entry in this.executor.Errors)
                 {
                     log = log + entry + Environment.NewLine;
                 }
@@ -621,7 +621,7 @@ namespace App.Dialogs
         {
             try
             {
-                System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> results = this.executor.Invoke(command, BlobReader.ReadInt32(6460) != 0);
+                System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> results = this.executor.Execute(command, BlobReader.ReadInt32(6460) != 0);
 
                 this.ShowResults(results);
             }
@@ -649,17 +649,17 @@ namespace App.Dialogs
                 this.cancelButton.Enabled = BlobReader.ReadInt32(6496) != 0;
                 this.statusLabel.Visible = BlobReader.ReadInt32(6500) != 0;
 
-                this.currentCommand = LordeTro.Shared.Domain.PowerShell.CmdletCommand.CreateCommandForExchangeServer(string.Empty, StringPool.ReadString(2017), StringPool.ReadString(2017), (LordeTro.Shared.Domain.ExchangeVersions)BlobReader.ReadInt32(6504));
-                this.currentCommand.Parameters[StringPool.ReadString(1)].Value = this.displayNameTextBox.Text.Trim();
+                this.currentCommand = new LordeTro.Shared.Domain.PowerShell.CmdletCommand(string.Empty, StringPool.ReadString(2017), StringPool.ReadString(2017), (LordeTro.Shared.Domain.ExchangeVersions)BlobReader.ReadInt32(6504));
+                this.currentCommand.Parameters[StringPool.ReadString(1)].CmdletParameterValue = this.displayNameTextBox.Text.Trim();
                 // The sign-in name is the text box followed by the selected domain. Trim runs on
                 // the joined string, so only outer whitespace is removed.
-                this.currentCommand.Parameters[StringPool.ReadString(123)].Value = (this.userPrincipalNameTextBox.Text + this.domainComboBox.Text).Trim();
-                this.currentCommand.Parameters[StringPool.ReadString(2155)].Value = this.nameTextBox.Text.Trim();
+                this.currentCommand.Parameters[StringPool.ReadString(123)].CmdletParameterValue = (this.userPrincipalNameTextBox.Text + this.domainComboBox.Text).Trim();
+                this.currentCommand.Parameters[StringPool.ReadString(2155)].CmdletParameterValue = this.nameTextBox.Text.Trim();
                 // The password is passed untrimmed, so leading or trailing spaces stay part of it.
-                this.currentCommand.Parameters[StringPool.ReadString(106)].Value = ExchangeHelpers.ToSecureString(this.passwordTextBox.Text);
-                this.currentCommand.Parameters[StringPool.ReadString(2196)].Value = this.firstNameTextBox.Text.Trim();
-                this.currentCommand.Parameters[StringPool.ReadString(2215)].Value = this.lastNameTextBox.Text.Trim();
-                this.currentCommand.Parameters[StringPool.ReadString(2232)].Value = this.aliasTextBox.Text.Trim();
+                this.currentCommand.Parameters[StringPool.ReadString(106)].CmdletParameterValue = ExchangeHelpers.ToSecureString(this.passwordTextBox.Text);
+                this.currentCommand.Parameters[StringPool.ReadString(2196)].CmdletParameterValue = this.firstNameTextBox.Text.Trim();
+                this.currentCommand.Parameters[StringPool.ReadString(2215)].CmdletParameterValue = this.lastNameTextBox.Text.Trim();
+                this.currentCommand.Parameters[StringPool.ReadString(2232)].CmdletParameterValue = this.aliasTextBox.Text.Trim();
 
                 this.ExecuteCommand(this.currentCommand);
             }

@@ -116,7 +116,7 @@ using System.Windows.Forms;
                 // and none from earlier runs.
                 executor = new PowerShellExecutor(connection.Runspace);
                 isRunningCmdlet = true;
-                userInteraction.WriteOutput(command.Name, command.Module, command.CommandText, true, EventSeverity.Normal, OutputType.Event, true);
+                userInteraction.WriteOutput(command.Name, command.Type, command.CommandText, true, EventSeverity.Normal, OutputType.Event, true);
                 System.Collections.ObjectModel.Collection<PSObject> results = executor.Execute(command, true);
                 CheckExecutionErrors(results);
                 UpdateResultLabel(results);
@@ -232,7 +232,7 @@ using System.Windows.Forms;
                         case DialogResult.OK:
                             // Tag holds the profile name set in UpdateCommandList, so the mailbox
                             // passed to the cmdlet is the same one shown in the Name column.
-                            currentCommand.Parameters[StringPool.ReadString(35481)].Value = item.Tag;
+                            currentCommand.Parameters[StringPool.ReadString(35481)].CmdletParameterValue = item.Tag;
                             ExecuteCommand(currentCommand);
 
                             // ExecuteCommand runs synchronously and its finally block always

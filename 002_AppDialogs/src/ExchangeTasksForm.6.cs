@@ -56,7 +56,7 @@ namespace App.Dialogs
 
                 string tenantName = connection.TenantDomain;
 
-                global::LordeTro.Shared.Domain.PowerShell.PowerShellExecutor executor = global::LordeTro.Shared.Domain.CustomCommon.PowerShell.PowerShellExecutorUtils.NewExecutor(tenantName);
+                global::LordeTro.Shared.Domain.PowerShell.PowerShellExecutor executor = new global::LordeTro.Shared.Domain.PowerShell.PowerShellExecutor(tenantName);
 
                 StatusCodes.CodeSet12 action;
                 // The dialog offered depends on whether the executor for this tenant has a valid

@@ -45,8 +45,7 @@ namespace App.Dialogs
         }
 
         // The shell session is connected and bound to the interaction bus before the task runs.
-        // When Create returns null, the task still runs without a prepared session.
-        var powerShell = PowerShellExecutor.Create(job.ConnectionString);
+        var powerShell = new PowerShellExecutor(job.ConnectionString);
         if (powerShell != null)
         {
           powerShell.Connect();
@@ -122,7 +121,7 @@ namespace App.Dialogs
         // The cmdlet is sent while the session is still registered, because the next line removes
         // it under the same connection string.
         this.InvokeCmdlet(connection.ConnectionString);
-        PowerShellExecutor.Remove(connection.ConnectionString);
+        LordeTro.ExchangeTasks.PowerShell.RunspaceManager.Remove(connection.ConnectionString);
         connection.IsConnected = false;
         this.taskItems.Clear();
         this.ShowDisconnectedState();
@@ -157,7 +156,7 @@ namespace App.Dialogs
 
     private void InvokeCmdlet(string connectionString)
     {
-      var powerShell = PowerShellExecutor.Create(connectionString);
+      var powerShell = new PowerShellExecutor(connectionString);
       if (powerShell == null)
       {
         return;
@@ -166,8 +165,8 @@ namespace App.Dialogs
       // The command is invoked only on a connected session. The returned objects are not used.
       if (powerShell.IsConnected)
       {
-        var command = CmdletCommand.Create(StringPool.ReadString(1163), "Get-MailboxFolderStatistics", "Get-MailboxFolderStatistics", ExchangeVersions.All);
-        Collection<PSObject> result = powerShell.Invoke(command, false);
+        var command = new CmdletCommand(StringPool.ReadString(1163), "Get-MailboxFolderStatistics", "Get-MailboxFolderStatistics", ExchangeVersions.All);
+        Collection<PSObject> result = powerShell.Execute(command, false);
       }
     }
 

@@ -124,18 +124,18 @@ namespace App.Dialogs
 						{
 							continue;
 						}
-						if (parameterValues.ContainsKey(command.Parameters[pair.Key].Name))
+						if (parameterValues.ContainsKey(command.Parameters[pair.Key].CmdletParameterName))
 						{
-							if (command.Parameters[pair.Key].AllowsCachedValue)
+							if (command.Parameters[pair.Key].CmdletParameterCanApplyToAll)
 							{
-								if (command.Parameters[pair.Key].IsDialogText)
+								if (command.Parameters[pair.Key].CmdletParameterIsDialogText)
 								{
-									command.Parameters[pair.Key].Value =
+									command.Parameters[pair.Key].CmdletParameterValue =
 										ExchangeDialogs.GetDialogText(command, currentPage, pair.Key);
 									continue;
 								}
-								command.Parameters[pair.Key].Value =
-									parameterValues[command.Parameters[pair.Key].Name];
+								command.Parameters[pair.Key].CmdletParameterValue =
+									parameterValues[command.Parameters[pair.Key].CmdletParameterName];
 								continue;
 							}
 						}
@@ -151,8 +151,8 @@ namespace App.Dialogs
 				}
 				if (useCachedValues)
 				{
-					command.SetExchangeVersion(
-						(ExchangeVersions)command.Parameters[StringPool.ReadString(47863)].Value);
+					command.ExchangeVersion =
+						(ExchangeVersions)command.Parameters[StringPool.ReadString(47863)].CmdletParameterValue;
 					ExecuteCommand(command);
 					return;
 				}
@@ -184,7 +184,7 @@ namespace App.Dialogs
 		{
 			// A fresh executor is made on each run, so the Errors read after it belong to this
 			// command only; a null executor leaves the row unrun.
-			executor = PowerShellExecutor.Create(context.Runspace);
+			executor = new PowerShellExecutor(context.Runspace);
 			if (executor == null)
 			{
 				return;

@@ -55,7 +55,7 @@ namespace App.Dialogs
                         // overwrites values under the same name.
                         foreach (KeyValuePair<string, CmdletParameter> parameter in this.command.Parameters)
                         {
-                            parameterValues[parameter.Value.Name] = parameter.Value.Value;
+                            parameterValues[parameter.Value.CmdletParameterName] = parameter.Value.CmdletParameterValue;
                         }
                         break;
                     case StatusCodes.CodeSet02.IterationStarted:

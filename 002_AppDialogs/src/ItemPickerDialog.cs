@@ -35,14 +35,14 @@ namespace App.Dialogs
                     // entry or an index of -1 throws here after the dialog has already returned
                     // OK.
                     string[] items = popUp.cboPasswordComplexityPreset.Tag.ToString().Split(char.Parse(StringPool.ReadString(11240)));
-                    cmdletCommand.Parameters["DomainName"].Value = items[popUp.cboPasswordComplexityPreset.SelectedIndex];
-                    cmdletCommand.Parameters["MinimumPasswordLength"].Value = popUp.nudMinPasswordLength.Value;
+                    cmdletCommand.Parameters["DomainName"].CmdletParameterValue = items[popUp.cboPasswordComplexityPreset.SelectedIndex];
+                    cmdletCommand.Parameters["MinimumPasswordLength"].CmdletParameterValue = popUp.nudMinPasswordLength.Value;
                     // The two optional switches are written only when checked, so an unchecked box
                     // leaves any earlier parameter value untouched rather than setting it false.
                     if (popUp.chkQuickSetOfPasswordsNeverExpire.Checked)
-                        cmdletCommand.Parameters[StringPool.ReadString(91113)].Value = popUp.chkQuickSetOfPasswordsNeverExpire.Checked;
+                        cmdletCommand.Parameters[StringPool.ReadString(91113)].CmdletParameterValue = popUp.chkQuickSetOfPasswordsNeverExpire.Checked;
                     if (popUp.chkCopyrightLegalTrademark.Checked)
-                        cmdletCommand.Parameters[StringPool.ReadString(121855)].Value = popUp.chkCopyrightLegalTrademark.Checked;
+                        cmdletCommand.Parameters[StringPool.ReadString(121855)].CmdletParameterValue = popUp.chkCopyrightLegalTrademark.Checked;
                 }
                 return result;
             }

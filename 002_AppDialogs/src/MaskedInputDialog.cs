@@ -88,7 +88,7 @@ namespace App.Dialogs
                     // unchanged. Blank or whitespace-only input becomes null rather than an empty
                     // string.
                     cmdletCommand.Parameters[Domain.Constants
-                        .AttributeNames.AttributeNameEmailAddress].Value =
+                        .AttributeNames.AttributeNameEmailAddress].CmdletParameterValue =
                         string.IsNullOrWhiteSpace(dialog.txtEmail.Text) ? null : dialog.txtEmail.Text;
                 }
 

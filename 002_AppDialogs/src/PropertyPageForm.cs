@@ -381,7 +381,7 @@ namespace App.Dialogs
 		private void OkButton_Click(object sender, System.EventArgs e)
 		{
 			NotifyResult notifyResult = ValidatePropertySheets(sender, e);
-			if (notifyResult == NotifyResult.Okay)
+			if (notifyResult == NotifyResult.Success)
 			{
 				SingletonHolder95.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
 			}

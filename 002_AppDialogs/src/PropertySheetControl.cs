@@ -175,32 +175,32 @@ namespace App.Dialogs
 			// so its value on the mailbox stays as it was.
 			if (chkImContentConversionTraceEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(2196)].Value = txtProhibitSendReceive.Text;
+				cmd.Parameters[Resources.GetString(2196)].CmdletParameterValue = txtProhibitSendReceive.Text;
 			}
 
 			if (chkImMapiFlags.Checked)
 			{
-				cmd.Parameters[Resources.GetString(12445)].Value = txtQuotaWarning.Text;
+				cmd.Parameters[Resources.GetString(12445)].CmdletParameterValue = txtQuotaWarning.Text;
 			}
 
 			if (chkImLogEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(2215)].Value = txtIssueWarning.Text;
+				cmd.Parameters[Resources.GetString(2215)].CmdletParameterValue = txtIssueWarning.Text;
 			}
 
 			if (chkImGzipLevel.Checked)
 			{
-				cmd.Parameters[Resources.GetString(1)].Value = txtSummary.Text;
+				cmd.Parameters[Resources.GetString(1)].CmdletParameterValue = txtSummary.Text;
 			}
 
 			if (chkImApiLogEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(14737)].Value = txtProhibitSend.Text;
+				cmd.Parameters[Resources.GetString(14737)].CmdletParameterValue = txtProhibitSend.Text;
 			}
 
 			if (chkImApiIisLogCleanupEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(12462)].Value = txtMaxDeletedItemRetention.Text;
+				cmd.Parameters[Resources.GetString(12462)].CmdletParameterValue = txtMaxDeletedItemRetention.Text;
 			}
 
 			// Passing false skips GetPsObject, so the text boxes keep what the user typed instead

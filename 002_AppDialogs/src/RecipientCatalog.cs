@@ -54,13 +54,13 @@ namespace App.Dialogs
                 StringPool.ReadString(1166), ExchangeVersions.Exchange2010);
             var entries = new Dictionary<string, ExchangeObjectFields>();
 
-            executor = PowerShellExecutor.Create(exchangeConnection.SessionInfo);
+            executor = new PowerShellExecutor(exchangeConnection.SessionInfo);
 
             try
             {
-                command.Parameters[StringPool.ReadString(11529)].Value = StringPool.ReadString(11550);
-                command.Parameters[StringPool.ReadString(11243)].Value = StringPool.ReadString(1163);
-                command.Parameters[StringPool.ReadString(11569)].Value = StringPool.ReadString(1113);
+                command.Parameters[StringPool.ReadString(11529)].CmdletParameterValue = StringPool.ReadString(11550);
+                command.Parameters[StringPool.ReadString(11243)].CmdletParameterValue = StringPool.ReadString(1163);
+                command.Parameters[StringPool.ReadString(11569)].CmdletParameterValue = StringPool.ReadString(1113);
                 // Each of the three queries is checked for errors before the next one runs. On the
                 // first error the method returns without merging anything, so Recipients stays
                 // empty.
@@ -72,9 +72,9 @@ namespace App.Dialogs
 
                 command = new CmdletCommand(exchangeConnection.SessionInfo, StringPool.ReadString(11649),
                     StringPool.ReadString(11690), ExchangeVersions.Exchange2010);
-                command.Parameters[StringPool.ReadString(11529)].Value = StringPool.ReadString(11550);
-                command.Parameters[StringPool.ReadString(11243)].Value = StringPool.ReadString(1163);
-                command.Parameters[StringPool.ReadString(11569)].Value = StringPool.ReadString(10856);
+                command.Parameters[StringPool.ReadString(11529)].CmdletParameterValue = StringPool.ReadString(11550);
+                command.Parameters[StringPool.ReadString(11243)].CmdletParameterValue = StringPool.ReadString(1163);
+                command.Parameters[StringPool.ReadString(11569)].CmdletParameterValue = StringPool.ReadString(10856);
                 IEnumerable<PsObj> secondBatch = connection.ExecuteCommand(command, BlobReader.ReadInt32(7832) != 0, null);
                 if (ReportErrors(connection))
                 {
@@ -83,8 +83,8 @@ namespace App.Dialogs
 
                 command = new CmdletCommand(exchangeConnection.SessionInfo, StringPool.ReadString(11713),
                     StringPool.ReadString(11742), ExchangeVersions.Exchange2010);
-                command.Parameters[StringPool.ReadString(11529)].Value = StringPool.ReadString(11550);
-                command.Parameters[StringPool.ReadString(11243)].Value = StringPool.ReadString(1163);
+                command.Parameters[StringPool.ReadString(11529)].CmdletParameterValue = StringPool.ReadString(11550);
+                command.Parameters[StringPool.ReadString(11243)].CmdletParameterValue = StringPool.ReadString(1163);
                 IEnumerable<PsObj> thirdBatch = connection.ExecuteCommand(command, BlobReader.ReadInt32(7844) != 0, null);
                 if (ReportErrors(connection))
                 {
@@ -96,15 +96,15 @@ namespace App.Dialogs
                 // second over first.
                 foreach (PsObj item in firstBatch)
                 {
-                    string key = item.GetPropertyValue(StringPool.ReadString(11761));
-                    entries[key] = new ExchangeObjectFields(item.GetPropertyValue(StringPool.ReadString(1)),
+                    string key = item.GetPropertyAsString(StringPool.ReadString(11761));
+                    entries[key] = new ExchangeObjectFields(item.GetPropertyAsString(StringPool.ReadString(1)),
                         StringPool.ReadString(11770), BlobReader.ReadInt32(7852) != 0);
                     entries[key].LoadFromPsObjectWithVersion(item);
                 }
                 foreach (PsObj item in secondBatch)
                 {
-                    string key = item.GetPropertyValue(StringPool.ReadString(11761));
-                    entries[key] = new ExchangeObjectFields(item.GetPropertyValue(StringPool.ReadString(1)),
+                    string key = item.GetPropertyAsString(StringPool.ReadString(11761));
+                    entries[key] = new ExchangeObjectFields(item.GetPropertyAsString(StringPool.ReadString(1)),
                         StringPool.ReadString(11770), BlobReader.ReadInt32(7856) != 0);
                     entries[key].LoadFromPsObjectWithVersion(item);
                 }
@@ -112,12 +112,12 @@ namespace App.Dialogs
                 {
                     // Rows of the third batch are merged only if the lower-cased property contains
                     // the given text. All other rows are skipped.
-                    if (!item.GetPropertyValue(StringPool.ReadString(11801)).ToLower().Contains(StringPool.ReadString(11820)))
+                    if (!item.GetPropertyAsString(StringPool.ReadString(11801)).ToLower().Contains(StringPool.ReadString(11820)))
                     {
                         continue;
                     }
-                    string key = item.GetPropertyValue(StringPool.ReadString(11761));
-                    entries[key] = new ExchangeObjectFields(item.GetPropertyValue(StringPool.ReadString(1)),
+                    string key = item.GetPropertyAsString(StringPool.ReadString(11761));
+                    entries[key] = new ExchangeObjectFields(item.GetPropertyAsString(StringPool.ReadString(1)),
                         StringPool.ReadString(11770), BlobReader.ReadInt32(7860) != 0);
                     entries[key].LoadFromPsObjectWithVersion(item);
                 }

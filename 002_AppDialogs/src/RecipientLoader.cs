@@ -103,10 +103,10 @@ namespace App.Dialogs
             var connection = (ExchangeConnection) exchangeConnection;
             CmdletCommand command = CmdletCommand.Create(ExchConnectionStr.GetConnStrFromConn(exchangeConnection),
                 StringPool.ReadString(54324), StringPool.ReadString(54324), (ExchangeVersions) BlobReader.ReadInt32(75536));
-            command.Parameters[StringPool.ReadString(10655)].Value = BlobReader.ReadInt32(75540) != 0;
+            command.Parameters[StringPool.ReadString(10655)].CmdletParameterValue = BlobReader.ReadInt32(75540) != 0;
             var fields = new Dictionary<string, ExchangeObjectFields>();
-            command.Parameters[StringPool.ReadString(2042)].Value = StringPool.ReadString(27);
-            executor = PowerShellExecutor.NonPersistentRpsExecutor(ExchConnectionStr.GetConnStrFromConn(exchangeConnection));
+            command.Parameters[StringPool.ReadString(2042)].CmdletParameterValue = StringPool.ReadString(27);
+            executor = new PowerShellExecutor(ExchConnectionStr.GetConnStrFromConn(exchangeConnection));
             RunScript(exchangeConnection.SessionName, exchangeConnection.StartupScript);
             userInteraction.ShowProgress(string.Format(Resources.LoadingRecipients, new object[BlobReader.ReadInt32(75544)]),
                 string.Empty, string.Empty, BlobReader.ReadInt32(75548) != 0, BlobReader.ReadInt32(75552),
@@ -139,8 +139,8 @@ namespace App.Dialogs
                 {
                     // A duplicate key makes Add throw. The catch below then aborts the whole load,
                     // and Recipients stays empty even if earlier results were fine.
-                    var key = result.GetString(StringPool.ReadString(120335));
-                    fields.Add(key, new ExchangeObjectFields(result.GetString(StringPool.ReadString(120352)),
+                    var key = result.GetPropertyAsString(StringPool.ReadString(120335));
+                    fields.Add(key, new ExchangeObjectFields(result.GetPropertyAsString(StringPool.ReadString(120352)),
                         StringPool.ReadString(11770), BlobReader.ReadInt32(75572) != 0));
                     fields[key].LoadFromPsObject(result);
                 }

@@ -193,8 +193,8 @@ namespace App.Dialogs
 					if (result != null)
 					{
 						ListViewItem item = new ListViewItem();
-						item.Text = result.Name;
-						item.Tag = result.Identity;
+						item.Text = result.ExObjectName;
+						item.Tag = result.ExObjectIdentity;
 						ListViewItem istvi = _lvUpnSuffixes.Items.Add(item);
 					}
 				}
@@ -228,7 +228,7 @@ namespace App.Dialogs
 			_isDirty = false;
 			CmdletCommand cmd = CmdletCommand.Create(_exchangeObject.Identity, "Update-MsolUserPrincipalName", "Update-MsolUserPrincipalName", _exchangeObject.ExecutingUser);
 			// With one item or none, an empty array is sent as the value.
-			cmd.Parameters.Add("UserPrincipalName").Value = _lvUpnSuffixes.Items.Count > 1 ? GetNewUpns() : new string[0];
+			cmd.Parameters.Add("UserPrincipalName").CmdletParameterValue = _lvUpnSuffixes.Items.Count > 1 ? GetNewUpns() : new string[0];
 			ExecuteCommand(cmd);
 			if (commandSource.GetErrors(null) != null)
 			{
@@ -281,7 +281,7 @@ namespace App.Dialogs
 				if (commandSource != null)
 				{
 					// A value of -1 shows an indeterminate progress display while the cmdlet runs.
-					userInteraction.SetProgress(command.Title, command.Description, command.StatusText, false, -1, 0, true);
+					userInteraction.SetProgress(command.Name, command.CommandText, command.CommandText, false, -1, 0, true);
 					IEnumerable<PsObj> result = commandSource.Invoke(command, false, null);
 					ShowErrors();
 				}
@@ -311,7 +311,7 @@ namespace App.Dialogs
 				{
 					if (result != null)
 					{
-						ListViewExtensions.AddItem(_lvUpnSuffixes.Items, result.DisplayName, result.Identity, -1);
+						ListViewExtensions.AddItem(_lvUpnSuffixes.Items, result.DisplayName, result.ExObjectIdentity, -1);
 					}
 				}
 				if (_lvUpnSuffixes.Items.Count > 1)

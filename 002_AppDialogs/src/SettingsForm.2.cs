@@ -32,12 +32,12 @@ namespace App.Dialogs
                 var result = frm.ShowDialog(owner);
                 if (result == DialogResult.OK)
                 {
-                    command.Parameters[StringPool.ReadString(38097)].Value = frm.GetSelection();
+                    command.Parameters[StringPool.ReadString(38097)].CmdletParameterValue = frm.GetSelection();
 
                     // An empty profile leaves that parameter at whatever value it already had
                     // rather than clearing it.
                     if (!string.IsNullOrEmpty(frm.comboBoxProfile.Text))
-                        command.Parameters[StringPool.ReadString(38128)].Value = frm.comboBoxProfile.Text;
+                        command.Parameters[StringPool.ReadString(38128)].CmdletParameterValue = frm.comboBoxProfile.Text;
 
                     // The radio buttons are tested in a fixed order and the first checked one
                     // wins, so reordering this chain changes the result if more than one is ever
@@ -117,10 +117,10 @@ namespace App.Dialogs
                     // written.
                     if (selected != null)
                     {
-                        command.Parameters[StringPool.ReadString(38141)].Value = value;
+                        command.Parameters[StringPool.ReadString(38141)].CmdletParameterValue = value;
                         // The description combines the dialog's title text with the chosen radio
                         // button's caption.
-                        command.Parameters[StringPool.ReadString(38178)].Value = string.Format(StringPool.ReadString(38199), frm.labelTitle.Text, selected.Text);
+                        command.Parameters[StringPool.ReadString(38178)].CmdletParameterValue = string.Format(StringPool.ReadString(38199), frm.labelTitle.Text, selected.Text);
                     }
                 }
                 return result;

@@ -73,7 +73,7 @@ namespace App.Dialogs
             // The data source comes from the connection, so the cache cleared on each reload
             // belongs to that connection.
             _mailboxDataSource = connection.ObjectBuffer;
-            executor = PowerShellExecutor.GetPowerShellExecutor(connection.ConnectionUri);
+            executor = new PowerShellExecutor(connection.ConnectionUri);
             _listViewData.Items.Clear();
             ExchangeHelpers.ClearComboBox(_comboBoxFilterItems);
             ExchangeHelpers.ClearComboBox(_comboBoxPredefinedQuery);
@@ -123,10 +123,10 @@ namespace App.Dialogs
         {
             // Any recorded status from the previous execution counts as a failure. An error is
             // shown and no items are added.
-            if (executor.PreviousPowerShellExecutionStatus != null)
+            if (executor.Errors != null)
             {
                 string message = "";
-                foreach (object status in executor.PreviousPowerShellExecutionStatus)
+                foreach (object status in executor.Errors)
                 {
                     message = message + status + Environment.NewLine;
                 }
@@ -167,7 +167,7 @@ namespace App.Dialogs
             try
             {
                 isRunningCmdlet = true;
-                userInteraction.UpdateStatus(command.Name, command.Description, command.CommandText, true, 0, 0, false);
+                userInteraction.UpdateStatus(command.Name, command.CommandText, command.CommandText, true, 0, 0, false);
                 Collection<PSObject> results = executor.Execute(command, false);
                 UpdateUserInterfaceWithOutputOfCmdlet(results);
                 // This runs after the items have been added, so the label shows the total
@@ -287,8 +287,8 @@ namespace App.Dialogs
                 {
                     currentCommand = CreateCommandFromFilterSelection();
                     string identity = GetIdentity(item);
-                    currentCommand.Parameters["Display Name"].Value = identity;
-                    currentCommand.Parameters[""].Value = item.Name;
+                    currentCommand.Parameters["Display Name"].CmdletParameterValue = identity;
+                    currentCommand.Parameters[""].CmdletParameterValue = item.Name;
                     RunCmdlet(currentCommand);
                     // RunCmdlet is synchronous and clears isRunningCmdlet in its finally block
                     // before it returns, so this loop pumps messages only while the flag is still
@@ -337,8 +337,8 @@ namespace App.Dialogs
                     case DialogResult.OK:
                         // Only OK runs the cmdlet for this item. Abort stops the whole loop. Any
                         // other dialog result skips this item and moves on to the next one.
-                        currentCommand.Parameters["Display Name"].Value = identity;
-                        currentCommand.Parameters[""].Value = item.Name;
+                        currentCommand.Parameters["Display Name"].CmdletParameterValue = identity;
+                        currentCommand.Parameters[""].CmdletParameterValue = item.Name;
                         RunCmdlet(currentCommand);
                         while (isRunningCmdlet)
                         {
@@ -393,7 +393,7 @@ namespace App.Dialogs
             currentCommand = new CmdletCommand(string.Empty, "", "", ExchangeVersions.Exchange2010);
             if (!string.IsNullOrEmpty(_comboBoxPredefinedQuery.Text))
             {
-                currentCommand.Filter = "".Replace("", _comboBoxPredefinedQuery.Text);
+                currentCommand.Parameters["Filter"].CmdletParameterValue = "".Replace("", _comboBoxPredefinedQuery.Text);
             }
             RunCmdlet(currentCommand);
             Enabled = true;
@@ -407,7 +407,7 @@ namespace App.Dialogs
             currentCommand = new CmdletCommand(string.Empty, "", "", ExchangeVersions.Exchange2010);
             if (!string.IsNullOrEmpty(_comboBoxPredefinedQuery.Text))
             {
-                currentCommand.Filter = "".Replace("", _comboBoxPredefinedQuery.Text);
+                currentCommand.Parameters["Filter"].CmdletParameterValue = "".Replace("", _comboBoxPredefinedQuery.Text);
             }
             RunCmdlet(currentCommand);
             Enabled = true;
