@@ -101,7 +101,7 @@ namespace App.Dialogs
 					// initialize connection settings from original dialog
 					dlg.executor = new PowerShellExecutor(origin);
 
-					ExchangeHelpers.PopulateComboBoxFromPowerShell(dlg.authComboBox, dlg.executor.Office365Environment, origin);
+					ExchangeHelpers.PopulateComboBoxFromPowerShell(dlg.authComboBox, dlg.executor.IsExchangeOnline, origin);
 					ExchangeHelpers.FillComboBox(dlg.listComboBox,
 						ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(42312), StringPool.ReadString(42312), null, origin), null);
 

@@ -30,7 +30,7 @@ namespace App.Dialogs
             }
             // The value is loaded before disabling, so an Office 365 session still shows the
             // stored state read-only.
-            if (powerShellExecutor.IsSessionConnectedToO365())
+            if (powerShellExecutor.IsExchangeOnline)
             {
                 firstParameterCheckBox.Enabled = false;
             }
@@ -125,7 +125,7 @@ namespace App.Dialogs
             }
             // The path field is disabled for Office 365 after any stored value has been placed in
             // it.
-            if (powerShellExecutor.IsSessionConnectedToO365())
+            if (powerShellExecutor.IsExchangeOnline)
             {
                 commandPathBox.Enabled = false;
             }

@@ -175,7 +175,7 @@ namespace App.Dialogs
         }
 
         /// <summary>
-        /// The executor is built only to check IsOnline. An online connection gets the command
+        /// The executor is built only to check IsExchangeOnline. An online connection gets the command
         /// dialog and an offline one gets the simpler value prompt, but both feed AddEntry the same
         /// way.
         /// </summary>
@@ -183,7 +183,7 @@ namespace App.Dialogs
         {
             string result;
             LordeTro.Shared.Domain.PowerShell.PowerShellExecutor executor = new LordeTro.Shared.Domain.PowerShell.PowerShellExecutor(connectionName);
-            if (executor.IsOnline)
+            if (executor.IsExchangeOnline)
             {
                 result = CmdletForm.ShowCommandDialog(null, connectionName, tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), userInteraction);
             }
@@ -202,7 +202,7 @@ namespace App.Dialogs
         {
             string result;
             LordeTro.Shared.Domain.PowerShell.PowerShellExecutor executor = new LordeTro.Shared.Domain.PowerShell.PowerShellExecutor(connectionName);
-            if (executor.IsOnline)
+            if (executor.IsExchangeOnline)
             {
                 result = ExchangeTaskDialog5.Prompt(null, connectionName, tasksHost);
             }

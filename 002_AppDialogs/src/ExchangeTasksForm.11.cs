@@ -218,7 +218,7 @@ namespace App.Dialogs
                         // that return null are dropped.
                         ExchangeObjectFields item =
                             connection.Operations.GetObjectFields(
-                            executor.IsCloud ? identity.GetLastPart('/') : identity);
+                            executor.IsExchangeOnline ? identity.GetLastPart('/') : identity);
                         if (item != null)
                         {
                             items.Add(item);

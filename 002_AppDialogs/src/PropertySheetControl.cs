@@ -242,7 +242,7 @@ namespace App.Dialogs
 			{
 				if (commandSource != null)
 				{
-					userInteraction.ShowProgress(cmdlet.Name, cmdlet.Description, cmdlet.CommandText, true, 0, 100, true);
+					userInteraction.ShowProgress(cmdlet.Name, cmdlet.CommandText, cmdlet.CommandText, true, 0, 100, true);
 					// When commandSource is null no command runs, yet true is returned.
 					var psObjects = commandSource.GetCmdletByRef(cmdlet, false, null);
 					if (output)

@@ -101,7 +101,7 @@ namespace App.Dialogs
             IsEnabled = BlobReader.ReadInt32(75532) != 0;
             Recipients = new List<RecipientWrapper>();
             var connection = (ExchangeConnection) exchangeConnection;
-            CmdletCommand command = CmdletCommand.Create(ExchConnectionStr.GetConnStrFromConn(exchangeConnection),
+            CmdletCommand command = new CmdletCommand(ExchConnectionStr.GetConnStrFromConn(exchangeConnection),
                 StringPool.ReadString(54324), StringPool.ReadString(54324), (ExchangeVersions) BlobReader.ReadInt32(75536));
             command.Parameters[StringPool.ReadString(10655)].CmdletParameterValue = BlobReader.ReadInt32(75540) != 0;
             var fields = new Dictionary<string, ExchangeObjectFields>();
@@ -114,7 +114,7 @@ namespace App.Dialogs
 
             // Script failures in RunScript do not stop this method. This runspace check is the
             // guard, and it leaves Recipients empty after the progress display has started.
-            if (!executor.RemoteRunSpace.IsActive)
+            if (!executor.IsConnected)
                 return;
 
             try

@@ -226,7 +226,7 @@ namespace App.Dialogs
 			// The flag is cleared before the command runs, so the page counts as clean even if the
 			// command then fails.
 			_isDirty = false;
-			CmdletCommand cmd = CmdletCommand.Create(_exchangeObject.Identity, "Update-MsolUserPrincipalName", "Update-MsolUserPrincipalName", _exchangeObject.ExecutingUser);
+			CmdletCommand cmd = new CmdletCommand(_exchangeObject.Identity, "Update-MsolUserPrincipalName", "Update-MsolUserPrincipalName", _exchangeObject.ExecutingUser);
 			// With one item or none, an empty array is sent as the value.
 			cmd.Parameters.Add("UserPrincipalName").CmdletParameterValue = _lvUpnSuffixes.Items.Count > 1 ? GetNewUpns() : new string[0];
 			ExecuteCommand(cmd);

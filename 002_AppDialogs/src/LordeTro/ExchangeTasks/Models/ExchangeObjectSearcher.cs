@@ -1,9 +1,12 @@
-namespace LordeTro.Shared.Domain.Models.ObjectSearchers
+namespace LordeTro.ExchangeTasks.Models
 {
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
+	using LordeTro.Shared.Domain;
 	using LordeTro.Shared.Domain.Interfaces;
+	using LordeTro.Shared.Domain.Models;
+	using LordeTro.Shared.Domain.Models.ObjectSearchers;
 	using LordeTro.Shared.Domain.PowerShell;
 
 	/// <summary>
