@@ -121,7 +121,7 @@ namespace LordeTro.Shared.Domain.PowerShell
 				{
 					output = Execute(command, checkConnection);
 				}
-				catch (InvalidOperationException exception)
+				catch (Exception exception)
 				{
 					Errors = new Collection<object> { exception.Message };
 				}

@@ -195,7 +195,7 @@ namespace App.Dialogs
             enableCalendarButton.Enabled = false;
             // If the last command did not complete, the method returns false but keeps the
             // connection, executor and data source already assigned above.
-            if (!executor.CheckLastCommandCompleted())
+            if (executor.HasErrors)
             {
                 return false;
             }
