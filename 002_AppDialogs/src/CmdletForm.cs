@@ -99,9 +99,9 @@ namespace App.Dialogs
 					}
 
 					// initialize connection settings from original dialog
-					dlg.executor = PowerShellExecutor.GetInstance(origin);
+					dlg.executor = new PowerShellExecutor(origin);
 
-					ExchangeHelpers.PopulateComboBoxFromPowerShell(dlg.authComboBox, dlg.executor.Office365Environment, origin);
+					ExchangeHelpers.PopulateComboBoxFromPowerShell(dlg.authComboBox, dlg.executor.IsExchangeOnline, origin);
 					ExchangeHelpers.FillComboBox(dlg.listComboBox,
 						ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(42312), StringPool.ReadString(42312), null, origin), null);
 
@@ -242,11 +242,11 @@ namespace App.Dialogs
 		/// </summary>
 		private void DisplayOutput(ICollection<PSObject> result)
 		{
-			if (this.executor.PathMatchers != null)
+			if (this.executor.Errors != null)
 			{
 				string value = "";
 
-				foreach (object path in this.executor.PathMatchers)
+				foreach (object path in this.executor.Errors)
 				{
 					// Each entry ends with a newline, so the text also ends with one, e.g. two
 					// entries give "a\nb\n".
