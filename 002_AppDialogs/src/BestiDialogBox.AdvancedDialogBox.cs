@@ -138,7 +138,7 @@ namespace App.Dialogs
             //
             // firstErrorPictureBox
             //
-            this.firstErrorPictureBox.Image = Resources.ErrorImage;
+            this.firstErrorPictureBox.Image = UiResources.ErrorImage;
             this.firstErrorPictureBox.Location = new Point(BlobReader.ReadInt32(59488), BlobReader.ReadInt32(59492));
             this.firstErrorPictureBox.Name = StringPool.ReadString(83494);
             this.firstErrorPictureBox.Size = new Size(BlobReader.ReadInt32(59496), BlobReader.ReadInt32(59500));
@@ -150,7 +150,7 @@ namespace App.Dialogs
             //
             // secondErrorPictureBox
             //
-            this.secondErrorPictureBox.Image = Resources.ErrorImage;
+            this.secondErrorPictureBox.Image = UiResources.ErrorImage;
             this.secondErrorPictureBox.Location = new Point(BlobReader.ReadInt32(59520), BlobReader.ReadInt32(59524));
             this.secondErrorPictureBox.Name = StringPool.ReadString(83529);
             this.secondErrorPictureBox.Size = new Size(BlobReader.ReadInt32(59528), BlobReader.ReadInt32(59532));

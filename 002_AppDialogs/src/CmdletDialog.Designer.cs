@@ -96,7 +96,7 @@ namespace App.Dialogs
                 }
 
                 userInteraction.AddSolutionEvent(null,
-                    string.Format(Resources.Resources.MigrationForm_AddBatchesToUI_RECEIVED_ERRORS_FROM_SERVER, rr),
+                    string.Format(UiResources.MigrationForm_AddBatchesToUI_RECEIVED_ERRORS_FROM_SERVER, rr),
                     EventSeverity.Warning, true);
 
                 isRunningCmdlet = false;
@@ -123,14 +123,14 @@ namespace App.Dialogs
 
                 _currentBatchesListView.Items.Add(l);
 
-                _labelLegend.Text = string.Format(Resources.Resources.MigrationForm_AddBatchesToUI_ITEMS_COUNT,
+                _labelLegend.Text = string.Format(UiResources.MigrationForm_AddBatchesToUI_ITEMS_COUNT,
                     _currentBatchesListView.Items.Count);
             }
         }
 
         private void AddReceivedBatchesToUserInterface(ICollection<PSObject> migrationBatches)
         {
-            _labelLegend.Text = string.Format(Resources.Resources.MigrationForm_AddBatchesToUI_ITEMS_COUNT,
+            _labelLegend.Text = string.Format(UiResources.MigrationForm_AddBatchesToUI_ITEMS_COUNT,
                 _currentBatchesListView.Items.Count);
         }
 
@@ -148,7 +148,7 @@ namespace App.Dialogs
             {
                 isRunningCmdlet = false;
 
-                userInteraction.AddSolutionEvent(Resources.Resources.MigrationForm_GetAllMigrationBatches_ERROR_OCCURRED_UPON_SERVER_COMMUNICATION,
+                userInteraction.AddSolutionEvent(UiResources.MigrationForm_GetAllMigrationBatches_ERROR_OCCURRED_UPON_SERVER_COMMUNICATION,
                     exc, EventSeverity.Error);
             }
             finally
@@ -163,7 +163,7 @@ namespace App.Dialogs
             _buttonStartBatches.Enabled = false;
             groupBoxMigrationBatches.Enabled = false;
 
-            _labelBusy.Text = Resources.Resources.MigrationForm_OnClickAllLicensed_LOADING_DATA;
+            _labelBusy.Text = UiResources.MigrationForm_OnClickAllLicensed_LOADING_DATA;
             _labelBusy.Visible = true;
             _labelBusy.Refresh();
 
@@ -171,7 +171,7 @@ namespace App.Dialogs
             currentCommand = CmdletCommand.Create(string.Empty, Strings.Constants.GET_MIGRATION_BATCH,
                 Strings.Constants.GET_MIGRATION_BATCH, ExchangeVersions.Office365);
 
-            if (Equals(_comboBox.Text, Resources.Resources.MigrationForm_dataGridView_CurrentCellChanged_COMBO_ANY_STATE) == false)
+            if (Equals(_comboBox.Text, UiResources.MigrationForm_dataGridView_CurrentCellChanged_COMBO_ANY_STATE) == false)
             {
                 currentCommand.AddParameter("Status", _comboBox.Text);
             }
@@ -217,7 +217,7 @@ namespace App.Dialogs
 
         private void OnButtonStartBatchesClick(object sender, EventArgs e)
         {
-            string progressText = Resources.Resources.MigrationForm_STARTING_BATCHES;
+            string progressText = UiResources.MigrationForm_STARTING_BATCHES;
             string cmdletName = Strings.Constants.START_MIGRATION_BATCH;
 
             RunCommandOnSelected(progressText, cmdletName, e);
@@ -225,7 +225,7 @@ namespace App.Dialogs
 
         private void OnButtonStopBatchesClick(object sender, EventArgs e)
         {
-            string progressText = Resources.Resources.MigrationForm_STOPPING_BATCHES;
+            string progressText = UiResources.MigrationForm_STOPPING_BATCHES;
             string cmdletName = Strings.Constants.STOP_MIGRATION_BATCH;
 
             RunCommandOnSelected(progressText, cmdletName, e);
@@ -233,7 +233,7 @@ namespace App.Dialogs
 
         private void OnButtonCompleteBatchesClick(object sender, EventArgs e)
         {
-            string progressText = Resources.Resources.MigrationForm_COMPLETING_BATCHES;
+            string progressText = UiResources.MigrationForm_COMPLETING_BATCHES;
             string cmdletName = Strings.Constants.COMPLETE_MIGRATION_BATCH;
 
             RunCommandOnSelected(progressText, cmdletName, e);
@@ -431,7 +431,7 @@ namespace App.Dialogs
             // 
             this._buttonStartBatches.Enabled = false;
             this._buttonStartBatches.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._buttonStartBatches.Image = Resources.Resources.StartBatchesImage;
+            this._buttonStartBatches.Image = UiResources.StartBatchesImage;
             this._buttonStartBatches.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this._buttonStartBatches.Location = new System.Drawing.Point(288, 292);
             this._buttonStartBatches.Name = "_buttonStartBatches";

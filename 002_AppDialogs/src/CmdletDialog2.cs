@@ -51,7 +51,7 @@ namespace App.Dialogs
 
 		private CmdletDialog2(IUserInteraction ui)
 		{
-			base.Icon = Resources.GetIcon();
+			base.Icon = UiResources.ApplicationIcon;
 			InitializeComponent();
 
 			this.userInteraction = ui;
@@ -75,7 +75,7 @@ namespace App.Dialogs
 
 				editor.executor = powerShell;
 				
-				editor.grpSubscription.Text = string.Format(Properties.Resources.WhichSubscriptionDoYouWantToModify, subscriptionName);
+				editor.grpSubscription.Text = string.Format(UiResources.WhichSubscriptionDoYouWantToModify, subscriptionName);
 				editor.cmdletName = cmdletName;
 
 				return editor.ShowDialog(owner);
@@ -94,7 +94,7 @@ namespace App.Dialogs
 					msg = msg + obj + Environment.NewLine;
 				}
 
-				userInteraction.LogEvent(null, string.Format(Properties.Resources.SubscriptionSelectedWithValue, msg), EventSeverity.Trace, false);
+				userInteraction.LogEvent(null, string.Format(UiResources.SubscriptionSelectedWithValue, msg), EventSeverity.Trace, false);
 				isRunningCmdlet = false;
 				return;
 			}
@@ -142,7 +142,7 @@ namespace App.Dialogs
 			// The group stays disabled while the command runs so Refresh cannot be clicked again
 			// in the middle of a run.
 			grpSubscription.Enabled = false;
-			lblStatus.Text = Properties.Resources.LoadingPleaseWait;
+			lblStatus.Text = UiResources.LoadingPleaseWait;
 			lblStatus.Visible = true;
 			// Refresh paints the busy note at once, before the command runs on this thread.
 			lblStatus.Refresh();

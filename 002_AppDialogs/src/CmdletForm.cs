@@ -258,14 +258,14 @@ namespace App.Dialogs
 				this.closeButton.Enabled = true;
 				DialogHandler.CloseForm(this, DialogResult.OK);
 
-				bool retVal = this.userInteraction.AskQuestion(null, Resources.strDebugMode_35 + value, EventSeverity.Question, false);
+				bool retVal = this.userInteraction.AskQuestion(null, UiResources.strDebugMode_35 + value, EventSeverity.Question, false);
 				return;
 			}
 
 			this.errorLabel.Visible = false;
 			DialogHandler.CloseForm(this, DialogResult.OK);
 
-			bool v = this.userInteraction.AskQuestion(null, Resources.strInfoForLog_864, EventSeverity.Question, false);
+			bool v = this.userInteraction.AskQuestion(null, UiResources.strInfoForLog_864, EventSeverity.Question, false);
 		}
 	}
 }

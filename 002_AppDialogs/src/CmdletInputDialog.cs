@@ -11,7 +11,7 @@ using LordeTro.ExchangeTasks.PowerShell.Commands.OnlineCmdlets;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
-using LordeTro.Shared.Infrastructure.Properties;
+
 
 namespace App.Dialogs
 {
@@ -42,7 +42,7 @@ namespace App.Dialogs
 
         private CmdletInputDialog(IUserInteraction ui)
         {
-            this.Icon = Resources.EX_BulkMailbox;
+            this.Icon = UiResources.EX_BulkMailbox;
             this.InitializeComponent();
 
             this._userInteraction = ui;
@@ -99,7 +99,7 @@ namespace App.Dialogs
             this.cmdBrowse.Name = "cmdBrowse";
             this.cmdBrowse.Size = new Size(80, 26);
             this.cmdBrowse.TabIndex = 4;
-            this.cmdBrowse.Text = Resources.Action_BrowseMenu;
+            this.cmdBrowse.Text = UiResources.Action_BrowseMenu;
             this.cmdBrowse.UseVisualStyleBackColor = true;
             this.cmdBrowse.Click += this.cmdBrowse_Click;
             // 
@@ -111,7 +111,7 @@ namespace App.Dialogs
             this.cmdCancel.Name = "cmdCancel";
             this.cmdCancel.Size = new Size(80, 26);
             this.cmdCancel.TabIndex = 6;
-            this.cmdCancel.Text = Resources.Action_Cancel;
+            this.cmdCancel.Text = UiResources.Action_Cancel;
             this.cmdCancel.UseVisualStyleBackColor = true;
             // 
             // cmdGo
@@ -122,7 +122,7 @@ namespace App.Dialogs
             this.cmdGo.Name = "cmdGo";
             this.cmdGo.Size = new Size(80, 26);
             this.cmdGo.TabIndex = 5;
-            this.cmdGo.Text = Resources.Action_Go;
+            this.cmdGo.Text = UiResources.Action_Go;
             this.cmdGo.UseVisualStyleBackColor = true;
             this.cmdGo.Click += this.onGo;
             // 
@@ -262,7 +262,7 @@ namespace App.Dialogs
             this.Name = "CmdletInputDialog";
             this.SizeGripStyle = SizeGripStyle.Hide;
             this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = Resources.EnableExchangeOnlineMailboxes_Title;
+            this.Text = UiResources.EnableExchangeOnlineMailboxes_Title;
             this.HelpButtonClicked += this.CmdletInputDialog_HelpButtonClicked;
             this.grp_Mailboxes.ResumeLayout(false);
             this.grp_Mailboxes.PerformLayout();
@@ -311,7 +311,7 @@ namespace App.Dialogs
                         if (dialog._psExecutor.IsConnected)
                         {
                             ExchangeTasksForm2.IsRunning = dialog.chkAllowOverwrite.Checked;
-                            cmdletCommand.Parameters[Resources.CSVDataNames_NewMailboxAlias].Value = exchangeObject.GetObservationValueOrDefault(Resources.CSVDataNames_NewMailboxAlias);
+                            cmdletCommand.Parameters[UiResources.CSVDataNames_NewMailboxAlias].Value = exchangeObject.GetObservationValueOrDefault(UiResources.CSVDataNames_NewMailboxAlias);
                             cmdletCommand.Parameters["Password"].Value = dialog.txtPassword.Text;
                             cmdletCommand.Parameters["ConvertToShared"].Value = dialog.chkConvertToSharedMailbox.Checked;
                             cmdletCommand.Parameters["AlwaysOverwrite"].Value = dialog.chk_AlwaysOverwriteProperties.Checked;
@@ -320,7 +320,7 @@ namespace App.Dialogs
                     else
                     {
                         ExchangeTasksForm2.IsRunning = dialog.chkAllowOverwrite.Checked;
-                        cmdletCommand.Parameters[Resources.CSVDataColumn_AssociatedLicense].Value = exchangeObject.GetObservationValueOrDefault(Resources.CSVDataColumn_AssociatedLicense);
+                        cmdletCommand.Parameters[UiResources.CSVDataColumn_AssociatedLicense].Value = exchangeObject.GetObservationValueOrDefault(UiResources.CSVDataColumn_AssociatedLicense);
                         cmdletCommand.Parameters["Password"].Value = dialog.txtPassword.Text;
                         cmdletCommand.Parameters["ConvertToShared"].Value = dialog.chkConvertToSharedMailbox.Checked;
                         cmdletCommand.Parameters["AlwaysOverwrite"].Value = dialog.chk_AlwaysOverwriteProperties.Checked;
@@ -354,13 +354,13 @@ namespace App.Dialogs
         {
             // Only the alias and license attribute names are recognised; any other name, or a
             // missing value, gives an empty string, never null.
-            if (string.Equals(attributeName, Resources.CSVDataNames_NewMailboxAlias))
+            if (string.Equals(attributeName, UiResources.CSVDataNames_NewMailboxAlias))
             {
-                return exchangeObject.GetObservationValueOrDefault(Resources.CSVDataNames_NewMailboxAlias) ?? string.Empty;
+                return exchangeObject.GetObservationValueOrDefault(UiResources.CSVDataNames_NewMailboxAlias) ?? string.Empty;
             }
-            if (string.Equals(attributeName, Resources.CSVDataColumn_AssociatedLicense))
+            if (string.Equals(attributeName, UiResources.CSVDataColumn_AssociatedLicense))
             {
-                return exchangeObject.GetObservationValueOrDefault(Resources.CSVDataColumn_AssociatedLicense) ?? string.Empty;
+                return exchangeObject.GetObservationValueOrDefault(UiResources.CSVDataColumn_AssociatedLicense) ?? string.Empty;
             }
             return string.Empty;
         }
@@ -376,7 +376,7 @@ namespace App.Dialogs
             catch (ApplicationException ex)
             {
                 LogManager.Logger.Error(ex, "ExchangeOnlineConnection");
-                UIServices.ShowMessage(this._userInteraction, null, string.Format(CultureInfo.CurrentCulture, "{0}", Resources.ExchangeOnline_ConnectionFailed), EventSeverity.Error, true);
+                UIServices.ShowMessage(this._userInteraction, null, string.Format(CultureInfo.CurrentCulture, "{0}", UiResources.ExchangeOnline_ConnectionFailed), EventSeverity.Error, true);
             }
             catch (SystemException ex)
             {
@@ -398,7 +398,7 @@ namespace App.Dialogs
                 this.DialogResult = DialogResult.OK;
                 return;
             }
-            UIServices.ShowMessage(this._userInteraction, null, Resources.Validation_PasswordsDoNotMatch, EventSeverity.Information, true);
+            UIServices.ShowMessage(this._userInteraction, null, UiResources.Validation_PasswordsDoNotMatch, EventSeverity.Information, true);
             // Setting None cancels the close that cmdGo's DialogResult would otherwise start, so
             // the user can fix the entries.
             this.DialogResult = DialogResult.None;
@@ -444,7 +444,7 @@ namespace App.Dialogs
 
         private void CmdletInputDialog_HelpButtonClicked(object sender, CancelEventArgs e)
         {
-            string topic = Resources.EnableExchangeOnlineMailboxes_Title;
+            string topic = UiResources.EnableExchangeOnlineMailboxes_Title;
             ExchangeHelpers.ShowHelpTopic(topic);
         }
 

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.ExchangeTasks.Properties;
+
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.Interfaces;
 using LordeTro.Shared.Domain.Models.ObjectSearchers;
@@ -55,14 +55,14 @@ namespace App.Dialogs
         /// </summary>
         private CmdletParameterForm(IUserInteraction userInteraction)
         {
-            Icon = Resources.ApplicationIcon;
+            Icon = UiResources.ApplicationIcon;
 
             // Initialize components created by VS designer
             InitializeComponent();
 
             _userInteraction = userInteraction;
 
-            Text = Resources.CmdletParameterFormTitle;
+            Text = UiResources.CmdletParameterFormTitle;
         }
 
         #region UI Methods
@@ -195,7 +195,7 @@ namespace App.Dialogs
                 return;
             }
 
-            _userInteraction.ShowMessage(null, Resources.MissingRequiredInput, EventSeverity.Warning, false);
+            _userInteraction.ShowMessage(null, UiResources.MissingRequiredInput, EventSeverity.Warning, false);
             // Resetting to None cancels the close that the button's own DialogResult would cause,
             // so the dialog stays open for correction.
             DialogResult = DialogResult.None;
@@ -544,7 +544,7 @@ namespace App.Dialogs
             // 
             // picAccountError
             // 
-            picAccountError.Image = Resources.ErrorImage;
+            picAccountError.Image = UiResources.ErrorImage;
             picAccountError.Location = new Point(302, 44);
             picAccountError.Name = "picAccountError";
             picAccountError.Size = new Size(16, 16);
@@ -556,7 +556,7 @@ namespace App.Dialogs
             // 
             // picDatabaseError
             // 
-            picDatabaseError.Image = Resources.ErrorImage;
+            picDatabaseError.Image = UiResources.ErrorImage;
             picDatabaseError.Location = new Point(302, 150);
             picDatabaseError.Name = "picDatabaseError";
             picDatabaseError.Size = new Size(16, 16);

@@ -118,7 +118,7 @@ namespace App.Dialogs
                         cmdType.Parameters[StringPool.ReadString(14586)].Value = frm.mainParameterCheckBox.Checked;
                         cmdType.Parameters[StringPool.ReadString(14187)].Value = frm.firstParameterCheckBox.Checked;
                         cmdType.Parameters[StringPool.ReadString(14465)].Value =
-                            string.Concat(frm.commandPathBox.Text, Resources.PathSuffix);
+                            string.Concat(frm.commandPathBox.Text, UiResources.PathSuffix);
                     }
 
                     // The three limits below are written only while the main switch is off. With
@@ -177,14 +177,14 @@ namespace App.Dialogs
                         {
                             // Only the three known unit texts are handled. Any other combo text
                             // writes nothing, even when a value is present.
-                            if (frm.firstParameterCombo.Text == Resources.UnitSmall)
+                            if (frm.firstParameterCombo.Text == UiResources.UnitSmall)
                             {
                                 // For the small unit, the text is passed through exactly as typed,
                                 // with no parsing.
                                 cmdType.Parameters[StringPool.ReadString(14303)].Value =
                                     frm.firstParameterValueBox.Text;
                             }
-                            else if (frm.firstParameterCombo.Text == Resources.UnitMedium)
+                            else if (frm.firstParameterCombo.Text == UiResources.UnitMedium)
                             {
                                 // If parsing fails, numericValue becomes 0, so unreadable input
                                 // writes "0" rather than being skipped. The product is unchecked
@@ -195,7 +195,7 @@ namespace App.Dialogs
                                 numericValue *= BlobReader.ReadInt32(57012);
                                 cmdType.Parameters[StringPool.ReadString(14303)].Value = numericValue.ToString();
                             }
-                            else if (frm.firstParameterCombo.Text == Resources.UnitLarge)
+                            else if (frm.firstParameterCombo.Text == UiResources.UnitLarge)
                             {
                                 // Same conversion as for the medium unit, but with its own
                                 // multiplier, so the same caveats apply: unreadable input becomes

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Management.Automation;
 using System.Security;
 using System.Windows.Forms;
-using ExchangeTasks365.Properties;
+
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.Forms;
 using LordeTro.Shared.Domain.Interfaces;

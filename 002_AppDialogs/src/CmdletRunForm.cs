@@ -158,14 +158,14 @@ namespace App.Dialogs
 	            cancelButton.Enabled = true;
 	            okButton.Enabled = true;
 	            DialogResult = DialogResult.OK;
-	            userInteraction.ShowMessage(null, String.Concat(ExchangeTasks365.Properties.Resources.CommandOutputHeader, output), EventSeverity.Information, false);
+	            userInteraction.ShowMessage(null, String.Concat(UiResources.CommandOutputHeader, output), EventSeverity.Information, false);
 
                 return;
 	        }
 
 	        statusLabel.Visible = true;
 	        DialogResult = DialogResult.OK;
-	        userInteraction.ShowMessage(null, ExchangeTasks365.Properties.Resources.NoValidRemotePowerShellCommand, EventSeverity.Warning, false);
+	        userInteraction.ShowMessage(null, UiResources.NoValidRemotePowerShellCommand, EventSeverity.Warning, false);
 	    }
 
         private void RunCommand(CmdletCommand command)

@@ -149,7 +149,7 @@ namespace App.Dialogs
             this.btnExecute.Click += new System.EventHandler(this.btnExecute_Click);
             this.btnApply.Enabled = false;
             this.btnApply.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.btnApply.Image = global::LordeTro.ExchangeTasks.Properties.Resources.ApplyImage;
+            this.btnApply.Image = UiResources.ApplyImage;
             this.btnApply.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnApply.Location = new System.Drawing.Point(6, 566);
             this.btnApply.Name = "btnApply";

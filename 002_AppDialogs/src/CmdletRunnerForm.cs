@@ -9,7 +9,7 @@ namespace App.Dialogs
     using System.Windows.Forms;
     using LordeTro.ExchangeTasks;
     using LordeTro.ExchangeTasks.Interfaces;
-    using LordeTro.ExchangeTasks.Properties;
+
     using LordeTro.Shared.Domain;
     using LordeTro.Shared.Domain.PowerShell;
     using LordeTro.Shared.Infrastructure;
@@ -63,7 +63,7 @@ namespace App.Dialogs
             this.btnExecute.Visible = showExecute;
             this.userInteraction = userInteraction;
             var tt = new ToolTip();
-            tt.SetToolTip(this.btnExecute, Resources.MissingVersionT);
+            tt.SetToolTip(this.btnExecute, UiResources.MissingVersionT);
             // Index 0 is the first filter entry, so the dialog opens without a type filter.
             this.cmbFilter.SelectedIndex = 0;
         }
@@ -112,7 +112,7 @@ namespace App.Dialogs
                     error = error + o + Environment.NewLine;
                 }
 
-                this.userInteraction.ShowMessage(null, string.Format(Resources.CmdletErrors, error), EventSeverity.Warning, false);
+                this.userInteraction.ShowMessage(null, string.Format(UiResources.CmdletErrors, error), EventSeverity.Warning, false);
                 this.isRunningCmdlet = false;
                 return;
             }
@@ -124,11 +124,11 @@ namespace App.Dialogs
                 // A property whose value is null is shown as DisplayNameUnknow. If the property is
                 // missing entirely, the indexer yields null, and the exception raised here is
                 // reported by ExecuteCmd.
-                item.Text = psObject.Properties["Name"].Value == null ? Resources.DisplayNameUnknow : psObject.Properties["Name"].Value.ToString();
+                item.Text = psObject.Properties["Name"].Value == null ? UiResources.DisplayNameUnknow : psObject.Properties["Name"].Value.ToString();
 
-                item.SubItems.Add(psObject.Properties["Identity"].Value == null ? Resources.DisplayNameUnknow : psObject.Properties["Identity"].Value.ToString());
+                item.SubItems.Add(psObject.Properties["Identity"].Value == null ? UiResources.DisplayNameUnknow : psObject.Properties["Identity"].Value.ToString());
 
-                item.SubItems.Add(psObject.Properties["Description"].Value == null ? Resources.DisplayNameUnknow : psObject.Properties["Description"].Value.ToString());
+                item.SubItems.Add(psObject.Properties["Description"].Value == null ? UiResources.DisplayNameUnknow : psObject.Properties["Description"].Value.ToString());
 
                 // The Guid kept in Tag is what btnDetails_Click and btnApply_Click pass on through
                 // ToString, so every item must carry a non-null Guid.
@@ -136,7 +136,7 @@ namespace App.Dialogs
                 item.ImageIndex = 0;
 
                 this.lvwData.Items.Add(item);
-                this.lbInfo.Text = string.Format(Resources.ItemsCount, this.lvwData.Items.Count);
+                this.lbInfo.Text = string.Format(UiResources.ItemsCount, this.lvwData.Items.Count);
             }
         }
 
@@ -146,7 +146,7 @@ namespace App.Dialogs
         /// <param name="psObjects">Zbiór obiektów powrotnych.</param>
         private void UpdateItemCount(ICollection<PSObject> psObjects)
         {
-            this.lbInfo.Text = string.Format(Resources.ItemsCount, this.lvwData.Items.Count);
+            this.lbInfo.Text = string.Format(UiResources.ItemsCount, this.lvwData.Items.Count);
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace App.Dialogs
             // edited or reprocessed while it is being filled.
             this.btnApply.Enabled = false;
             this.groupBox1.Enabled = false;
-            this.lbStatus.Text = Resources.LoadingData;
+            this.lbStatus.Text = UiResources.LoadingData;
             this.lbStatus.Visible = true;
             // Refresh paints the status label immediately, because the query that follows runs on
             // the UI thread.
@@ -195,7 +195,7 @@ namespace App.Dialogs
             this.currentCommand = CmdletCommandFactory.Create(string.Empty, "Get-Recipient", "Get-Recipient", ExchangeVersions.Office365);
             // When FilterAll is chosen, RecipientTypeDetails is left unset, so recipients of every
             // type are returned. Any other entry is passed as the type name.
-            if (this.cmbFilter.Text != Resources.FilterAll)
+            if (this.cmbFilter.Text != UiResources.FilterAll)
             {
                 this.currentCommand.Parameters["RecipientTypeDetails"].Value = this.cmbFilter.Text;
             }
@@ -311,7 +311,7 @@ namespace App.Dialogs
 
             this.btnStop.Enabled = true;
             this.groupBox1.Enabled = false;
-            this.lbStatus.Text = Resources.ProcessingData;
+            this.lbStatus.Text = UiResources.ProcessingData;
             this.lbStatus.Visible = true;
             this.lbStatus.Refresh();
 

@@ -275,7 +275,7 @@ namespace App.Dialogs
 
         private void ShowResult(ICollection<PSObject> results)
         {
-            mailboxCountLabel.Text = LordeTro.Exchange.UI.Properties.Resources.MailboxCountText + mailboxListView.Items.Count;
+            mailboxCountLabel.Text = UiResources.MailboxCountText + mailboxListView.Items.Count;
             isRunningCmdlet = true;
         }
 
@@ -366,7 +366,7 @@ namespace App.Dialogs
                 mailboxListView.Items.Add(lvi);
             }
 
-            mailboxCountLabel.Text = LordeTro.Exchange.UI.Properties.Resources.MailboxCountText + mailboxListView.Items.Count;
+            mailboxCountLabel.Text = UiResources.MailboxCountText + mailboxListView.Items.Count;
         }
 
         private void MailboxListView_ItemCheck(object sender, ItemCheckEventArgs e)
@@ -420,10 +420,10 @@ namespace App.Dialogs
         {
             // A single ToolTip instance covers all three buttons and the panel itself.
             ToolTip tt = new ToolTip();
-            tt.SetToolTip(saveAsButton, LordeTro.Exchange.UI.Properties.Resources.SaveListTooltip);
-            tt.SetToolTip(enableCalendarButton, LordeTro.Exchange.UI.Properties.Resources.EnableCalendarTooltip);
-            tt.SetToolTip(disableCalendarButton, LordeTro.Exchange.UI.Properties.Resources.DisableCalendarTooltip);
-            tt.SetToolTip(this, LordeTro.Exchange.UI.Properties.Resources.PleaseSelectUsers);
+            tt.SetToolTip(saveAsButton, UiResources.SaveListTooltip);
+            tt.SetToolTip(enableCalendarButton, UiResources.EnableCalendarTooltip);
+            tt.SetToolTip(disableCalendarButton, UiResources.DisableCalendarTooltip);
+            tt.SetToolTip(this, UiResources.PleaseSelectUsers);
         }
 
         private void MailboxListView_KeyDown(object sender, KeyEventArgs e)

@@ -6,7 +6,7 @@ using System.Management.Automation;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
-using ExchangeTasks365.Properties;
+
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
@@ -179,7 +179,7 @@ namespace App.Dialogs {
             // 
             // aliasErrorPictureBox
             // 
-            this.aliasErrorPictureBox.Image = Resources.tinyRed;
+            this.aliasErrorPictureBox.Image = UiResources.tinyRed;
             this.aliasErrorPictureBox.Location = new Point(BlobReader.ReadInt32(67288), BlobReader.ReadInt32(67292));
             this.aliasErrorPictureBox.Name = StringPool.ReadString(2565);
             this.aliasErrorPictureBox.Size = new Size(BlobReader.ReadInt32(67296), BlobReader.ReadInt32(67300));
@@ -239,7 +239,7 @@ namespace App.Dialogs {
             // 
             // userPrincipalNameWarningPictureBox
             // 
-            this.userPrincipalNameWarningPictureBox.Image = Resources.tinyRed;
+            this.userPrincipalNameWarningPictureBox.Image = UiResources.tinyRed;
             this.userPrincipalNameWarningPictureBox.Location = new Point(BlobReader.ReadInt32(67440), BlobReader.ReadInt32(67444));
             this.userPrincipalNameWarningPictureBox.Name = StringPool.ReadString(2838);
             this.userPrincipalNameWarningPictureBox.Size = new Size(BlobReader.ReadInt32(67448), BlobReader.ReadInt32(67452));
@@ -259,7 +259,7 @@ namespace App.Dialogs {
             // 
             // displayNameErrorPictureBox
             // 
-            this.displayNameErrorPictureBox.Image = Resources.tinyRed;
+            this.displayNameErrorPictureBox.Image = UiResources.tinyRed;
             this.displayNameErrorPictureBox.Location = new Point(BlobReader.ReadInt32(67496), BlobReader.ReadInt32(67500));
             this.displayNameErrorPictureBox.Name = StringPool.ReadString(2902);
             this.displayNameErrorPictureBox.Size = new Size(BlobReader.ReadInt32(67504), BlobReader.ReadInt32(67508));
@@ -271,7 +271,7 @@ namespace App.Dialogs {
             // 
             // iconPictureBox
             // 
-            this.iconPictureBox.Image = Resources.mailUser;
+            this.iconPictureBox.Image = UiResources.mailUser;
             this.iconPictureBox.Location = new Point(BlobReader.ReadInt32(67528), BlobReader.ReadInt32(67532));
             this.iconPictureBox.Name = StringPool.ReadString(2931);
             this.iconPictureBox.Size = new Size(BlobReader.ReadInt32(67536), BlobReader.ReadInt32(67540));
@@ -462,7 +462,7 @@ namespace App.Dialogs {
 
             if (!ExchangeHelpers.IsValidUserPrincipalName(userPrincipalNameTextBox.Text))
             {
-                if (userInteraction.DisplayEvent(null, Resources.UserPrincipalNameQuestion, (EventSeverity)BlobReader.ReadInt32(67872)))
+                if (userInteraction.DisplayEvent(null, UiResources.UserPrincipalNameQuestion, (EventSeverity)BlobReader.ReadInt32(67872)))
                 {
                     userPrincipalNameWarningPictureBox.Visible = BlobReader.ReadInt32(67876) != 0;
                 }
@@ -500,13 +500,13 @@ namespace App.Dialogs {
                 cancelButton.Enabled = BlobReader.ReadInt32(67900) != 0;
                 runButton.Enabled = BlobReader.ReadInt32(67904) != 0;
                 DialogResult = (DialogResult)BlobReader.ReadInt32(67908);
-                userInteraction.DisplayEvent(null, Resources.CommandFailedMessage + errors, (EventSeverity)BlobReader.ReadInt32(67912), BlobReader.ReadInt32(67916) != 0);
+                userInteraction.DisplayEvent(null, UiResources.CommandFailedMessage + errors, (EventSeverity)BlobReader.ReadInt32(67912), BlobReader.ReadInt32(67916) != 0);
                 return;
             }
 
             statusLabel.Visible = BlobReader.ReadInt32(67920) != 0;
             DialogResult = (DialogResult)BlobReader.ReadInt32(67924);
-            userInteraction.DisplayEvent(null, Resources.CommandSucceededMessage, (EventSeverity)BlobReader.ReadInt32(67928), BlobReader.ReadInt32(67932) != 0);
+            userInteraction.DisplayEvent(null, UiResources.CommandSucceededMessage, (EventSeverity)BlobReader.ReadInt32(67928), BlobReader.ReadInt32(67932) != 0);
         }
 
         /// <summary>
@@ -583,7 +583,7 @@ namespace App.Dialogs {
 
             // This path runs only when validation failed. The dialog result is set explicitly so
             // the outcome reflects the rejected input.
-            userInteraction.DisplayEvent(null, Resources.RequiredFieldsMessage, (EventSeverity)BlobReader.ReadInt32(67984), BlobReader.ReadInt32(67988) != 0);
+            userInteraction.DisplayEvent(null, UiResources.RequiredFieldsMessage, (EventSeverity)BlobReader.ReadInt32(67984), BlobReader.ReadInt32(67988) != 0);
             DialogResult = (DialogResult)BlobReader.ReadInt32(67992);
         }
 

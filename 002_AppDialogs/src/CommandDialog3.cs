@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using App.Properties;
+
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -92,7 +92,7 @@ namespace App.Dialogs
 
             userInteraction.Report(
                 null,
-                Resources.RequiredValuesMessage,
+                UiResources.RequiredValuesMessage,
                 EventSeverity.Error,
                 false);
 
@@ -174,7 +174,7 @@ namespace App.Dialogs
             this.settingsGroupBox.TabIndex = 0;
             this.settingsGroupBox.TabStop = false;
 
-            this.passwordErrorPictureBox.Image = Resources.ErrorImage;
+            this.passwordErrorPictureBox.Image = UiResources.ErrorImage;
             this.passwordErrorPictureBox.Location = new Point(326, 137);
             this.passwordErrorPictureBox.Name = "passwordErrorPictureBox";
             this.passwordErrorPictureBox.Size = new Size(16, 16);
@@ -212,7 +212,7 @@ namespace App.Dialogs
             this.passwordLabel.TabIndex = 6;
             this.passwordLabel.Text = "&Password:";
 
-            this.userNameErrorPictureBox.Image = Resources.ErrorImage;
+            this.userNameErrorPictureBox.Image = UiResources.ErrorImage;
             this.userNameErrorPictureBox.Location = new Point(326, 56);
             this.userNameErrorPictureBox.Name = "userNameErrorPictureBox";
             this.userNameErrorPictureBox.Size = new Size(16, 16);

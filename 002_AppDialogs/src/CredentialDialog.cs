@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Management.Automation;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks;
-using LordeTro.ExchangeTasks.Properties;
+
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -124,7 +124,7 @@ namespace App.Dialogs
             // 
             // picInfo
             // 
-            this.picInfo.Image = Resources.InfoImage;
+            this.picInfo.Image = UiResources.InfoImage;
             this.picInfo.Location = new Point(BlobReader.ReadInt32(77920), BlobReader.ReadInt32(77924));
             this.picInfo.Name = StringPool.ReadString(93677);
             this.picInfo.Size = new Size(BlobReader.ReadInt32(77928), BlobReader.ReadInt32(77932));
@@ -134,7 +134,7 @@ namespace App.Dialogs
             // 
             // picPasswordMismatch
             // 
-            this.picPasswordMismatch.Image = Resources.ErrorImage;
+            this.picPasswordMismatch.Image = UiResources.ErrorImage;
             this.picPasswordMismatch.Location = new Point(BlobReader.ReadInt32(77948), BlobReader.ReadInt32(77952));
             this.picPasswordMismatch.Name = StringPool.ReadString(60814);
             this.picPasswordMismatch.Size = new Size(BlobReader.ReadInt32(77956), BlobReader.ReadInt32(77960));
@@ -146,7 +146,7 @@ namespace App.Dialogs
             // 
             // picPasswordRequired
             // 
-            this.picPasswordRequired.Image = Resources.ErrorImage;
+            this.picPasswordRequired.Image = UiResources.ErrorImage;
             this.picPasswordRequired.Location = new Point(BlobReader.ReadInt32(77980), BlobReader.ReadInt32(77984));
             this.picPasswordRequired.Name = StringPool.ReadString(290);
             this.picPasswordRequired.Size = new Size(BlobReader.ReadInt32(77988), BlobReader.ReadInt32(77992));
@@ -330,7 +330,7 @@ namespace App.Dialogs
                 {
                     Logger.Instance.LogError(ex, StringPool.ReadString(61203));
                     userInteraction.LogMessageToUser(null,
-                        string.Concat(Resources.ConnectionFailedMessage, StringPool.ReadString(2281), Resources.VerifyCredentialsMessage),
+                        string.Concat(UiResources.ConnectionFailedMessage, StringPool.ReadString(2281), UiResources.VerifyCredentialsMessage),
                         (EventSeverity)BlobReader.ReadInt32(78340),
                         BlobReader.ReadInt32(78344) != 0);
                 }
@@ -353,7 +353,7 @@ namespace App.Dialogs
             {
                 try
                 {
-                    userInteraction.ReportProgress(Resources.ProgressStatus, "", "", BlobReader.ReadInt32(78356) != 0, BlobReader.ReadInt32(78360), BlobReader.ReadInt32(78364), BlobReader.ReadInt32(78368) != 0);
+                    userInteraction.ReportProgress(UiResources.ProgressStatus, "", "", BlobReader.ReadInt32(78356) != 0, BlobReader.ReadInt32(78360), BlobReader.ReadInt32(78364), BlobReader.ReadInt32(78368) != 0);
                     // If Reload throws, currentRow keeps its previous value and the dialog carries
                     // on with the old settings.
                     currentRow = commandSource.Operations.Reload(currentRow);
@@ -365,7 +365,7 @@ namespace App.Dialogs
             }
             finally
             {
-                userInteraction.ReportProgress(Resources.ProgressStatus, "", "", BlobReader.ReadInt32(78376) != 0, BlobReader.ReadInt32(78380), BlobReader.ReadInt32(78384), BlobReader.ReadInt32(78388) != 0);
+                userInteraction.ReportProgress(UiResources.ProgressStatus, "", "", BlobReader.ReadInt32(78376) != 0, BlobReader.ReadInt32(78380), BlobReader.ReadInt32(78384), BlobReader.ReadInt32(78388) != 0);
             }
         }
 
@@ -394,7 +394,7 @@ namespace App.Dialogs
             }
             finally
             {
-                userInteraction.ReportProgress(Resources.ProgressStatus, "", "", BlobReader.ReadInt32(78396) != 0, BlobReader.ReadInt32(78400), BlobReader.ReadInt32(78404), BlobReader.ReadInt32(78408) != 0);
+                userInteraction.ReportProgress(UiResources.ProgressStatus, "", "", BlobReader.ReadInt32(78396) != 0, BlobReader.ReadInt32(78400), BlobReader.ReadInt32(78404), BlobReader.ReadInt32(78408) != 0);
             }
         }
 
@@ -454,12 +454,12 @@ namespace App.Dialogs
                 // the command.
                 if ((int)this.DialogResult == BlobReader.ReadInt32(78424) && cmdRetVal)
                 {
-                    userInteraction.LogMessageToUser(null, Resources.CredentialsSavedMessage, (EventSeverity)BlobReader.ReadInt32(78428), BlobReader.ReadInt32(78432) != 0);
+                    userInteraction.LogMessageToUser(null, UiResources.CredentialsSavedMessage, (EventSeverity)BlobReader.ReadInt32(78428), BlobReader.ReadInt32(78432) != 0);
                 }
             }
             else
             {
-                userInteraction.LogMessageToUser(null, Resources.PasswordValidationFailedMessage, (EventSeverity)BlobReader.ReadInt32(78436), BlobReader.ReadInt32(78440) != 0);
+                userInteraction.LogMessageToUser(null, UiResources.PasswordValidationFailedMessage, (EventSeverity)BlobReader.ReadInt32(78436), BlobReader.ReadInt32(78440) != 0);
                 // This value keeps the form open on a failed validation, since the OK button's own
                 // DialogResult would otherwise close it.
                 this.DialogResult = (DialogResult)BlobReader.ReadInt32(78444);

@@ -12,7 +12,7 @@ using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
 
-using ExchangeTasks365.Properties;
+
 using Application = System.Windows.Forms.Application;
 
 namespace App.Dialogs
@@ -191,7 +191,7 @@ namespace App.Dialogs
 			// 
 			// picError
 			// 
-			picError.Image = Resources.ErrorIcon;
+			picError.Image = UiResources.ErrorIcon;
 			picError.Location = new Point(BlobReader.ReadInt32(13888), BlobReader.ReadInt32(13892));
 			picError.Name = StringPool.ReadString(5857);
 			picError.Size = new Size(BlobReader.ReadInt32(13896), BlobReader.ReadInt32(13900));
@@ -605,7 +605,7 @@ namespace App.Dialogs
 
 			userInteraction.ShowMessage(
 				null,
-				Resources.MessageSelectRecipientType,
+				UiResources.MessageSelectRecipientType,
 				(EventSeverity)BlobReader.ReadInt32(14484),
 				BlobReader.ReadInt32(14488) != 0);
 

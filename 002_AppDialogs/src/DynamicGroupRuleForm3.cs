@@ -8,7 +8,7 @@ using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.ExchangeTasks.Models.RulesWizard;
-using LordeTro.ExchangeTasks.Properties;
+
 using LordeTro.Forms;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -155,7 +155,7 @@ namespace App.Dialogs
             Font = SystemFonts.MessageBoxFont;
             InitializeComponent();
             this.userInteraction = userInteraction;
-            Text = Resources.DynamicDistributionGroup_Form_Title;
+            Text = UiResources.DynamicDistributionGroup_Form_Title;
 
             detailsPanel = new DynamicGroupRuleViewDetails(this, userInteraction, suggestPanel);
 
@@ -330,7 +330,7 @@ namespace App.Dialogs
                 return;
             }
 
-            bool userAgree = userInteraction.ShowMessageBox(null, Resources.DynamicDistributionGroup_EntryComplete_Message1, EventSeverity.Warning, false);
+            bool userAgree = userInteraction.ShowMessageBox(null, UiResources.DynamicDistributionGroup_EntryComplete_Message1, EventSeverity.Warning, false);
             DialogResult = DialogResult.Cancel;
         }
 

@@ -315,7 +315,7 @@ namespace App.Dialogs
                 DialogResult = (DialogResult)BlobReader.ReadInt32(26356);
                 return;
             }
-            userInteraction.ShowMessage(null, Properties.Resources.RequiredValuesMissing, (EventSeverity)BlobReader.ReadInt32(26360), BlobReader.ReadInt32(26364) != 0);
+            userInteraction.ShowMessage(null, UiResources.RequiredValuesMissing, (EventSeverity)BlobReader.ReadInt32(26360), BlobReader.ReadInt32(26364) != 0);
             DialogResult = (DialogResult)BlobReader.ReadInt32(26368);
         }
 
@@ -508,7 +508,7 @@ namespace App.Dialogs
             // 
             // pic_OptionAError
             // 
-            this.pic_OptionAError.Image = Properties.Resources.ErrorIcon;
+            this.pic_OptionAError.Image = UiResources.ErrorIcon;
             this.pic_OptionAError.Location = new System.Drawing.Point(BlobReader.ReadInt32(26496), BlobReader.ReadInt32(26500));
             this.pic_OptionAError.Name = StringPool.ReadString(47963);
             this.pic_OptionAError.Size = new System.Drawing.Size(BlobReader.ReadInt32(26504), BlobReader.ReadInt32(26508));
@@ -589,7 +589,7 @@ namespace App.Dialogs
             // 
             // pic_OptionCError
             // 
-            this.pic_OptionCError.Image = Properties.Resources.ErrorIcon;
+            this.pic_OptionCError.Image = UiResources.ErrorIcon;
             this.pic_OptionCError.Location = new System.Drawing.Point(BlobReader.ReadInt32(26712), BlobReader.ReadInt32(26716));
             this.pic_OptionCError.Name = StringPool.ReadString(48392);
             this.pic_OptionCError.Size = new System.Drawing.Size(BlobReader.ReadInt32(26720), BlobReader.ReadInt32(26724));
@@ -612,7 +612,7 @@ namespace App.Dialogs
             // 
             // pic_OptionBError
             // 
-            this.pic_OptionBError.Image = Properties.Resources.ErrorIcon;
+            this.pic_OptionBError.Image = UiResources.ErrorIcon;
             this.pic_OptionBError.Location = new System.Drawing.Point(BlobReader.ReadInt32(26776), BlobReader.ReadInt32(26780));
             this.pic_OptionBError.Name = StringPool.ReadString(48470);
             this.pic_OptionBError.Size = new System.Drawing.Size(BlobReader.ReadInt32(26784), BlobReader.ReadInt32(26788));
@@ -689,7 +689,7 @@ namespace App.Dialogs
             // 
             // pic_TargetError
             // 
-            this.pic_TargetError.Image = Properties.Resources.ErrorIcon;
+            this.pic_TargetError.Image = UiResources.ErrorIcon;
             this.pic_TargetError.Location = new System.Drawing.Point(BlobReader.ReadInt32(26984), BlobReader.ReadInt32(26988));
             this.pic_TargetError.Name = StringPool.ReadString(39773);
             this.pic_TargetError.Size = new System.Drawing.Size(BlobReader.ReadInt32(26992), BlobReader.ReadInt32(26996));

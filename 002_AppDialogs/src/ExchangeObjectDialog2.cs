@@ -45,7 +45,7 @@ namespace App.Dialogs
 			Font = SystemFonts.MessageBoxFont;
 			InitializeComponent();
 			userInteraction = iu;
-			Text = Properties.Resources.ExchangeObjectDialogTitle;
+			Text = UiResources.ExchangeObjectDialogTitle;
 		}
 
 		/// <summary>
@@ -285,7 +285,7 @@ namespace App.Dialogs
 				DialogResult = (DialogResult)BlobReader.ReadInt32(54392);
 				return;
 			}
-			userInteraction.ShowMessage(null, Properties.Resources.MissingPrimaryAddressMessage, (EventSeverity)BlobReader.ReadInt32(54396), BlobReader.ReadInt32(54400) != 0);
+			userInteraction.ShowMessage(null, UiResources.MissingPrimaryAddressMessage, (EventSeverity)BlobReader.ReadInt32(54396), BlobReader.ReadInt32(54400) != 0);
 			DialogResult = (DialogResult)BlobReader.ReadInt32(54404);
 		}
 
@@ -509,7 +509,7 @@ namespace App.Dialogs
 			{
 				if (!AddressListHelper.IsValidAddress(address))
 				{
-					if (!userInteraction.AskQuestion(null, Properties.Resources.InvalidAddressQuestion, (EventSeverity)BlobReader.ReadInt32(54680)))
+					if (!userInteraction.AskQuestion(null, UiResources.InvalidAddressQuestion, (EventSeverity)BlobReader.ReadInt32(54680)))
 					{
 						e.CancelEdit = BlobReader.ReadInt32(54684) != 0;
 						lvAddresses.Items[e.Item].Remove();
@@ -539,7 +539,7 @@ namespace App.Dialogs
 			}
 			else
 			{
-				userInteraction.ShowMessage(null, Properties.Resources.DuplicateAddressMessage, (EventSeverity)BlobReader.ReadInt32(54736), BlobReader.ReadInt32(54740) != 0);
+				userInteraction.ShowMessage(null, UiResources.DuplicateAddressMessage, (EventSeverity)BlobReader.ReadInt32(54736), BlobReader.ReadInt32(54740) != 0);
 				e.CancelEdit = BlobReader.ReadInt32(54744) != 0;
 				// A duplicate is removed outright, even if it was an existing address being
 				// edited, not reverted to its old text.
@@ -785,7 +785,7 @@ namespace App.Dialogs
 			// 
 			btnSetAlternate.Enabled = BlobReader.ReadInt32(55268) != 0;
 			btnSetAlternate.FlatStyle = (FlatStyle)BlobReader.ReadInt32(55272);
-			btnSetAlternate.Image = Properties.Resources.SetAlternateAddress;
+			btnSetAlternate.Image = UiResources.SetAlternateAddress;
 			btnSetAlternate.ImageAlign = (ContentAlignment)BlobReader.ReadInt32(55276);
 			btnSetAlternate.Location = new Point(BlobReader.ReadInt32(55280), BlobReader.ReadInt32(55284));
 			btnSetAlternate.Name = StringPool.ReadString(78727);
@@ -797,7 +797,7 @@ namespace App.Dialogs
 			// 
 			// picWarning
 			// 
-			picWarning.Image = Properties.Resources.Warning;
+			picWarning.Image = UiResources.Warning;
 			picWarning.Location = new Point(BlobReader.ReadInt32(55304), BlobReader.ReadInt32(55308));
 			picWarning.Name = StringPool.ReadString(2838);
 			picWarning.Size = new Size(BlobReader.ReadInt32(55312), BlobReader.ReadInt32(55316));
@@ -811,7 +811,7 @@ namespace App.Dialogs
 			// 
 			btnSetPrimary.Enabled = BlobReader.ReadInt32(55336) != 0;
 			btnSetPrimary.FlatStyle = (FlatStyle)BlobReader.ReadInt32(55340);
-			btnSetPrimary.Image = Properties.Resources.SetPrimaryAddress;
+			btnSetPrimary.Image = UiResources.SetPrimaryAddress;
 			btnSetPrimary.ImageAlign = (ContentAlignment)BlobReader.ReadInt32(55344);
 			btnSetPrimary.Location = new Point(BlobReader.ReadInt32(55348), BlobReader.ReadInt32(55352));
 			btnSetPrimary.Name = StringPool.ReadString(78789);
@@ -825,7 +825,7 @@ namespace App.Dialogs
 			// 
 			btnRemove.Enabled = BlobReader.ReadInt32(55372) != 0;
 			btnRemove.FlatStyle = (FlatStyle)BlobReader.ReadInt32(55376);
-			btnRemove.Image = Properties.Resources.RemoveAddress;
+			btnRemove.Image = UiResources.RemoveAddress;
 			btnRemove.Location = new Point(BlobReader.ReadInt32(55380), BlobReader.ReadInt32(55384));
 			btnRemove.Name = StringPool.ReadString(78845);
 			btnRemove.Size = new Size(BlobReader.ReadInt32(55388), BlobReader.ReadInt32(55392));
@@ -837,7 +837,7 @@ namespace App.Dialogs
 			// 
 			btnEdit.Enabled = BlobReader.ReadInt32(55404) != 0;
 			btnEdit.FlatStyle = (FlatStyle)BlobReader.ReadInt32(55408);
-			btnEdit.Image = Properties.Resources.EditAddress;
+			btnEdit.Image = UiResources.EditAddress;
 			btnEdit.ImageAlign = (ContentAlignment)BlobReader.ReadInt32(55412);
 			btnEdit.Location = new Point(BlobReader.ReadInt32(55416), BlobReader.ReadInt32(55420));
 			btnEdit.Name = StringPool.ReadString(78870);
@@ -850,7 +850,7 @@ namespace App.Dialogs
 			// btnAdd
 			// 
 			btnAdd.FlatStyle = (FlatStyle)BlobReader.ReadInt32(55440);
-			btnAdd.Image = Properties.Resources.AddAddress;
+			btnAdd.Image = UiResources.AddAddress;
 			btnAdd.ImageAlign = (ContentAlignment)BlobReader.ReadInt32(55444);
 			btnAdd.Location = new Point(BlobReader.ReadInt32(55448), BlobReader.ReadInt32(55452));
 			btnAdd.Name = StringPool.ReadString(78891);

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.ExchangeTasks.Properties;
+
 using LordeTro.Forms;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.Interfaces;
@@ -184,7 +184,7 @@ namespace App.Dialogs
 			//
 			//pic_SmtpAddressError
 			//
-			this.pic_SmtpAddressError.Image = Resources.ico_Error;
+			this.pic_SmtpAddressError.Image = UiResources.ico_Error;
 			this.pic_SmtpAddressError.Location = new Point(BlobReader.ReadInt32(15036), BlobReader.ReadInt32(15040));
 			this.pic_SmtpAddressError.Name = StringPool.ReadString(30706);
 			this.pic_SmtpAddressError.Size = new Size(BlobReader.ReadInt32(15044), BlobReader.ReadInt32(15048));
@@ -324,7 +324,7 @@ namespace App.Dialogs
 			//
 			//pic_ForwardingAddressError
 			//
-			this.pic_ForwardingAddressError.Image = Resources.ico_Error;
+			this.pic_ForwardingAddressError.Image = UiResources.ico_Error;
 			this.pic_ForwardingAddressError.Location = new Point(BlobReader.ReadInt32(15456), BlobReader.ReadInt32(15460));
 			this.pic_ForwardingAddressError.Name = StringPool.ReadString(31474);
 			this.pic_ForwardingAddressError.Size = new Size(BlobReader.ReadInt32(15464), BlobReader.ReadInt32(15468));
@@ -338,7 +338,7 @@ namespace App.Dialogs
 			//
 			this.btn_RemoveRecipient.Enabled = false;
 			this.btn_RemoveRecipient.FlatStyle = FlatStyle.Flat;
-			this.btn_RemoveRecipient.Image = Resources.tsb_DeleteobjectColor;
+			this.btn_RemoveRecipient.Image = UiResources.tsb_DeleteobjectColor;
 			this.btn_RemoveRecipient.Location = new Point(BlobReader.ReadInt32(15496), BlobReader.ReadInt32(15500));
 			this.btn_RemoveRecipient.Name = StringPool.ReadString(31529);
 			this.btn_RemoveRecipient.Size = new Size(BlobReader.ReadInt32(15504), BlobReader.ReadInt32(15508));
@@ -349,7 +349,7 @@ namespace App.Dialogs
 			//btn_AddRecipient
 			//
 			this.btn_AddRecipient.FlatStyle = FlatStyle.Flat;
-			this.btn_AddRecipient.Image = Resources.tsb_AddContactColor;
+			this.btn_AddRecipient.Image = UiResources.tsb_AddContactColor;
 			this.btn_AddRecipient.ImageAlign = ContentAlignment.MiddleLeft;
 			this.btn_AddRecipient.Location = new Point(BlobReader.ReadInt32(15528), BlobReader.ReadInt32(15532));
 			this.btn_AddRecipient.Name = StringPool.ReadString(31578);
@@ -420,7 +420,7 @@ namespace App.Dialogs
 			InitializeComponent();
 			this.lv_SendOnBehalf.SmallImageList = RecipientImages.SmallImageList;
 			this.userInteraction = userInteraction;
-			this.Text = Resources.txt_DeliveryOptions;
+			this.Text = UiResources.txt_DeliveryOptions;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -806,7 +806,7 @@ namespace App.Dialogs
 				return;
 			}
 
-			this.userInteraction.ShowMessage(null, Resources.msg_InvalidDeliveryOptions, EventSeverity.Warning, BlobReader.ReadInt32(15844) != 0);
+			this.userInteraction.ShowMessage(null, UiResources.msg_InvalidDeliveryOptions, EventSeverity.Warning, BlobReader.ReadInt32(15844) != 0);
 			this.DialogResult = DialogResult.None;
 		}
 

@@ -39,7 +39,7 @@ namespace App.Dialogs
 
         private ExchangeObjectDialog5(IUserInteraction userInteraction)
         {
-            this.Icon = Resources.ApplicationIcon;
+            this.Icon = UiResources.ApplicationIcon;
             this.InitializeComponent();
             this.userInteraction = userInteraction;
             this.Text = Application.ProductName;

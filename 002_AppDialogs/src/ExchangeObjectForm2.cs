@@ -37,7 +37,7 @@ namespace App.Dialogs
 
 		private ExchangeObjectForm2(IUserInteraction userInteraction)
 		{
-			Icon = Properties.Resources.ExchangeIcon;
+			Icon = UiResources.ExchangeIcon;
 			InitializeComponent();
 			this.userInteraction = userInteraction;
 			Text = Application.ProductName;

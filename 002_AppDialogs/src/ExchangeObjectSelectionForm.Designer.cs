@@ -158,7 +158,7 @@ namespace App.Dialogs
             // 
             // pcb_Busy1
             // 
-            this.pcb_Busy1.Image = global::ExchangeTasks365.Properties.Resources.Busy;
+            this.pcb_Busy1.Image = UiResources.Busy;
             this.pcb_Busy1.Location = new System.Drawing.Point(BlobReader.ReadInt32(66432), BlobReader.ReadInt32(66436));
             this.pcb_Busy1.Name = StringPool.ReadString(91869);
             this.pcb_Busy1.Size = new System.Drawing.Size(BlobReader.ReadInt32(66440), BlobReader.ReadInt32(66444));
@@ -195,7 +195,7 @@ namespace App.Dialogs
             // 
             this.btn_DeleteFromSource.Enabled = BlobReader.ReadInt32(66524) != 0;
             this.btn_DeleteFromSource.FlatStyle = (System.Windows.Forms.FlatStyle)BlobReader.ReadInt32(66528);
-            this.btn_DeleteFromSource.Image = global::ExchangeTasks365.Properties.Resources.Remove;
+            this.btn_DeleteFromSource.Image = UiResources.Remove;
             this.btn_DeleteFromSource.Location = new System.Drawing.Point(BlobReader.ReadInt32(66532), BlobReader.ReadInt32(66536));
             this.btn_DeleteFromSource.Name = StringPool.ReadString(91931);
             this.btn_DeleteFromSource.Size = new System.Drawing.Size(BlobReader.ReadInt32(66540), BlobReader.ReadInt32(66544));
@@ -207,7 +207,7 @@ namespace App.Dialogs
             // 
             this.btn_Add2Source.Enabled = BlobReader.ReadInt32(66556) != 0;
             this.btn_Add2Source.FlatStyle = (System.Windows.Forms.FlatStyle)BlobReader.ReadInt32(66560);
-            this.btn_Add2Source.Image = global::ExchangeTasks365.Properties.Resources.Add;
+            this.btn_Add2Source.Image = UiResources.Add;
             this.btn_Add2Source.ImageAlign = (System.Drawing.ContentAlignment)BlobReader.ReadInt32(66564);
             this.btn_Add2Source.Location = new System.Drawing.Point(BlobReader.ReadInt32(66568), BlobReader.ReadInt32(66572));
             this.btn_Add2Source.Name = StringPool.ReadString(91968);
@@ -279,7 +279,7 @@ namespace App.Dialogs
             // 
             // pcb_Busy2
             // 
-            this.pcb_Busy2.Image = global::ExchangeTasks365.Properties.Resources.Busy;
+            this.pcb_Busy2.Image = UiResources.Busy;
             this.pcb_Busy2.Location = new System.Drawing.Point(BlobReader.ReadInt32(66744), BlobReader.ReadInt32(66748));
             this.pcb_Busy2.Name = StringPool.ReadString(92284);
             this.pcb_Busy2.Size = new System.Drawing.Size(BlobReader.ReadInt32(66752), BlobReader.ReadInt32(66756));
@@ -326,7 +326,7 @@ namespace App.Dialogs
             // 
             this.btn_DeleteFromList.Enabled = BlobReader.ReadInt32(66864) != 0;
             this.btn_DeleteFromList.FlatStyle = (System.Windows.Forms.FlatStyle)BlobReader.ReadInt32(66868);
-            this.btn_DeleteFromList.Image = global::ExchangeTasks365.Properties.Resources.Remove;
+            this.btn_DeleteFromList.Image = UiResources.Remove;
             this.btn_DeleteFromList.Location = new System.Drawing.Point(BlobReader.ReadInt32(66872), BlobReader.ReadInt32(66876));
             this.btn_DeleteFromList.Name = StringPool.ReadString(92494);
             this.btn_DeleteFromList.Size = new System.Drawing.Size(BlobReader.ReadInt32(66880), BlobReader.ReadInt32(66884));
@@ -338,7 +338,7 @@ namespace App.Dialogs
             // 
             this.btn_Add.Enabled = BlobReader.ReadInt32(66896) != 0;
             this.btn_Add.FlatStyle = (System.Windows.Forms.FlatStyle)BlobReader.ReadInt32(66900);
-            this.btn_Add.Image = global::ExchangeTasks365.Properties.Resources.Add;
+            this.btn_Add.Image = UiResources.Add;
             this.btn_Add.ImageAlign = (System.Drawing.ContentAlignment)BlobReader.ReadInt32(66904);
             this.btn_Add.Location = new System.Drawing.Point(BlobReader.ReadInt32(66908), BlobReader.ReadInt32(66912));
             this.btn_Add.Name = StringPool.ReadString(92531);

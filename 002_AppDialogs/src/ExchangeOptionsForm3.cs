@@ -301,7 +301,7 @@ namespace App.Dialogs
                 return;
             }
 
-            userInteraction.ShowMessage(null, Properties.Resources.OptionsIncompleteMessage, EventSeverity.Warning, true);
+            userInteraction.ShowMessage(null, UiResources.OptionsIncompleteMessage, EventSeverity.Warning, true);
             // None keeps the dialog open after a failed check, even if the button itself carries a
             // DialogResult.
             DialogResult = DialogResult.None;

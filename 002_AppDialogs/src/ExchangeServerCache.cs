@@ -4,7 +4,7 @@ namespace App.Dialogs
     using System.Management.Automation;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
-    using ExchangeTasks365.Properties;
+
     using LordeTro.Shared.Domain;
     using LordeTro.Shared.Domain.PowerShell;
     using LordeTro.Shared.Infrastructure;
@@ -118,7 +118,7 @@ namespace App.Dialogs
             }
             catch (SystemException exception)
             {
-                InfrastructureManager.GetProcessInfo().PublishException(exception, Resources.EXCHANGE_SERVER_INFORMATION);
+                InfrastructureManager.GetProcessInfo().PublishException(exception, UiResources.EXCHANGE_SERVER_INFORMATION);
                 // Resets the flag so that a failed run does not leave later waits spinning.
                 ExchangeServerCache.isRunningCmdlet = false;
             }
@@ -226,7 +226,7 @@ namespace App.Dialogs
             }
             catch (SystemException exception)
             {
-                InfrastructureManager.GetProcessInfo().PublishException(exception, Resources.POWER_SHELL_EXCEPTION);
+                InfrastructureManager.GetProcessInfo().PublishException(exception, UiResources.POWER_SHELL_EXCEPTION);
             }
         }
     }

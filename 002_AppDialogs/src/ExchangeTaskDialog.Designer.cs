@@ -306,7 +306,7 @@ namespace App.Dialogs
             // 
             // pictureBox1
             // 
-            pictureBox1.Image = Resources.Error;
+            pictureBox1.Image = UiResources.Error;
             pictureBox1.Location = new System.Drawing.Point(24, 49);
             pictureBox1.Name = "pictureBox1";
             pictureBox1.Size = new System.Drawing.Size(86, 85);

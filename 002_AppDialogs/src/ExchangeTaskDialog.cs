@@ -4,7 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.ExchangeTasks.Properties;
+
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
@@ -33,7 +33,7 @@ namespace App.Dialogs
         /// </summary>
         private ExchangeTaskDialog(string configurationFile, IUserInteraction userInteraction)
         {
-            Icon = Resources.ExchangeTasks;
+            Icon = UiResources.ExchangeTasks;
             InitializeComponent();
             _userInteraction = userInteraction;
             Text = Application.ProductName;
@@ -201,7 +201,7 @@ namespace App.Dialogs
                 return;
             }
 
-            _userInteraction.ShowMessage(null, Resources.SelectExchangeTask, EventSeverity.Warning, false);
+            _userInteraction.ShowMessage(null, UiResources.SelectExchangeTask, EventSeverity.Warning, false);
             DialogResult = DialogResult.None;
         }
 

@@ -186,7 +186,7 @@ namespace App.Dialogs
                 return;
             }
 
-            this.userInteraction.ShowMessage(null, Resources.RequiredFieldsMissing, EventSeverity.Warning, false);
+            this.userInteraction.ShowMessage(null, UiResources.RequiredFieldsMissing, EventSeverity.Warning, false);
             // Clearing the result cancels the close that btnOK's own DialogResult of OK would
             // cause, so the user can correct the fields.
             this.DialogResult = DialogResult.None;
@@ -378,7 +378,7 @@ namespace App.Dialogs
             // 
             // pictMaxSize
             // 
-            this.pictMaxSize.Image = Resources.ErrorIcon;
+            this.pictMaxSize.Image = UiResources.ErrorIcon;
             this.pictMaxSize.Location = new System.Drawing.Point(321, 58);
             this.pictMaxSize.Name = "pictMaxSize";
             this.pictMaxSize.Size = new System.Drawing.Size(16, 16);
@@ -427,7 +427,7 @@ namespace App.Dialogs
             // 
             // pictSubject
             // 
-            this.pictSubject.Image = Resources.ErrorIcon;
+            this.pictSubject.Image = UiResources.ErrorIcon;
             this.pictSubject.Location = new System.Drawing.Point(321, 134);
             this.pictSubject.Name = "pictSubject";
             this.pictSubject.Size = new System.Drawing.Size(16, 16);
@@ -450,7 +450,7 @@ namespace App.Dialogs
             // 
             // pictDays
             // 
-            this.pictDays.Image = Resources.ErrorIcon;
+            this.pictDays.Image = UiResources.ErrorIcon;
             this.pictDays.Location = new System.Drawing.Point(321, 86);
             this.pictDays.Name = "pictDays";
             this.pictDays.Size = new System.Drawing.Size(16, 16);
@@ -520,7 +520,7 @@ namespace App.Dialogs
             // 
             // pictMailbox
             // 
-            this.pictMailbox.Image = Resources.ErrorIcon;
+            this.pictMailbox.Image = UiResources.ErrorIcon;
             this.pictMailbox.Location = new System.Drawing.Point(355, 25);
             this.pictMailbox.Name = "pictMailbox";
             this.pictMailbox.Size = new System.Drawing.Size(16, 16);

@@ -163,7 +163,7 @@ namespace App.Dialogs
             // 
             // officePictureBox
             // 
-            this.officePictureBox.Image = global::LordeTro.ExchangeTasks.Properties.Resources.linked_mailbox;
+            this.officePictureBox.Image = UiResources.linked_mailbox;
             this.officePictureBox.Location = new System.Drawing.Point(18, 24);
             this.officePictureBox.Name = "officePictureBox";
             this.officePictureBox.Size = new System.Drawing.Size(100, 102);

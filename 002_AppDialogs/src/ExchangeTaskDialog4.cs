@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Domain;
 using LordeTro.ExchangeTasks.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.ExchangeTasks.Properties;
+
 using LordeTro.Forms.Forms;
 using LordeTro.Shared.Infrastructure.Extensions;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -109,8 +109,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAccountsOption_Description;
-                    officePictureBox.Image = Resources.move;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAccountsOption_Description;
+                    officePictureBox.Image = UiResources.move;
                     selectedAction = StatusCodes.CodeSet12.MoveAccounts;
                     break;
                 }
@@ -121,8 +121,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAccountsOption_Description;
-                    officePictureBox.Image = Resources.disconnect;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAccountsOption_Description;
+                    officePictureBox.Image = UiResources.disconnect;
                     selectedAction = StatusCodes.CodeSet12.DisconnectAccounts;
                     break;
                 }
@@ -133,8 +133,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAndHoldOption_Description;
-                    officePictureBox.Image = Resources.disconnect_and_hold;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAndHoldOption_Description;
+                    officePictureBox.Image = UiResources.disconnect_and_hold;
                     selectedAction = StatusCodes.CodeSet12.DisconnectAndHold;
                     break;
                 }
@@ -145,8 +145,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAndRecoverOption_Description;
-                    officePictureBox.Image = Resources.disconnect_and_recover;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAndRecoverOption_Description;
+                    officePictureBox.Image = UiResources.disconnect_and_recover;
                     selectedAction = StatusCodes.CodeSet12.DisconnectAndRecover;
                     break;
                 }
@@ -157,8 +157,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAndHoldOption_Description;
-                    officePictureBox.Image = Resources.disconnect_and_hold;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAndHoldOption_Description;
+                    officePictureBox.Image = UiResources.disconnect_and_hold;
                     selectedAction = StatusCodes.CodeSet12.MoveAndHold;
                     break;
                 }
@@ -169,8 +169,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAndRecoverOption_Description;
-                    officePictureBox.Image = Resources.move_and_recover;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAndRecoverOption_Description;
+                    officePictureBox.Image = UiResources.move_and_recover;
                     selectedAction = StatusCodes.CodeSet12.MoveAndRecover;
                     break;
                 }

@@ -202,7 +202,7 @@ namespace App.Dialogs
             userGroupBox.TabIndex = BlobReader.ReadInt32(5488);
             userGroupBox.TabStop = BlobReader.ReadInt32(5492) != 0;
 
-            aliasWarningPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_Arrow;
+            aliasWarningPictureBox.Image = UiResources.E01_Arrow;
             aliasWarningPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5496), BlobReader.ReadInt32(5500));
             aliasWarningPictureBox.Name = StringPool.ReadString(2565);
             aliasWarningPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5504), BlobReader.ReadInt32(5508));
@@ -250,7 +250,7 @@ namespace App.Dialogs
             lastNameFirstCheckBox.UseVisualStyleBackColor = BlobReader.ReadInt32(5644) != 0;
             lastNameFirstCheckBox.CheckedChanged += new System.EventHandler(this.OnNameOrderChanged);
 
-            nameWarningPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_Arrow;
+            nameWarningPictureBox.Image = UiResources.E01_Arrow;
             nameWarningPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5648), BlobReader.ReadInt32(5652));
             nameWarningPictureBox.Name = StringPool.ReadString(2838);
             nameWarningPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5656), BlobReader.ReadInt32(5660));
@@ -266,7 +266,7 @@ namespace App.Dialogs
             separatorLabel.Size = new System.Drawing.Size(BlobReader.ReadInt32(5692), BlobReader.ReadInt32(5696));
             separatorLabel.TabIndex = BlobReader.ReadInt32(5700);
 
-            passwordWarningPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_Arrow;
+            passwordWarningPictureBox.Image = UiResources.E01_Arrow;
             passwordWarningPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5704), BlobReader.ReadInt32(5708));
             passwordWarningPictureBox.Name = StringPool.ReadString(290);
             passwordWarningPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5712), BlobReader.ReadInt32(5716));
@@ -276,7 +276,7 @@ namespace App.Dialogs
             passwordWarningPictureBox.Tag = StringPool.ReadString(327);
             passwordWarningPictureBox.Visible = BlobReader.ReadInt32(5732) != 0;
 
-            userPrincipalNameWarningPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_Arrow;
+            userPrincipalNameWarningPictureBox.Image = UiResources.E01_Arrow;
             userPrincipalNameWarningPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5736), BlobReader.ReadInt32(5740));
             userPrincipalNameWarningPictureBox.Name = StringPool.ReadString(542);
             userPrincipalNameWarningPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5744), BlobReader.ReadInt32(5748));
@@ -286,7 +286,7 @@ namespace App.Dialogs
             userPrincipalNameWarningPictureBox.Tag = StringPool.ReadString(327);
             userPrincipalNameWarningPictureBox.Visible = BlobReader.ReadInt32(5764) != 0;
 
-            displayNameWarningPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_Arrow;
+            displayNameWarningPictureBox.Image = UiResources.E01_Arrow;
             displayNameWarningPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5768), BlobReader.ReadInt32(5772));
             displayNameWarningPictureBox.Name = StringPool.ReadString(2902);
             displayNameWarningPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5776), BlobReader.ReadInt32(5780));
@@ -296,7 +296,7 @@ namespace App.Dialogs
             displayNameWarningPictureBox.Tag = StringPool.ReadString(327);
             displayNameWarningPictureBox.Visible = BlobReader.ReadInt32(5796) != 0;
 
-            iconPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_User;
+            iconPictureBox.Image = UiResources.E01_User;
             iconPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5800), BlobReader.ReadInt32(5804));
             iconPictureBox.Name = StringPool.ReadString(2931);
             iconPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5808), BlobReader.ReadInt32(5812));
@@ -553,7 +553,7 @@ namespace App.Dialogs
             // declining counts as a validation failure.
             if (!string.IsNullOrWhiteSpace(this.nameTextBox.Text))
             {
-                if (this.userInteraction.YesNoQuestion(null, global::ExchangeTasks365.Properties.Resources.ConfirmNameMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6384)))
+                if (this.userInteraction.YesNoQuestion(null, UiResources.ConfirmNameMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6384)))
                 {
                     this.nameWarningPictureBox.Visible = BlobReader.ReadInt32(6388) != 0;
                 }
@@ -603,13 +603,13 @@ namespace App.Dialogs
                 this.createButton.Enabled = BlobReader.ReadInt32(6428) != 0;
 
                 this.DialogResult = (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(6432);
-                this.userInteraction.YesNoQuestion(null, global::ExchangeTasks365.Properties.Resources.CommandWarningsMessage + log, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6436), BlobReader.ReadInt32(6440) != 0);
+                this.userInteraction.YesNoQuestion(null, UiResources.CommandWarningsMessage + log, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6436), BlobReader.ReadInt32(6440) != 0);
             }
             else
             {
                 this.statusLabel.Visible = BlobReader.ReadInt32(6444) != 0;
                 this.DialogResult = (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(6448);
-                this.userInteraction.YesNoQuestion(null, global::ExchangeTasks365.Properties.Resources.CommandSucceededMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6452), BlobReader.ReadInt32(6456) != 0);
+                this.userInteraction.YesNoQuestion(null, UiResources.CommandSucceededMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6452), BlobReader.ReadInt32(6456) != 0);
             }
         }
 
@@ -667,7 +667,7 @@ namespace App.Dialogs
             {
                 // After invalid input, DialogResult is set explicitly, which keeps the dialog from
                 // closing through the AcceptButton.
-                this.userInteraction.YesNoQuestion(null, global::ExchangeTasks365.Properties.Resources.InvalidInputMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6508), BlobReader.ReadInt32(6512) != 0);
+                this.userInteraction.YesNoQuestion(null, UiResources.InvalidInputMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6508), BlobReader.ReadInt32(6512) != 0);
                 this.DialogResult = (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(6516);
             }
         }

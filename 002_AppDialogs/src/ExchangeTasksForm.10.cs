@@ -229,7 +229,7 @@ namespace App.Dialogs
                 return;
 
             LinkLabel link = (LinkLabel)sender;
-            if (link.Text == Resources.ExecuteLinkText)
+            if (link.Text == UiResources.ExecuteLinkText)
             {
                 ExecuteSelectedTask(sender, e);
                 return;

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Management.Automation;
 using System.Windows.Forms;
 
-using ExchangeTasks365.Properties;
+
 using LordeTro.ExchangeTasks.Audit;
 using LordeTro.ExchangeTasks.Commands;
 using LordeTro.ExchangeTasks.Domain.L0__Meta.Events;
@@ -169,7 +169,7 @@ namespace App.Dialogs
 					{
 						break;
 					}
-					this.progressLabel.Text = string.Format(Resources.LoadedItemsFormat, this.taskGrid.Rows.Count);
+					this.progressLabel.Text = string.Format(UiResources.LoadedItemsFormat, this.taskGrid.Rows.Count);
 					// The counter is read before it is incremented, so events are pumped once
 					// every 301 items, after which it restarts at 1.
 					int num2 = num++;
@@ -186,8 +186,8 @@ namespace App.Dialogs
 						}
 					}
 				}
-				this.progressLabel.Text = string.Format(Resources.LoadedItemsFormat, this.taskGrid.Rows.Count);
-				this.lastRunLabel.Text = string.Format(Resources.RefreshIntervalFormat, this.refreshIntervalSeconds);
+				this.progressLabel.Text = string.Format(UiResources.LoadedItemsFormat, this.taskGrid.Rows.Count);
+				this.lastRunLabel.Text = string.Format(UiResources.RefreshIntervalFormat, this.refreshIntervalSeconds);
 			}
 		}
 		private ExchangeConnection GetSelectedRepository()

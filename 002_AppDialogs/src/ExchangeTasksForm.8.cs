@@ -9,7 +9,7 @@ namespace App.Dialogs
   using System.Management.Automation;
   using System.Reflection;
   using System.Windows.Forms;
-  using ExchangeTasks365.Properties;
+
   using LordeTro.ExchangeTasks.Interfaces;
   using LordeTro.ExchangeTasksNew.Classes;
   using LordeTro.Forms.Models;
@@ -62,7 +62,7 @@ namespace App.Dialogs
           // The flag is reset before each run, so that only a failure reported during this run
           // triggers another login prompt.
           this.authenticationFailed = false;
-          this.userInteraction.Destination(Resources.ExecutingTask, string.Empty, string.Empty, false, 10, 3000, false);
+          this.userInteraction.Destination(UiResources.ExecutingTask, string.Empty, string.Empty, false, 10, 3000, false);
           this.SetControlsEnabled(false, false);
           this.gridController.SetEnabled(false, false);
 
@@ -183,7 +183,7 @@ namespace App.Dialogs
       this.taskItems.Clear();
       this.refreshIntervalSeconds = Settings.Default.RefreshInterval;
       this.SetControlsEnabled(false, false);
-      this.userInteraction.Destination(Resources.LoadingTasks, string.Empty, string.Empty, false, 10, 3000, false);
+      this.userInteraction.Destination(UiResources.LoadingTasks, string.Empty, string.Empty, false, 10, 3000, false);
       // The same worker that runs tasks also loads them, so this call fails if a task is still
       // running.
       this.loadWorker.RunWorkerAsync(this.GetSelectedRepository());

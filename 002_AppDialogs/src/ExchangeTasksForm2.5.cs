@@ -3,7 +3,7 @@ namespace App.Dialogs
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
-    using LordeTro.ExchangeTasks.Resources;
+
     using LordeTro.Shared.Domain.PowerShell;
     using LordeTro.Shared.Infrastructure;
     using LordeTro.Shared.Infrastructure.Interfaces;
@@ -72,9 +72,9 @@ namespace App.Dialogs
             this.mainGrid.Refresh();
             // Cell 4 shows faulted, cell 3 completed and cell 2 started, each between its label
             // and suffix.
-            this.detailGrid.Rows[0].Cells[4].Value = string.Concat(Resources.FaultedLabel, this.addedCount, Resources.CountSuffix);
-            this.detailGrid.Rows[0].Cells[3].Value = string.Concat(Resources.CompletedLabel, this.pendingWarnings, Resources.CountSuffix);
-            this.detailGrid.Rows[0].Cells[2].Value = string.Concat(Resources.StartedLabel, this.pendingErrors, Resources.CountSuffix);
+            this.detailGrid.Rows[0].Cells[4].Value = string.Concat(UiResources.FaultedLabel, this.addedCount, UiResources.CountSuffix);
+            this.detailGrid.Rows[0].Cells[3].Value = string.Concat(UiResources.CompletedLabel, this.pendingWarnings, UiResources.CountSuffix);
+            this.detailGrid.Rows[0].Cells[2].Value = string.Concat(UiResources.StartedLabel, this.pendingErrors, UiResources.CountSuffix);
         }
 
         private void AddRow(System.Windows.Forms.DataGridView grid, int imageIndex, string text, string description)
@@ -143,10 +143,10 @@ namespace App.Dialogs
             this.progressBar.Top = groupBoxPages.Bottom - 19;
             this.buttonStart.Top = this.progressBar.Bottom - 19;
             this.mainGrid.Columns[1].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.stopButton.Text = Resources.ButtonStop;
+            this.stopButton.Text = UiResources.ButtonStop;
             this.progressBar.Value = 0;
             this.buttonStart.Visible = true;
-            this.captionLabel.Text = string.Format(StringPool.ReadString(88168), Resources.PathCaption, this.currentPath);
+            this.captionLabel.Text = string.Format(StringPool.ReadString(88168), UiResources.PathCaption, this.currentPath);
 
             this.mainGrid.Columns[2].Visible = false;
             this.mainGrid.Columns[3].Visible = false;
@@ -170,9 +170,9 @@ namespace App.Dialogs
             this.refreshTimer.Stop();
             this.DiscardExecutor();
             this.DialogResult = DialogResult.Cancel;
-            this.stopButton.Text = Resources.ButtonClose;
+            this.stopButton.Text = UiResources.ButtonClose;
             this.stopButton.Visible = true;
-            this.buttonStart.Text = Resources.ButtonStart;
+            this.buttonStart.Text = UiResources.ButtonStart;
             this.buttonStart.Visible = false;
             isInitialized = false;
             this.progressBar.Value = 0;

@@ -8,7 +8,7 @@ using LordeTro.ExchangeTasks.Domain.Actions;
 using LordeTro.ExchangeTasks.Domain.Constants;
 using LordeTro.ExchangeTasks.Domain.MicrosoftSpecific.WindowsPowerShell;
 using LordeTro.ExchangeTasks.Domain.Tasks;
-using LordeTro.ExchangeTasks365.UI.Properties;
+
 using LordeTro.ExchangeTasks365.UI.Scripts;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
@@ -27,14 +27,14 @@ namespace App.Dialogs
 		/// </summary>
 		private void ConfirmButtonClick(object sender, EventArgs e)
 		{
-			if (this.stopButton.Text == Resources.HostmachineResult_OpenHelp)
+			if (this.stopButton.Text == UiResources.HostmachineResult_OpenHelp)
 			{
 				this.stopButton.DialogResult = DialogResult.Retry;
 				this.DialogResult = DialogResult.Retry;
 				this.ArrangeForm();
 				return;
 			}
-			if (this.stopButton.Text == Resources.HostmachineResult_OpenDetails)
+			if (this.stopButton.Text == UiResources.HostmachineResult_OpenDetails)
 			{
 				// For these four commands a run with no pending errors or warnings gives the
 				// button Retry but the dialog Ignore; any error or warning falls through to Ignore
@@ -52,13 +52,13 @@ namespace App.Dialogs
 				this.DialogResult = DialogResult.Ignore;
 				return;
 			}
-			if (this.stopButton.Text == Resources.HostmachineResult_CloseAndContinue)
+			if (this.stopButton.Text == UiResources.HostmachineResult_CloseAndContinue)
 			{
 				this.stopButton.DialogResult = DialogResult.Ignore;
 				this.DialogResult = DialogResult.Ignore;
 				// Both results are set to Ignore before asking, so declining the prompt still
 				// leaves the dialog result as Ignore without resetting or closing.
-				if (this.userInteraction.ShowMessage(null, Resources.HostmachineResult_RestartForm, EventSeverity.Warning))
+				if (this.userInteraction.ShowMessage(null, UiResources.HostmachineResult_RestartForm, EventSeverity.Warning))
 				{
 					this.ResetState();
 					this.Close();
@@ -188,7 +188,7 @@ namespace App.Dialogs
 				}
 				catch (SystemException ex)
 				{
-					this.userInteraction.ShowMessage(null, Resources.HostmachineResult_WriteFailed, EventSeverity.Error, false);
+					this.userInteraction.ShowMessage(null, UiResources.HostmachineResult_WriteFailed, EventSeverity.Error, false);
 					Logger.Instance.Error(ex, StringPool.ReadString(88186));
 					return;
 				}
@@ -234,7 +234,7 @@ namespace App.Dialogs
 				}
 				catch (SystemException ex)
 				{
-					this.userInteraction.ShowMessage(null, Resources.HostmachineResult_WriteFailed, EventSeverity.Error, false);
+					this.userInteraction.ShowMessage(null, UiResources.HostmachineResult_WriteFailed, EventSeverity.Error, false);
 					Logger.Instance.Error(ex, StringPool.ReadString(88186));
 					return;
 				}

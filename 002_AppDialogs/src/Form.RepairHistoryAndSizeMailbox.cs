@@ -215,7 +215,7 @@ namespace App.Dialogs
             // 
             // statusPicture
             // 
-            this.statusPicture.Image = Properties.Resources.StatusImage;
+            this.statusPicture.Image = UiResources.StatusImage;
             this.statusPicture.Location = new System.Drawing.Point(BlobReader.ReadInt32(70108), BlobReader.ReadInt32(70112));
             this.statusPicture.Name = StringPool.ReadString(2931);
             this.statusPicture.Size = new System.Drawing.Size(BlobReader.ReadInt32(70116), BlobReader.ReadInt32(70120));
@@ -245,7 +245,7 @@ namespace App.Dialogs
             // 
             // nameErrorIcon
             // 
-            this.nameErrorIcon.Image = Properties.Resources.ErrorImage;
+            this.nameErrorIcon.Image = UiResources.ErrorImage;
             this.nameErrorIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(70216), BlobReader.ReadInt32(70220));
             this.nameErrorIcon.Name = StringPool.ReadString(2902);
             this.nameErrorIcon.Size = new System.Drawing.Size(BlobReader.ReadInt32(70224), BlobReader.ReadInt32(70228));
@@ -257,7 +257,7 @@ namespace App.Dialogs
             // 
             // serverErrorIcon
             // 
-            this.serverErrorIcon.Image = Properties.Resources.ErrorImage;
+            this.serverErrorIcon.Image = UiResources.ErrorImage;
             this.serverErrorIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(70248), BlobReader.ReadInt32(70252));
             this.serverErrorIcon.Name = StringPool.ReadString(542);
             this.serverErrorIcon.Size = new System.Drawing.Size(BlobReader.ReadInt32(70256), BlobReader.ReadInt32(70260));
@@ -279,7 +279,7 @@ namespace App.Dialogs
             // 
             // passwordErrorIcon
             // 
-            this.passwordErrorIcon.Image = Properties.Resources.ErrorImage;
+            this.passwordErrorIcon.Image = UiResources.ErrorImage;
             this.passwordErrorIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(70308), BlobReader.ReadInt32(70312));
             this.passwordErrorIcon.Name = StringPool.ReadString(290);
             this.passwordErrorIcon.Size = new System.Drawing.Size(BlobReader.ReadInt32(70316), BlobReader.ReadInt32(70320));
@@ -382,7 +382,7 @@ namespace App.Dialogs
             // 
             // portErrorIcon
             // 
-            this.portErrorIcon.Image = Properties.Resources.ErrorImage;
+            this.portErrorIcon.Image = UiResources.ErrorImage;
             this.portErrorIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(70580), BlobReader.ReadInt32(70584));
             this.portErrorIcon.Name = StringPool.ReadString(2565);
             this.portErrorIcon.Size = new System.Drawing.Size(BlobReader.ReadInt32(70588), BlobReader.ReadInt32(70592));
@@ -423,7 +423,7 @@ namespace App.Dialogs
             // 
             // protocolErrorIcon
             // 
-            this.protocolErrorIcon.Image = Properties.Resources.ErrorImage;
+            this.protocolErrorIcon.Image = UiResources.ErrorImage;
             this.protocolErrorIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(70688), BlobReader.ReadInt32(70692));
             this.protocolErrorIcon.Name = StringPool.ReadString(48392);
             this.protocolErrorIcon.Size = new System.Drawing.Size(BlobReader.ReadInt32(70696), BlobReader.ReadInt32(70700));

@@ -186,7 +186,7 @@ namespace App.Dialogs
             // 
             // pboTriState
             // 
-            pboTriState.Image = Properties.Resources.state;
+            pboTriState.Image = UiResources.state;
             pboTriState.Location = new Point(14, 110);
             pboTriState.Name = "pboTriState";
             pboTriState.Size = new Size(150, 150);

@@ -1,19 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Infrastructure;
 using System.Collections;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Models;
-using LordeTro.Shared.Core.Shared.Controllers;
-using LordeTro.Shared.Core.LicenseSchedule;
 using System.Diagnostics;
 using System.Management;
-using System.Management.Automation.Runspaces;
 using System.Management.Automation;
 using System.Reflection;
 using Domain;
-using LordeTro.ExchangeTasks;
 
 namespace App.Dialogs
 {
@@ -32,10 +27,10 @@ namespace App.Dialogs
             var result = new LicenseInfo();
             result.AccountType = (LicenseInfo.eAccountType)((int)info.AccountType);
             result.LicenseCount = info.LicenseCount;
-            result.LicenseType = (LicenseInfo.eLicenseType)((int)info.LicenseType);
+            result.LicenseType = (LicenseInfo.Type)((int)info.LicenseType);
             result.CustomerName = info.CustomerName;
             result.CustomerSize = info.CustomerSize;
-            result.isWindowsAD = info.IsWindowsAD;
+            result.IsWindowsAD = info.IsWindowsAD;
             result.IsHostedOnLordeTro = info.IsHostedOnLordeTro;
             result.IsCloudOnly = info.IsCloudOnly;
             result.IsLyncHosted = info.IsLyncHosted;
@@ -56,43 +51,43 @@ namespace App.Dialogs
         internal static LicenseInfo ValidateModules(string Encrypted, IEnumerable<LicenseModule> validModules, Dictionary<string, ProtectedValue> processedModules)
         {
             LicenseInfo result = new LicenseInfo();
-            result.SetStatus(LicenseInfo.Status.Unknown);
-            result.StatusDetail = LocalizedString.Warning_LicenseUnchecked;
+            result.LicenseStatus = LicenseInfo.Status.Unknown;
+            result.DetailedLicenseStatus = UiResources.Warning_LicenseUnchecked;
             // Each module is tried in turn. A cached Valid record ends the loop. A failed key
             // check returns at once as Invalid. An empty sequence leaves the result Unknown with
             // the unchecked warning.
             foreach (LicenseModule m in validModules)
             {
-                int ID = (int)m;
-                string Name = m.ToDescription();
+                int ID = m.Id;
+                string Name = m.Name;
                 ProtectedValue mod = new ProtectedValue((Mode3)ID, Name);
-                mod.ModuleName = LocalizedString.String_OverAll;
+                mod.ModuleName = UiResources.String_OverAll;
                 mod.ModuleAssembly = Assembly.GetCallingAssembly();
                 // Reuses an already processed record only when its entry exists and is non-null.
                 // Otherwise the key is checked again.
-                if (processedModules != null && processedModules.ContainsKey(m.ToDescription()) && processedModules[m.ToDescription()] != null)
+                if (processedModules != null && processedModules.ContainsKey(m.Name) && processedModules[m.Name] != null)
                 {
-                    ProtectedValue temp = processedModules[m.ToDescription()];
+                    ProtectedValue temp = processedModules[m.Name];
                     // This replaces the whole result, so fields from earlier modules are dropped,
                     // and the last module handled decides the outcome.
                     result = temp.ToLicenseInfo();
-                    Level lstatus = temp.LicenseStatus;
-                    if (Level.Valid == lstatus)
+                    LicenseInfo.Status lstatus = temp.LicenseStatus;
+                    if (LicenseInfo.Status.Activated == lstatus)
                     {
-                        result.SetStatus(LicenseInfo.Status.Valid);
-                        result.StatusDetail = LocalizedString.LicenseSt_Valid;
+                        result.LicenseStatus = LicenseInfo.Status.Activated;
+                        result.DetailedLicenseStatus = UiResources.LicenseSt_Valid;
                         // Appends the current status to the localized valid text.
-                        result.StatusDetail = result.StatusDetail + result.LicenseStatus;
+                        result.DetailedLicenseStatus = result.DetailedLicenseStatus + result.LicenseStatus;
                         break;
                     }
-                    if (LicenseInfo.Status.Valid != result.LicenseStatus)
+                    if (LicenseInfo.Status.Activated != result.LicenseStatus)
                     {
-                        // Enum.Parse throws if the Level description does not match a
+                        // Enum.Parse throws if the record's status description does not match a
                         // LicenseInfo.Status name.
                         result.LicenseStatus = (LicenseInfo.Status)Enum.Parse(typeof(LicenseInfo.Status), lstatus.ToDescription());
                     }
                 }
-                else if (MCPLicenseController.ProcessLicense(Encrypted, (Mode3)ID, m, ref mod))
+                else if (LicenseManager.Instance.ProcessLicense(Encrypted, (Mode3)ID, m, ref mod))
                 {
                     result = mod.ToLicenseInfo();
                     // A successful key check does not stop the loop, so a later module can still
@@ -103,13 +98,13 @@ namespace App.Dialogs
                 {
                     string msg = "Process License Fail. ---" + mod.LicenseStatus.ToDescription();
                     result.LicenseStatus = LicenseInfo.Status.Invalid;
-                    result.StatusDetail = msg;
+                    result.DetailedLicenseStatus = msg;
                     // Two log entries are written per failure, one error and one warning, with
                     // different event IDs.
-                    Logger.Instance().WriteLog("InValid License. ---" + msg, EventSeverity.Error, 4250000);
-                    Logger.Instance().WriteLog("Process License Fail. ---" + mod.LicenseStatus.ToDescription(), EventSeverity.Warning, 4251074);
+                    Logger.Instance.WriteLog("InValid License. ---" + msg, EventSeverity.Error, 4250000);
+                    Logger.Instance.WriteLog("Process License Fail. ---" + mod.LicenseStatus.ToDescription(), EventSeverity.Warning, 4251074);
                     result.LicenseStatus = LicenseInfo.Status.Invalid;
-                    result.StatusDetail = msg;
+                    result.DetailedLicenseStatus = msg;
                     return result;
                 }
             }

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.ExchangeTasks.PowerShell;
-using LordeTro.ExchangeTasks365.Properties;
-using LordeTro.Forms.Models;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Extensions;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -24,13 +21,13 @@ namespace App.Dialogs
         /// </summary>
         public LicenseHost()
         {
-            Ui = new FormsUserInteraction(MachineInfo.LicensePath, @"ExchangeTasks365.Properties.Resources");
+            UserInteraction = new FormsUserInteraction(MachineInfo.LicensePath, @"ExchangeTasks365.Properties.Resources");
 
             var licenseInfo = global::App.Dialogs.LicenseManager.Instance.GetLicense();
             // Let the user know that the license is not activated yet.
             if (licenseInfo.LicenseStatus == LicenseInfo.Status.NotActivated)
             {
-                Ui.ShowMessage(null, string.Format(Resources.licenseNotActivated), EventSeverity.Warning, false);
+                UserInteraction.ShowMessage(null, string.Format(UiResources.licenseNotActivated), EventSeverity.Warning, false);
                 // The license is read again after the warning, so the feature description captured
                 // below reflects the state once the message has been shown.
                 licenseInfo = global::App.Dialogs.LicenseManager.Instance.GetLicense();
@@ -39,24 +36,30 @@ namespace App.Dialogs
             var modules = new List<LicenseModule>();
             modules.Add(new LicenseModule
             {
-                Name = Resources.exchangeTasksModuleName,
-                Archive = Resources.Archive,
-                Retention = Resources.Retention,
-                Disclaimers = Resources.Disclaimers
+                Name = UiResources.exchangeTasksModuleName,
+                Archive = UiResources.Archive,
+                Retention = UiResources.Retention,
+                Disclaimers = UiResources.Disclaimers
             });
             // The feature description stored here is the baseline that ValidateLicense compares
             // each fresh license against.
             ProductInfo = new ProductInfo(Assembly.GetExecutingAssembly().GetName().Version,
-                MachineInfo.LicensePath, Resources.rights, licenseInfo.GetFeatureDescription(), modules,
-                MachineInfo.GetMachineId(), Resources.depurationMode);
+                MachineInfo.LicensePath, UiResources.rights, licenseInfo.GetFeatureDescription(), modules,
+                MachineInfo.GetMachineId(), UiResources.depurationMode);
         }
 
         /// <inheriteddoc />
-        public IUserInteraction Ui { get; private set; }
+        public IUserInteraction UserInteraction { get; private set; }
         /// <inheriteddoc />
         public ProductInfo ProductInfo { get; private set; }
         /// <inheriteddoc />
-        public Image SideBannerImage => Resources.sideBanner;
+        public Image SideBannerImage => UiResources.sideBanner;
+        /// <inheriteddoc />
+        public string Name => MachineInfo.GetMachineId();
+        /// <inheriteddoc />
+        public string RegistryKeyPath => @"HKEY_CURRENT_USER\Software\LordeTro\ExchangeTasks365";
+        /// <inheriteddoc />
+        public SettingsRegistry Settings => new SettingsRegistry(RegistryKeyPath);
 
         #region ILicenseManager Implementation
 
@@ -71,7 +74,7 @@ namespace App.Dialogs
             // the user is warned once per change of licensed features, not on every call.
             if (licenseInfo.GetFeatureDescription() != ProductInfo.FeatureDescription)
             {
-                Ui.ShowMessage(null, string.Format(Resources.exception_NoLicense, ProductInfo.FeatureDescription,
+                UserInteraction.ShowMessage(null, string.Format(UiResources.exception_NoLicense, ProductInfo.FeatureDescription,
                     licenseInfo.GetFeatureDescription()), EventSeverity.Warning, false);
                 // Stores the new description so later calls measure change from this point and the
                 // warning does not repeat.
@@ -81,7 +84,7 @@ namespace App.Dialogs
             {
                 // Only the module named in the resources can pass; the default empty name and any
                 // other name return false even with an activated license.
-                if (string.Equals(moduleName, Resources.exchangeTasksModuleName))
+                if (string.Equals(moduleName, UiResources.exchangeTasksModuleName))
                     return licenseInfo.LicenseType == LicenseInfo.Type.Full ||
                         licenseInfo.LicenseType == LicenseInfo.Type.Trial;
                 // An activated license still yields false here for any module name other than the
@@ -90,7 +93,7 @@ namespace App.Dialogs
             }
             // Any status other than Activated, including NotActivated, is reported as an error and
             // the check fails.
-            Ui.ShowMessage(null, $"Status: {licenseInfo.LicenseStatus}, Details: {licenseInfo.DetailedLicenseStatus}.",
+            UserInteraction.ShowMessage(null, $"Status: {licenseInfo.LicenseStatus}, Details: {licenseInfo.DetailedLicenseStatus}.",
                 EventSeverity.Error, false);
             return false;
         }

@@ -70,8 +70,8 @@ namespace App.Dialogs
       // 
       this.PictureBoxStore.BackColor = System.Drawing.Color.White;
       this.PictureBoxStore.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-      this.PictureBoxStore.Image = global::LordeTro.ExchangeTasks.ExchangeTasks365.Resources.LordeTroOnlineStore;
-      this.PictureBoxStore.InitialImage = global::LordeTro.ExchangeTasks.ExchangeTasks365.Resources.LordeTroOnlineStore;
+      this.PictureBoxStore.Image = UiResources.LordeTroOnlineStore;
+      this.PictureBoxStore.InitialImage = UiResources.LordeTroOnlineStore;
       this.PictureBoxStore.Location = new System.Drawing.Point(12, 12);
       this.PictureBoxStore.Name = "PictureBoxStore";
       this.PictureBoxStore.Size = new System.Drawing.Size(484, 60);

@@ -18,10 +18,10 @@ namespace App.Dialogs {
         private readonly bool perMachine;
 
         private MailSettingsDialog(string title, bool perMachine, LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction userInteraction) {
-            this.Icon = Properties.Resources.ApplicationIcon;
+            this.Icon = UiResources.ApplicationIcon;
             InitializeComponent();
             this.userInteraction = userInteraction;
-            this.Text = string.Format(Resources.MailSettingsTitle, title);
+            this.Text = string.Format(UiResources.MailSettingsTitle, title);
             this.perMachine = perMachine;
             office365Radio.Enabled = ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(73052), StringPool.ReadString(73097)) == BlobReader.ReadInt32(74932) ? 1 : 0 ) == BlobReader.ReadInt32(74936);
             domainUserRadio.Enabled = ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(72945)) == BlobReader.ReadInt32(74940) ? 1 : 0 ) == BlobReader.ReadInt32(74944);
@@ -155,7 +155,7 @@ namespace App.Dialogs {
             //
             //modeIcon
             //
-            this.modeIcon.Image = Properties.Resources.DomainUserIcon;
+            this.modeIcon.Image = UiResources.DomainUserIcon;
             this.modeIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(73628), BlobReader.ReadInt32(73632));
             this.modeIcon.Margin = new System.Windows.Forms.Padding(BlobReader.ReadInt32(73636));
             this.modeIcon.Name = StringPool.ReadString(118423);
@@ -202,8 +202,8 @@ namespace App.Dialogs {
             //
             //mailboxErrorIcon
             //
-            this.mailboxErrorIcon.ErrorImage = Properties.Resources.ErrorIcon;
-            this.mailboxErrorIcon.Image = Properties.Resources.WarningIcon;
+            this.mailboxErrorIcon.ErrorImage = UiResources.ErrorIcon;
+            this.mailboxErrorIcon.Image = UiResources.WarningIcon;
             this.mailboxErrorIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(73760), BlobReader.ReadInt32(73764));
             this.mailboxErrorIcon.Name = StringPool.ReadString(118590);
             this.mailboxErrorIcon.Size = new System.Drawing.Size(BlobReader.ReadInt32(73768), BlobReader.ReadInt32(73772));
@@ -273,8 +273,8 @@ namespace App.Dialogs {
             //
             //userNameErrorIcon
             //
-            this.userNameErrorIcon.ErrorImage = Properties.Resources.ErrorIcon;
-            this.userNameErrorIcon.Image = Properties.Resources.WarningIcon;
+            this.userNameErrorIcon.ErrorImage = UiResources.ErrorIcon;
+            this.userNameErrorIcon.Image = UiResources.WarningIcon;
             this.userNameErrorIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(73976), BlobReader.ReadInt32(73980));
             this.userNameErrorIcon.Name = StringPool.ReadString(60590);
             this.userNameErrorIcon.Size = new System.Drawing.Size(BlobReader.ReadInt32(73984), BlobReader.ReadInt32(73988));
@@ -358,8 +358,8 @@ namespace App.Dialogs {
             //
             //customPasswordErrorIcon
             //
-            this.customPasswordErrorIcon.ErrorImage = Properties.Resources.ErrorIcon;
-            this.customPasswordErrorIcon.Image = Properties.Resources.WarningIcon;
+            this.customPasswordErrorIcon.ErrorImage = UiResources.ErrorIcon;
+            this.customPasswordErrorIcon.Image = UiResources.WarningIcon;
             this.customPasswordErrorIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(74208), BlobReader.ReadInt32(74212));
             this.customPasswordErrorIcon.Name = StringPool.ReadString(118848);
             this.customPasswordErrorIcon.Size = new System.Drawing.Size(BlobReader.ReadInt32(74216), BlobReader.ReadInt32(74220));
@@ -405,8 +405,8 @@ namespace App.Dialogs {
             //
             //customUpnErrorIcon
             //
-            this.customUpnErrorIcon.ErrorImage = Properties.Resources.ErrorIcon;
-            this.customUpnErrorIcon.Image = Properties.Resources.WarningIcon;
+            this.customUpnErrorIcon.ErrorImage = UiResources.ErrorIcon;
+            this.customUpnErrorIcon.Image = UiResources.WarningIcon;
             this.customUpnErrorIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(74332), BlobReader.ReadInt32(74336));
             this.customUpnErrorIcon.Name = StringPool.ReadString(93677);
             this.customUpnErrorIcon.Size = new System.Drawing.Size(BlobReader.ReadInt32(74340), BlobReader.ReadInt32(74344));
@@ -431,8 +431,8 @@ namespace App.Dialogs {
             //
             //domainErrorIcon
             //
-            this.domainErrorIcon.ErrorImage = Properties.Resources.ErrorIcon;
-            this.domainErrorIcon.Image = Properties.Resources.WarningIcon;
+            this.domainErrorIcon.ErrorImage = UiResources.ErrorIcon;
+            this.domainErrorIcon.Image = UiResources.WarningIcon;
             this.domainErrorIcon.Location = new System.Drawing.Point(BlobReader.ReadInt32(74404), BlobReader.ReadInt32(74408));
             this.domainErrorIcon.Name = StringPool.ReadString(119150);
             this.domainErrorIcon.Size = new System.Drawing.Size(BlobReader.ReadInt32(74412), BlobReader.ReadInt32(74416));
@@ -523,7 +523,7 @@ namespace App.Dialogs {
         }
 
         internal static ExchangeConnection OpenDialog(bool perMachine, LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction userInteraction) {
-            MailSettingsDialog dialog = new MailSettingsDialog(Resources.MailSettingsCaption, perMachine, userInteraction);
+            MailSettingsDialog dialog = new MailSettingsDialog(UiResources.MailSettingsCaption, perMachine, userInteraction);
             try {
                 dialog.LoadSettings();
                 if ( dialog.ShowDialog() == (DialogResult)BlobReader.ReadInt32(74624) ) {
@@ -614,13 +614,13 @@ namespace App.Dialogs {
                         filter.recipientAddress = new System.Net.Mail.MailAddress(userNameTextBox.Text.Trim().ToLower());
                         if ( allowedUserDomains != null ) {
                             if ( ! Array.Exists(allowedUserDomains, new Predicate<string>(filter.MatchesRecipient)) ) {
-                                userInteraction.ShowMessage(null, string.Format(Resources.UserDomainNotAllowed, userDomainsSetting.Replace(StringPool.ReadString(119383), StringPool.ReadString(88183))), (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(74748), BlobReader.ReadInt32(74752) != 0);
+                                userInteraction.ShowMessage(null, string.Format(UiResources.UserDomainNotAllowed, userDomainsSetting.Replace(StringPool.ReadString(119383), StringPool.ReadString(88183))), (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(74748), BlobReader.ReadInt32(74752) != 0);
                                 valid = BlobReader.ReadInt32(74756) != 0;
                             }
                         }
                     } catch ( FormatException ex ) {
                         Logger.Instance.LogException(ex, StringPool.ReadString(119309), (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(74760), BlobReader.ReadInt32(74764) != 0, BlobReader.ReadInt32(74768) != 0, BlobReader.ReadInt32(74772));
-                        userInteraction.ShowMessage(null, Resources.InvalidEmailAddress, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(74776), BlobReader.ReadInt32(74780) != 0);
+                        userInteraction.ShowMessage(null, UiResources.InvalidEmailAddress, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(74776), BlobReader.ReadInt32(74780) != 0);
                         valid = BlobReader.ReadInt32(74784) != 0;
                     }
                 }
@@ -629,7 +629,7 @@ namespace App.Dialogs {
                 if ( officeAdminRadio.Checked && allowedOfficeDomains != null && allowedOfficeDomains.Length > BlobReader.ReadInt32(74788) ) {
                     if ( ! string.IsNullOrEmpty(domainTextBox.Text) ) {
                         if ( ! Array.Exists(allowedOfficeDomains, new Predicate<string>(MatchesOfficeDomain)) ) {
-                            userInteraction.ShowMessage(null, string.Format(Resources.OfficeDomainNotAllowed, officeDomainsSetting.Replace(StringPool.ReadString(119383), StringPool.ReadString(88183))), (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(74792), BlobReader.ReadInt32(74796) != 0);
+                            userInteraction.ShowMessage(null, string.Format(UiResources.OfficeDomainNotAllowed, officeDomainsSetting.Replace(StringPool.ReadString(119383), StringPool.ReadString(88183))), (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(74792), BlobReader.ReadInt32(74796) != 0);
                             valid = BlobReader.ReadInt32(74800) != 0;
                         }
                     }
@@ -641,14 +641,14 @@ namespace App.Dialogs {
         private void domainUserRadio_CheckedChanged(object sender, EventArgs e) {
             settingsGroup.Visible = domainUserRadio.Checked;
             if ( domainUserRadio.Checked ) {
-                modeIcon.Image = Properties.Resources.DomainUserIcon;
+                modeIcon.Image = UiResources.DomainUserIcon;
                 LoadSettings();
             }
         }
 
         private void LoadSettings() {
             if ( domainUserRadio.Checked ) {
-                modeIcon.Image = Properties.Resources.DomainUserIcon;
+                modeIcon.Image = UiResources.DomainUserIcon;
                 settingsGroup.Enabled = domainUserRadio.Enabled;
                 if ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(72945)) != BlobReader.ReadInt32(74824) ) {
                     return;

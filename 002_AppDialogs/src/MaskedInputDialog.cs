@@ -53,7 +53,7 @@ namespace App.Dialogs
             this.userInteraction = userInteraction;
             // Setting the caption after InitializeComponent replaces the caption the designer code
             // assigns.
-            Text = Properties.Resources.ValidateEmailAddressesDialogCaption;
+            Text = UiResources.ValidateEmailAddressesDialogCaption;
         }
 
         /// <summary>

@@ -140,14 +140,14 @@ namespace App.Dialogs
 			// 
 			// pctUser
 			// 
-			this.pctUser.Image = Resources.UserMailboxHeader;
+			this.pctUser.Image = UiResources.UserMailboxHeader;
 			this.pctUser.Location = new System.Drawing.Point(0, -1);
 			this.pctUser.Name = "pctUser";
 			this.pctUser.Size = new System.Drawing.Size(535, 37);
 			this.pctUser.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
 			this.pctUser.TabIndex = 13;
 			this.pctUser.TabStop = false;
-			this.pctUser.Tag = Resources.GetString(327);
+			this.pctUser.Tag = StringPool.ReadString(327);
 			this.pctUser.WaitOnLoad = true;
 			// 
 			// txtSummary

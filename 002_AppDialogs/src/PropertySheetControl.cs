@@ -34,7 +34,7 @@ namespace App.Dialogs
 
 		private void UserInterface_LinkClicked(object sender, System.Windows.Forms.HelpEventArgs e)
 		{
-			userInteraction.LaunchBrowser(Resources.GetString(61739));
+			userInteraction.LaunchBrowser(StringPool.ReadString(61739));
 			e.Handled = true;
 		}
 
@@ -82,7 +82,7 @@ namespace App.Dialogs
 		{
 			get
 			{
-				return Resources.GetString(24216);
+				return StringPool.ReadString(24216);
 			}
 		}
 
@@ -107,14 +107,14 @@ namespace App.Dialogs
 				if (_userMailbox.MailboxState == MailboxState.Inactive)
 					return false;
 
-				bool isOtherHost = exchangeTasksHost.Name != Resources.GetString(10487);
+				bool isOtherHost = exchangeTasksHost.Name != StringPool.ReadString(10487);
 				// Removing first keeps a repeated Initialize from attaching the help handler
 				// twice.
 				this.HelpRequested -= UserInterface_LinkClicked;
 				this.HelpRequested += UserInterface_LinkClicked;
 
 				// The page is shown only when the feature is Enabled or Licensed for this host.
-				if (FeatureAccess.GetState(isOtherHost, Resources.GetString(36554), Resources.GetString(61660)) == FeatureState.Enabled || FeatureAccess.GetState(isOtherHost, Resources.GetString(36554), Resources.GetString(61660)) == FeatureState.Licensed)
+				if (FeatureAccess.GetState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Enabled || FeatureAccess.GetState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Licensed)
 					return true;
 
 				return false;
@@ -126,12 +126,12 @@ namespace App.Dialogs
 		{
 			if (_userMailbox.MailboxType == MailboxType.UserMailbox || _userMailbox.MailboxType == MailboxType.SystemMailbox)
 			{
-				var cmd = new CmdletCommand(_userMailbox.Identity, Resources.GetString(1166), Resources.GetString(1166), _userMailbox.Name);
+				var cmd = new CmdletCommand(_userMailbox.Identity, StringPool.ReadString(1166), StringPool.ReadString(1166), _userMailbox.Name);
 				PsGetCmdletByRef(cmd, true);
 			}
 			else if (_userMailbox.MailboxType == MailboxType.ArbitrationMailbox)
 			{
-				var cmd = new CmdletCommand(_userMailbox.Identity, Resources.GetString(11690), Resources.GetString(11690), _userMailbox.Name);
+				var cmd = new CmdletCommand(_userMailbox.Identity, StringPool.ReadString(11690), StringPool.ReadString(11690), _userMailbox.Name);
 				PsGetCmdletByRef(cmd, true);
 			}
 
@@ -164,43 +164,43 @@ namespace App.Dialogs
 			CmdletCommand cmd = null;
 			if (_userMailbox.MailboxType == MailboxType.ArbitrationMailbox)
 			{
-				cmd = new CmdletCommand(_userMailbox.Identity, Resources.GetString(36666), Resources.GetString(36666), _userMailbox.Name);
+				cmd = new CmdletCommand(_userMailbox.Identity, StringPool.ReadString(36666), StringPool.ReadString(36666), _userMailbox.Name);
 			}
 			else
 			{
-				cmd = new CmdletCommand(_userMailbox.Identity, Resources.GetString(36689), Resources.GetString(36689), _userMailbox.Name);
+				cmd = new CmdletCommand(_userMailbox.Identity, StringPool.ReadString(36689), StringPool.ReadString(36689), _userMailbox.Name);
 			}
 
 			// Only ticked limits become parameters; an unticked limit is left out of the command,
 			// so its value on the mailbox stays as it was.
 			if (chkImContentConversionTraceEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(2196)].Value = txtProhibitSendReceive.Text;
+				cmd.Parameters[StringPool.ReadString(2196)].Value = txtProhibitSendReceive.Text;
 			}
 
 			if (chkImMapiFlags.Checked)
 			{
-				cmd.Parameters[Resources.GetString(12445)].Value = txtQuotaWarning.Text;
+				cmd.Parameters[StringPool.ReadString(12445)].Value = txtQuotaWarning.Text;
 			}
 
 			if (chkImLogEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(2215)].Value = txtIssueWarning.Text;
+				cmd.Parameters[StringPool.ReadString(2215)].Value = txtIssueWarning.Text;
 			}
 
 			if (chkImGzipLevel.Checked)
 			{
-				cmd.Parameters[Resources.GetString(1)].Value = txtSummary.Text;
+				cmd.Parameters[StringPool.ReadString(1)].Value = txtSummary.Text;
 			}
 
 			if (chkImApiLogEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(14737)].Value = txtProhibitSend.Text;
+				cmd.Parameters[StringPool.ReadString(14737)].Value = txtProhibitSend.Text;
 			}
 
 			if (chkImApiIisLogCleanupEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(12462)].Value = txtMaxDeletedItemRetention.Text;
+				cmd.Parameters[StringPool.ReadString(12462)].Value = txtMaxDeletedItemRetention.Text;
 			}
 
 			// Passing false skips GetPsObject, so the text boxes keep what the user typed instead
@@ -260,7 +260,7 @@ namespace App.Dialogs
 			finally
 			{
 				// Runs on success and failure alike so the progress display is always closed.
-				userInteraction.ShowProgress(Resources.GetString(36767), Resources.GetString(8732), Resources.GetString(36784), false, 0, 100, false);
+				userInteraction.ShowProgress(StringPool.ReadString(36767), StringPool.ReadString(8732), StringPool.ReadString(36784), false, 0, 100, false);
 			}
 		}
 
@@ -286,12 +286,12 @@ namespace App.Dialogs
 				_userMailbox.FillFromPsObject(psObj);
 			}
 
-			txtProhibitSendReceive.Text = _userMailbox.GetString(Resources.GetString(2196));
-			txtQuotaWarning.Text = _userMailbox.GetString(Resources.GetString(12445));
-			txtIssueWarning.Text = _userMailbox.GetString(Resources.GetString(2215));
-			txtSummary.Text = _userMailbox.GetString(Resources.GetString(1));
-			txtMaxDeletedItemRetention.Text = _userMailbox.GetString(Resources.GetString(12462));
-			txtProhibitSend.Text = _userMailbox.GetString(Resources.GetString(14737));
+			txtProhibitSendReceive.Text = _userMailbox.GetString(StringPool.ReadString(2196));
+			txtQuotaWarning.Text = _userMailbox.GetString(StringPool.ReadString(12445));
+			txtIssueWarning.Text = _userMailbox.GetString(StringPool.ReadString(2215));
+			txtSummary.Text = _userMailbox.GetString(StringPool.ReadString(1));
+			txtMaxDeletedItemRetention.Text = _userMailbox.GetString(StringPool.ReadString(12462));
+			txtProhibitSend.Text = _userMailbox.GetString(StringPool.ReadString(14737));
 		}
 
 		private void CheckDirty()

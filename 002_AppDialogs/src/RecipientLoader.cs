@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Text.RegularExpressions;
-using App.Properties;
+
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.Models;
@@ -69,7 +69,7 @@ namespace App.Dialogs
             {
                 Log4NetManager.Error(AssemblyData.GetAssembly(), ex, StringPool.ReadString(120280));
                 userInteraction.DisplayCommunication(null,
-                    string.Concat(Resources.ScriptErrorMessage, StringPool.ReadString(2281), Resources.ScriptErrorHint),
+                    string.Concat(UiResources.ScriptErrorMessage, StringPool.ReadString(2281), UiResources.ScriptErrorHint),
                     (EventSeverity) BlobReader.ReadInt32(75520), BlobReader.ReadInt32(75524) != 0);
             }
             catch (SystemException sEx)
@@ -108,7 +108,7 @@ namespace App.Dialogs
             command.Parameters[StringPool.ReadString(2042)].Value = StringPool.ReadString(27);
             executor = PowerShellExecutor.NonPersistentRpsExecutor(ExchConnectionStr.GetConnStrFromConn(exchangeConnection));
             RunScript(exchangeConnection.SessionName, exchangeConnection.StartupScript);
-            userInteraction.ShowProgress(string.Format(Resources.LoadingRecipients, new object[BlobReader.ReadInt32(75544)]),
+            userInteraction.ShowProgress(string.Format(UiResources.LoadingRecipients, new object[BlobReader.ReadInt32(75544)]),
                 string.Empty, string.Empty, BlobReader.ReadInt32(75548) != 0, BlobReader.ReadInt32(75552),
                 BlobReader.ReadInt32(75556), BlobReader.ReadInt32(75560) != 0);
 

@@ -92,7 +92,7 @@ namespace App.Dialogs
 			_colUpnSuffix.Text = "{tskUpnSuffix_Header}";
 			_btnRemove.Enabled = false;
 			_btnRemove.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-			_btnRemove.Image = Resources.Remove;
+			_btnRemove.Image = UiResources.Remove;
 			_btnRemove.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 			_btnRemove.Location = new System.Drawing.Point(111, 304);
 			_btnRemove.Name = "_btnRemove";
@@ -102,7 +102,7 @@ namespace App.Dialogs
 			_btnRemove.UseVisualStyleBackColor = true;
 			_btnRemove.Click += new System.EventHandler(OnRemoveClick);
 			_btnAdd.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-			_btnAdd.Image = Resources.Add;
+			_btnAdd.Image = UiResources.Add;
 			_btnAdd.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 			_btnAdd.Location = new System.Drawing.Point(13, 304);
 			_btnAdd.Name = "_btnAdd";
@@ -135,7 +135,7 @@ namespace App.Dialogs
 		{
 			get
 			{
-				return Resources.UpnSuffixes_DisplayName;
+				return UiResources.UpnSuffixes_DisplayName;
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace App.Dialogs
 				{
 					errorMessage = errorMessage + error + Environment.NewLine;
 				}
-				bool result = userInteraction.ShowMessage(null, string.Concat(Resources.msg_CommandErrors, errorMessage), EventSeverity.Error, false);
+				bool result = userInteraction.ShowMessage(null, string.Concat(UiResources.msg_CommandErrors, errorMessage), EventSeverity.Error, false);
 			}
 		}
 

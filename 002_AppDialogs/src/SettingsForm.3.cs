@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ExchangeTasks365.Properties;
+
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
 
@@ -143,7 +143,7 @@ namespace App.Dialogs
                DialogResult = DialogResult.OK;
                return;
             }
-            interaction.Error(null, Resources.NotificationsManagement_Form_Error, EventSeverity.Error, true);
+            interaction.Error(null, UiResources.NotificationsManagement_Form_Error, EventSeverity.Error, true);
 
             // Resetting to None keeps the dialog open after the error so the flagged fields can be
             // corrected.

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Caching;
-using ExchangeTasks365.Properties;
+
 using LordeTro.Exchange.Tasks365.Helpers;
 using LordeTro.ExchangeTasks;
 using LordeTro.Infrastructure;
@@ -50,7 +50,7 @@ namespace App.Dialogs
 			if (availableTasks == null || availableTasks.Count == 0)
 				return;
 
-			var exchangeNode = treeView.Nodes.Add(Resources.Exchange, Resources.Exchange, (int)StatusCodes.CodeSet06.None);
+			var exchangeNode = treeView.Nodes.Add(UiResources.Exchange, UiResources.Exchange, (int)StatusCodes.CodeSet06.None);
 
 			foreach (var task in availableTasks)
 			{
@@ -59,73 +59,73 @@ namespace App.Dialogs
 
 				// Entries for which Decrypt returns GroupPolicySettings.None are skipped and get
 				// no node, so an all-filtered set falls through to the placeholder entry below.
-				if (EncryptionHelper.Decrypt(isGpoLicensed, Resources.Structure, task) == GroupPolicySettings.None)
+				if (EncryptionHelper.Decrypt(isGpoLicensed, UiResources.Structure, task) == GroupPolicySettings.None)
 					continue;
 
 				// The enum value doubles as an index into imageList, so its numeric values must
 				// stay aligned with the image order set in InitializeComponent.
 				int iconIndex = (int)StatusCodes.CodeSet06.None;
 
-				if (task.StartsWith(Resources.CommandO))
+				if (task.StartsWith(UiResources.CommandO))
 					iconIndex = (int)StatusCodes.CodeSet06.AddItem;
-				else if (task.StartsWith(Resources.CommandP))
+				else if (task.StartsWith(UiResources.CommandP))
 					iconIndex = (int)StatusCodes.CodeSet06.Certificate;
-				else if (task.StartsWith(Resources.CommandX))
+				else if (task.StartsWith(UiResources.CommandX))
 					iconIndex = (int)StatusCodes.CodeSet06.Features;
-				else if (task.StartsWith(Resources.CommandC))
+				else if (task.StartsWith(UiResources.CommandC))
 					iconIndex = (int)StatusCodes.CodeSet06.TransportRule;
-				else if (task.StartsWith(Resources.CommandR))
+				else if (task.StartsWith(UiResources.CommandR))
 					iconIndex = (int)StatusCodes.CodeSet06.RemoveItem;
-				else if (task.StartsWith(Resources.CommandJ))
+				else if (task.StartsWith(UiResources.CommandJ))
 					iconIndex = (int)StatusCodes.CodeSet06.Role;
-				else if (task.StartsWith(Resources.CommandG))
+				else if (task.StartsWith(UiResources.CommandG))
 					iconIndex = (int)StatusCodes.CodeSet06.Group;
-				else if (task.StartsWith(Resources.CommandL))
+				else if (task.StartsWith(UiResources.CommandL))
 					iconIndex = (int)StatusCodes.CodeSet06.InboxRule;
-				else if (task.StartsWith(Resources.CommandA))
+				else if (task.StartsWith(UiResources.CommandA))
 					iconIndex = (int)StatusCodes.CodeSet06.Manage;
-				else if (task.StartsWith(Resources.CommandX0))
+				else if (task.StartsWith(UiResources.CommandX0))
 					iconIndex = (int)StatusCodes.CodeSet06.Unlock;
-				else if (task.StartsWith(Resources.CommandI))
+				else if (task.StartsWith(UiResources.CommandI))
 					iconIndex = (int)StatusCodes.CodeSet06.MailDetails;
-				else if (task.StartsWith(Resources.Command0))
+				else if (task.StartsWith(UiResources.Command0))
 					iconIndex = (int)StatusCodes.CodeSet06.Connection;
-				else if (task.StartsWith(Resources.CommandG0))
+				else if (task.StartsWith(UiResources.CommandG0))
 					iconIndex = (int)StatusCodes.CodeSet06.Connection;
-				else if (task.StartsWith(Resources.CommandU))
+				else if (task.StartsWith(UiResources.CommandU))
 					iconIndex = (int)StatusCodes.CodeSet06.Configurator;
-				else if (task.StartsWith(Resources.CommandD))
+				else if (task.StartsWith(UiResources.CommandD))
 					iconIndex = (int)StatusCodes.CodeSet06.Migration;
-				else if (task.StartsWith(Resources.CommandB))
+				else if (task.StartsWith(UiResources.CommandB))
 					iconIndex = (int)StatusCodes.CodeSet06.Mailbox;
-				else if (task.StartsWith(Resources.CommandF))
+				else if (task.StartsWith(UiResources.CommandF))
 					iconIndex = (int)StatusCodes.CodeSet06.Permission;
-				else if (task.StartsWith(Resources.CommandH))
+				else if (task.StartsWith(UiResources.CommandH))
 					iconIndex = (int)StatusCodes.CodeSet06.Recipient;
-				else if (task.StartsWith(Resources.CommandK))
+				else if (task.StartsWith(UiResources.CommandK))
 					iconIndex = (int)StatusCodes.CodeSet06.Device;
-				else if (task.StartsWith(Resources.CommandM))
+				else if (task.StartsWith(UiResources.CommandM))
 					iconIndex = (int)StatusCodes.CodeSet06.Transport;
-				else if (task.StartsWith(Resources.CommandQ))
+				else if (task.StartsWith(UiResources.CommandQ))
 					iconIndex = (int)StatusCodes.CodeSet06.Archive;
-				else if (task.StartsWith(Resources.CommandT))
+				else if (task.StartsWith(UiResources.CommandT))
 					iconIndex = (int)StatusCodes.CodeSet06.Retention;
 				// These checks are separate ifs, not part of the else-if chain, so a later match
 				// overrides the icon chosen above; the last matching prefix here wins (for
 				// example, a task starting with both CommandM and CommandRU gets AddItem).
-				if (task.StartsWith(Resources.CommandN))
+				if (task.StartsWith(UiResources.CommandN))
 					iconIndex = (int)StatusCodes.CodeSet06.UserDefaults;
-				if (task.StartsWith(Resources.CommandE) || task.StartsWith(Resources.CommandEN) || task.StartsWith(Resources.CommandEX))
+				if (task.StartsWith(UiResources.CommandE) || task.StartsWith(UiResources.CommandEN) || task.StartsWith(UiResources.CommandEX))
 					iconIndex = (int)StatusCodes.CodeSet06.SoftDeleted;
-				if (task.StartsWith(Resources.CommandSC))
+				if (task.StartsWith(UiResources.CommandSC))
 					iconIndex = (int)StatusCodes.CodeSet06.StepByStep;
-				if (task.StartsWith(Resources.CommandW))
+				if (task.StartsWith(UiResources.CommandW))
 					iconIndex = (int)StatusCodes.CodeSet06.MigrationGroup;
-				if (task.StartsWith(Resources.CommandZ))
+				if (task.StartsWith(UiResources.CommandZ))
 					iconIndex = (int)StatusCodes.CodeSet06.Endpoint;
-				if (task.StartsWith(Resources.CommandRU))
+				if (task.StartsWith(UiResources.CommandRU))
 					iconIndex = (int)StatusCodes.CodeSet06.AddItem;
-				if (task.StartsWith(Resources.Test))
+				if (task.StartsWith(UiResources.Test))
 					iconIndex = (int)StatusCodes.CodeSet06.Group;
 
 				// Task nodes carry a NodeTag with Kind Task; setting nodes and placeholders get no
@@ -137,7 +137,7 @@ namespace App.Dialogs
 			{
 				// Placeholder shown when every task was blank or filtered out; it is untagged so
 				// selecting it reports kind None.
-				AddActionNode(exchangeNode, Resources.LicenseExpired, (int)StatusCodes.CodeSet06.Expired, StatusCodes.CodeSet06.None);
+				AddActionNode(exchangeNode, UiResources.LicenseExpired, (int)StatusCodes.CodeSet06.Expired, StatusCodes.CodeSet06.None);
 			}
 
 			exchangeNode.ExpandAll();
@@ -160,35 +160,35 @@ namespace App.Dialogs
 			if (availableSettings == null || availableSettings.Count == 0)
 				return;
 
-			var settingsNode = treeView.Nodes.Add(Resources.Settings, Resources.Settings, (int)StatusCodes.CodeSet06.None);
+			var settingsNode = treeView.Nodes.Add(UiResources.Settings, UiResources.Settings, (int)StatusCodes.CodeSet06.None);
 
 			foreach (var setting in availableSettings)
 			{
 				if (string.IsNullOrWhiteSpace(setting))
 					continue;
 
-				if (EncryptionHelper.Decrypt(isGpoLicensed, Resources.Access_Gem, setting) == GroupPolicySettings.None)
+				if (EncryptionHelper.Decrypt(isGpoLicensed, UiResources.Access_Gem, setting) == GroupPolicySettings.None)
 					continue;
 
 				int iconIndex = (int)StatusCodes.CodeSet06.None;
 
-				if (setting.StartsWith(Resources.SettingO))
+				if (setting.StartsWith(UiResources.SettingO))
 					iconIndex = (int)StatusCodes.CodeSet06.AddItem;
-				else if (setting.StartsWith(Resources.SettingP))
+				else if (setting.StartsWith(UiResources.SettingP))
 					iconIndex = (int)StatusCodes.CodeSet06.Certificate;
-				else if (setting.StartsWith(Resources.SettingX))
+				else if (setting.StartsWith(UiResources.SettingX))
 					iconIndex = (int)StatusCodes.CodeSet06.Features;
-				else if (setting.StartsWith(Resources.SettingC))
+				else if (setting.StartsWith(UiResources.SettingC))
 					iconIndex = (int)StatusCodes.CodeSet06.TransportRule;
-				else if (setting.StartsWith(Resources.SettingR))
+				else if (setting.StartsWith(UiResources.SettingR))
 					iconIndex = (int)StatusCodes.CodeSet06.RemoveItem;
-				else if (setting.StartsWith(Resources.SettingJ))
+				else if (setting.StartsWith(UiResources.SettingJ))
 					iconIndex = (int)StatusCodes.CodeSet06.Role;
-				else if (setting.StartsWith(Resources.SettingG))
+				else if (setting.StartsWith(UiResources.SettingG))
 					iconIndex = (int)StatusCodes.CodeSet06.Group;
-				else if (setting.StartsWith(Resources.SettingL))
+				else if (setting.StartsWith(UiResources.SettingL))
 					iconIndex = (int)StatusCodes.CodeSet06.InboxRule;
-				else if (setting.StartsWith(Resources.SettingA))
+				else if (setting.StartsWith(UiResources.SettingA))
 					iconIndex = (int)StatusCodes.CodeSet06.Manage;
 
 				// Settings are passed kind None, so AddActionNode attaches no tag and selection
@@ -198,7 +198,7 @@ namespace App.Dialogs
 
 			if (settingsNode.Nodes.Count == 0)
 			{
-				AddActionNode(settingsNode, Resources.NoSettings, (int)StatusCodes.CodeSet06.Expired, StatusCodes.CodeSet06.None);
+				AddActionNode(settingsNode, UiResources.NoSettings, (int)StatusCodes.CodeSet06.Expired, StatusCodes.CodeSet06.None);
 			}
 
 			settingsNode.ExpandAll();

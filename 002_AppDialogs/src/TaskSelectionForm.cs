@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using App.Properties;
+
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.Forms.Forms;
 using LordeTro.Shared.Infrastructure.Extensions;
@@ -25,7 +25,7 @@ namespace App.Dialogs
         {
             // The icon is assigned before the designer code runs. InitializeComponent does not set
             // an icon, so this value stays.
-            Icon = Properties.Resources.ExchangeTasks365;
+            Icon = UiResources.ExchangeTasks365;
             InitializeComponent();
 
             userInteraction = host.UserInteraction;
@@ -35,7 +35,7 @@ namespace App.Dialogs
             useRegistry64 = host.Settings.GetBoolean(SettingsRegistryName.Registry64Bit);
 
             LicenseInfo licenseInfo = LicenseManager.Instance.GetLicense();
-            Text = String.Format(Resources.TaskTypeFormTitleFormat, exchangeHost.Product.Name, exchangeHost.Product.Version.ToString(2));
+            Text = String.Format(UiResources.TaskTypeFormTitleFormat, exchangeHost.Product.Name, exchangeHost.Product.Version.ToString(2));
         }
         #endregion
 
@@ -106,7 +106,7 @@ namespace App.Dialogs
             linkLabelNewServer.Size = new Size(80, 19);
             linkLabelNewServer.TabIndex = 6;
             linkLabelNewServer.TabStop = true;
-            linkLabelNewServer.Text = Resources.SwitchToOpenExchangeText;
+            linkLabelNewServer.Text = UiResources.SwitchToOpenExchangeText;
             linkLabelNewServer.LinkClicked += LinkLabelNewServer_LinkClicked;
             // 
             // groupBoxTaskParams
@@ -135,7 +135,7 @@ namespace App.Dialogs
             radioButtonConvertFile.Size = new Size(120, 23);
             radioButtonConvertFile.TabIndex = 3;
             radioButtonConvertFile.TabStop = true;
-            radioButtonConvertFile.Text = Resources.ConvertFileTaskTitle;
+            radioButtonConvertFile.Text = UiResources.ConvertFileTaskTitle;
             radioButtonConvertFile.UseVisualStyleBackColor = true;
             radioButtonConvertFile.CheckedChanged += RadioButtonTaskType_CheckedChanged;
             // 
@@ -147,7 +147,7 @@ namespace App.Dialogs
             radioButtonDeleteFile.Size = new Size(114, 23);
             radioButtonDeleteFile.TabIndex = 4;
             radioButtonDeleteFile.TabStop = true;
-            radioButtonDeleteFile.Text = Resources.DeleteFileTaskTitle;
+            radioButtonDeleteFile.Text = UiResources.DeleteFileTaskTitle;
             radioButtonDeleteFile.UseVisualStyleBackColor = true;
             radioButtonDeleteFile.CheckedChanged += RadioButtonTaskType_CheckedChanged;
             // 
@@ -159,7 +159,7 @@ namespace App.Dialogs
             radioButtonRenameFile.Size = new Size(120, 23);
             radioButtonRenameFile.TabIndex = 2;
             radioButtonRenameFile.TabStop = true;
-            radioButtonRenameFile.Text = Resources.RenameFileTaskTitle;
+            radioButtonRenameFile.Text = UiResources.RenameFileTaskTitle;
             radioButtonRenameFile.UseVisualStyleBackColor = true;
             radioButtonRenameFile.CheckedChanged += RadioButtonTaskType_CheckedChanged;
             // 
@@ -171,7 +171,7 @@ namespace App.Dialogs
             radioButtonShare.Size = new Size(73, 23);
             radioButtonShare.TabIndex = 0;
             radioButtonShare.TabStop = true;
-            radioButtonShare.Text = Resources.ShareTaskTitle;
+            radioButtonShare.Text = UiResources.ShareTaskTitle;
             radioButtonShare.UseVisualStyleBackColor = true;
             radioButtonShare.CheckedChanged += RadioButtonTaskType_CheckedChanged;
             // 
@@ -183,13 +183,13 @@ namespace App.Dialogs
             radioButtonUpdateFile.Size = new Size(116, 23);
             radioButtonUpdateFile.TabIndex = 1;
             radioButtonUpdateFile.TabStop = true;
-            radioButtonUpdateFile.Text = Resources.UpdateFileTaskTitle;
+            radioButtonUpdateFile.Text = UiResources.UpdateFileTaskTitle;
             radioButtonUpdateFile.UseVisualStyleBackColor = true;
             radioButtonUpdateFile.CheckedChanged += RadioButtonTaskType_CheckedChanged;
             // 
             // pictureBoxProcess
             // 
-            pictureBoxProcess.Image = Resources.TaskProcess;
+            pictureBoxProcess.Image = UiResources.TaskProcess;
             pictureBoxProcess.Location = new Point(13, 241);
             pictureBoxProcess.Name = nameof(pictureBoxProcess);
             pictureBoxProcess.Size = new Size(372, 3);
@@ -203,7 +203,7 @@ namespace App.Dialogs
             labelProcessType.Name = nameof(labelProcessType);
             labelProcessType.Size = new Size(223, 19);
             labelProcessType.TabIndex = 4;
-            labelProcessType.Text = Resources.NewProcessTypeText;
+            labelProcessType.Text = UiResources.NewProcessTypeText;
             labelProcessType.TextAlign = ContentAlignment.TopRight;
             // 
             // radioButtonGetFiles
@@ -214,7 +214,7 @@ namespace App.Dialogs
             radioButtonGetFiles.Size = new Size(123, 23);
             radioButtonGetFiles.TabIndex = 2;
             radioButtonGetFiles.TabStop = true;
-            radioButtonGetFiles.Text = Resources.GetFilesTaskTitle;
+            radioButtonGetFiles.Text = UiResources.GetFilesTaskTitle;
             radioButtonGetFiles.UseVisualStyleBackColor = true;
             radioButtonGetFiles.CheckedChanged += RadioButtonTaskType_CheckedChanged;
             // 
@@ -226,7 +226,7 @@ namespace App.Dialogs
             radioButtonPutFiles.Size = new Size(113, 23);
             radioButtonPutFiles.TabIndex = 1;
             radioButtonPutFiles.TabStop = true;
-            radioButtonPutFiles.Text = Resources.PutFilesTaskTitle;
+            radioButtonPutFiles.Text = UiResources.PutFilesTaskTitle;
             radioButtonPutFiles.UseVisualStyleBackColor = true;
             radioButtonPutFiles.CheckedChanged += RadioButtonTaskType_CheckedChanged;
             // 
@@ -238,7 +238,7 @@ namespace App.Dialogs
             radioButtonDropFiles.Size = new Size(109, 23);
             radioButtonDropFiles.TabIndex = 0;
             radioButtonDropFiles.TabStop = true;
-            radioButtonDropFiles.Text = Resources.DropFilesTaskTitle;
+            radioButtonDropFiles.Text = UiResources.DropFilesTaskTitle;
             radioButtonDropFiles.UseVisualStyleBackColor = true;
             radioButtonDropFiles.CheckedChanged += RadioButtonTaskType_CheckedChanged;
             // 
@@ -249,7 +249,7 @@ namespace App.Dialogs
             buttonOK.Name = nameof(buttonOK);
             buttonOK.Size = new Size(65, 31);
             buttonOK.TabIndex = 0;
-            buttonOK.Text = Resources.OkButtonText;
+            buttonOK.Text = UiResources.OkButtonText;
             buttonOK.UseVisualStyleBackColor = true;
             // 
             // buttonCancel
@@ -259,7 +259,7 @@ namespace App.Dialogs
             buttonCancel.Name = nameof(buttonCancel);
             buttonCancel.Size = new Size(65, 31);
             buttonCancel.TabIndex = 1;
-            buttonCancel.Text = Resources.CancelButtonText;
+            buttonCancel.Text = UiResources.CancelButtonText;
             buttonCancel.UseVisualStyleBackColor = true;
             // 
             // TaskSelectionForm
@@ -278,7 +278,7 @@ namespace App.Dialogs
             ShowInTaskbar = false;
             SizeGripStyle = SizeGripStyle.Hide;
             StartPosition = FormStartPosition.CenterParent;
-            Text = Resources.TaskTypeFormTitle;
+            Text = UiResources.TaskTypeFormTitle;
             HelpButtonClicked += TaskSelectionForm_HelpButtonClicked;
             FormClosing += TaskSelectionForm_FormClosing;
             Load += TaskSelectionForm_Load;
@@ -340,9 +340,9 @@ namespace App.Dialogs
                         // Without it, the outgoing button could overwrite the new selection.
                         if (radioButtonUpdateFile.Checked)
                         {
-                            labelProcessType.Text = Resources.UpdateFileTaskTitle;
+                            labelProcessType.Text = UiResources.UpdateFileTaskTitle;
                             selectedTaskType = StatusCodes.CodeSet12.UpdateFile;
-                            pictureBoxProcess.Image = Resources.UpdateFileProcess;
+                            pictureBoxProcess.Image = UiResources.UpdateFileProcess;
                         }
                         break;
                     }
@@ -350,9 +350,9 @@ namespace App.Dialogs
                     {
                         if (radioButtonDropFiles.Checked)
                         {
-                            labelProcessType.Text = Resources.DropFilesTaskTitle;
+                            labelProcessType.Text = UiResources.DropFilesTaskTitle;
                             selectedTaskType = StatusCodes.CodeSet12.DropFiles;
-                            pictureBoxProcess.Image = Resources.DropFilesProcess;
+                            pictureBoxProcess.Image = UiResources.DropFilesProcess;
                         }
                         break;
                     }
@@ -360,9 +360,9 @@ namespace App.Dialogs
                     {
                         if (radioButtonPutFiles.Checked)
                         {
-                            labelProcessType.Text = Resources.PutFilesTaskTitle;
+                            labelProcessType.Text = UiResources.PutFilesTaskTitle;
                             selectedTaskType = StatusCodes.CodeSet12.PutFiles;
-                            pictureBoxProcess.Image = Resources.PutFilesProcess;
+                            pictureBoxProcess.Image = UiResources.PutFilesProcess;
                         }
                         break;
                     }
@@ -370,9 +370,9 @@ namespace App.Dialogs
                     {
                         if (radioButtonGetFiles.Checked)
                         {
-                            labelProcessType.Text = Resources.GetFilesTaskTitle;
+                            labelProcessType.Text = UiResources.GetFilesTaskTitle;
                             selectedTaskType = StatusCodes.CodeSet12.GetFiles;
-                            pictureBoxProcess.Image = Resources.GetFilesProcess;
+                            pictureBoxProcess.Image = UiResources.GetFilesProcess;
                         }
                         break;
                     }
@@ -380,10 +380,10 @@ namespace App.Dialogs
                     {
                         if (radioButtonShare.Checked)
                         {
-                            labelProcessType.Text = Resources.ShareTaskTitle;
+                            labelProcessType.Text = UiResources.ShareTaskTitle;
                             selectedTaskType = StatusCodes.CodeSet12.Share;
                             // The share task reuses the put files process picture.
-                            pictureBoxProcess.Image = Resources.PutFilesProcess;
+                            pictureBoxProcess.Image = UiResources.PutFilesProcess;
                         }
                         break;
                     }
@@ -391,9 +391,9 @@ namespace App.Dialogs
                     {
                         if (radioButtonRenameFile.Checked)
                         {
-                            labelProcessType.Text = Resources.RenameFileTaskTitle;
+                            labelProcessType.Text = UiResources.RenameFileTaskTitle;
                             selectedTaskType = StatusCodes.CodeSet12.RenameFile;
-                            pictureBoxProcess.Image = Resources.RenameFileProcess;
+                            pictureBoxProcess.Image = UiResources.RenameFileProcess;
                         }
                         break;
                     }
@@ -401,9 +401,9 @@ namespace App.Dialogs
                     {
                         if (radioButtonDeleteFile.Checked)
                         {
-                            labelProcessType.Text = Resources.DeleteFileTaskTitle;
+                            labelProcessType.Text = UiResources.DeleteFileTaskTitle;
                             selectedTaskType = StatusCodes.CodeSet12.DeleteFile;
-                            pictureBoxProcess.Image = Resources.DeleteFileProcess;
+                            pictureBoxProcess.Image = UiResources.DeleteFileProcess;
                         }
                         break;
                     }
@@ -411,9 +411,9 @@ namespace App.Dialogs
                     {
                         if (radioButtonConvertFile.Checked)
                         {
-                            labelProcessType.Text = Resources.ConvertFileTaskTitle;
+                            labelProcessType.Text = UiResources.ConvertFileTaskTitle;
                             selectedTaskType = StatusCodes.CodeSet12.ConvertFile;
-                            pictureBoxProcess.Image = Resources.ConvertFileProcess;
+                            pictureBoxProcess.Image = UiResources.ConvertFileProcess;
                         }
                         break;
                     }

@@ -71,7 +71,7 @@ namespace App.Dialogs
             // 
             // _pictureBoxLogo
             // 
-            this._pictureBoxLogo.Image = Properties.Resources.Logo;
+            this._pictureBoxLogo.Image = UiResources.Logo;
             this._pictureBoxLogo.Location = new System.Drawing.Point(0, 7);
             this._pictureBoxLogo.Name = "_pictureBoxLogo";
             this._pictureBoxLogo.Size = new System.Drawing.Size(85, 77);
@@ -153,7 +153,7 @@ namespace App.Dialogs
             // _buttonConnect
             // 
             this._buttonConnect.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._buttonConnect.Image = Properties.Resources.Refresh;
+            this._buttonConnect.Image = UiResources.Refresh;
             this._buttonConnect.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
             this._buttonConnect.Location = new System.Drawing.Point(691, 7);
             this._buttonConnect.Name = "_buttonConnect";
@@ -167,7 +167,7 @@ namespace App.Dialogs
             // 
             // _pictureBoxLoading
             // 
-            this._pictureBoxLoading.Image = Properties.Resources.Logo;
+            this._pictureBoxLoading.Image = UiResources.Logo;
             this._pictureBoxLoading.Location = new System.Drawing.Point(90, 7);
             this._pictureBoxLoading.Name = "_pictureBoxLoading";
             this._pictureBoxLoading.Size = new System.Drawing.Size(85, 77);
@@ -193,7 +193,7 @@ namespace App.Dialogs
             // 
             this._buttonExport.Enabled = false;
             this._buttonExport.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._buttonExport.Image = Properties.Resources.Export;
+            this._buttonExport.Image = UiResources.Export;
             this._buttonExport.Location = new System.Drawing.Point(1110, 47);
             this._buttonExport.Name = "_buttonExport";
             this._buttonExport.Size = new System.Drawing.Size(100, 37);
@@ -208,7 +208,7 @@ namespace App.Dialogs
             // 
             this._buttonEdit.Enabled = false;
             this._buttonEdit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._buttonEdit.Image = Properties.Resources.Edit;
+            this._buttonEdit.Image = UiResources.Edit;
             this._buttonEdit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this._buttonEdit.Location = new System.Drawing.Point(1215, 7);
             this._buttonEdit.Name = "_buttonEdit";

@@ -130,7 +130,7 @@ namespace App.Dialogs
                 {
                     message = message + status + Environment.NewLine;
                 }
-                userInteraction.ShowMessage(null, Properties.Resources.CmdletExecutionFailed + message, EventSeverity.Error, false);
+                userInteraction.ShowMessage(null, UiResources.CmdletExecutionFailed + message, EventSeverity.Error, false);
                 isRunningCmdlet = false;
                 return;
             }
@@ -198,8 +198,8 @@ namespace App.Dialogs
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
             toolTip.ShowAlways = true;
-            toolTip.SetToolTip(_buttonEdit, Properties.Resources.ToolTipEdit);
-            toolTip.SetToolTip(_buttonExport, Properties.Resources.ToolTipExport);
+            toolTip.SetToolTip(_buttonEdit, UiResources.ToolTipEdit);
+            toolTip.SetToolTip(_buttonExport, UiResources.ToolTipExport);
         }
 
         private CmdletCommand CreateCommandFromFilterSelection()
@@ -281,7 +281,7 @@ namespace App.Dialogs
             // the end re-enables it.
             Enabled = false;
             stopRequested = false;
-            if (userInteraction.AskConfirmation(null, Properties.Resources.ConfirmRunForSelectedItems, EventSeverity.Warning))
+            if (userInteraction.AskConfirmation(null, UiResources.ConfirmRunForSelectedItems, EventSeverity.Warning))
             {
                 foreach (ListViewItem item in _listViewData.SelectedItems)
                 {
