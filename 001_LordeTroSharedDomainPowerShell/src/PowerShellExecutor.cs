@@ -65,6 +65,11 @@ namespace LordeTro.Shared.Domain.PowerShell
 		}
 
 		/// <summary>
+		/// Gets or sets a value indicating whether the runspace is a session with Exchange Online.
+		/// </summary>
+		public bool IsExchangeOnline { get; set; }
+
+		/// <summary>
 		/// Gets a value indicating whether the runspace is open.
 		/// </summary>
 		public bool IsConnected

@@ -365,6 +365,97 @@ namespace LordeTro.ExchangeTasksNew.Properties
 			}
 		}
 
+		[System.Diagnostics.DebuggerNonUserCode, UserScopedSetting, DefaultSettingValue("60")]
+		public int RefreshInterval
+		{
+			get
+			{
+				return (int)this["RefreshInterval"];
+			}
+			set
+			{
+				this["RefreshInterval"] = value;
+			}
+		}
+
+		[System.Diagnostics.DebuggerNonUserCode, UserScopedSetting]
+		public StringCollection CredentialList
+		{
+			get
+			{
+				return (StringCollection)this["CredentialList"];
+			}
+			set
+			{
+				this["CredentialList"] = value;
+			}
+		}
+
+		[System.Diagnostics.DebuggerNonUserCode, UserScopedSetting]
+		public StringCollection SearchExclusions
+		{
+			get
+			{
+				return (StringCollection)this["SearchExclusions"];
+			}
+			set
+			{
+				this["SearchExclusions"] = value;
+			}
+		}
+
+		[System.Diagnostics.DebuggerNonUserCode, UserScopedSetting, DefaultSettingValue("0")]
+		public int saveSession
+		{
+			get
+			{
+				return (int)this["saveSession"];
+			}
+			set
+			{
+				this["saveSession"] = value;
+			}
+		}
+
+		[System.Diagnostics.DebuggerNonUserCode, UserScopedSetting, DefaultSettingValue("0")]
+		public int saveSessionUsername
+		{
+			get
+			{
+				return (int)this["saveSessionUsername"];
+			}
+			set
+			{
+				this["saveSessionUsername"] = value;
+			}
+		}
+
+		[System.Diagnostics.DebuggerNonUserCode, UserScopedSetting, DefaultSettingValue("0")]
+		public int saveSessionPass
+		{
+			get
+			{
+				return (int)this["saveSessionPass"];
+			}
+			set
+			{
+				this["saveSessionPass"] = value;
+			}
+		}
+
+		[System.Diagnostics.DebuggerNonUserCode, UserScopedSetting, DefaultSettingValue("0")]
+		public int Exchange365Protocol
+		{
+			get
+			{
+				return (int)this["Exchange365Protocol"];
+			}
+			set
+			{
+				this["Exchange365Protocol"] = value;
+			}
+		}
+
 		public Settings()
 		{
 		}

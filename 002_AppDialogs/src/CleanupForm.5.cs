@@ -19,15 +19,15 @@ namespace App.Dialogs
 
             if (fileFolderDialog.ShowDialog(this) == DialogResult.OK)
             {
-                if (!String.IsNullOrEmpty(fileFolderDialog.FolderName))
+                if (!String.IsNullOrEmpty(fileFolderDialog.SelectedPath))
                 {
-                    if (File.Exists(fileFolderDialog.FolderName))
+                    if (File.Exists(fileFolderDialog.SelectedPath))
                     {
-                        if (!string.Equals(Path.GetExtension(fileFolderDialog.FolderName),
+                        if (!string.Equals(Path.GetExtension(fileFolderDialog.SelectedPath),
                                            ".pst", StringComparison.OrdinalIgnoreCase))
                         {
                             defaultOutputPath = string.Empty;
-                            defaultFilter = fileFolderDialog.FolderName;
+                            defaultFilter = fileFolderDialog.SelectedPath;
                             pathLabel2.Text = defaultFilter;
                             autoRunCheck.Checked = false;
                             autoRunCheck.Enabled = true;
@@ -36,7 +36,7 @@ namespace App.Dialogs
                     }
 
                     defaultFilter = string.Empty;
-                    defaultOutputPath = fileFolderDialog.FolderName;
+                    defaultOutputPath = fileFolderDialog.SelectedPath;
                     pathLabel2.Text = defaultOutputPath;
                     autoRunCheck.Enabled = true;
                 }

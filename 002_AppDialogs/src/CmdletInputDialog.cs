@@ -279,7 +279,7 @@ namespace App.Dialogs
 
             try
             {
-                dialog._psExecutor = new PowerShellExecutor(exchangeConnection.Runspace);
+                dialog._psExecutor = new PowerShellExecutor(exchangeConnection.Id);
                 dialog.lbl_ObjectName.Text = exchangeObject.DisplayName;
                 // A missing registry value falls back to "0", so overwrite starts unchecked; only
                 // a stored 1 checks it.
@@ -311,7 +311,7 @@ namespace App.Dialogs
                         if (dialog._psExecutor.IsConnected)
                         {
                             ExchangeTasksForm2.IsRunning = dialog.chkAllowOverwrite.Checked;
-                            cmdletCommand.Parameters[UiResources.CSVDataNames_NewMailboxAlias].CmdletParameterValue = exchangeObject.GetObservationValueOrDefault(UiResources.CSVDataNames_NewMailboxAlias);
+                            cmdletCommand.Parameters[UiResources.CSVDataNames_NewMailboxAlias].CmdletParameterValue = exchangeObject.GetProperty(UiResources.CSVDataNames_NewMailboxAlias);
                             cmdletCommand.Parameters["Password"].CmdletParameterValue = dialog.txtPassword.Text;
                             cmdletCommand.Parameters["ConvertToShared"].CmdletParameterValue = dialog.chkConvertToSharedMailbox.Checked;
                             cmdletCommand.Parameters["AlwaysOverwrite"].CmdletParameterValue = dialog.chk_AlwaysOverwriteProperties.Checked;
@@ -320,7 +320,7 @@ namespace App.Dialogs
                     else
                     {
                         ExchangeTasksForm2.IsRunning = dialog.chkAllowOverwrite.Checked;
-                        cmdletCommand.Parameters[UiResources.CSVDataColumn_AssociatedLicense].CmdletParameterValue = exchangeObject.GetObservationValueOrDefault(UiResources.CSVDataColumn_AssociatedLicense);
+                        cmdletCommand.Parameters[UiResources.CSVDataColumn_AssociatedLicense].CmdletParameterValue = exchangeObject.GetProperty(UiResources.CSVDataColumn_AssociatedLicense);
                         cmdletCommand.Parameters["Password"].CmdletParameterValue = dialog.txtPassword.Text;
                         cmdletCommand.Parameters["ConvertToShared"].CmdletParameterValue = dialog.chkConvertToSharedMailbox.Checked;
                         cmdletCommand.Parameters["AlwaysOverwrite"].CmdletParameterValue = dialog.chk_AlwaysOverwriteProperties.Checked;
@@ -356,11 +356,11 @@ namespace App.Dialogs
             // missing value, gives an empty string, never null.
             if (string.Equals(attributeName, UiResources.CSVDataNames_NewMailboxAlias))
             {
-                return exchangeObject.GetObservationValueOrDefault(UiResources.CSVDataNames_NewMailboxAlias) ?? string.Empty;
+                return exchangeObject.GetProperty(UiResources.CSVDataNames_NewMailboxAlias) ?? string.Empty;
             }
             if (string.Equals(attributeName, UiResources.CSVDataColumn_AssociatedLicense))
             {
-                return exchangeObject.GetObservationValueOrDefault(UiResources.CSVDataColumn_AssociatedLicense) ?? string.Empty;
+                return exchangeObject.GetProperty(UiResources.CSVDataColumn_AssociatedLicense) ?? string.Empty;
             }
             return string.Empty;
         }

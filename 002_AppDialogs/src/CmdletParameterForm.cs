@@ -89,7 +89,7 @@ namespace App.Dialogs
                 // choice if the dialog is cancelled.
                 ExchangeTasksForm2.IsRunning = dlg.chkExecute.Checked;
 
-                dlg.lblObjectName.Text = exchangeObject.Name;
+                dlg.lblObjectName.Text = exchangeObject.ExObjectName;
                 dlg.lblObjectName.Tag = exchangeObject;
 
                 // Init

@@ -14,8 +14,8 @@ namespace App.Dialogs
     {
         void LoadGeneralSettings()
         {
-            string generalSetting = Convert.ToString(exchangeObject.Get(StringPool.ReadString(14187)));
-            string addressSetting = Convert.ToString(exchangeObject.Get(StringPool.ReadString(14244)));
+            string generalSetting = Convert.ToString(exchangeObject.GetProperty(StringPool.ReadString(14187)));
+            string addressSetting = Convert.ToString(exchangeObject.GetProperty(StringPool.ReadString(14244)));
             if (!string.IsNullOrEmpty(generalSetting))
             {
                 firstParameterCheckBox.Checked = string.Equals(generalSetting, StringPool.ReadString(12417));
@@ -38,7 +38,7 @@ namespace App.Dialogs
 
         void LoadScheduleTime()
         {
-            string scheduleTime = Convert.ToString(exchangeObject.Get(StringPool.ReadString(14303)));
+            string scheduleTime = Convert.ToString(exchangeObject.GetProperty(StringPool.ReadString(14303)));
             if (!string.IsNullOrEmpty(scheduleTime))
             {
                 TimeSpan reportTime;
@@ -58,7 +58,7 @@ namespace App.Dialogs
 
         void LoadFirstAddress()
         {
-            string firstAddress = Convert.ToString(exchangeObject.Get(StringPool.ReadString(14346)));
+            string firstAddress = Convert.ToString(exchangeObject.GetProperty(StringPool.ReadString(14346)));
             // The value is used only when it contains the marker string. It is then split on
             // commas: the first part goes to the value field and the second to the combo, so "a,b"
             // gives "a" and "b". With fewer than two parts the fields keep their current text. In
@@ -79,7 +79,7 @@ namespace App.Dialogs
 
         void LoadSecondAddress()
         {
-            string secondAddress = Convert.ToString(exchangeObject.Get(StringPool.ReadString(14381)));
+            string secondAddress = Convert.ToString(exchangeObject.GetProperty(StringPool.ReadString(14381)));
             if (!string.IsNullOrEmpty(secondAddress) && secondAddress.Contains(StringPool.ReadString(31752)))
             {
                 secondParameterCheckBox.Checked = true;
@@ -96,7 +96,7 @@ namespace App.Dialogs
 
         void LoadThirdAddress()
         {
-            string thirdAddress = Convert.ToString(exchangeObject.Get(StringPool.ReadString(14416)));
+            string thirdAddress = Convert.ToString(exchangeObject.GetProperty(StringPool.ReadString(14416)));
             if (!string.IsNullOrEmpty(thirdAddress) && thirdAddress.Contains(StringPool.ReadString(31752)))
             {
                 secondAddressCheck.Checked = true;
@@ -113,7 +113,7 @@ namespace App.Dialogs
 
         void LoadDisplayName()
         {
-            string displayName = Convert.ToString(exchangeObject.Get(StringPool.ReadString(14465)));
+            string displayName = Convert.ToString(exchangeObject.GetProperty(StringPool.ReadString(14465)));
             if (!string.IsNullOrEmpty(displayName))
             {
                 // Only the second comma-separated part is shown; the first is ignored.
@@ -133,7 +133,7 @@ namespace App.Dialogs
 
         void LoadThirdServers()
         {
-            string thirdServers = Convert.ToString(exchangeObject.Get(StringPool.ReadString(14486)));
+            string thirdServers = Convert.ToString(exchangeObject.GetProperty(StringPool.ReadString(14486)));
             if (!string.IsNullOrEmpty(thirdServers) && thirdServers.Contains(StringPool.ReadString(31752)))
             {
                 fifthParameterCheckBox.Checked = true;
@@ -150,7 +150,7 @@ namespace App.Dialogs
 
         void LoadSecondaryServers()
         {
-            string secondaryServers = Convert.ToString(exchangeObject.Get(StringPool.ReadString(14543)));
+            string secondaryServers = Convert.ToString(exchangeObject.GetProperty(StringPool.ReadString(14543)));
             if (!string.IsNullOrEmpty(secondaryServers) && secondaryServers.Contains(StringPool.ReadString(31752)))
             {
                 secondaryEnabledCheck.Checked = true;

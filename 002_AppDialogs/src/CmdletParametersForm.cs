@@ -12,6 +12,7 @@ using LordeTro.Shared.Domain.Models.ObjectSearchers;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
+using LordeTro.ExchangeTasksNew.Properties;
 
 namespace App.Dialogs
 {

@@ -81,7 +81,7 @@ namespace App.Dialogs
         /// <returns>Obiekt <see cref="DialogResult" />.</returns>
         internal static DialogResult ShowCmdletDialog(IWin32Window owner, IExchangeConnection connectionPool, IUserInteraction userInteraction)
         {
-            using (var frm = new CmdletRunnerForm(connectionPool.IsOffice365, userInteraction))
+            using (var frm = new CmdletRunnerForm(connectionPool.IsExchangeOnline, userInteraction))
             {
                 // The licence is checked only after the form is built, so an unlicensed call still
                 // constructs the form, and the using block disposes it before returning Cancel
@@ -91,7 +91,7 @@ namespace App.Dialogs
                     return DialogResult.Cancel;
                 }
 
-                frm.executor = new PowerShellExecutor(connectionPool.Connection);
+                frm.executor = new PowerShellExecutor(connectionPool.Id);
                 return frm.ShowDialog(owner);
             }
         }

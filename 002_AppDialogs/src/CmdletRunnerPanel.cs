@@ -187,7 +187,7 @@ namespace App.Dialogs
             connection = exchangeConnection;
             // The executor is created before the snap-in load, because LoadEmsSnapIn runs its
             // command through this instance.
-            executor = new PowerShellExecutor(exchangeConnection.BypassProxyOnLocal);
+            executor = new PowerShellExecutor(exchangeConnection.Id);
             mailboxDataSource = exchangeConnection.ErrorBuffer;
             mailboxListView.Items.Clear();
             connectUserInteraction = interaction;
@@ -289,7 +289,7 @@ namespace App.Dialogs
             {
                 // Every command gets a fresh executor, so errors from an earlier command never
                 // reach ShowErrors.
-                executor = new PowerShellExecutor(connection.BypassProxyOnLocal);
+                executor = new PowerShellExecutor(connection.Id);
                 isRunningCmdlet = true;
                 userInteraction.ShowUserProgress(command.Name, command.CommandText,
                     command.CommandText, true, progress, -1, true);
@@ -355,7 +355,7 @@ namespace App.Dialogs
             {
                 ListViewItem lvi = new ListViewItem();
                 lvi.Text = profile.DisplayName;
-                ListViewItem.ListViewSubItem lvis = lvi.SubItems.Add(profile.PrimarySMTPAddress);
+                ListViewItem.ListViewSubItem lvis = lvi.SubItems.Add(profile.Mail);
                 ListViewItem.ListViewSubItem lvis2 = lvi.SubItems.Add(profile.ModernMemberships);
                 // The Identity stored in Tag is the value later passed to the cmdlet, so rows
                 // without a Tag cannot be processed.

@@ -414,8 +414,8 @@ namespace App.Dialogs {
                 dialog.executor = new PowerShellExecutor(basePath);
                 // Both the checked and enabled states come from the same name-order lookup, so the
                 // initial display-name order follows the configured setting.
-                dialog.lastNameFirstCheckBox.Checked = (int)ExchangeHelpers.GetNameOrder(isServerInSite, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(67828);
-                dialog.lastNameFirstCheckBox.Enabled = ((int)ExchangeHelpers.GetNameOrder(isServerInSite, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(67832) ? 1 : 0) == BlobReader.ReadInt32(67836);
+                dialog.lastNameFirstCheckBox.Checked = (int)SettingsRegistry.GetValue(isServerInSite, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(67828);
+                dialog.lastNameFirstCheckBox.Enabled = ((int)SettingsRegistry.GetValue(isServerInSite, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(67832) ? 1 : 0) == BlobReader.ReadInt32(67836);
 
                 if (dialog.ShowDialog(owner) == (DialogResult)BlobReader.ReadInt32(67840)) {
                     return dialog.displayNameTextBox.Text;
@@ -460,7 +460,7 @@ namespace App.Dialogs {
                 aliasErrorPictureBox.Visible = BlobReader.ReadInt32(67868) != 0;
             }
 
-            if (!ExchangeHelpers.IsValidUserPrincipalName(userPrincipalNameTextBox.Text))
+            if (!ExchangeHelpers.IsValidEmailAddress(userPrincipalNameTextBox.Text))
             {
                 if (userInteraction.DisplayEvent(null, UiResources.UserPrincipalNameQuestion, (EventSeverity)BlobReader.ReadInt32(67872)))
                 {

@@ -289,13 +289,13 @@ namespace App.Dialogs
             {
                 // The executor is made for the connection user, so every dialog for the same user
                 // shares its runspace.
-                frm.executor = new PowerShellExecutor(connection.User);
+                frm.executor = new PowerShellExecutor(connection.Id);
                 frm.lblO365Domain.Text = fields.DisplayName;
                 // The Tag keeps the original fields object. currentRow can later be replaced by
                 // the reloaded copy.
                 frm.lblO365Domain.Tag = fields;
 
-                if (connection.IsOnline)
+                if (connection.IsExchangeOnline)
                 {
                     frm.Connect(connection.UserName, connection.Password);
                     // Connect reports failures itself and does not throw them on. IsConnected is
@@ -356,7 +356,7 @@ namespace App.Dialogs
                     userInteraction.ReportProgress(UiResources.ProgressStatus, "", "", BlobReader.ReadInt32(78356) != 0, BlobReader.ReadInt32(78360), BlobReader.ReadInt32(78364), BlobReader.ReadInt32(78368) != 0);
                     // If Reload throws, currentRow keeps its previous value and the dialog carries
                     // on with the old settings.
-                    currentRow = commandSource.Operations.Reload(currentRow);
+                    currentRow = commandSource.Operations.ResolveObject(currentRow);
                 }
                 catch (SystemException ex)
                 {
@@ -380,11 +380,11 @@ namespace App.Dialogs
             {
                 try
                 {
-                    var cmd = new CmdletCommand(currentRow.Command,
+                    var cmd = new CmdletCommand(currentRow.Id,
                         StringPool.ReadString(54324),
                         StringPool.ReadString(54324),
-                        currentRow.Script);
-                    cmd.Parameters[StringPool.ReadString(2042)].CmdletParameterValue = currentRow.GetValue(StringPool.ReadString(2042));
+                        currentRow.ServerVersion);
+                    cmd.Parameters[StringPool.ReadString(2042)].CmdletParameterValue = currentRow.GetProperty(StringPool.ReadString(2042));
                     RunCommand(cmd);
                 }
                 catch (SystemException ex)
@@ -409,12 +409,12 @@ namespace App.Dialogs
                 this.DialogResult = (DialogResult)BlobReader.ReadInt32(78412);
                 CmdletCommand cmd;
                 bool cmdRetVal = BlobReader.ReadInt32(78416) != 0;
-                if (commandSource.IsOnline)
+                if (commandSource.IsExchangeOnline)
                 {
-                    cmd = new CmdletCommand(currentRow.Command,
+                    cmd = new CmdletCommand(currentRow.Id,
                         StringPool.ReadString(15474),
                         StringPool.ReadString(15503),
-                        currentRow.Script);
+                        currentRow.ServerVersion);
                     cmd.RunOnline = BlobReader.ReadInt32(78420) != 0;
                     // This reconnects before saving, because the session opened when the dialog
                     // was shown may no longer be live.
@@ -423,7 +423,7 @@ namespace App.Dialogs
                     {
                         // The online and offline branches identify the account by different fields
                         // of currentRow.
-                        cmd.Parameters[StringPool.ReadString(2042)].CmdletParameterValue = currentRow.GetValue(StringPool.ReadString(2042));
+                        cmd.Parameters[StringPool.ReadString(2042)].CmdletParameterValue = currentRow.GetProperty(StringPool.ReadString(2042));
                         cmd.Parameters[StringPool.ReadString(61046)].CmdletParameterValue = txtOffPWD.Text;
                         cmd.Parameters[StringPool.ReadString(61069)].CmdletParameterValue = chkSaveCompAccess.Checked;
                         cmd.Parameters[StringPool.ReadString(61108)].CmdletParameterValue = chkDirectAssoc.Checked;
@@ -432,11 +432,11 @@ namespace App.Dialogs
                 }
                 else
                 {
-                    cmd = new CmdletCommand(currentRow.Command,
+                    cmd = new CmdletCommand(currentRow.Id,
                         StringPool.ReadString(15474),
                         StringPool.ReadString(15676),
-                        currentRow.Script);
-                    cmd.Parameters[StringPool.ReadString(11260)].CmdletParameterValue = currentRow.GetValue(StringPool.ReadString(11260));
+                        currentRow.ServerVersion);
+                    cmd.Parameters[StringPool.ReadString(11260)].CmdletParameterValue = currentRow.GetProperty(StringPool.ReadString(11260));
                     cmd.Parameters[StringPool.ReadString(61046)].CmdletParameterValue = txtOffPWD.Text;
                     cmd.Parameters[StringPool.ReadString(61069)].CmdletParameterValue = chkSaveCompAccess.Checked;
                     cmd.Parameters[StringPool.ReadString(61108)].CmdletParameterValue = chkDirectAssoc.Checked;

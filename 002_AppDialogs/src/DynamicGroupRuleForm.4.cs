@@ -124,7 +124,7 @@ namespace App.Dialogs
             // The button is disabled while the modal search runs and re-enabled afterwards, which
             // keeps a second search from being started from the same click.
             browseButton.Enabled = BlobReader.ReadInt32(2648) != 0;
-            PowerShellSearcher searcher = new PowerShellSearcher(StringPool.ReadString(5645), connection.Runspace, "", BlobReader.ReadInt32(2652), null);
+            PowerShellSearcher searcher = new PowerShellSearcher(StringPool.ReadString(5645), connection.Id, "", BlobReader.ReadInt32(2652), null);
             IObjectSearchResult result = ObjectSearchDialog.Show(this, searcher, BlobReader.ReadInt32(2656) != 0, null);
             // A cancelled search returns null and leaves the previous label text and identity Tag
             // untouched.

@@ -446,7 +446,7 @@ namespace App.Dialogs
 				// branches below, so this flag must be set before LoadRecipientTypes runs and is
 				// reused when the dialog returns.
 				form._usesRecipientTypeList = string.Equals(
-					exchangeObject.GetPropertyStringValue(StringPool.ReadString(14698)),
+					exchangeObject.GetProperty(StringPool.ReadString(14698)),
 					StringPool.ReadString(30181));
 				form.LoadContainer();
 				form.LoadRecipientTypes();
@@ -619,7 +619,7 @@ namespace App.Dialogs
 
 		private void LoadContainer()
 		{
-			lblContainer.Text = currentRow.GetPropertyStringValue(StringPool.ReadString(3803));
+			lblContainer.Text = currentRow.GetProperty(StringPool.ReadString(3803));
 			lblContainer.Tag = null;
 		}
 
@@ -650,7 +650,7 @@ namespace App.Dialogs
 
 			if (_usesRecipientTypeList)
 			{
-				string recipientTypes = currentRow.GetPropertyStringValue(StringPool.ReadString(3763));
+				string recipientTypes = currentRow.GetProperty(StringPool.ReadString(3763));
 				if (string.IsNullOrEmpty(recipientTypes))
 				{
 					return;
@@ -674,7 +674,7 @@ namespace App.Dialogs
 				return;
 			}
 
-			string filter = currentRow.GetPropertyStringValue(StringPool.ReadString(4833));
+			string filter = currentRow.GetProperty(StringPool.ReadString(4833));
 			if (string.IsNullOrEmpty(filter))
 			{
 				return;
@@ -742,7 +742,7 @@ namespace App.Dialogs
 		/// </summary>
 		private void LoadConditionValues(string propertyName, int ruleIndex)
 		{
-			string filter = currentRow.GetPropertyStringValue(StringPool.ReadString(4833));
+			string filter = currentRow.GetProperty(StringPool.ReadString(4833));
 			string equalToken = propertyName + FilterOperators.Equal;
 			string likeToken = propertyName + FilterOperators.Like;
 			string values = string.Empty;
@@ -797,7 +797,7 @@ namespace App.Dialogs
 		{
 			btnBrowseContainer.Enabled = BlobReader.ReadInt32(14748) != 0;
 
-			var searcher = new PowerShellSearcher(StringPool.ReadString(5645), commandSource.ExchangeRunSpace, "", BlobReader.ReadInt32(14752), null);
+			var searcher = new PowerShellSearcher(StringPool.ReadString(5645), commandSource.Id, "", BlobReader.ReadInt32(14752), null);
 			IObjectSearchResult selected = ObjectSearchDialog.Show(this, searcher, BlobReader.ReadInt32(14756) != 0, null);
 			if (selected != null)
 			{

@@ -69,7 +69,7 @@ namespace App.Dialogs
 
                 // A group whose FilterKind is "Conditional" gets its result written back as the
                 // separate condition parameters. Any other kind gets one combined RecipientFilter.
-                form.modified = string.Equals(exchObject.Get("FilterKind"), "Conditional");
+                form.modified = string.Equals(exchObject.GetProperty("FilterKind"), "Conditional");
 
                 form.useFormatDataCheckBox.Checked = ExchangeConfiguration.GetCheckState(useFormatData, "DynamicGroups", "UseFormatData") == CheckState.Checked;
                 ExchangeTasksForm2.IsRunning = form.useFormatDataCheckBox.Checked;
@@ -111,7 +111,7 @@ namespace App.Dialogs
                         // RecipientFilter after StripConditions is appended with " -and ". With no
                         // rule text, the stripped filter is used alone with no leading operator.
                         string ruleText = form.targetRule.Value;
-                        string existingFilter = DynamicGroupRuleUtils.StripConditions(form.currentRow.Get("RecipientFilter"));
+                        string existingFilter = DynamicGroupRuleUtils.StripConditions(form.currentRow.GetProperty("RecipientFilter"));
                         if (!string.IsNullOrEmpty(ruleText))
                         {
                             if (!string.IsNullOrEmpty(existingFilter))
@@ -239,7 +239,7 @@ namespace App.Dialogs
         {
             // ItemSwitch assumes a non-null RecipientFilter. An empty filter skips the loop,
             // leaves rightTextRule empty and returns before touching the list.
-            string sourceRule = currentRow.Get("RecipientFilter");
+            string sourceRule = currentRow.GetProperty("RecipientFilter");
             string lookFor = key + ".";
             string lookFor1 = key + "(";
             string rightTextRule = string.Empty;

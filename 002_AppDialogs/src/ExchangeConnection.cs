@@ -79,7 +79,7 @@ namespace App.Dialogs
 		/// <summary>
 		/// Gets or sets the server name.
 		/// </summary>
-        internal string ServerName { get; set; }
+        public string ServerName { get; set; }
 
 		/// <summary>
 		/// Gets or sets a value indicating whether need to save the password.
@@ -102,6 +102,70 @@ namespace App.Dialogs
         public bool IsConnected { get; set; }
 
 		/// <summary>
+		/// Gets or sets the script run in the session before the recipients are loaded; empty when
+		/// there is none.
+		/// </summary>
+        public string StartupScript { get; set; } = string.Empty;
+
+		/// <summary>
+		/// Gets or sets the mailbox that a mailbox connection is made for.
+		/// </summary>
+        internal string Mailbox { get; set; }
+
+		/// <summary>
+		/// Gets a value indicating whether this connection is made for one mailbox.
+		/// </summary>
+        internal bool IsMailbox
+        {
+            get { return !string.IsNullOrEmpty(this.Mailbox); }
+        }
+
+		/// <summary>
+		/// Gets or sets the domain of the user's account.
+		/// </summary>
+        internal string Domain { get; set; }
+
+		/// <summary>
+		/// Gets or sets a value indicating whether the user signs in with multi-factor authentication.
+		/// </summary>
+        internal bool UseMfa { get; set; }
+
+		/// <summary>
+		/// Gets or sets a value indicating whether the user confirmed the connection settings.
+		/// </summary>
+        internal bool Confirmed { get; set; }
+
+		/// <summary>
+		/// Gets or sets the Exchange Web Services URL of an online connection.
+		/// </summary>
+        internal string EwsUrl { get; set; }
+
+		/// <summary>
+		/// Gets or sets the remote PowerShell URL of an online connection.
+		/// </summary>
+        internal string PSUrl { get; set; }
+
+		/// <summary>
+		/// Gets or sets a value indicating whether an online connection signs in with OAuth.
+		/// </summary>
+        internal bool IsOAuth { get; set; }
+
+		/// <summary>
+		/// Gets or sets the tenant ID of an online connection.
+		/// </summary>
+        internal string TenantId { get; set; }
+
+		/// <summary>
+		/// Gets or sets the name of the Exchange Management Shell snap-in of an on-premises connection.
+		/// </summary>
+        internal string EMSSnapIn { get; set; }
+
+		/// <summary>
+		/// Gets or sets the path of the Exchange Management Shell module of an on-premises connection.
+		/// </summary>
+        internal string EMSModulePath { get; set; }
+
+		/// <summary>
 		/// Returns searcher that is available for current connection.
 		/// </summary>
 		/// <returns>Returns conversation to execution Powershell commands.</returns>
@@ -109,7 +173,7 @@ namespace App.Dialogs
         {
             // The recipient searchers wrap results from Operations and pass an empty string where
             // the command searchers pass the connection ID.
-            return new ExchangeObjectSearcher(this.Operations.GetAllResults(), string.Empty, LordeTro.ExchangeTasks.Resources.Messages.SearchRecipients);
+            return new ExchangeObjectSearcher(this.Operations.GetAllResults(), string.Empty, UiResources.SearchRecipients);
         }
 
 		/// <summary>
@@ -119,7 +183,7 @@ namespace App.Dialogs
 		/// <returns>Returns conversation to execution Powershell commands.</returns>
         public LordeTro.Shared.Domain.Interfaces.IObjectSearcher GetSearcherExchangeObjectType(LordeTro.Shared.Domain.RecipientType type)
         {
-            return new ExchangeObjectSearcher(this.Operations.SearchRecipients(type), string.Empty, LordeTro.ExchangeTasks.Resources.Messages.SearchRecipients);
+            return new ExchangeObjectSearcher(this.Operations.SearchRecipients(type), string.Empty, UiResources.SearchRecipients);
         }
 
         /// <summary>
@@ -129,7 +193,7 @@ namespace App.Dialogs
         /// <returns>Returns conversation to execution Powershell commands.</returns>
         public LordeTro.Shared.Domain.Interfaces.IObjectSearcher GetSearcherExchangeObjectTypes(IEnumerable<LordeTro.Shared.Domain.RecipientType> types)
         {
-            return new ExchangeObjectSearcher(this.Operations.SearchRecipientTypes(types), string.Empty, LordeTro.ExchangeTasks.Resources.Messages.SearchRecipients);
+            return new ExchangeObjectSearcher(this.Operations.SearchRecipientTypes(types), string.Empty, UiResources.SearchRecipients);
         }
 
 		/// <summary>
@@ -141,7 +205,7 @@ namespace App.Dialogs
         {
             // Command-based searchers are bound to this connection through this.Id, while the
             // recipient searchers above take results already gathered by Operations.
-            return new ExchangeObjectSearcher(command, this.Id, string.Empty, LordeTro.ExchangeTasks.Resources.Messages.SearchByCommand, null);
+            return new ExchangeObjectSearcher(command, this.Id, string.Empty, UiResources.SearchByCommand, null);
         }
 
 		/// <summary>
@@ -151,7 +215,7 @@ namespace App.Dialogs
 		/// <returns>Returns conversation to execution Powershell commands.</returns>
         public LordeTro.Shared.Domain.Interfaces.IObjectSearcher GetSearcherByCmdletCommand(CmdletCommand searchCmdlet)
         {
-            return new ExchangeObjectSearcher(searchCmdlet, this.Id, string.Empty, LordeTro.ExchangeTasks.Resources.Messages.SearchByCommand, null);
+            return new ExchangeObjectSearcher(searchCmdlet, this.Id, string.Empty, UiResources.SearchByCommand, null);
         }
 
 		/// <summary>
@@ -163,7 +227,7 @@ namespace App.Dialogs
             // Unlike the other searchers, this one looks up the connected shell rather than the
             // shell for this.Id, and passes it the rule that keeps additional objects, where the
             // command searchers pass null.
-            return new ExchangeObjectSearcher(new GetRetentionPolicy(), this.Id, string.Empty, LordeTro.ExchangeTasks.Resources.Messages.SearchRetentionPolicies, LordeTro.ExchangeTasks.PowerShell.RunspaceManager.GetConnectedShell().CreateKeepAdditionalObjectsRule());
+            return new ExchangeObjectSearcher(new GetRetentionPolicy(), this.Id, string.Empty, UiResources.SearchRetentionPolicies, LordeTro.ExchangeTasks.PowerShell.RunspaceManager.GetConnectedShell().CreateKeepAdditionalObjectsRule());
         }
 
 		/// <summary>

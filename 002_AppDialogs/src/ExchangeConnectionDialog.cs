@@ -109,7 +109,7 @@ namespace App.Dialogs
 			// The command serves only as the search query, and its output is limited to the Domain
 			// property.
 			cmdletCommand.Parameters["Properties"].CmdletParameterValue = "Domain";
-			PowerShellSearcher powerShellSearcher = new PowerShellSearcher(cmdletCommand, commandSource.Runspace, "", 0, null);
+			PowerShellSearcher powerShellSearcher = new PowerShellSearcher(cmdletCommand, commandSource.Id, "", 0, null);
 			IObjectSearchResult objectSearchResult = ObjectSearchDialog.Execute(this, powerShellSearcher, true, null);
 			// A null result means the search was cancelled, so the current domain is kept.
 			if (objectSearchResult != null)

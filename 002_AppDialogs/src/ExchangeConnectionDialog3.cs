@@ -44,12 +44,12 @@ namespace App.Dialogs
 		{
 			using (var form = new ExchangeConnectionDialog3(userInteraction))
 			{
-				form.executor = new PowerShellExecutor(exchangeConnection.RunSpace);
-				form.descriptionLabel.Text = problemDataObject.Description;
+				form.executor = new PowerShellExecutor(exchangeConnection.Id);
+				form.descriptionLabel.Text = problemDataObject.AdditionalDisplayInfo;
 				// Only a "Yes" result fills the cmdlet parameters; other results leave the command
 				// untouched.
 				ExchangeTasksForm2.IsRunning = BlobReader.ReadInt32(7376) != 0;
-				if (exchangeConnection.IsLocal)
+				if (!exchangeConnection.IsExchangeOnline)
 				{
 					return (DialogResult)BlobReader.ReadInt32(7380);
 				}
@@ -58,13 +58,13 @@ namespace App.Dialogs
 				var dialogResult = form.ShowDialog(owner);
 				if (dialogResult == DialogResult.Yes)
 				{
-					if (exchangeConnection.IsLocal)
+					if (!exchangeConnection.IsExchangeOnline)
 					{
 						ExchangeTasksForm2.IsRunning = true;
 						return (DialogResult)BlobReader.ReadInt32(7392);
 					}
 					ExchangeTasksForm2.IsRunning = true;
-					cmdletCommand.Parameters["ExternalDirectoryObjectId"].CmdletParameterValue = problemDataObject["ExternalDirectoryObjectId"];
+					cmdletCommand.Parameters["ExternalDirectoryObjectId"].CmdletParameterValue = problemDataObject.GetProperty("ExternalDirectoryObjectId");
 					// Identity takes the address typed by the administrator, not the problem
 					// object's identity, so the address must be read while the form is still
 					// alive.

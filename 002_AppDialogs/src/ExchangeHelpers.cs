@@ -12,7 +12,6 @@ using LordeTro.Shared.Domain.PowerShell;
 
 using LordeTro.Shared.Infrastructure;
 
-using LordeTro.Shared.Infrastructure.Helper;
 
 using LordeTro.Shared.Infrastructure.Interfaces;
 
@@ -48,6 +47,11 @@ namespace App.Dialogs
 {
     internal static class ExchangeHelpers
     {
+        /// <summary>
+        /// Matches each character that an Exchange alias may not hold.
+        /// </summary>
+        internal const string InvalidAliasCharacters = @"[^A-Za-z0-9!#$%&'*+\-/=?^_`{|}~.]";
+
         /// <summary>
         /// Returns null when the first check fails or when the organization check at line 60
         /// matches, so callers must handle a null address.
@@ -519,7 +523,7 @@ namespace App.Dialogs
         /// </summary>
         public static void ShowHelpTopic(string topicKey)
         {
-            string topic = StringTable.GetString(topicKey);
+            string topic = UiResources.ResourceManager.GetString(topicKey);
             Form owner = Holder132.Call();
             SingletonHolder37.Call(owner, StringPool.ReadString(73839), (HelpNavigator)BlobReader.ReadInt32(75968),
                 topic);

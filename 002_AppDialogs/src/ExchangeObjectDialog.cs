@@ -70,8 +70,8 @@ namespace App.Dialogs
                 cmb_Target.Enabled = BlobReader.ReadInt32(27360) != 0;
             }
 
-            ExchangeHelpers.FillComboBox(cmb_OptionA, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(46862), StringPool.ReadString(46862), Properties.Settings.Default.SearchExclusions, cmdletName), null);
-            ExchangeHelpers.FillComboBox(cmb_OptionB, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(47802), StringPool.ReadString(47802), Properties.Settings.Default.SearchExclusions, cmdletName), null);
+            ExchangeHelpers.FillComboBox(cmb_OptionA, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(46862), StringPool.ReadString(46862), LordeTro.ExchangeTasksNew.Properties.Settings.Default.SearchExclusions, cmdletName), null);
+            ExchangeHelpers.FillComboBox(cmb_OptionB, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(47802), StringPool.ReadString(47802), LordeTro.ExchangeTasksNew.Properties.Settings.Default.SearchExclusions, cmdletName), null);
             ExchangeHelpers.FillComboBox(cmb_OptionC, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(42312), StringPool.ReadString(42312), null, cmdletName), null);
 
             // Each option is enabled from the stored state of its own setting. One state value

@@ -170,8 +170,8 @@ namespace App.Dialogs
 		/// </summary>
 		private void FillList()
 		{
-			string addresses = currentRow.GetPropertyValue(StringPool.ReadString(13124));
-			string alternate = currentRow.GetPropertyValue(StringPool.ReadString(2155));
+			string addresses = currentRow.GetProperty(StringPool.ReadString(13124));
+			string alternate = currentRow.GetProperty(StringPool.ReadString(2155));
 			if (string.IsNullOrEmpty(alternate))
 			{
 				alternate = StringPool.ReadString(78531);
@@ -266,7 +266,7 @@ namespace App.Dialogs
 
 		private void FillAutoUpdate()
 		{
-			string policy = currentRow.GetPropertyValue(StringPool.ReadString(13153));
+			string policy = currentRow.GetProperty(StringPool.ReadString(13153));
 			// The checkbox state depends only on whether the policy property is empty, not on its
 			// content.
 			chkAutoUpdate.Checked = (string.IsNullOrEmpty(policy) ? 1 : 0) == BlobReader.ReadInt32(54916);

@@ -448,7 +448,7 @@ namespace App.Dialogs
 			{
 				dialog.currentRow = account;
 				dialog.commandSource = connection;
-				dialog.executor = new PowerShellExecutor(connection.PowerShell);
+				dialog.executor = new PowerShellExecutor(connection.Id);
 
 				if (dialog.executor.IsLegacyExchange)
 				{
@@ -568,7 +568,7 @@ namespace App.Dialogs
 		/// </summary>
 		private void LoadSendOnBehalf()
 		{
-			var value = this.currentRow.GetValue(StringPool.ReadString(13847));
+			var value = this.currentRow.GetProperty(StringPool.ReadString(13847));
 
 			if (string.IsNullOrEmpty(value))
 			{
@@ -586,7 +586,7 @@ namespace App.Dialogs
 					var listViewItem = new ListViewItem();
 					// On legacy servers only the part after the last occurrence of a given
 					// character is resolved; the full string is still shown as the item text.
-					var searchResult = this.commandSource.ResolveObject(this.executor.IsLegacyExchange ? identity.SubstringAfterLast((char)BlobReader.ReadInt32(15772)) : identity);
+					var searchResult = this.commandSource.GetObjectByName(this.executor.IsLegacyExchange ? identity.SubstringAfterLast((char)BlobReader.ReadInt32(15772)) : identity);
 
 					// An unresolved identity gets an empty-string Tag rather than null, so it is
 					// still sent as an empty entry on OK.
@@ -610,7 +610,7 @@ namespace App.Dialogs
 		/// </summary>
 		private void LoadForwardingAddress()
 		{
-			var value = this.currentRow.GetValue(StringPool.ReadString(13886));
+			var value = this.currentRow.GetProperty(StringPool.ReadString(13886));
 
 			if (!string.IsNullOrEmpty(value))
 			{
@@ -619,7 +619,7 @@ namespace App.Dialogs
 					value = value.SubstringAfterLast((char)BlobReader.ReadInt32(15852));
 				}
 
-				var searchResult = this.commandSource.ResolveObject(value);
+				var searchResult = this.commandSource.GetObjectByName(value);
 				// An unresolved address stores an empty string, so the Tag null check in
 				// ValidateInput does not catch it.
 				this.lbl_ForwardingAddress.Tag = searchResult == null ? "" : searchResult.ExObjectIdentity;
@@ -633,7 +633,7 @@ namespace App.Dialogs
 
 		private void LoadDeliverToMailboxAndForward()
 		{
-			var value = this.currentRow.GetValue(StringPool.ReadString(13921));
+			var value = this.currentRow.GetProperty(StringPool.ReadString(13921));
 
 			if (!string.IsNullOrEmpty(value))
 			{
@@ -648,7 +648,7 @@ namespace App.Dialogs
 
 		private void LoadForwardingSmtpAddress()
 		{
-			var value = this.currentRow.GetValue(StringPool.ReadString(13974));
+			var value = this.currentRow.GetProperty(StringPool.ReadString(13974));
 			this.txt_ForwardingSmtpAddress.Text = string.IsNullOrEmpty(value) ? string.Empty : value;
 		}
 
@@ -722,7 +722,7 @@ namespace App.Dialogs
 			// another one.
 			this.btn_AddRecipient.Enabled = false;
 
-			var searcher = this.commandSource.CreateObjectSearcher(RecipientType.Sendable);
+			var searcher = this.commandSource.GetSearcherExchangeObjectType(RecipientType.Sendable);
 			IEnumerable<IObjectSearchResult> searchResult = ObjectPickerDialog.SelectObjects(this, searcher, BlobReader.ReadInt32(15720) != 0, null);
 
 			// Null results from the picker are skipped.
@@ -758,7 +758,7 @@ namespace App.Dialogs
 		{
 			this.cmd_SelectForwardingAddress.Enabled = false;
 
-			var searcher = this.commandSource.CreateObjectSearcher();
+			var searcher = this.commandSource.GetSearcherExchangeObjects();
 			IObjectSearchResult searchResult = ObjectPickerDialog.SelectObject(this, searcher, BlobReader.ReadInt32(15752) != 0, null);
 
 			if (searchResult != null)

@@ -140,7 +140,7 @@ namespace App.Dialogs
 
         private void SearchAndAddRecipients(ListView listView)
         {
-            IObjectSearcher searcher = exchangeConnection.CreateObjectSearcher(RecipientType.All);
+            IObjectSearcher searcher = exchangeConnection.GetSearcherExchangeObjectType(RecipientType.All);
             // The searcher covers all recipient types. The same picker therefore serves the users,
             // contacts and groups lists.
             IEnumerable<IObjectSearchResult> results = ObjectPickerDialog.Show(this, searcher, true, null);

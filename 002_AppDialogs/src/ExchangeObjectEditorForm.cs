@@ -208,7 +208,7 @@ namespace App.Dialogs
 
             for (int index = BlobReader.ReadInt32(79096); index <= BlobReader.ReadInt32(79108); index += BlobReader.ReadInt32(79104))
             {
-                string value = currentRow.GetValue(string.Format(StringPool.ReadString(13201), index));
+                string value = currentRow.GetProperty(string.Format(StringPool.ReadString(13201), index));
 
                 if (string.IsNullOrEmpty(value)) { continue; }
 

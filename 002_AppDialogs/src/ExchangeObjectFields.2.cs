@@ -10,12 +10,6 @@ namespace App.Dialogs
     public sealed partial class ExchangeObjectFields : IObjectSearchResult, IExchangeObject
     {
         /// <summary>
-        /// Set together with RecipientType by the loaders below. If the second try block in either
-        /// loader throws before its assignments, this keeps its prior value.
-        /// </summary>
-        public RecipientTypeDetails RecipientTypeDetails { get; set; }
-
-        /// <summary>
         /// Copies recipient settings from PowerShell output in two independent try blocks. A
         /// failure in the first still lets the second run, so identity and recipient type can load
         /// even when display fields fail.
@@ -47,7 +41,7 @@ namespace App.Dialogs
             {
                 // Logs and swallows the error. Fields set before the failing row keep their
                 // values, and later rows in this block are skipped.
-                UBTraceLogger.LogError(this.GetType().Name, ex, StringPool.ReadString(12704));
+                Logger.Instance.Error(ex, this.GetType().Name + ": " + StringPool.ReadString(12704));
             }
 
             try
@@ -67,12 +61,12 @@ namespace App.Dialogs
 
                 // The recipient type is fixed for every object this method loads, whatever the
                 // output says.
-                RecipientType = (RecipientType)BlobReader.ReadInt32(7952);
+                RecipientDisplayType = (RecipientType)BlobReader.ReadInt32(7952);
                 RecipientTypeDetails = (RecipientTypeDetails)BlobReader.ReadInt32(7956);
             }
             catch (SystemException ex)
             {
-                UBTraceLogger.LogError(this.GetType().Name, ex, StringPool.ReadString(12804));
+                Logger.Instance.Error(ex, this.GetType().Name + ": " + StringPool.ReadString(12804));
             }
         }
 
@@ -106,7 +100,7 @@ namespace App.Dialogs
             {
                 // Same handling as the first block. A failure here does not stop the identity
                 // block below.
-                UBTraceLogger.LogError(this.GetType().Name, ex, StringPool.ReadString(12704));
+                Logger.Instance.Error(ex, this.GetType().Name + ": " + StringPool.ReadString(12704));
             }
 
             try
@@ -130,26 +124,26 @@ namespace App.Dialogs
 
                 // Assigned before the type check, so the version is set even if classification
                 // below throws.
-                ExchangeVersion = (ExchangeVersions)BlobReader.ReadInt32(7960);
+                ServerVersion = (ExchangeVersions)BlobReader.ReadInt32(7960);
 
                 // Reads the same field stored at row 99. The comparisons below are exact,
                 // case-sensitive string matches.
                 string recipientKind = objectFromPowerShell.GetPropertyAsString(StringPool.ReadString(11569));
                 if (recipientKind == StringPool.ReadString(1113))
                 {
-                    RecipientType = (RecipientType)BlobReader.ReadInt32(7964);
+                    RecipientDisplayType = (RecipientType)BlobReader.ReadInt32(7964);
                     RecipientTypeDetails = (RecipientTypeDetails)BlobReader.ReadInt32(7968);
                 }
                 else if (recipientKind == StringPool.ReadString(10856))
                 {
-                    RecipientType = (RecipientType)BlobReader.ReadInt32(7972);
+                    RecipientDisplayType = (RecipientType)BlobReader.ReadInt32(7972);
                     RecipientTypeDetails = (RecipientTypeDetails)BlobReader.ReadInt32(7976);
                 }
                 else
                 {
                     // Any value not matched above, including null or empty, takes this default
                     // pair.
-                    RecipientType = (RecipientType)BlobReader.ReadInt32(7980);
+                    RecipientDisplayType = (RecipientType)BlobReader.ReadInt32(7980);
                     RecipientTypeDetails = (RecipientTypeDetails)BlobReader.ReadInt32(7984);
                 }
             }
@@ -157,7 +151,7 @@ namespace App.Dialogs
             {
                 // Logs and swallows the error. A failure before the type assignments leaves
                 // RecipientType and RecipientTypeDetails at their previous values.
-                UBTraceLogger.LogError(this.GetType().Name, ex, StringPool.ReadString(12804));
+                Logger.Instance.Error(ex, this.GetType().Name + ": " + StringPool.ReadString(12804));
             }
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using LordeTro.Shared.Domain.Interfaces;
-using LordeTro.Shared.Domain.Utilities;
 using LordeTro.Shared.Domain;
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.ExchangeTasks;

@@ -4,14 +4,10 @@ using System.Management.Automation;
 
 
 using System.Security;
-using Microsoft.Online.Administration.Automation;
 using System.Management.Automation.Runspaces;
-using System.Management.Automation.Host;
 using System.Security.Policy;
-using LordeTro.PowerShell;
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.Shared.Domain.Interfaces;
-using LordeTro.ExchangeTasks.Helpers;
 
 namespace App.Dialogs
 {
@@ -32,7 +28,7 @@ namespace App.Dialogs
                 if (this.IsAlready365.GetValueOrDefault())
                 {
                     this.SetAlias(14832, 14879);
-                    this.FriendlyName = GlobalLedgerHolder.Get();
+                    this.ExObjectDisplayType = GlobalLedgerHolder.Get();
                 }
                 else
                 {
@@ -54,7 +50,7 @@ namespace App.Dialogs
                         // InstanceHolder0253.
                         this.SetAlias(InstanceHolder0253.Get(this) ? 15186 : 15237, 14977);
                     }
-                    this.FriendlyName = Observer.Get(this) ? CoreIndexHolder.Get() : LazyPoolHolder.Get();
+                    this.ExObjectDisplayType = Observer.Get(this) ? CoreIndexHolder.Get() : LazyPoolHolder.Get();
                 }
             }
             else if (this.IsRecipientType(8036) || this.IsRecipientType(8040))
@@ -73,7 +69,7 @@ namespace App.Dialogs
                     {
                         this.SetAlias(15404, 15451);
                     }
-                    this.FriendlyName = GlobalLedgerHolder.Get();
+                    this.ExObjectDisplayType = GlobalLedgerHolder.Get();
                 }
                 else if (this.IsRecipientType(8044))
                 {
@@ -89,7 +85,7 @@ namespace App.Dialogs
                         this.SetAlias(15094, 15703);
                     }
                     this.SetAlias(InstanceHolder0253.Get(this) ? 15186 : 15237, 15736);
-                    this.FriendlyName = Observer.Get(this) ? CoreIndexHolder.Get() : HollowAnchorSingleton.Get();
+                    this.ExObjectDisplayType = Observer.Get(this) ? CoreIndexHolder.Get() : HollowAnchorSingleton.Get();
                 }
                 else if (this.IsRecipientType(8048))
                 {
@@ -99,12 +95,12 @@ namespace App.Dialogs
                         // This key was just set unconditionally by AddGroupAliases, so this branch
                         // is the only path that ends up without it.
                         this.RemoveAlias(15881);
-                        this.FriendlyName = CoreIndexHolder.Get();
+                        this.ExObjectDisplayType = CoreIndexHolder.Get();
                     }
                     else
                     {
                         this.AddDetailAliases(8056, 8060);
-                        this.FriendlyName = SingletonHolder021.Get();
+                        this.ExObjectDisplayType = SingletonHolder021.Get();
                     }
                 }
                 else if (this.IsRecipientType(8064))
@@ -112,13 +108,13 @@ namespace App.Dialogs
                     this.AddGroupAliases(8068, false);
                     if (Observer.Get(this))
                     {
-                        this.FriendlyName = CoreIndexHolder.Get();
+                        this.ExObjectDisplayType = CoreIndexHolder.Get();
                     }
                     else
                     {
                         this.AddRecipientAliases();
                         this.AddDetailAliases(8072, 8076);
-                        this.FriendlyName = InstanceHolder0023.Get();
+                        this.ExObjectDisplayType = InstanceHolder0023.Get();
                     }
                 }
                 else if (this.IsRecipientType(8080))
@@ -126,13 +122,13 @@ namespace App.Dialogs
                     this.AddGroupAliases(8084, false);
                     if (Observer.Get(this))
                     {
-                        this.FriendlyName = CoreIndexHolder.Get();
+                        this.ExObjectDisplayType = CoreIndexHolder.Get();
                     }
                     else
                     {
                         this.AddRecipientAliases();
                         this.AddDetailAliases(8088, 8092);
-                        this.FriendlyName = SingletonHolder682.Get();
+                        this.ExObjectDisplayType = SingletonHolder682.Get();
                     }
                 }
                 else if (this.IsRecipientType(8096))
@@ -140,13 +136,13 @@ namespace App.Dialogs
                     this.AddGroupAliases(8100, true);
                     if (Observer.Get(this))
                     {
-                        this.FriendlyName = CoreIndexHolder.Get();
+                        this.ExObjectDisplayType = CoreIndexHolder.Get();
                     }
                     else
                     {
                         this.AddRecipientAliases();
                         this.AddDetailAliases(8104, 8108);
-                        this.FriendlyName = Holder45.Get();
+                        this.ExObjectDisplayType = Holder45.Get();
                     }
                 }
             }
@@ -155,7 +151,7 @@ namespace App.Dialogs
                 if (this.IsAlready365.GetValueOrDefault())
                 {
                     this.SetAlias(14832, 17225);
-                    this.FriendlyName = GlobalLedgerHolder.Get();
+                    this.ExObjectDisplayType = GlobalLedgerHolder.Get();
                 }
                 else if (this.IsRecipientType(8116))
                 {
@@ -168,7 +164,7 @@ namespace App.Dialogs
                         this.SetAlias(15094, 17328);
                     }
                     this.SetAlias(InstanceHolder0253.Get(this) ? 15186 : 15237, 17367);
-                    this.FriendlyName = Observer.Get(this) ? CoreIndexHolder.Get() : AmberGroveSingleton.Get();
+                    this.ExObjectDisplayType = Observer.Get(this) ? CoreIndexHolder.Get() : AmberGroveSingleton.Get();
                 }
             }
             else if (this.IsRecipientType(8120))
@@ -181,11 +177,11 @@ namespace App.Dialogs
                     {
                         this.SetAlias(15094, 17398);
                         this.SetAlias(InstanceHolder0253.Get(this) ? 15186 : 15237, 17461);
-                        this.FriendlyName = CoreIndexHolder.Get();
+                        this.ExObjectDisplayType = CoreIndexHolder.Get();
                     }
                     else
                     {
-                        this.FriendlyName = GlobalLedgerHolder.Get();
+                        this.ExObjectDisplayType = GlobalLedgerHolder.Get();
                     }
                 }
                 else if (this.IsRecipientType(8124))
@@ -194,7 +190,7 @@ namespace App.Dialogs
                     // are added whether or not Observer holds.
                     this.SetAlias(15094, 17398);
                     this.SetAlias(InstanceHolder0253.Get(this) ? 15186 : 15237, 17461);
-                    this.FriendlyName = Observer.Get(this) ? CoreIndexHolder.Get() : SingletonHolder043.Get();
+                    this.ExObjectDisplayType = Observer.Get(this) ? CoreIndexHolder.Get() : SingletonHolder043.Get();
                 }
             }
             else if (this.IsRecipientType(8128))

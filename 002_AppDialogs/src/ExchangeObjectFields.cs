@@ -442,7 +442,7 @@ namespace App.Dialogs
          {
             return exObjectIsOnlineExchange;
          }
-         private set
+         set
          {
             exObjectIsOnlineExchange = value;
          }
@@ -454,7 +454,7 @@ namespace App.Dialogs
          {
             return exObjectIsMobileClient;
          }
-         private set
+         set
          {
             exObjectIsMobileClient = value;
          }
@@ -466,7 +466,7 @@ namespace App.Dialogs
          {
             return exObjectIsUmEnabled;
          }
-         private set
+         set
          {
             exObjectIsUmEnabled = value;
          }
@@ -513,6 +513,21 @@ namespace App.Dialogs
             exObjectIndex = value;
          }
       }
+
+      /// <summary>
+      /// Whether the recipient is known to be in Office 365 already; null when that is not known.
+      /// </summary>
+      internal bool? IsAlready365 { get; set; }
+
+      /// <summary>
+      /// Whether the object is still to be created, so that it has no identity on the server yet.
+      /// </summary>
+      public bool IsNewObject { get; set; }
+
+      /// <summary>
+      /// Whether management roles can be assigned to the recipient.
+      /// </summary>
+      public bool SupportsRoles { get; set; }
 
       internal bool ExRemovedObject
       {

@@ -64,7 +64,7 @@ namespace App.Dialogs
 					objRunNow.causeAdUpdateCheckBox.Enabled = false;
 				}
 
-				objRunNow.operationValueLabel.Text = exchangeObject.Name;
+				objRunNow.operationValueLabel.Text = exchangeObject.ExObjectName;
 				objRunNow.operationValueLabel.Tag = exchangeObject;
 				// Loaders run before LoadAllUsers so that a checked all-users value then clears
 				// the detailed options through the change handler.

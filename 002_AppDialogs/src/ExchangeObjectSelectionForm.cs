@@ -55,8 +55,8 @@ namespace App.Dialogs
                 frm.commandSource = exchangeConnection;
                 // The executor is used only to ask whether the session is remote, which decides
                 // how the Load methods quote names before looking them up.
-                frm.executor = new PowerShellExecutor(exchangeConnection.SessionObject);
-                frm.lbl_SystemMessages.Text = filterObjects.Description;
+                frm.executor = new PowerShellExecutor(exchangeConnection.Id);
+                frm.lbl_SystemMessages.Text = filterObjects.AdditionalDisplayInfo;
                 frm.lbl_SystemMessages.Tag = filterObjects;
 
                 // Target lists load before source lists, and both lists load before the resolve
@@ -324,7 +324,7 @@ namespace App.Dialogs
         private void btn_Add_Click(object sender, EventArgs e)
         {
             this.btn_Add.Enabled = BlobReader.ReadInt32(65964) != 0;
-            IObjectSearcher searcher = this.commandSource.ObjectSearcher;
+            IObjectSearcher searcher = this.commandSource.GetSearcherExchangeObjects();
             IEnumerable<IObjectSearchResult> results = ObjectSearchForm.Search(this, searcher, BlobReader.ReadInt32(65968) != 0, null);
             if (results.Any())
             {
@@ -348,7 +348,7 @@ namespace App.Dialogs
         private void btn_Add2Source_Click(object sender, EventArgs e)
         {
             this.btn_Add2Source.Enabled = BlobReader.ReadInt32(65988) != 0;
-            IObjectSearcher searcher = this.commandSource.ObjectSearcher;
+            IObjectSearcher searcher = this.commandSource.GetSearcherExchangeObjects();
             IEnumerable<IObjectSearchResult> results = ObjectSearchForm.Search(this, searcher, BlobReader.ReadInt32(65992) != 0, null);
             if (results.Any())
             {
@@ -396,7 +396,7 @@ namespace App.Dialogs
         /// </summary>
         private void LoadTargetPrimary()
         {
-            string value = this.currentRow.GetParameterValue(StringPool.ReadString(13232));
+            string value = this.currentRow.GetProperty(StringPool.ReadString(13232));
             if (string.IsNullOrEmpty(value))
                 return;
 
@@ -415,7 +415,7 @@ namespace App.Dialogs
                 // On a remote session the name is wrapped in a character before the lookup. The
                 // item itself keeps the unwrapped name, so GetObjectNames later returns it without
                 // that wrapping.
-                IObjectSearchResult result = this.commandSource.FindObject(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66036)) : name);
+                IObjectSearchResult result = this.commandSource.GetObjectByName(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66036)) : name);
                 ListViewItem item = new ListViewItem { Name = name, Text = name };
                 item.ImageIndex = (int)result.Type;
                 this.lvw_ObjectsList.Items.Add(item);
@@ -431,7 +431,7 @@ namespace App.Dialogs
         /// </summary>
         private void LoadSourcePrimary()
         {
-            string value = this.currentRow.GetParameterValue(StringPool.ReadString(13340));
+            string value = this.currentRow.GetProperty(StringPool.ReadString(13340));
             if (string.IsNullOrEmpty(value))
                 return;
 
@@ -447,7 +447,7 @@ namespace App.Dialogs
                 if (string.IsNullOrEmpty(name))
                     continue;
 
-                IObjectSearchResult result = this.commandSource.FindObject(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66072)) : name);
+                IObjectSearchResult result = this.commandSource.GetObjectByName(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66072)) : name);
                 ListViewItem item = new ListViewItem { Name = name, Text = name };
                 item.ImageIndex = (int)result.Type;
                 this.lvw_ObjectsFrom.Items.Add(item);
@@ -463,7 +463,7 @@ namespace App.Dialogs
         /// </summary>
         private void LoadTargetSecondary()
         {
-            string value = this.currentRow.GetParameterValue(StringPool.ReadString(13277));
+            string value = this.currentRow.GetProperty(StringPool.ReadString(13277));
             if (string.IsNullOrEmpty(value))
                 return;
 
@@ -479,7 +479,7 @@ namespace App.Dialogs
                 if (string.IsNullOrEmpty(name))
                     continue;
 
-                IObjectSearchResult result = this.commandSource.FindObject(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66108)) : name);
+                IObjectSearchResult result = this.commandSource.GetObjectByName(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66108)) : name);
                 ListViewItem item = new ListViewItem { Name = name, Text = name };
                 item.ImageIndex = (int)result.Type;
                 this.lvw_ObjectsList.Items.Add(item);
@@ -495,7 +495,7 @@ namespace App.Dialogs
         /// </summary>
         private void LoadSourceSecondary()
         {
-            string value = this.currentRow.GetParameterValue(StringPool.ReadString(13377));
+            string value = this.currentRow.GetProperty(StringPool.ReadString(13377));
             if (string.IsNullOrEmpty(value))
                 return;
 
@@ -511,7 +511,7 @@ namespace App.Dialogs
                 if (string.IsNullOrEmpty(name))
                     continue;
 
-                IObjectSearchResult result = this.commandSource.FindObject(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66144)) : name);
+                IObjectSearchResult result = this.commandSource.GetObjectByName(this.executor.IsRemoteSession ? name.Enclose((char)BlobReader.ReadInt32(66144)) : name);
                 ListViewItem item = new ListViewItem { Name = name, Text = name };
                 item.ImageIndex = (int)result.Type;
                 this.lvw_ObjectsFrom.Items.Add(item);
@@ -527,7 +527,7 @@ namespace App.Dialogs
         /// </summary>
         private void LoadResolveOption()
         {
-            string value = this.currentRow.GetParameterValue(StringPool.ReadString(13432));
+            string value = this.currentRow.GetProperty(StringPool.ReadString(13432));
             if (!string.IsNullOrEmpty(value))
             {
                 this.cbx_ResolvedGroups.Checked = string.Equals(value, StringPool.ReadString(12417));

@@ -96,7 +96,7 @@ namespace App.Dialogs
 				frm.connection = exchangeConnection;
 				// For cloud-hosted connections these five controls may be locked; their values are
 				// also never written to the command below for that connection type.
-				if (frm.connection.IsExchangeOnlineType)
+				if (frm.connection.IsExchangeOnline)
 				{
 					frm.appendTimestampCheck.Enabled = BlobReader.ReadInt32(22208) != 0;
 					frm.checkRetain.Enabled = BlobReader.ReadInt32(22212) != 0;
@@ -127,7 +127,7 @@ namespace App.Dialogs
 					retrieveCommand.Parameters[StringPool.ReadString(41540)].CmdletParameterValue = frm.checkFourth.Checked;
 					// Timestamp, retention, detail level and notification are only applied for
 					// on-premises connections, keeping the command's defaults otherwise.
-					if (!frm.connection.IsExchangeOnlineType)
+					if (!frm.connection.IsExchangeOnline)
 					{
 						retrieveCommand.Parameters[StringPool.ReadString(41561)].CmdletParameterValue = (frm.appendTimestampCheck.Checked ? 1 : 0) == BlobReader.ReadInt32(22260);
 						retrieveCommand.Parameters[StringPool.ReadString(41608)].CmdletParameterValue = frm.checkRetain.Checked;
@@ -176,7 +176,7 @@ namespace App.Dialogs
 					// For these two object types the third option and caption parameters are
 					// overwritten after the user's choices, so the dialog's values never reach the
 					// command for them.
-					if ((int)exchangeObject.ExchangeObjectType == BlobReader.ReadInt32(22268) || (int)exchangeObject.ExchangeObjectType == BlobReader.ReadInt32(22272))
+					if ((int)exchangeObject.RecipientTypeDetails == BlobReader.ReadInt32(22268) || (int)exchangeObject.RecipientTypeDetails == BlobReader.ReadInt32(22272))
 					{
 						retrieveCommand.Parameters[StringPool.ReadString(41459)].CmdletParameterValue = StringPool.ReadString(27);
 						retrieveCommand.Parameters[StringPool.ReadString(41955)].CmdletParameterValue = StringPool.ReadString(27);

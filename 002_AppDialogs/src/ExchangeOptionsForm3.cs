@@ -99,7 +99,7 @@ namespace App.Dialogs
         {
             using (var FormOptions = new ExchangeOptionsForm3(UserInterface))
             {
-                FormOptions.messageLabel.Text = CurrentMailbox.Email;
+                FormOptions.messageLabel.Text = CurrentMailbox.EmailAddress;
                 // The stored setting is cast straight to int, so it must hold a boxed int; 1 means
                 // ticked and any other number means unticked.
                 FormOptions.rememberChoiceCheck.Checked = (int)UserSettings.Read(simplified, "", "") == 1;
@@ -113,7 +113,7 @@ namespace App.Dialogs
 
                 if (result == DialogResult.OK)
                 {
-                    selectedCommand.Parameters[""].CmdletParameterValue = CurrentMailbox.Email;
+                    selectedCommand.Parameters[""].CmdletParameterValue = CurrentMailbox.EmailAddress;
                     // pathLabel.Tag must be set before OK can be pressed. The check in
                     // UpdateTabVisibility looks only at pathLabel.Text, so an empty Tag with
                     // filled Text throws here.
@@ -181,7 +181,7 @@ namespace App.Dialogs
         {
             if (key == "")
             {
-                return fields.Email;
+                return fields.EmailAddress;
             }
             return string.Empty;
         }

@@ -132,7 +132,7 @@ namespace App.Dialogs
             browseFilterButton.Enabled = BlobReader.ReadInt32(10328) != 0;
             // The searcher is scoped to the RecipientType read from BlobReader, so only that kind
             // of directory object can be picked.
-            IObjectSearcher searcher = exchangeConnection.GetObjectSearcher((RecipientType)BlobReader.ReadInt32(10332));
+            IObjectSearcher searcher = exchangeConnection.GetSearcherExchangeObjectType((RecipientType)BlobReader.ReadInt32(10332));
             IObjectSearchResult searchResult = ObjectPicker.SelectObject(this, searcher, BlobReader.ReadInt32(10336) != 0, null);
             // A null result leaves the export label unchanged; it shows DisplayName but keeps Name
             // in Tag.

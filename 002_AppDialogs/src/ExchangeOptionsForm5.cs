@@ -21,7 +21,7 @@ namespace App.Dialogs
         {
 			using (ExchangeOptionsForm5 frm = new ExchangeOptionsForm5()) {
 				// Mailboxes must not be null; its XmlData is shown as the selection summary.
-				frm.label6.Text=Mailboxes.XmlData;
+				frm.label6.Text=Mailboxes.ToString();
 				System.Windows.Forms.CheckBox chkNoLogs = frm.chkLogNotNeeded;
 				// Starting state: true checks only the failed-log box, false checks only the
 				// no-log box. The all-log box never starts checked.

@@ -61,7 +61,7 @@ namespace App.Dialogs
         {
             using (ExchangeTaskDialog3 dialog = new ExchangeTaskDialog3(ui))
             {
-                dialog.lblObjectName.Text = eObject.ObjectNamePerceivedLowerCase;
+                dialog.lblObjectName.Text = eObject.ExObjectName;
                 dialog._siteName = siteName;
                 dialog.chkOnlyNewMails.Checked =
                     ((int)ExchangeTaskOptions.ReadSetting(isPush, StringPool.ReadString(1836), StringPool.ReadString(19796)) == 1);

@@ -489,7 +489,7 @@ namespace App.Dialogs
 
                 // When the policy has the matching value, the checkbox is forced to a fixed state
                 // and locked, so the user cannot override it.
-                if ((int)ExchangeHelpers.GetPolicyValue(isOnline, StringPool.ReadString(1836), StringPool.ReadString(1853)) == BlobReader.ReadInt32(6316))
+                if ((int)SettingsRegistry.GetValue(isOnline, StringPool.ReadString(1836), StringPool.ReadString(1853)) == BlobReader.ReadInt32(6316))
                 {
                     dialog.policyCheckBox.Checked = BlobReader.ReadInt32(6320) != 0;
                     dialog.policyCheckBox.Enabled = BlobReader.ReadInt32(6324) != 0;
@@ -497,8 +497,8 @@ namespace App.Dialogs
 
                 // The name-order policy is read twice: once for the checked state and once for
                 // whether the user may change it.
-                dialog.lastNameFirstCheckBox.Checked = (int)ExchangeHelpers.GetPolicyValue(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(6328);
-                dialog.lastNameFirstCheckBox.Enabled = ((int)ExchangeHelpers.GetPolicyValue(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(6332) ? 1 : 0) == BlobReader.ReadInt32(6336);
+                dialog.lastNameFirstCheckBox.Checked = (int)SettingsRegistry.GetValue(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(6328);
+                dialog.lastNameFirstCheckBox.Enabled = ((int)SettingsRegistry.GetValue(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(6332) ? 1 : 0) == BlobReader.ReadInt32(6336);
                 // ShowDialog blocks until DialogResult is set by a handler or by a close, so
                 // everything below runs after the user has finished.
                 if ((System.Windows.Forms.DialogResult)BlobReader.ReadInt32(6340) == dialog.ShowDialog(owner))
@@ -808,7 +808,7 @@ namespace App.Dialogs
             // The alias is cleaned in order: the fixed substring is removed first, then the
             // disallowed character pattern, then trailing suffixes.
             this.aliasTextBox.Text = this.aliasTextBox.Text.Replace(StringPool.ReadString(2281), "");
-            this.aliasTextBox.Text = Regex.Replace(this.aliasTextBox.Text, ExchangeHelpers.InvalidAliasCharsPattern, "");
+            this.aliasTextBox.Text = Regex.Replace(this.aliasTextBox.Text, ExchangeHelpers.InvalidAliasCharacters, "");
             // This loop runs until the alias no longer ends with the suffix, so repeated trailing
             // occurrences are all removed.
             while (this.aliasTextBox.Text.EndsWith(StringPool.ReadString(2287)))

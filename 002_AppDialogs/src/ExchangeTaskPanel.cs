@@ -54,7 +54,7 @@ using System.Windows.Forms;
                 return false;
             }
             connection = exchangeConnection;
-            executor = new PowerShellExecutor(exchangeConnection.Runspace);
+            executor = new PowerShellExecutor(exchangeConnection.Id);
             mailboxDataSource = exchangeConnection.ObjectBuffer;
             this.listCommands.Items.Clear();
             try
@@ -114,7 +114,7 @@ using System.Windows.Forms;
             {
                 // A new executor for every run, so Errors holds only the errors of this command
                 // and none from earlier runs.
-                executor = new PowerShellExecutor(connection.Runspace);
+                executor = new PowerShellExecutor(connection.Id);
                 isRunningCmdlet = true;
                 userInteraction.WriteOutput(command.Name, command.Type, command.CommandText, true, EventSeverity.Normal, OutputType.Event, true);
                 System.Collections.ObjectModel.Collection<PSObject> results = executor.Execute(command, true);
@@ -179,10 +179,10 @@ using System.Windows.Forms;
             foreach (UserProfile profile in this.userProfiles)
             {
                 System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem();
-                item.Text = profile.Name;
+                item.Text = profile.DisplayName;
                 System.Windows.Forms.ListViewItem.ListViewSubItem moduleItem = item.SubItems.Add(profile.Module);
                 System.Windows.Forms.ListViewItem.ListViewSubItem typeItem = item.SubItems.Add(profile.Type);
-                item.Tag = profile.Name;
+                item.Tag = profile.DisplayName;
                 item.ImageIndex = 3;
                 this.listCommands.Items.Add(item);
             }

@@ -276,24 +276,24 @@ namespace App.Dialogs
 
                 // A saved layout replaces the default columnItems only when it exists and has more
                 // entries than the threshold. Otherwise the defaults apply.
-                if (info.Columns != null)
+                if (info.SelectedColumnsCollection != null)
                 {
-                    if (info.Columns.Count > BlobReader.ReadInt32(48468))
-                        columns = info.Columns;
+                    if (info.SelectedColumnsCollection.Count > BlobReader.ReadInt32(48468))
+                        columns = info.SelectedColumnsCollection;
                 }
 
                 foreach (ListColumnSpec spec in columns)
                 {
                     // Spec names with no matching grid column are skipped, so stale saved layouts
                     // do not throw.
-                    DataGridViewColumn column = taskGrid.Columns[spec.Name];
+                    DataGridViewColumn column = taskGrid.Columns[spec.ColumnName];
                     if (column != null)
                     {
                         column.Visible = BlobReader.ReadInt32(48472) != 0;
                         // Widths at or below the threshold are ignored and the grid's current
                         // width is kept, so unset widths do not shrink a column.
-                        if (spec.Width > BlobReader.ReadInt32(48476))
-                            column.Width = spec.Width;
+                        if (spec.ColumnWidth > BlobReader.ReadInt32(48476))
+                            column.Width = spec.ColumnWidth;
                     }
                 }
             }
@@ -310,9 +310,9 @@ namespace App.Dialogs
                 SearchFolderNode node = taskTree.SelectedNode as SearchFolderNode;
                 ExchangeConnection connection = GetSelectedRepository();
                 FilterInfo filter = currentFilter.CurrentFilter;
-                filter.Name = node.Name;
+                filter.NodeName = node.Name;
                 node.Filter = filter;
-                connectionSettings.UpdateFilter(connection.Name, filter);
+                connectionSettings.UpdateFilter(connection.Id, filter);
             }
         }
 
@@ -333,8 +333,8 @@ namespace App.Dialogs
 
             // The tree node is added before the folder is persisted. If saving then throws, the
             // node stays in the tree for this session.
-            SearchFolderNode.CreateSearchFolderNode(info.Name, StringPool.ReadString(71875), parentNode, info.Description, BlobReader.ReadInt32(48480), gridContextMenu, null, info);
-            connectionSettings.SaveSearchFolder(parentNode.Connection.Name, info);
+            SearchFolderNode.CreateSearchFolderNode(info.NodeName, StringPool.ReadString(71875), parentNode, info.ObjectTypes, BlobReader.ReadInt32(48480), gridContextMenu, null, info);
+            connectionSettings.UpdateSearchFolder(parentNode.PseInfo.Id, info);
         }
 
         /// <summary>
@@ -347,16 +347,16 @@ namespace App.Dialogs
                 return;
 
             SearchFolderNode node = taskTree.SelectedNode as SearchFolderNode;
-            SearchFolderInfo info = SearchFolderDialog.EditSearchFolder(taskGrid, node.SearchFolder, node.Filters, userInteraction);
+            SearchFolderInfo info = SearchFolderDialog.EditSearchFolder(taskGrid, node.SearchFolderData, node.Filter, userInteraction);
             if (info == null)
                 return;
 
             // Node, label and settings are all updated from the edited info. The grid is then
             // reset so it reflects the changed folder.
-            node.SearchFolder = info;
-            node.Text = info.Name;
+            node.SearchFolderData = info;
+            node.Text = info.NodeName;
             ExchangeConnection connection = GetSelectedRepository();
-            connectionSettings.SaveSearchFolder(connection.Name, node.SearchFolder);
+            connectionSettings.UpdateSearchFolder(connection.Id, node.SearchFolderData);
             ResetPageGrid();
         }
     }

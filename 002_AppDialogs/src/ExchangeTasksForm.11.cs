@@ -37,7 +37,7 @@ namespace App.Dialogs
             bool confirmed = this.userInteraction.AskForUserAction(null, string.Format(LocalizedStrings.Resource.IsRemove, node.Text), EventSeverity.Question);
             if (confirmed)
             {
-                this.connectionSettings.RemoveSearchFolder(connection.Title, node.SearchFolder.Name);
+                this.connectionSettings.RemoveSearchFolder(connection.Id, node.SearchFolderData.Id);
                 this.taskTree.SelectedNode.Remove();
             }
         }
@@ -63,7 +63,7 @@ namespace App.Dialogs
 
                     // Only the first selected row is edited, and only when it carries a recipient
                     // and a connection is selected.
-                    DialogResult result = CredentialDialog.ShowCredentialDialog(this, recipient.ObjectTag, connection, this.tasksHost.ProductInfo, this.userInteraction);
+                    DialogResult result = CredentialDialog.ShowCredentialDialog(this, recipient.ExchangeObject, connection, this.tasksHost.ProductInfo, this.userInteraction);
                 }
             }
             catch (Exception ex)
@@ -154,17 +154,17 @@ namespace App.Dialogs
                 return;
             }
 
-            if (info.Columns == null || info.Columns.Count == 0)
+            if (info.SelectedColumnsCollection == null || info.SelectedColumnsCollection.Count == 0)
             {
                 return;
             }
 
             // Columns are matched by header text, so a renamed header no longer finds its saved
             // width.
-            ListColumnSpec column = info.Columns.Find(new Predicate<ListColumnSpec>(context.MatchesColumn));
+            ListColumnSpec column = info.SelectedColumnsCollection.Find(new Predicate<ListColumnSpec>(context.MatchesColumn));
             if (column != null)
             {
-                column.Width = context.columnEvent.Column.Width;
+                column.ColumnWidth = context.columnEvent.Column.Width;
             }
         }
 
@@ -178,7 +178,7 @@ namespace App.Dialogs
                     RecipientWrapper recipient = row.Tag as RecipientWrapper;
                     // A recipient without an object tag has no identities to resolve, so the
                     // method returns quietly.
-                    if (recipient == null || recipient.ObjectTag == null)
+                    if (recipient == null || recipient.ExchangeObject == null)
                     {
                         return;
                     }
@@ -189,20 +189,20 @@ namespace App.Dialogs
                         return;
                     }
 
-                    PowerShellExecutor executor = new PowerShellExecutor(connection.Title);
+                    PowerShellExecutor executor = new PowerShellExecutor(connection.Id);
                     // The item list is refreshed before the identities are read, after the
                     // executor has been created from the connection title.
                     RefreshTaskItems();
                     List<string> identities;
                     // An empty or missing value gives an empty list, so the dialog shown below is
                     // reached instead of an export.
-                    if (string.IsNullOrEmpty(recipient.ObjectTag.GetValue(StringPool.ReadString(74503))))
+                    if (string.IsNullOrEmpty(recipient.ExchangeObject.GetProperty(StringPool.ReadString(74503))))
                     {
                         identities = new List<string>();
                     }
                     else
                     {
-                        string value = recipient.ObjectTag.GetValue(StringPool.ReadString(74503));
+                        string value = recipient.ExchangeObject.GetProperty(StringPool.ReadString(74503));
                         char[] separators = new char[1];
                         // char.Parse throws unless the pooled string is exactly one character;
                         // that exception lands in the catch below.
@@ -217,7 +217,7 @@ namespace App.Dialogs
                         // identity, while other connections use the full stored identity. Lookups
                         // that return null are dropped.
                         ExchangeObjectFields item =
-                            connection.Operations.GetObjectFields(
+                            connection.Operations.FindByValue(
                             executor.IsExchangeOnline ? identity.GetLastPart('/') : identity);
                         if (item != null)
                         {
@@ -270,7 +270,7 @@ namespace App.Dialogs
             /// </summary>
             public bool MatchesName(string value)
             {
-                return value.Equals(this.connection.Credentials.UserName.ToLower());
+                return value.Equals(this.connection.UserName.ToLower());
             }
         }
 
@@ -294,7 +294,7 @@ namespace App.Dialogs
             {
                 // A connection's settings are found by comparing the text of its connection type
                 // with the connection title.
-                return string.Equals(info.ConnectionType.ToString(), this.connectionKey.Connection.Title);
+                return string.Equals(info.Id.ToString(), this.connectionKey.PseInfo.Id);
             }
         }
 
@@ -306,12 +306,12 @@ namespace App.Dialogs
 
             public bool MatchesConnection(ConnectionInfo info)
             {
-                return string.Equals(info.ConnectionType.ToString(), this.connectionKey.Connection.Title);
+                return string.Equals(info.Id.ToString(), this.connectionKey.PseInfo.Id);
             }
 
             public bool MatchesColumn(ListColumnSpec column)
             {
-                return string.Equals(column.Name, this.columnEvent.Column.HeaderText);
+                return string.Equals(column.ColumnName, this.columnEvent.Column.HeaderText);
             }
         }
     }

@@ -61,7 +61,7 @@ namespace App.Dialogs
             ExchangeConnection connection = GetSelectedRepository();
             if (connection != null)
             {
-                gridController.ShowOperations(connection.Operations.GetAll());
+                gridController.ShowOperations(connection.Operations.GetAllResults());
             }
 
             PseTreeNode fileNode = GetSelectedFileNode();

@@ -17,20 +17,20 @@ namespace App.Dialogs
         /// </summary>
         private void HandleFormClosing(object sender, FormClosingEventArgs e)
         {
-            Settings.Default.WindowState = WindowState;
+            Settings.Default.MainWindowState = WindowState;
             if (WindowState == FormWindowState.Normal)
             {
-                Settings.Default.Size = Size;
-                Settings.Default.Location = Location;
+                Settings.Default.MainWindowSize = Size;
+                Settings.Default.MainWindowLocation = Location;
             }
             else
             {
                 // When maximized or minimized, RestoreBounds holds the normal-state bounds, so the
                 // next start restores a usable window size rather than the maximized one.
-                Settings.Default.Size = RestoreBounds.Size;
-                Settings.Default.Location = RestoreBounds.Location;
+                Settings.Default.MainWindowSize = RestoreBounds.Size;
+                Settings.Default.MainWindowLocation = RestoreBounds.Location;
             }
-            Settings.Default.PanelWidth = layoutSplit.SplitterDistance;
+            Settings.Default.MainWindowSplitter = layoutSplit.SplitterDistance;
             userInteraction.ExitUIMessageLoop(string.Empty, string.Empty, string.Empty, Settings.Default.saveSession != 0, Settings.Default.saveSessionUsername, Settings.Default.saveSessionPass, Settings.Default.Exchange365Protocol != 0);
             // Hiding first makes the window disappear while the wait and the task shutdown run.
             Hide();
@@ -47,7 +47,7 @@ namespace App.Dialogs
                 PseTreeNode selectedNode = GetSelectedFileNode();
                 if ((object)selectedNode == (object)X)
                 {
-                    Settings.Default.SelectedNode = X.Name;
+                    Settings.Default.SelectedConnection = X.Name;
                 }
                 PseTreeNode taskNode = X as PseTreeNode;
                 if (taskNode != null)

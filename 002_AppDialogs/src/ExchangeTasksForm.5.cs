@@ -25,6 +25,7 @@ using LordeTro.Forms.Models;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Audit;
 using LordeTro.Shared.Infrastructure.Interfaces;
+using LordeTro.ExchangeTasksNew.Properties;
 
 namespace App.Dialogs
 {
@@ -57,14 +58,14 @@ namespace App.Dialogs
 			{
 				return;
 			}
-			string text = folderNode.Query;
+			string text = folderNode.ObjectTypes;
 			// A scoped folder uses its scope's query only when a scope is set. Otherwise it falls
 			// back to its own query.
-			if (folderNode.IsScoped)
+			if (folderNode.SearchNode)
 			{
-				if (folderNode.Scope != null)
+				if (folderNode.SearchFolderData != null)
 				{
-					text = folderNode.Scope.Query;
+					text = folderNode.SearchFolderData.ObjectTypes;
 				}
 			}
 			List<ExchangeObjectFields> list = new List<ExchangeObjectFields>();
@@ -79,13 +80,13 @@ namespace App.Dialogs
 			{
 				string text2 = array2[i];
 				List<ExchangeObjectFields> list2;
-				if (folderNode.IsScoped)
+				if (folderNode.SearchNode)
 				{
-					list2 = connection.Operations.FindInScope(tenant, filter, text2, folderNode.Scope);
+					list2 = connection.Operations.SearchByFilters(tenant, filter, text2, folderNode.SearchFolderData);
 				}
 				else
 				{
-					list2 = connection.Operations.Find(tenant, filter, text2);
+					list2 = connection.Operations.FilterByPattern(tenant, filter, text2);
 				}
 				if (list2 != null)
 				{
@@ -97,7 +98,7 @@ namespace App.Dialogs
 			}
 			// The filter is saved only when there is no previous request, or when the tenant or
 			// filter text differs from it.
-			if (folderNode.LastRequest == null || (!string.Equals(folderNode.LastRequest.Tenant, tenant) || !string.Equals(folderNode.LastRequest.Filter, filter)))
+			if (folderNode.Filter == null || (!string.Equals(folderNode.Filter.FilterText, tenant) || !string.Equals(folderNode.Filter.FilterColumn, filter)))
 			{
 				this.SaveFilter();
 			}
@@ -110,10 +111,10 @@ namespace App.Dialogs
 					this.userInteraction.Info(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47416) != 0, BlobReader.ReadInt32(47420), BlobReader.ReadInt32(47424), BlobReader.ReadInt32(47428) != 0);
 					if (connection.IsConnected)
 					{
-						if (connection.IsCloud)
+						if (connection.IsExchangeOnline)
 						{
 							connection.Session.Initialize(connection, this.userInteraction);
-							foreach (RecipientWrapper current in connection.Session.Find(tenant, filter, StringPool.ReadString(1163)))
+							foreach (RecipientWrapper current in connection.Session.FilterRecipients(tenant, filter, StringPool.ReadString(1163)))
 							{
 								this.taskItems.Add(current);
 							}
@@ -133,10 +134,10 @@ namespace App.Dialogs
 					this.userInteraction.Info(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47460) != 0, BlobReader.ReadInt32(47464), BlobReader.ReadInt32(47468), BlobReader.ReadInt32(47472) != 0);
 					if (connection.IsConnected)
 					{
-						if (!connection.IsCloud)
+						if (!connection.IsExchangeOnline)
 						{
 							connection.Options.Initialize(connection, this.userInteraction);
-							foreach (RecipientWrapper current2 in connection.Options.Find(tenant, filter, StringPool.ReadString(1163)))
+							foreach (RecipientWrapper current2 in connection.Options.FilterRecipients(tenant, filter, StringPool.ReadString(1163)))
 							{
 								this.taskItems.Add(current2);
 							}
@@ -159,13 +160,13 @@ namespace App.Dialogs
 				int num = 1;
 				foreach (ExchangeObjectFields current3 in list)
 				{
-					if (!current3.IsExcluded)
+					if (!current3.ExRemovedObject)
 					{
 						this.AddRow(current3);
 					}
 					// The cap is checked after each row is added, so the grid stops at MaxRows and
 					// never goes past it.
-					if (this.taskGrid.Rows.Count >= Settings.Default.MaxRows)
+					if (this.taskGrid.Rows.Count >= Settings.Default.MaxRecipientsToDisplay)
 					{
 						break;
 					}
@@ -208,7 +209,7 @@ namespace App.Dialogs
 			}
 			if (treeNode is PseTreeNode)
 			{
-				result = ((PseTreeNode)treeNode).Connection;
+				result = ((PseTreeNode)treeNode).PseInfo;
 			}
 			return result;
 		}
@@ -257,7 +258,7 @@ namespace App.Dialogs
 				ExchangeConnection connection = this.GetSelectedRepository();
 				if (connection != null && connection.IsConnected)
 				{
-					if (connection.IsCloud)
+					if (connection.IsExchangeOnline)
 					{
 						if (extended)
 						{
@@ -294,8 +295,8 @@ namespace App.Dialogs
 			{
 				return;
 			}
-			ExchangeObjectFields fields = new ExchangeObjectFields(name, value, connection.IsCloud);
-			fields = connection.Operations.Resolve(fields);
+			ExchangeObjectFields fields = new ExchangeObjectFields(name, value, connection.IsExchangeOnline);
+			fields = connection.Operations.ResolveObject(fields);
 			if (fields != null)
 			{
 				this.AddRow(fields);

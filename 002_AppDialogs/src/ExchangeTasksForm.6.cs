@@ -29,8 +29,8 @@ namespace App.Dialogs
                         // A page counts as the same recipient only when both the identity,
                         // formatted with the invariant culture, and the UPN match; a page for the
                         // same identity under another UPN gets a new window.
-                        if (global::System.String.Equals(propertyPage.ObjectIdentity, global::System.Convert.ToString(recipient.Identity, global::System.Globalization.CultureInfo.InvariantCulture)) == true
-                            && global::System.String.Equals(propertyPage.SearchUPN, recipient.Upn) == true)
+                        if (global::System.String.Equals(propertyPage.ObjectIdentity, global::System.Convert.ToString(recipient.Id, global::System.Globalization.CultureInfo.InvariantCulture)) == true
+                            && global::System.String.Equals(propertyPage.SearchUPN, recipient.PrimarySmtpAddress) == true)
                         {
                             global::LordeTro.Forms.Win32.ActivateWindowHelper.ActivateForm(form);
                             return;
@@ -41,7 +41,7 @@ namespace App.Dialogs
 
             // Lets pending window messages run before the new page is built and shown.
             global::System.Windows.Forms.Application.DoEvents();
-            PropertyPageForm.ShowPropertyPage(recipient.Fields, connection, this.tasksHost, this);
+            PropertyPageForm.ShowPropertyPage(recipient.ExchangeObject, connection, this.tasksHost, this);
         }
 
         private void RunSelectedScript(object sender, global::System.EventArgs e)
@@ -54,7 +54,7 @@ namespace App.Dialogs
                     return;
                 }
 
-                string tenantName = connection.TenantDomain;
+                string tenantName = connection.Id;
 
                 global::LordeTro.Shared.Domain.PowerShell.PowerShellExecutor executor = new global::LordeTro.Shared.Domain.PowerShell.PowerShellExecutor(tenantName);
 
@@ -140,7 +140,7 @@ namespace App.Dialogs
                     RecipientWrapper recipient = row.DataBoundItem as RecipientWrapper;
                     if (recipient != null)
                     {
-                        selectedFields.Add(recipient.Fields);
+                        selectedFields.Add(recipient.ExchangeObject);
                     }
                 }
 
@@ -210,7 +210,7 @@ namespace App.Dialogs
                     RecipientWrapper recipient = row.DataBoundItem as RecipientWrapper;
                     if (recipient != null)
                     {
-                        ExchangeObjectFields fields = recipient.Fields;
+                        ExchangeObjectFields fields = recipient.ExchangeObject;
                         iCurrCount = iCurrCount + 1;
                         // Progress is a whole percent of all grid rows, counting only bound rows,
                         // so it may stop below 100; for example, row 3 of 8 gives 3 * 100 / 8 =
@@ -221,14 +221,14 @@ namespace App.Dialogs
                         {
                             // A null result means the recipient no longer resolves on the
                             // connection; the row is dropped instead of keeping stale fields.
-                            fields = connection.Operations.Refresh(fields);
+                            fields = connection.Operations.ResolveObject(fields);
                             if (fields == null)
                             {
                                 unresolvedItems.Add(recipient);
                             }
                             else
                             {
-                                recipient.Fields = fields;
+                                recipient.ExchangeObject = fields;
                             }
                         }
                     }

@@ -163,9 +163,9 @@ namespace App.Dialogs
 
                     if (Upland.Invoke(this.loadWorker)) return;
 
-                    updatedModel.Operations.Refresh(IvoryIsletSingleton.Invoke(updatedModel), this.userInteraction);
-                    updatedModel.Options.Loaded = BlobReader.ReadInt32(47732) != 0;
-                    updatedModel.Session.Loaded = BlobReader.ReadInt32(47736) != 0;
+                    updatedModel.Operations.ExecuteSearch(IvoryIsletSingleton.Invoke(updatedModel), this.userInteraction);
+                    updatedModel.Options.IsEnabled = BlobReader.ReadInt32(47732) != 0;
+                    updatedModel.Session.IsEnabled = BlobReader.ReadInt32(47736) != 0;
 
                     List<string> taskNames = InstanceHolder1033.Invoke();
                     // Option and operation task names are added only when this check on the
@@ -174,7 +174,7 @@ namespace App.Dialogs
                     if (!RowMarker.Invoke(updatedModel))
                     {
                         InstanceHolder1003.Invoke(taskNames, ExchangeTaskOptionsProvider.Get());
-                        InstanceHolder85.Invoke(taskNames, updatedModel.Operations.GetTaskNames());
+                        InstanceHolder85.Invoke(taskNames, updatedModel.Operations.GetPropertyNames());
                     }
 
                     TaskResultApplier.Invoke(updatedModel, taskNames);

@@ -12,6 +12,7 @@ namespace App.Dialogs
 
   using LordeTro.ExchangeTasks.Interfaces;
   using LordeTro.ExchangeTasksNew.Classes;
+  using LordeTro.ExchangeTasksNew.Properties;
   using LordeTro.Forms.Models;
   using LordeTro.Shared.Domain;
   using LordeTro.Shared.Domain.AD;
@@ -38,14 +39,14 @@ namespace App.Dialogs
           return;
         }
 
-        var job = jobTreeNode.Job;
+        var job = jobTreeNode.PseInfo;
         if (job == null)
         {
           return;
         }
 
         // The shell session is connected and bound to the interaction bus before the task runs.
-        var powerShell = new PowerShellExecutor(job.ConnectionString);
+        var powerShell = new PowerShellExecutor(job.Id);
         if (powerShell != null)
         {
           powerShell.Connect();
@@ -82,7 +83,7 @@ namespace App.Dialogs
                              : "Restore task not complete. Continue the restore task from this point?";
             if (LoginDialog.Prompt(job, resumeToolStripMenuItemClickFlag, question) == DialogResult.OK)
             {
-              this.connectionSettings.Save(job);
+              this.connectionSettings.UpdateConnection(job);
             }
             else
             {
@@ -116,12 +117,12 @@ namespace App.Dialogs
 
         // Cached operations and buffered objects are cleared before the session is removed, so no
         // stale data stays attached to the disconnected repository.
-        connection.Operations.Clear();
-        connection.ObjectBuffer.Clear();
+        connection.Operations.ClearResults();
+        connection.ObjectBuffer.ClearMailboxCache();
         // The cmdlet is sent while the session is still registered, because the next line removes
         // it under the same connection string.
-        this.InvokeCmdlet(connection.ConnectionString);
-        LordeTro.ExchangeTasks.PowerShell.RunspaceManager.Remove(connection.ConnectionString);
+        this.InvokeCmdlet(connection.Id);
+        LordeTro.ExchangeTasks.PowerShell.RunspaceManager.Remove(connection.Id);
         connection.IsConnected = false;
         this.taskItems.Clear();
         this.ShowDisconnectedState();
@@ -195,7 +196,7 @@ namespace App.Dialogs
       for (var i = 0; i < this.taskItems.Count; i++)
       {
         var item = this.taskItems[i];
-        if (item.Identity == fields.Identity)
+        if (item.Id == fields.Id)
         {
           item.Update(fields);
         }
@@ -260,12 +261,12 @@ namespace App.Dialogs
       var connection = MailSettingsDialog.OpenDialog(this.tasksHost.Settings.GetBoolean("resumeToolStripMenuItemClickFlag"), this.userInteraction);
       if (connection != null)
       {
-        var id = this.connectionSettings.Add(connection);
-        connection.SetId(id.ToString());
+        var id = this.connectionSettings.AddConnection(connection);
+        connection.Id = id.ToString();
         this.PopulateNodes(connection, true, null, null);
         // A new connection marked for auto-connect runs the selected task straight away through
         // the same handler.
-        if (connection.AutoConnect)
+        if (connection.AutoConnection)
         {
           this.ExecuteSelectedTask(sender, e);
         }

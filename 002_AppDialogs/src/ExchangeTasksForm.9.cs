@@ -113,14 +113,14 @@ namespace App.Dialogs
                 if (this.taskTree.SelectedNode is PseTreeNode)
                 {
                     PseTreeNode selectedNode = this.taskTree.SelectedNode as PseTreeNode;
-                    ExchangeConnection myInfo = selectedNode.MyInfo;
+                    ExchangeConnection myInfo = selectedNode.PseInfo;
                     DialogResult result = MailSettingsDialog.ShowSettings(myInfo, this.tasksHost.Settings.GetPolicies(StringPool.ReadString(10487)), this.userInteraction);
                     // Settings are stored and the node refreshed only for the one dialog result
                     // compared here. Any other result leaves the connection untouched.
                     if ((int)result == BlobReader.ReadInt32(48344))
                     {
-                        this.connectionSettings.Update(myInfo);
-                        selectedNode.MyInfo = myInfo;
+                        this.connectionSettings.UpdateConnection(myInfo);
+                        selectedNode.PseInfo = myInfo;
                         // The server name may have been edited, so the node caption is reset from
                         // it.
                         selectedNode.Text = myInfo.ServerName;
@@ -146,7 +146,7 @@ namespace App.Dialogs
                     // removed, so the runspace is released while the connection is still
                     // reachable.
                     ExchangeConnection connection = this.GetSelectedRepository();
-                    this.connectionSettings.Disconnect(connection.ScriptsRunspace);
+                    this.connectionSettings.RemoveConnection(connection.Id);
                     selectedNode.Remove();
                 }
             }
@@ -189,7 +189,7 @@ namespace App.Dialogs
                         widths.Add(new ListColumnSpec(column.ToolTipText, column.Width));
                     }
                 }
-                this.connectionSettings.SetWidths(ready.MyInfo.ScriptsRunspace, widths);
+                this.connectionSettings.UpdateSelectedColumns(ready.PseInfo.Id, widths);
             }
         }
 

@@ -71,7 +71,7 @@ namespace App.Dialogs
 				// the connection before it is used.
 				if (isCancelRequested)
 				{
-					item = context.Operations.Reload(item);
+					item = context.Operations.ResolveObject(item);
 				}
 				// A null item, for example one that reload returned as null, is skipped without
 				// queuing or reporting. The index still advances.

@@ -44,10 +44,10 @@ namespace App.Dialogs
                 return;
             }
 
-            if(!string.IsNullOrEmpty(fileFolderDialog.Folder))
+            if(!string.IsNullOrEmpty(fileFolderDialog.SelectedPath))
             {
-                folderNameLabel.Text = fileFolderDialog.Folder;
-                folderNameLabel.Tag = fileFolderDialog.Folder;
+                folderNameLabel.Text = fileFolderDialog.SelectedPath;
+                folderNameLabel.Tag = fileFolderDialog.SelectedPath;
             }
         }
 

@@ -21,7 +21,7 @@ namespace App.Dialogs
             ItemPickerDialog popUp = new ItemPickerDialog(domainName, iui);
             try
             {
-                popUp.lblMinimumChars.Text = ds.GetDisplayName();
+                popUp.lblMinimumChars.Text = ds.DisplayName;
                 // The checkbox state and the shared IsRunning flag must be set before ShowDialog,
                 // because the CheckedChanged handler only keeps them in sync afterwards.
                 popUp.chkSetComplexityRequirements.Checked = InstanceHolder1292.Invoke(isChange, StringPool.ReadString(1836), StringPool.ReadString(19796)) == CheckState.Checked;

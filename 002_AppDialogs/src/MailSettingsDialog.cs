@@ -529,10 +529,10 @@ namespace App.Dialogs {
                 if ( dialog.ShowDialog() == (DialogResult)BlobReader.ReadInt32(74624) ) {
                     ExchangeConnection connection = new ExchangeConnection(userInteraction);
                     connection.Mailbox = dialog.mailboxTextBox.Text;
-                    connection.UseDomainUser = dialog.domainUserRadio.Checked;
-                    connection.RememberCredentials = dialog.rememberCredentialsCheckBox.Checked;
+                    connection.IsExchangeOnline = !dialog.domainUserRadio.Checked;
+                    connection.SavePassword = dialog.rememberCredentialsCheckBox.Checked;
                     connection.Confirmed = BlobReader.ReadInt32(74628) != 0;
-                    if ( connection.UseDomainUser ) {
+                    if ( !connection.IsExchangeOnline ) {
                         connection.Domain = "";
                         connection.UserName = dialog.userNameTextBox.Text;
                         connection.Password = string.IsNullOrEmpty(dialog.passwordTextBox.Text) ? "" : CryptoHelper.Encrypt(dialog.passwordTextBox.Text);

@@ -113,7 +113,7 @@ namespace App.Dialogs
         /// </summary>
         private void SetupControls()
         {
-            var value = currentRow.GetAttributeValue(Domain.Constants
+            var value = currentRow.GetProperty(Domain.Constants
                 .AttributeNames.AttributeNameEmailAddress);
             // A null or whitespace-only value is shown as an empty box.
             this.txtEmail.Text = string.IsNullOrWhiteSpace(value) ? string.Empty :

@@ -7,6 +7,11 @@ namespace App.Dialogs
     internal sealed class ValueHolderK
     {
         internal static readonly ValueHolderK Instance;
+
+        internal static System.ComponentModel.PropertyChangedEventArgs cab95dcb1e33a8d6b83a0e7d339e2c7f6(string propertyName)
+        {
+            return new System.ComponentModel.PropertyChangedEventArgs(propertyName);
+        }
     }
     internal sealed class ValueHolderG
     {

@@ -259,7 +259,7 @@ namespace App.Dialogs
 				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(18860) != 0, BlobReader.ReadInt32(18864), BlobReader.ReadInt32(18868), BlobReader.ReadInt32(18872) != 0);
 				// Re-reads the object through the connection. A null result means the object is
 				// gone, so the user is told, and no sheet is loaded.
-				if (connection.Operations.c240661a3b0ac2e64b62a85e49b6f162e(exchangeObject) != null)
+				if (connection.Operations.ResolveObject(exchangeObject) != null)
 				{
 					// The sheet at the selected tab is loaded here directly, because
 					// SelectedIndexChanged does not fire for the tab that is already selected when
@@ -503,7 +503,7 @@ namespace App.Dialogs
 			try
 			{
 				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(19056) != 0, BlobReader.ReadInt32(19060), BlobReader.ReadInt32(19064), BlobReader.ReadInt32(19068) != 0);
-				result = commandSource.Operations.c240661a3b0ac2e64b62a85e49b6f162e(exchangeObject);
+				result = commandSource.Operations.ResolveObject(exchangeObject);
 			}
 			catch (Exception ex)
 			{

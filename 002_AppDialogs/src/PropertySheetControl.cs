@@ -102,7 +102,7 @@ namespace App.Dialogs
 			_haveData = false;
 			// Only these three mailbox types get the page; RefreshData and ApplyChanges pick their
 			// command by the same types.
-			if (_userMailbox.MailboxType == MailboxType.UserMailbox || _userMailbox.MailboxType == MailboxType.SystemMailbox || _userMailbox.MailboxType == MailboxType.ArbitrationMailbox)
+			if (_userMailbox.RecipientTypeDetails == RecipientTypeDetails.UserMailbox || _userMailbox.RecipientTypeDetails == RecipientTypeDetails.SystemMailbox || _userMailbox.RecipientTypeDetails == RecipientTypeDetails.ArbitrationMailbox)
 			{
 				if (_userMailbox.MailboxState == MailboxState.Inactive)
 					return false;
@@ -124,14 +124,14 @@ namespace App.Dialogs
 
 		public void RefreshData()
 		{
-			if (_userMailbox.MailboxType == MailboxType.UserMailbox || _userMailbox.MailboxType == MailboxType.SystemMailbox)
+			if (_userMailbox.RecipientTypeDetails == RecipientTypeDetails.UserMailbox || _userMailbox.RecipientTypeDetails == RecipientTypeDetails.SystemMailbox)
 			{
-				var cmd = new CmdletCommand(_userMailbox.Identity, StringPool.ReadString(1166), StringPool.ReadString(1166), _userMailbox.Name);
+				var cmd = new CmdletCommand(_userMailbox.Id, StringPool.ReadString(1166), StringPool.ReadString(1166), _userMailbox.ServerVersion);
 				PsGetCmdletByRef(cmd, true);
 			}
-			else if (_userMailbox.MailboxType == MailboxType.ArbitrationMailbox)
+			else if (_userMailbox.RecipientTypeDetails == RecipientTypeDetails.ArbitrationMailbox)
 			{
-				var cmd = new CmdletCommand(_userMailbox.Identity, StringPool.ReadString(11690), StringPool.ReadString(11690), _userMailbox.Name);
+				var cmd = new CmdletCommand(_userMailbox.Id, StringPool.ReadString(11690), StringPool.ReadString(11690), _userMailbox.ServerVersion);
 				PsGetCmdletByRef(cmd, true);
 			}
 
@@ -158,17 +158,17 @@ namespace App.Dialogs
 				return NotifyResult.Success;
 
 			// Identity is required to target the mailbox; without it nothing is sent.
-			if (string.IsNullOrEmpty(_userMailbox.Identity) || string.IsNullOrEmpty(_userMailbox.MailboxType.ToString()))
+			if (string.IsNullOrEmpty(_userMailbox.Id) || string.IsNullOrEmpty(_userMailbox.RecipientTypeDetails.ToString()))
 				return NotifyResult.Error;
 
 			CmdletCommand cmd = null;
-			if (_userMailbox.MailboxType == MailboxType.ArbitrationMailbox)
+			if (_userMailbox.RecipientTypeDetails == RecipientTypeDetails.ArbitrationMailbox)
 			{
-				cmd = new CmdletCommand(_userMailbox.Identity, StringPool.ReadString(36666), StringPool.ReadString(36666), _userMailbox.Name);
+				cmd = new CmdletCommand(_userMailbox.Id, StringPool.ReadString(36666), StringPool.ReadString(36666), _userMailbox.ServerVersion);
 			}
 			else
 			{
-				cmd = new CmdletCommand(_userMailbox.Identity, StringPool.ReadString(36689), StringPool.ReadString(36689), _userMailbox.Name);
+				cmd = new CmdletCommand(_userMailbox.Id, StringPool.ReadString(36689), StringPool.ReadString(36689), _userMailbox.ServerVersion);
 			}
 
 			// Only ticked limits become parameters; an unticked limit is left out of the command,
@@ -244,7 +244,7 @@ namespace App.Dialogs
 				{
 					userInteraction.ShowProgress(cmdlet.Name, cmdlet.CommandText, cmdlet.CommandText, true, 0, 100, true);
 					// When commandSource is null no command runs, yet true is returned.
-					var psObjects = commandSource.GetCmdletByRef(cmdlet, false, null);
+					var psObjects = commandSource.RunCmdlet(cmdlet, false, null);
 					if (output)
 					{
 						GetPsObject(psObjects);
@@ -286,12 +286,12 @@ namespace App.Dialogs
 				_userMailbox.FillFromPsObject(psObj);
 			}
 
-			txtProhibitSendReceive.Text = _userMailbox.GetString(StringPool.ReadString(2196));
-			txtQuotaWarning.Text = _userMailbox.GetString(StringPool.ReadString(12445));
-			txtIssueWarning.Text = _userMailbox.GetString(StringPool.ReadString(2215));
-			txtSummary.Text = _userMailbox.GetString(StringPool.ReadString(1));
-			txtMaxDeletedItemRetention.Text = _userMailbox.GetString(StringPool.ReadString(12462));
-			txtProhibitSend.Text = _userMailbox.GetString(StringPool.ReadString(14737));
+			txtProhibitSendReceive.Text = _userMailbox.GetProperty(StringPool.ReadString(2196));
+			txtQuotaWarning.Text = _userMailbox.GetProperty(StringPool.ReadString(12445));
+			txtIssueWarning.Text = _userMailbox.GetProperty(StringPool.ReadString(2215));
+			txtSummary.Text = _userMailbox.GetProperty(StringPool.ReadString(1));
+			txtMaxDeletedItemRetention.Text = _userMailbox.GetProperty(StringPool.ReadString(12462));
+			txtProhibitSend.Text = _userMailbox.GetProperty(StringPool.ReadString(14737));
 		}
 
 		private void CheckDirty()

@@ -5,7 +5,6 @@ using System.Threading;
 using LordeTro.Shared.Domain.Models;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
-using LordeTro.Shared.UserInteraction;
 using LordeTro.Shared.Domain;
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -50,11 +49,11 @@ namespace App.Dialogs
             Recipients = new List<RecipientWrapper>();
             var connection = (ExchangeConnection) exchangeConnection;
 
-            CmdletCommand command = new CmdletCommand(exchangeConnection.SessionInfo, StringPool.ReadString(11496),
+            CmdletCommand command = new CmdletCommand(exchangeConnection.Id, StringPool.ReadString(11496),
                 StringPool.ReadString(1166), ExchangeVersions.Exchange2010);
             var entries = new Dictionary<string, ExchangeObjectFields>();
 
-            executor = new PowerShellExecutor(exchangeConnection.SessionInfo);
+            executor = new PowerShellExecutor(exchangeConnection.Id);
 
             try
             {
@@ -64,28 +63,28 @@ namespace App.Dialogs
                 // Each of the three queries is checked for errors before the next one runs. On the
                 // first error the method returns without merging anything, so Recipients stays
                 // empty.
-                IEnumerable<PsObj> firstBatch = connection.ExecuteCommand(command, BlobReader.ReadInt32(7820) != 0, null);
+                IEnumerable<PsObj> firstBatch = connection.RunCmdlet(command, BlobReader.ReadInt32(7820) != 0, null);
                 if (ReportErrors(connection))
                 {
                     return;
                 }
 
-                command = new CmdletCommand(exchangeConnection.SessionInfo, StringPool.ReadString(11649),
+                command = new CmdletCommand(exchangeConnection.Id, StringPool.ReadString(11649),
                     StringPool.ReadString(11690), ExchangeVersions.Exchange2010);
                 command.Parameters[StringPool.ReadString(11529)].CmdletParameterValue = StringPool.ReadString(11550);
                 command.Parameters[StringPool.ReadString(11243)].CmdletParameterValue = StringPool.ReadString(1163);
                 command.Parameters[StringPool.ReadString(11569)].CmdletParameterValue = StringPool.ReadString(10856);
-                IEnumerable<PsObj> secondBatch = connection.ExecuteCommand(command, BlobReader.ReadInt32(7832) != 0, null);
+                IEnumerable<PsObj> secondBatch = connection.RunCmdlet(command, BlobReader.ReadInt32(7832) != 0, null);
                 if (ReportErrors(connection))
                 {
                     return;
                 }
 
-                command = new CmdletCommand(exchangeConnection.SessionInfo, StringPool.ReadString(11713),
+                command = new CmdletCommand(exchangeConnection.Id, StringPool.ReadString(11713),
                     StringPool.ReadString(11742), ExchangeVersions.Exchange2010);
                 command.Parameters[StringPool.ReadString(11529)].CmdletParameterValue = StringPool.ReadString(11550);
                 command.Parameters[StringPool.ReadString(11243)].CmdletParameterValue = StringPool.ReadString(1163);
-                IEnumerable<PsObj> thirdBatch = connection.ExecuteCommand(command, BlobReader.ReadInt32(7844) != 0, null);
+                IEnumerable<PsObj> thirdBatch = connection.RunCmdlet(command, BlobReader.ReadInt32(7844) != 0, null);
                 if (ReportErrors(connection))
                 {
                     return;
@@ -130,7 +129,7 @@ namespace App.Dialogs
 
             try
             {
-                List<ExchangeObjectFields> excluded = connection.Operations.FilterRecipients(null,
+                List<ExchangeObjectFields> excluded = connection.Operations.FilterByPattern(null,
                     StringPool.ReadString(8694), StringPool.ReadString(1163));
                 foreach (ExchangeObjectFields item in excluded)
                 {
@@ -176,7 +175,7 @@ namespace App.Dialogs
             {
                 errors = string.Concat(errors, error, Environment.NewLine);
             }
-            EventCenter.Publish(Thread.CurrentThread.ManagedThreadId, StringPool.ReadString(11596) + errors,
+            Logger.Instance.WriteLog(StringPool.ReadString(11596) + errors,
                 EventSeverity.Error);
             return true;
         }
@@ -188,8 +187,8 @@ namespace App.Dialogs
         private void ReportFailure(string prefix, Exception e)
         {
             string message = prefix + Lib.ExceptionSummary(e);
-            EventCenter.Publish(Thread.CurrentThread.ManagedThreadId, message, EventSeverity.Error);
-            userInteraction.ShowMessageBox(null, message, EventSeverity.Error, true);
+            Logger.Instance.WriteLog(message, EventSeverity.Error);
+            userInteraction.ShowMessage(null, message, EventSeverity.Error, true);
         }
 
         public List<RecipientWrapper> FilterRecipients(string pattern, string propertyName, string expectedValue)
@@ -232,7 +231,7 @@ namespace App.Dialogs
             }
             catch (ArgumentException e)
             {
-                userInteraction.ShowMessageBox(null, StringPool.ReadString(12092) + Lib.ExceptionSummary(e),
+                userInteraction.ShowMessage(null, StringPool.ReadString(12092) + Lib.ExceptionSummary(e),
                     EventSeverity.Error, true);
             }
             // After a regex failure the list filtered by property is returned without the pattern
@@ -253,14 +252,14 @@ namespace App.Dialogs
 
             public bool LacksProperty(RecipientWrapper recipient)
             {
-                return (recipient.Fields.GetFieldValue(PropertyName) == null ? 1 : 0) == BlobReader.ReadInt32(85716);
+                return (recipient.ExchangeObject.GetProperty(PropertyName) == null ? 1 : 0) == BlobReader.ReadInt32(85716);
             }
 
             public bool MatchesPattern(RecipientWrapper recipient)
             {
                 // The regex options are read as a number from stored data and cast to
                 // RegexOptions.
-                return Regex.IsMatch(recipient.Fields.GetFieldValue(PropertyName), Pattern,
+                return Regex.IsMatch(recipient.ExchangeObject.GetProperty(PropertyName), Pattern,
                     (RegexOptions) BlobReader.ReadInt32(85720));
             }
         }

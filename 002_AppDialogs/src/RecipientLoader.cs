@@ -63,18 +63,18 @@ namespace App.Dialogs
             // to ErrorEvent, and anything else propagates to the caller.
             try
             {
-                PSCmdHelper.ExecPsExp(executor, target, ScriptBlock.Create(script), null);
+                executor.Execute(script);
             }
             catch (ApplicationException ex)
             {
-                Log4NetManager.Error(AssemblyData.GetAssembly(), ex, StringPool.ReadString(120280));
-                userInteraction.DisplayCommunication(null,
+                Logger.Instance.Error(ex, StringPool.ReadString(120280));
+                userInteraction.ShowMessage(null,
                     string.Concat(UiResources.ScriptErrorMessage, StringPool.ReadString(2281), UiResources.ScriptErrorHint),
                     (EventSeverity) BlobReader.ReadInt32(75520), BlobReader.ReadInt32(75524) != 0);
             }
             catch (SystemException sEx)
             {
-                userInteraction.ErrorEvent(StringPool.ReadString(120280), sEx, (EventSeverity) BlobReader.ReadInt32(75528));
+                userInteraction.ShowException(StringPool.ReadString(120280), sEx, (EventSeverity) BlobReader.ReadInt32(75528));
             }
         }
 
@@ -101,13 +101,13 @@ namespace App.Dialogs
             IsEnabled = BlobReader.ReadInt32(75532) != 0;
             Recipients = new List<RecipientWrapper>();
             var connection = (ExchangeConnection) exchangeConnection;
-            CmdletCommand command = new CmdletCommand(ExchConnectionStr.GetConnStrFromConn(exchangeConnection),
+            CmdletCommand command = new CmdletCommand(exchangeConnection.Id,
                 StringPool.ReadString(54324), StringPool.ReadString(54324), (ExchangeVersions) BlobReader.ReadInt32(75536));
             command.Parameters[StringPool.ReadString(10655)].CmdletParameterValue = BlobReader.ReadInt32(75540) != 0;
             var fields = new Dictionary<string, ExchangeObjectFields>();
             command.Parameters[StringPool.ReadString(2042)].CmdletParameterValue = StringPool.ReadString(27);
-            executor = new PowerShellExecutor(ExchConnectionStr.GetConnStrFromConn(exchangeConnection));
-            RunScript(exchangeConnection.SessionName, exchangeConnection.StartupScript);
+            executor = new PowerShellExecutor(exchangeConnection.Id);
+            RunScript(exchangeConnection.Id, exchangeConnection.StartupScript);
             userInteraction.ShowProgress(string.Format(UiResources.LoadingRecipients, new object[BlobReader.ReadInt32(75544)]),
                 string.Empty, string.Empty, BlobReader.ReadInt32(75548) != 0, BlobReader.ReadInt32(75552),
                 BlobReader.ReadInt32(75556), BlobReader.ReadInt32(75560) != 0);
@@ -130,7 +130,7 @@ namespace App.Dialogs
                     foreach (var error in connection.GetErrors(null))
                         errors = string.Concat(errors, error, Environment.NewLine);
 
-                    Log4NetManager.Write(AssemblyData.GetAssembly(), string.Concat(StringPool.ReadString(11596), errors),
+                    Logger.Instance.WriteLog(string.Concat(StringPool.ReadString(11596), errors),
                         (EventSeverity) BlobReader.ReadInt32(75568));
                     return;
                 }
@@ -148,8 +148,8 @@ namespace App.Dialogs
             catch (Exception ex)
             {
                 var message = string.Concat(StringPool.ReadString(120375), ex.Message);
-                Log4NetManager.Write(AssemblyData.GetAssembly(), message, (EventSeverity) BlobReader.ReadInt32(75576));
-                userInteraction.DisplayCommunication(null, message, (EventSeverity) BlobReader.ReadInt32(75580),
+                Logger.Instance.WriteLog(message, (EventSeverity) BlobReader.ReadInt32(75576));
+                userInteraction.ShowMessage(null, message, (EventSeverity) BlobReader.ReadInt32(75580),
                     BlobReader.ReadInt32(75584) != 0);
                 return;
             }
@@ -158,7 +158,7 @@ namespace App.Dialogs
             {
                 // If the exclusion query fails, nothing is loaded at all, so recipients meant to
                 // be excluded are never shown.
-                List<ExchangeObjectFields> excluded = connection.Operations.FilterRecipients(null,
+                List<ExchangeObjectFields> excluded = connection.Operations.FilterByPattern(null,
                     StringPool.ReadString(8694), StringPool.ReadString(1163));
                 // Exclusion matches on EmailAddress against the keys read above, so it only takes
                 // effect when both hold the same form of value. Removing an absent key does
@@ -169,8 +169,8 @@ namespace App.Dialogs
             catch (Exception ex)
             {
                 var message = string.Concat(StringPool.ReadString(11936), ex.Message);
-                Log4NetManager.Write(AssemblyData.GetAssembly(), message, (EventSeverity) BlobReader.ReadInt32(75588));
-                userInteraction.DisplayCommunication(null, message, (EventSeverity) BlobReader.ReadInt32(75592),
+                Logger.Instance.WriteLog(message, (EventSeverity) BlobReader.ReadInt32(75588));
+                userInteraction.ShowMessage(null, message, (EventSeverity) BlobReader.ReadInt32(75592),
                     BlobReader.ReadInt32(75596) != 0);
                 return;
             }
@@ -188,8 +188,8 @@ namespace App.Dialogs
             catch (Exception ex)
             {
                 var message = string.Concat(StringPool.ReadString(12015), ex.Message);
-                Log4NetManager.Write(AssemblyData.GetAssembly(), message, (EventSeverity) BlobReader.ReadInt32(75600));
-                userInteraction.DisplayCommunication(null, message, (EventSeverity) BlobReader.ReadInt32(75604),
+                Logger.Instance.WriteLog(message, (EventSeverity) BlobReader.ReadInt32(75600));
+                userInteraction.ShowMessage(null, message, (EventSeverity) BlobReader.ReadInt32(75604),
                     BlobReader.ReadInt32(75608) != 0);
             }
         }
@@ -212,7 +212,7 @@ namespace App.Dialogs
             // early return below therefore hands out the live list.
             List<RecipientWrapper> filtered = value == StringPool.ReadString(1163)
                 ? Recipients
-                : Recipients.FindAll(r => r.RecipientType == RecipientWrapper.ParseType(value));
+                : Recipients.FindAll(r => r.RecipientTypeDetails == RecipientWrapper.ParseType(value));
 
             // An empty property yields null, even if a type filter was given, so callers must
             // handle null as well as a list.
@@ -223,17 +223,17 @@ namespace App.Dialogs
                 return filtered;
 
             filtered = filtered.FindAll(r =>
-                (r.Fields.GetPropertyValue(property) == null ? 1 : 0) == BlobReader.ReadInt32(85760));
+                (r.ExchangeObject.GetProperty(property) == null ? 1 : 0) == BlobReader.ReadInt32(85760));
             try
             {
                 // An invalid pattern makes Regex.IsMatch throw ArgumentException, which is
                 // reported to the user here rather than rethrown.
-                return filtered.FindAll(r => Regex.IsMatch(r.Fields.GetPropertyValue(property), pattern,
+                return filtered.FindAll(r => Regex.IsMatch(r.ExchangeObject.GetProperty(property), pattern,
                     (RegexOptions) BlobReader.ReadInt32(85764)));
             }
             catch (ArgumentException ex)
             {
-                userInteraction.DisplayCommunication(null, string.Concat(StringPool.ReadString(12092), ex.Message),
+                userInteraction.ShowMessage(null, string.Concat(StringPool.ReadString(12092), ex.Message),
                     (EventSeverity) BlobReader.ReadInt32(75612), BlobReader.ReadInt32(75616) != 0);
             }
 

@@ -137,6 +137,23 @@ namespace App.Dialogs
                 }
             }
         }
+        /// <summary>
+        /// Reads the record's Enabled property; a record without it counts as not enabled.
+        /// </summary>
+        public bool Enabled
+        {
+            get
+            {
+                return Convert.ToBoolean(this.exchangeObject.GetProperty("Enabled"));
+            }
+        }
+        /// <summary>
+        /// Reads a recipient type name, as the type filters give it, into its value.
+        /// </summary>
+        internal static LordeTro.Shared.Domain.RecipientTypeDetails ParseType(string value)
+        {
+            return (LordeTro.Shared.Domain.RecipientTypeDetails)Enum.Parse(typeof(LordeTro.Shared.Domain.RecipientTypeDetails), value);
+        }
         public string Id
         {
             get

@@ -63,7 +63,7 @@ namespace App.Dialogs
                     textBoxKeyWord.Text = "";
                     return;
                 }
-                comboBoxCondition.Text = value.FilterCondition;
+                comboBoxCondition.Text = value.FilterColumn;
                 textBoxKeyWord.Text = value.FilterText;
             }
         }

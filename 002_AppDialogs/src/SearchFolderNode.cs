@@ -66,7 +66,7 @@ namespace App.Dialogs {
             node.ContextMenuStrip = contextMenu;
             // Null filters list leaves Filter null; with several filters of the same name the
             // first one wins, and no match also gives null.
-            node.Filter = filters?.Find(p => p.Name == folderName);
+            node.Filter = filters?.Find(p => p.NodeName == folderName);
             node.SearchNode = false;
             parent.Nodes.Add(node);
         }
@@ -82,7 +82,7 @@ namespace App.Dialogs {
             node.ImageIndex = imageIndex;
             node.SelectedImageIndex = imageIndex;
             node.ContextMenuStrip = contextMenu;
-            node.Filter = filters?.Find(p => p.Name == folderName);
+            node.Filter = filters?.Find(p => p.NodeName == folderName);
             node.SearchNode = true;
             node.SearchFolderData = searchFolder;
             parent.Nodes.Add(node);
@@ -98,7 +98,7 @@ namespace App.Dialogs {
             node.ImageIndex = imageIndex;
             node.SelectedImageIndex = imageIndex;
             node.ContextMenuStrip = contextMenu;
-            node.Filter = filters?.Find(p => p.Name == folderName);
+            node.Filter = filters?.Find(p => p.NodeName == folderName);
             node.SearchNode = false;
             // Throws ArgumentOutOfRangeException when index is outside parent's current child
             // count.

@@ -158,7 +158,7 @@ namespace App.Dialogs
 			_isDirty = false;
 			// Only the two directory-synced online user types go on; every other object type
 			// returns false.
-			if (_exchangeObject.ObjectType == ExchangeObjectType.MsolDirSyncDisabledUser || _exchangeObject.ObjectType == ExchangeObjectType.MsolDirSyncEnabledUser)
+			if (_exchangeObject.Type == ExchangeObjectType.MsolDirSyncDisabledUser || _exchangeObject.Type == ExchangeObjectType.MsolDirSyncEnabledUser)
 			{
 				bool foundModule = exchangeTasksHost.ProductConfiguration.CheckRequirement("AzureAdModuleCheck");
 				// Unsubscribing first keeps a single help handler attached even when Initialize
@@ -189,7 +189,7 @@ namespace App.Dialogs
 					string upnSuffix = upnPart;
 					// On online connections, leading and trailing hyphens are trimmed before the
 					// lookup.
-					IObjectSearchResult result = commandSource.FindObject(commandSource.IsOnline ? upnSuffix.Trim('-') : upnSuffix);
+					IObjectSearchResult result = commandSource.GetObjectByName(commandSource.IsExchangeOnline ? upnSuffix.Trim('-') : upnSuffix);
 					if (result != null)
 					{
 						ListViewItem item = new ListViewItem();
@@ -219,14 +219,14 @@ namespace App.Dialogs
 			{
 				return NotifyResult.SuppressNotifyChanges;
 			}
-			if (string.IsNullOrEmpty(_exchangeObject.Identity) || string.IsNullOrEmpty(ExchangeObjectTypes.GetName(_exchangeObject.ObjectType)))
+			if (string.IsNullOrEmpty(_exchangeObject.Id) || string.IsNullOrEmpty(ExchangeObjectTypes.GetName(_exchangeObject.Type)))
 			{
 				return NotifyResult.NoActionPerformed;
 			}
 			// The flag is cleared before the command runs, so the page counts as clean even if the
 			// command then fails.
 			_isDirty = false;
-			CmdletCommand cmd = new CmdletCommand(_exchangeObject.Identity, "Update-MsolUserPrincipalName", "Update-MsolUserPrincipalName", _exchangeObject.ExecutingUser);
+			CmdletCommand cmd = new CmdletCommand(_exchangeObject.Id, "Update-MsolUserPrincipalName", "Update-MsolUserPrincipalName", _exchangeObject.ServerVersion);
 			// With one item or none, an empty array is sent as the value.
 			cmd.Parameters.Add("UserPrincipalName").CmdletParameterValue = _lvUpnSuffixes.Items.Count > 1 ? GetNewUpns() : new string[0];
 			ExecuteCommand(cmd);
@@ -282,7 +282,7 @@ namespace App.Dialogs
 				{
 					// A value of -1 shows an indeterminate progress display while the cmdlet runs.
 					userInteraction.SetProgress(command.Name, command.CommandText, command.CommandText, false, -1, 0, true);
-					IEnumerable<PsObj> result = commandSource.Invoke(command, false, null);
+					IEnumerable<PsObj> result = commandSource.RunCmdlet(command, false, null);
 					ShowErrors();
 				}
 			}
@@ -303,7 +303,7 @@ namespace App.Dialogs
 			// Add stays disabled while the search dialog is open and is enabled again afterwards,
 			// whether or not anything was picked.
 			_btnAdd.Enabled = false;
-			IObjectSearcher winOpener = commandSource.CreateObjectSearcher();
+			IObjectSearcher winOpener = commandSource.GetSearcherExchangeObjects();
 			IEnumerable<IObjectSearchResult> results = ObjectSearchDialog.ShowDialog(this, winOpener, true, null);
 			if (results.Any())
 			{

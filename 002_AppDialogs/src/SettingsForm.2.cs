@@ -21,7 +21,7 @@ namespace App.Dialogs
             {
                 frm.powerShellExecutor = new PowerShellExecutor(filePathInfo);
                 
-                frm.labelPath.Text = exchangeObject.PrimarySmtpAddress;
+                frm.labelPath.Text = exchangeObject.EmailAddress;
                 // Any nonzero stored value counts as enabled; only exactly zero leaves the box
                 // unchecked.
                 frm.checkBoxEnabled.Checked = BlobReader.ReadInt32(20300) != 0;

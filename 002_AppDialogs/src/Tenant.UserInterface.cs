@@ -73,16 +73,16 @@ namespace App.Dialogs
             // The data source comes from the connection, so the cache cleared on each reload
             // belongs to that connection.
             _mailboxDataSource = connection.ObjectBuffer;
-            executor = new PowerShellExecutor(connection.ConnectionUri);
+            executor = new PowerShellExecutor(connection.Id);
             _listViewData.Items.Clear();
             ExchangeHelpers.ClearComboBox(_comboBoxFilterItems);
             ExchangeHelpers.ClearComboBox(_comboBoxPredefinedQuery);
             // Filling the combo boxes can raise SelectedIndexChanged. Those handlers reload only
             // when _isPreEnvironmentChecked is true, and it is still false during this first
             // setup.
-            ExchangeHelpers.FillComboBox(_comboBoxFilterItems, ExchangeHelpers.RunPowerShellSearch("", "", null, connection.ConnectionUri), null);
+            ExchangeHelpers.FillComboBox(_comboBoxFilterItems, ExchangeHelpers.RunPowerShellSearch("", "", null, connection.Id), null);
             string predefinedQueryFilter = "".Replace("", _comboBoxFilterItems.Text);
-            ExchangeHelpers.FillComboBox(_comboBoxPredefinedQuery, ExchangeHelpers.RunPowerShellSearch("", predefinedQueryFilter, null, connection.ConnectionUri), null);
+            ExchangeHelpers.FillComboBox(_comboBoxPredefinedQuery, ExchangeHelpers.RunPowerShellSearch("", predefinedQueryFilter, null, connection.Id), null);
             // The filter radio button starts checked, so the predefined query box starts disabled
             // to match it.
             _comboBoxPredefinedQuery.Enabled = false;
@@ -234,11 +234,11 @@ namespace App.Dialogs
             // list is shown again.
             if (_radioButtonFilterItems.Checked)
             {
-                _userProfiles = _mailboxDataSource.GetMailboxesByFilter(_exchangeConnection.ConnectionUri, _comboBoxFilterItems.Text, null, userInteraction, false);
+                _userProfiles = _mailboxDataSource.GetMailboxesByFilter(_exchangeConnection.Id, _comboBoxFilterItems.Text, null, userInteraction, false);
             }
             else if (_radioButtonMigrationMailboxes.Checked)
             {
-                _userProfiles = _mailboxDataSource.GetMailboxesByFilter(_exchangeConnection.ConnectionUri, null, _comboBoxPredefinedQuery.Text, userInteraction, false);
+                _userProfiles = _mailboxDataSource.GetMailboxesByFilter(_exchangeConnection.Id, null, _comboBoxPredefinedQuery.Text, userInteraction, false);
             }
             if (_userProfiles == null)
             {

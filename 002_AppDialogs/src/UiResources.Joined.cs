@@ -1132,6 +1132,24 @@ namespace App.Dialogs {
             }
         }
         
+        internal static string SearchByCommand {
+            get {
+                return ResourceManager.GetString("SearchByCommand", resourceCulture);
+            }
+        }
+        
+        internal static string SearchRecipients {
+            get {
+                return ResourceManager.GetString("SearchRecipients", resourceCulture);
+            }
+        }
+        
+        internal static string SearchRetentionPolicies {
+            get {
+                return ResourceManager.GetString("SearchRetentionPolicies", resourceCulture);
+            }
+        }
+        
         internal static string SelectExchangeTask {
             get {
                 return ResourceManager.GetString("SelectExchangeTask", resourceCulture);
@@ -1373,6 +1391,18 @@ namespace App.Dialogs {
         internal static string txt_DeliveryOptions {
             get {
                 return ResourceManager.GetString("txt_DeliveryOptions", resourceCulture);
+            }
+        }
+        
+        internal static string UnableReadCredman {
+            get {
+                return ResourceManager.GetString("UnableReadCredman", resourceCulture);
+            }
+        }
+        
+        internal static string UnableWriteCredman {
+            get {
+                return ResourceManager.GetString("UnableWriteCredman", resourceCulture);
             }
         }
         

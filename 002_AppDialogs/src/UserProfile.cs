@@ -24,6 +24,9 @@ namespace App.Dialogs
         internal string DatabaseName { get { return databaseName; } set { databaseName = value; } }
         internal string Mail { get { return mail; } set { mail = value; } }
         internal string DateChanged { get { return dateChanged; } set { dateChanged = value; } }
+        internal string ModernMemberships { get; set; }
+        internal string Module { get; set; }
+        internal string Type { get; set; }
         #endregion
     }
 }

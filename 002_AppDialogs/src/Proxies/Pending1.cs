@@ -21,14 +21,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class CommandRunner
-    {
-        internal static System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> Call(PowerShellExecutor executor, CmdletCommand command)
-        {
-            return executor.Execute(command);
-        }
-    }
-
     internal sealed class ConnectionValueHolder
     {
         internal static void Invoke(ExchangeConnection connection, string userName)
@@ -77,30 +69,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class Holder98
-    {
-        internal static void Invoke(ExchangeObjectFields exchangeObject, StatusCodes.CodeSet02 status)
-        {
-            exchangeObject.ExObjectRunStatus = status;
-        }
-    }
-
-    internal sealed class HollowAnchorSingleton
-    {
-        internal static string Get()
-        {
-            return UiResources.EXCH_MAIL_ENABLED_USER;
-        }
-    }
-
-    internal sealed class InstanceHolder0023
-    {
-        internal static string Get()
-        {
-            return UiResources.EXCH_MAIL_ENABLED_GROUP;
-        }
-    }
-
     internal sealed class InstanceHolder0203
     {
         internal static Image Invoke()
@@ -114,30 +82,6 @@ namespace App.Dialogs
         internal static bool Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
         {
             return settings.AutoCheckNewVersions;
-        }
-    }
-
-    internal sealed class InstanceHolder051
-    {
-        internal static StringCollection Invoke(PowerShellSearcher searcher)
-        {
-            return searcher.Properties;
-        }
-    }
-
-    internal sealed class InstanceHolder0632
-    {
-        internal static ExchangeVersions Invoke(IExchangeObject exchangeObject)
-        {
-            return exchangeObject.ServerVersion;
-        }
-    }
-
-    internal sealed class InstanceHolder1274
-    {
-        internal static bool Invoke(ExchangeObjectFields exchangeObject)
-        {
-            return exchangeObject.ExRemovedObject;
         }
     }
 
@@ -186,14 +130,6 @@ namespace App.Dialogs
         internal static void Invoke(DynamicGroupRuleViewItem viewItem, DynamicGroupRuleCondition condition)
         {
             viewItem.dataRule = condition;
-        }
-    }
-
-    internal sealed class LazyStoreHolder
-    {
-        internal static void Invoke(ExchangeObjectFields exchangeObject, string id)
-        {
-            exchangeObject.Id = id;
         }
     }
 
@@ -290,30 +226,6 @@ namespace App.Dialogs
         internal static Image Get()
         {
             return UiResources.Connection_Active;
-        }
-    }
-
-    internal sealed class SingletonHolder108
-    {
-        internal static string Invoke(ExchangeObjectFields exchangeObject)
-        {
-            return exchangeObject.FriendlyName;
-        }
-    }
-
-    internal sealed class SingletonHolder332
-    {
-        internal static void Invoke(ExchangeObjectFields exchangeObject, ExchangeVersions version)
-        {
-            exchangeObject.ServerVersion = version;
-        }
-    }
-
-    internal sealed class SingletonHolder712
-    {
-        internal static string Call(bool useOnline, string key, string value)
-        {
-            return RegistrySettings.GetString(useOnline, key, value);
         }
     }
 

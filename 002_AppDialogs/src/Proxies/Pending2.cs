@@ -16,11 +16,6 @@ using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
-	internal sealed class CoreRegistryHolder
-	{
-		internal static Logger Call() => Logger.Instance;
-	}
-
 	internal sealed class DefaultAnchorProvider
 	{
 		internal static Image Call() => App.Properties.Resources.ErrorIcon;
@@ -31,29 +26,14 @@ namespace App.Dialogs
 		internal static string Invoke() => UiResources.BUTTON_TEXT_DISABLED;
 	}
 
-	internal sealed class EagerCedarSingleton
-	{
-		internal static string Call() => UiResources.MESSAGE_STOP;
-	}
-
 	internal sealed class Fern
 	{
 		internal static IObjectSearcher Invoke(IExchangeConnection connection, IEnumerable<RecipientType> types) => connection.GetSearcherExchangeObjectTypes(types);
 	}
 
-	internal sealed class Gorse
-	{
-		internal static IDictionary<string, CmdletParameter> Invoke(CmdletCommand command) => command.Parameters;
-	}
-
 	internal sealed class Holder122
 	{
 		internal static string Call() => UiResources.MESSAGE_ERROR;
-	}
-
-	internal sealed class Holder45
-	{
-		internal static string Get() => UiResources.EXCH_MAIL_ENABLED_GROUP;
 	}
 
 	internal sealed class Holder50
@@ -64,11 +44,6 @@ namespace App.Dialogs
 	internal sealed class Holder67
 	{
 		internal static string Invoke() => UiResources.MAILBOX_FEATURE_DESCRIPTION_IMAP;
-	}
-
-	internal sealed class Holder83
-	{
-		internal static Collection<PSObject> Invoke(PowerShellExecutor executor, CmdletCommand command, bool checkConnection) => executor.Execute(command, checkConnection);
 	}
 
 	internal sealed class HollowLedgeSingleton
@@ -101,11 +76,6 @@ namespace App.Dialogs
 		internal static Settings InvokeStatic() => Settings.Default;
 	}
 
-	internal sealed class InstanceHolder120
-	{
-		internal static RecipientTypeDetails Invoke(ExchangeObjectFields exchangeObject) => exchangeObject.RecipientTypeDetails;
-	}
-
 	internal sealed class InstanceHolder1213
 	{
 		internal static string Invoke(ProductInfo productInfo) => productInfo.FeatureDescription;
@@ -126,11 +96,6 @@ namespace App.Dialogs
 		internal static string GetValue() => UiResources.PURCHASE_URL;
 	}
 
-	internal sealed class InstanceHolder30
-	{
-		internal static void Invoke(ExchangeObjectFields exchangeObject, string identity) => exchangeObject.ExObjectIdentity = identity;
-	}
-
 	internal sealed class InstanceHolder92
 	{
 		internal static bool Invoke(IExchangeConnection connection) => connection.IsExchangeOnline;
@@ -149,16 +114,6 @@ namespace App.Dialogs
 	internal sealed class KeyToken
 	{
 		internal static string GetValue() => UiResources.MAIN_TITLE_OBJ_SKIPPED_BY_USER;
-	}
-
-	internal sealed class LinkMarker
-	{
-		internal static IEnumerable<IObjectSearchResult> Invoke(PowerShellSearcher searcher) => searcher.Search();
-	}
-
-	internal sealed class MailboxNameProvider
-	{
-		internal static string Invoke() => UiResources.EXCH_GET_DISCONNECTED_MAILBOXES_DATABASE;
 	}
 
 	internal sealed class MarbleToken
@@ -194,11 +149,6 @@ namespace App.Dialogs
 	internal sealed class SingletonHolder126
 	{
 		internal static string GetValue() => UiResources.OPERATION_STATUS_SKIPPED_USER;
-	}
-
-	internal sealed class SingletonHolder146
-	{
-		internal static void Call(UserProfile profile, string databaseName) => profile.DatabaseName = databaseName;
 	}
 
 	internal sealed class SingletonHolder422

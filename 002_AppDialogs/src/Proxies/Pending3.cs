@@ -13,27 +13,11 @@ using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
-	internal sealed class AmberGroveSingleton
-	{
-		internal static string Get()
-		{
-			return UiResources.EXCH_MAIL_ENABLED_USER;
-		}
-	}
-
 	internal sealed class CoralGroveSingleton
 	{
 		internal static IObjectSearcher Invoke(IExchangeConnection connection, RecipientType type)
 		{
 			return connection.GetSearcherExchangeObjectType(type);
-		}
-	}
-
-	internal sealed class Emitter
-	{
-		internal static T Invoke<T>(PSMemberInfoCollection<T> members, string name) where T : PSMemberInfo
-		{
-			return members[name];
 		}
 	}
 
@@ -69,14 +53,6 @@ namespace App.Dialogs
 		}
 	}
 
-	internal sealed class Holder125
-	{
-		internal static PowerShellSearcher Call(CmdletCommand command, string connection, string filter, int maximum, StringCollection properties)
-		{
-			return new PowerShellSearcher(command, connection, filter, maximum, properties);
-		}
-	}
-
 	internal sealed class Holder26
 	{
 		internal static Image Call()
@@ -98,14 +74,6 @@ namespace App.Dialogs
 		internal static string Invoke(ProductInfo product)
 		{
 			return product.ProductName;
-		}
-	}
-
-	internal sealed class HollowMarker
-	{
-		internal static void Invoke(PseTreeNode node, ExchangeConnection connection)
-		{
-			node.PseInfo = connection;
 		}
 	}
 
@@ -149,22 +117,6 @@ namespace App.Dialogs
 		}
 	}
 
-	internal sealed class InstanceHolder45
-	{
-		internal static string Invoke(ExchangeObjectFields fields)
-		{
-			return fields.DisplayName;
-		}
-	}
-
-	internal sealed class IvoryIsletSingleton
-	{
-		internal static string Invoke(ExchangeConnection connection)
-		{
-			return connection.Id;
-		}
-	}
-
 	internal sealed class JadeDeltaSingleton
 	{
 		internal static string Call()
@@ -189,43 +141,11 @@ namespace App.Dialogs
 		}
 	}
 
-	internal sealed class Keystone
-	{
-		internal static void Invoke(ExchangeObjectFields fields, bool value)
-		{
-			fields.ExObjectIsMobileClient = value;
-		}
-	}
-
-	internal sealed class MainCacheHolder
-	{
-		internal static void Call(UserProfile profile, string value)
-		{
-			profile.DisplayName = value;
-		}
-	}
-
-	internal sealed class ObjectClassMapper
-	{
-		internal static ObjectClasses Invoke(RecipientType type)
-		{
-			return (ObjectClasses)type;
-		}
-	}
-
 	internal sealed class Opal
 	{
 		internal static int Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
 		{
 			return settings.RefreshInterval;
-		}
-	}
-
-	internal sealed class ProfileFieldSetter
-	{
-		internal static void Call(UserProfile profile, string value)
-		{
-			profile.DatabaseName = value;
 		}
 	}
 
@@ -277,27 +197,11 @@ namespace App.Dialogs
 		}
 	}
 
-	internal sealed class SingletonHolder078
-	{
-		internal static string Invoke()
-		{
-			return UiResources.EXCH_GET_MAILBOX;
-		}
-	}
-
 	internal sealed class SingletonHolder100
 	{
 		internal static string Invoke()
 		{
 			return UiResources.MAILBOX_FEATURE_DESCRIPTION_UM;
-		}
-	}
-
-	internal sealed class SingletonHolder139
-	{
-		internal static IEnumerable<object> Invoke(PowerShellExecutor executor)
-		{
-			return executor.Errors;
 		}
 	}
 
@@ -314,14 +218,6 @@ namespace App.Dialogs
 		internal static string GetValue()
 		{
 			return UiResources.RESERVED_RECIPIENT;
-		}
-	}
-
-	internal sealed class SingletonHolder692
-	{
-		internal static RecipientType Invoke(ExchangeObjectFields fields)
-		{
-			return fields.RecipientDisplayType;
 		}
 	}
 

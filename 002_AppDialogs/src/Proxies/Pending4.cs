@@ -57,30 +57,6 @@ namespace App.Dialogs
 		}
 	}
 
-	internal sealed class GlobalLedgerHolder
-	{
-		internal static string Get()
-		{
-			return UiResources.EXCH_NOT_RECIPIENT;
-		}
-	}
-
-	internal sealed class LazyPoolHolder
-	{
-		internal static string Get()
-		{
-			return UiResources.EXCH_MAIL_ENABLED_USER;
-		}
-	}
-
-	internal sealed class SingletonHolder043
-	{
-		internal static string Get()
-		{
-			return UiResources.EXCH_MAIL_ENABLED_CONTACT;
-		}
-	}
-
 	internal sealed class YardToken
 	{
 		internal static string Get()
@@ -94,14 +70,6 @@ namespace App.Dialogs
 		internal static string InvokeStatic()
 		{
 			return UiResources.NOT_CONNECTED;
-		}
-	}
-
-	internal sealed class LazyTableHolder
-	{
-		internal static string Invoke()
-		{
-			return UiResources.TEXT_READING_OBJECTS;
 		}
 	}
 
@@ -224,27 +192,11 @@ namespace App.Dialogs
 
 	// Commands and PowerShell.
 
-	internal sealed class SingletonHolder432
-	{
-		internal static CmdletParameter Invoke(CmdletParameterCollection parameters, string name)
-		{
-			return parameters[name];
-		}
-	}
-
 	internal sealed class Holder52
 	{
 		internal static string Get(CmdletCommand command)
 		{
 			return command.Type;
-		}
-	}
-
-	internal sealed class SharedHolder083
-	{
-		internal static void Call(CmdletCommand command, string filter)
-		{
-			command.Filter = filter;
 		}
 	}
 
@@ -256,63 +208,7 @@ namespace App.Dialogs
 		}
 	}
 
-	internal sealed class InstanceHolder028
-	{
-		internal static PSMemberInfoCollection<PSPropertyInfo> Invoke(PSObject psObject)
-		{
-			return psObject.Properties;
-		}
-	}
-
 	// Exchange objects and search results.
-
-	internal sealed class RootRosterHolder
-	{
-		internal static string cc58eebaa5e4194fbb7a31889f8467fab(ExchangeObjectFields exchangeObject, string propertyName)
-		{
-			return exchangeObject.GetProperty(propertyName);
-		}
-	}
-
-	internal sealed class Lazulite
-	{
-		internal static string Invoke(ExchangeObjectFields exchangeObject)
-		{
-			return exchangeObject.DisplayName;
-		}
-	}
-
-	internal sealed class Observer
-	{
-		internal static bool Get(ExchangeObjectFields exchangeObject)
-		{
-			return exchangeObject.ExObjectIsOnlineExchange;
-		}
-	}
-
-	internal sealed class Ribbon
-	{
-		internal static void Call(ExchangeObjectFields exchangeObject, bool value)
-		{
-			exchangeObject.ExObjectIsOnlineExchange = value;
-		}
-	}
-
-	internal sealed class ElmToken
-	{
-		internal static bool Get(ExchangeObjectFields exchangeObject)
-		{
-			return exchangeObject.IsHiddenFromGal;
-		}
-	}
-
-	internal sealed class Singleton112
-	{
-		internal static void Invoke(ExchangeObjectFields exchangeObject, RecipientType value)
-		{
-			exchangeObject.RecipientDisplayType = value;
-		}
-	}
 
 	internal sealed class Holder113
 	{
@@ -327,14 +223,6 @@ namespace App.Dialogs
 		internal static ObjectClasses Invoke(IExchangeObject exchangeObject)
 		{
 			return exchangeObject.Type;
-		}
-	}
-
-	internal sealed class LunarAnchorSingleton
-	{
-		internal static string Invoke(IObjectSearchResult result)
-		{
-			return result.ExObjectIdentity;
 		}
 	}
 

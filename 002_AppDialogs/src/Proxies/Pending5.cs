@@ -14,14 +14,6 @@ using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
-    internal sealed class CmdletCommandFactory
-    {
-        internal static CmdletCommand Invoke(string identity, string name, string command, ExchangeVersions version)
-        {
-            return new CmdletCommand(identity, name, command, version);
-        }
-    }
-
     internal sealed class Holder02
     {
         internal static void Invoke(PowerShellExecutor executor)
@@ -30,35 +22,11 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class KeenHarborSingleton
-    {
-        internal static bool IsActive(PowerShellExecutor executor)
-        {
-            return executor.IsExchangeOnline;
-        }
-    }
-
-    internal sealed class SingletonHolder46
-    {
-        internal static void Invoke(PowerShellExecutor executor, CmdletCommand command, PowerShellExecutor.DataReadyEventHandler dataReady, PowerShellExecutor.DataEndEventHandler dataEnd, bool checkConnection)
-        {
-            executor.Execute(command, dataReady, dataEnd, checkConnection);
-        }
-    }
-
     internal sealed class Holder77
     {
         internal static SecureString Get(string password)
         {
             return ExchangeHelpers.ToSecureString(password);
-        }
-    }
-
-    internal sealed class InstanceHolder1292
-    {
-        internal static CheckState Invoke(bool useRegistry64, string keyName, string valueName)
-        {
-            return ExchangeHelpers.GetPolicyValue(useRegistry64, keyName, valueName);
         }
     }
 
@@ -135,30 +103,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class Sconce
-    {
-        internal static void Invoke(Logger logger, string message, EventSeverity severity)
-        {
-            logger.Log(message, severity);
-        }
-    }
-
-    internal sealed class SingletonHolder292
-    {
-        internal static void Invoke(Logger logger, System.Exception exception, string message)
-        {
-            logger.Error(exception, message);
-        }
-    }
-
-    internal sealed class InstanceHolder1123
-    {
-        internal static string Invoke(IExchangeObject exchangeObject)
-        {
-            return exchangeObject.Id;
-        }
-    }
-
     internal sealed class Fluorapatite
     {
         // Cast to int by the callers, so the value is handed back boxed.
@@ -168,75 +112,11 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class ObjectNameAccessor
-    {
-        internal static string Invoke(IObjectSearchResult result)
-        {
-            return result.DisplayName;
-        }
-    }
-
     internal sealed class CellTextSetter
     {
         internal static void Invoke(ExchangeObjectFields fields, string message)
         {
             fields.ExObjectRunErrors = message;
-        }
-    }
-
-    internal sealed class Holder128
-    {
-        internal static void Invoke(ExchangeObjectFields fields, bool removed)
-        {
-            fields.ExRemovedObject = removed;
-        }
-    }
-
-    internal sealed class SharedPoolHolder
-    {
-        internal static void Invoke(ExchangeObjectFields fields, string name)
-        {
-            fields.ExObjectName = name;
-        }
-    }
-
-    internal sealed class Singleton104
-    {
-        internal static void Invoke(ExchangeObjectFields fields, string displayType)
-        {
-            fields.ExObjectDisplayType = displayType;
-        }
-    }
-
-    internal sealed class Zeolite
-    {
-        internal static void Invoke(ExchangeObjectFields fields, RecipientTypeDetails recipientTypeDetails)
-        {
-            fields.RecipientTypeDetails = recipientTypeDetails;
-        }
-    }
-
-    internal sealed class SingletonHolder026
-    {
-        internal static bool Get(ExchangeObjectFields fields)
-        {
-            return fields.IsArchiveEnabled;
-        }
-    }
-
-    internal sealed class InstanceHolder0782
-    {
-        internal static void Call(UserProfile profile, string displayName)
-        {
-            profile.DisplayName = displayName;
-        }
-    }
-
-    internal sealed class SingletonHolder060
-    {
-        internal static void Call(UserProfile profile, string mail)
-        {
-            profile.Mail = mail;
         }
     }
 
@@ -272,14 +152,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class Holder21
-    {
-        internal static string Invoke()
-        {
-            return UiResources.MESSAGE_BAD_MAILBOX_INFORMATION;
-        }
-    }
-
     internal sealed class RootQueueHolder
     {
         internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
@@ -309,14 +181,6 @@ namespace App.Dialogs
         internal static string GetValue()
         {
             return UiResources.MAIN_TITLE_OBJ_SKIPPED_BY_USER;
-        }
-    }
-
-    internal sealed class SingletonHolder682
-    {
-        internal static string Get()
-        {
-            return UiResources.EXCH_MAILBOX_ENABLED_EQUIPMENT;
         }
     }
 

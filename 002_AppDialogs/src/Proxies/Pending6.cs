@@ -48,14 +48,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class CoreIndexHolder
-    {
-        internal static string Get()
-        {
-            return UiResources.EXCH_LEGACY_RECIPIENT;
-        }
-    }
-
     internal sealed class DefaultCatalogHolder
     {
         internal static string Invoke(ExchangeConnection connection)
@@ -96,14 +88,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class Holder17
-    {
-        internal static string Invoke(ExchangeObjectFields fields)
-        {
-            return fields.DisplayName;
-        }
-    }
-
     internal sealed class Holder27
     {
         internal static void Invoke(ExchangeConnection connection, bool value)
@@ -120,14 +104,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class InstanceHolder0012
-    {
-        internal static string Invoke(ExchangeObjectFields fields)
-        {
-            return fields.ExObjectIdentity;
-        }
-    }
-
     internal sealed class InstanceHolder011
     {
         internal static LicenseInfo.Status Invoke(LicenseInfo license)
@@ -136,35 +112,11 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class InstanceHolder0253
-    {
-        internal static bool Get(ExchangeObjectFields fields)
-        {
-            return fields.ExObjectIsOnlineExchange;
-        }
-    }
-
     internal sealed class InstanceHolder076
     {
         internal static Image InvokeStatic()
         {
             return UiResources.Server;
-        }
-    }
-
-    internal sealed class InstanceHolder0922
-    {
-        internal static void Invoke(ExchangeObjectFields fields, bool value)
-        {
-            fields.ExObjectIsUmEnabled = value;
-        }
-    }
-
-    internal sealed class InstanceHolder1114
-    {
-        internal static string Invoke()
-        {
-            return UiResources.TEXT_LOADED_OBJECTS;
         }
     }
 
@@ -216,14 +168,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class RootRegistryHolder
-    {
-        internal static RecipientType Invoke(string value)
-        {
-            return (RecipientType)Enum.Parse(typeof(RecipientType), value);
-        }
-    }
-
     internal sealed class SharedBufferHolder
     {
         internal static Image Invoke()
@@ -240,46 +184,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class Singleton45
-    {
-        internal static string Invoke(CmdletCommand command)
-        {
-            return command.Name;
-        }
-    }
-
-    internal sealed class Singleton47
-    {
-        internal static string GetStringProperty(PsObj psObject, string name)
-        {
-            return psObject.GetPropertyAsString(name);
-        }
-    }
-
-    internal sealed class Singleton48
-    {
-        internal static ObjectClasses Invoke(string value)
-        {
-            return (ObjectClasses)Enum.Parse(typeof(ObjectClasses), value);
-        }
-    }
-
-    internal sealed class Singleton52
-    {
-        internal static void Call(UserProfile profile, string value)
-        {
-            profile.Mail = value;
-        }
-    }
-
-    internal sealed class SingletonHolder021
-    {
-        internal static string Get()
-        {
-            return UiResources.EXCH_MAIL_ENABLED_GROUP;
-        }
-    }
-
     internal sealed class SingletonHolder049
     {
         internal static List<RecipientType> Call()
@@ -288,27 +192,11 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class SingletonHolder082
-    {
-        internal static void Invoke(ExchangeObjectFields fields, string value)
-        {
-            fields.ExObjectIdentity = value;
-        }
-    }
-
     internal sealed class SingletonHolder33
     {
         internal static List<IExchangeObject> cab95dcb1e33a8d6b83a0e7d339e2c7f6()
         {
             return new List<IExchangeObject>();
-        }
-    }
-
-    internal sealed class SingletonHolder342
-    {
-        internal static object Invoke(PSMemberInfo member)
-        {
-            return member.Value;
         }
     }
 
@@ -328,27 +216,4 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class SingletonHolder94
-    {
-        internal static PowerShellSearcher Create(string command, string connection, string filter, int resultSize, StringCollection excluded)
-        {
-            return new PowerShellSearcher(command, connection, filter, resultSize, excluded);
-        }
-    }
-
-    internal sealed class TimerToken
-    {
-        internal static PowerShellExecutor Get(string connection)
-        {
-            return new PowerShellExecutor(connection);
-        }
-    }
-
-    internal sealed class TurretToken
-    {
-        internal static Settings Invoke()
-        {
-            return new Settings();
-        }
-    }
 }

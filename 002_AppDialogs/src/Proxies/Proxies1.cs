@@ -12,6 +12,11 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using LordeTro.Shared.Infrastructure.Interfaces;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Models.ObjectSearchers;
+using LordeTro.Shared.Domain.PowerShell;
+using LordeTro.Shared.Infrastructure;
 
 namespace App.Dialogs
 {
@@ -548,6 +553,94 @@ namespace App.Dialogs
         internal static Color Create()
         {
             return SystemColors.Window;
+        }
+    }
+
+    internal sealed class CommandRunner
+    {
+        internal static System.Collections.ObjectModel.Collection<System.Management.Automation.PSObject> Call(PowerShellExecutor executor, CmdletCommand command)
+        {
+            return executor.Execute(command);
+        }
+    }
+
+    internal sealed class Holder98
+    {
+        internal static void Invoke(ExchangeObjectFields exchangeObject, StatusCodes.CodeSet02 status)
+        {
+            exchangeObject.ExObjectRunStatus = status;
+        }
+    }
+
+    internal sealed class HollowAnchorSingleton
+    {
+        internal static string Get()
+        {
+            return UiResources.EXCH_MAIL_ENABLED_USER;
+        }
+    }
+
+    internal sealed class InstanceHolder0023
+    {
+        internal static string Get()
+        {
+            return UiResources.EXCH_MAIL_ENABLED_GROUP;
+        }
+    }
+
+    internal sealed class InstanceHolder051
+    {
+        internal static StringCollection Invoke(PowerShellSearcher searcher)
+        {
+            return searcher.Properties;
+        }
+    }
+
+    internal sealed class InstanceHolder0632
+    {
+        internal static ExchangeVersions Invoke(IExchangeObject exchangeObject)
+        {
+            return exchangeObject.ServerVersion;
+        }
+    }
+
+    internal sealed class InstanceHolder1274
+    {
+        internal static bool Invoke(ExchangeObjectFields exchangeObject)
+        {
+            return exchangeObject.ExRemovedObject;
+        }
+    }
+
+    internal sealed class LazyStoreHolder
+    {
+        internal static void Invoke(ExchangeObjectFields exchangeObject, string id)
+        {
+            exchangeObject.Id = id;
+        }
+    }
+
+    internal sealed class SingletonHolder108
+    {
+        internal static string Invoke(ExchangeObjectFields exchangeObject)
+        {
+            return exchangeObject.ExObjectDisplayType;
+        }
+    }
+
+    internal sealed class SingletonHolder332
+    {
+        internal static void Invoke(ExchangeObjectFields exchangeObject, ExchangeVersions version)
+        {
+            exchangeObject.ServerVersion = version;
+        }
+    }
+
+    internal sealed class SingletonHolder712
+    {
+        internal static string Call(bool useOnline, string key, string value)
+        {
+            return SettingsRegistry.GetString(useOnline, key, value);
         }
     }
 }

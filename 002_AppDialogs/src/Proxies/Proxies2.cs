@@ -10,6 +10,16 @@ using System.Resources;
 using System.Security;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using System.Collections.ObjectModel;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.ExchangeTasksNew.Properties;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Interfaces;
+using LordeTro.Shared.Domain.Models.ObjectSearchers;
+using LordeTro.Shared.Domain.PowerShell;
+using LordeTro.Shared.Infrastructure;
+using LordeTro.Shared.Infrastructure.Interfaces;
+using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
@@ -332,5 +342,55 @@ namespace App.Dialogs
 	internal sealed class Vermeil
 	{
 		internal static void Call(Form form, Size size) => form.ClientSize = size;
+	}
+
+	internal sealed class CoreRegistryHolder
+	{
+		internal static Logger Call() => Logger.Instance;
+	}
+
+	internal sealed class EagerCedarSingleton
+	{
+		internal static string Call() => UiResources.MESSAGE_STOP;
+	}
+
+	internal sealed class Gorse
+	{
+		internal static CmdletParameterCollection Invoke(CmdletCommand command) => command.Parameters;
+	}
+
+	internal sealed class Holder45
+	{
+		internal static string Get() => UiResources.EXCH_MAIL_ENABLED_GROUP;
+	}
+
+	internal sealed class Holder83
+	{
+		internal static Collection<PSObject> Invoke(PowerShellExecutor executor, CmdletCommand command, bool checkConnection) => executor.Execute(command, checkConnection);
+	}
+
+	internal sealed class InstanceHolder120
+	{
+		internal static RecipientTypeDetails Invoke(ExchangeObjectFields exchangeObject) => exchangeObject.RecipientTypeDetails;
+	}
+
+	internal sealed class InstanceHolder30
+	{
+		internal static void Invoke(ExchangeObjectFields exchangeObject, string identity) => exchangeObject.ExObjectIdentity = identity;
+	}
+
+	internal sealed class LinkMarker
+	{
+		internal static IEnumerable<IObjectSearchResult> Invoke(PowerShellSearcher searcher) => searcher.Search();
+	}
+
+	internal sealed class MailboxNameProvider
+	{
+		internal static string Invoke() => UiResources.EXCH_GET_DISCONNECTED_MAILBOXES_DATABASE;
+	}
+
+	internal sealed class SingletonHolder146
+	{
+		internal static void Call(UserProfile profile, string databaseName) => profile.DatabaseName = databaseName;
 	}
 }

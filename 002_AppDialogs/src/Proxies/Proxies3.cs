@@ -13,6 +13,12 @@ using LordeTro.ExchangeTasksNew.Classes;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
+using System.Management.Automation;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Interfaces;
+using LordeTro.Shared.Domain.Models.ObjectSearchers;
+using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
@@ -550,6 +556,110 @@ namespace App.Dialogs
 		internal static bool InvokeStatic(Form form)
 		{
 			return form.IsDisposed;
+		}
+	}
+
+	internal sealed class AmberGroveSingleton
+	{
+		internal static string Get()
+		{
+			return UiResources.EXCH_MAIL_ENABLED_USER;
+		}
+	}
+
+	internal sealed class Emitter
+	{
+		internal static T Invoke<T>(PSMemberInfoCollection<T> members, string name) where T : PSMemberInfo
+		{
+			return members[name];
+		}
+	}
+
+	internal sealed class Holder125
+	{
+		internal static PowerShellSearcher Call(CmdletCommand command, string connection, string filter, int maximum, StringCollection properties)
+		{
+			return new PowerShellSearcher(command, connection, filter, maximum, properties);
+		}
+	}
+
+	internal sealed class HollowMarker
+	{
+		internal static void Invoke(PseTreeNode node, ExchangeConnection connection)
+		{
+			node.PseInfo = connection;
+		}
+	}
+
+	internal sealed class InstanceHolder45
+	{
+		internal static string Invoke(ExchangeObjectFields fields)
+		{
+			return fields.DisplayName;
+		}
+	}
+
+	internal sealed class IvoryIsletSingleton
+	{
+		internal static string Invoke(ExchangeConnection connection)
+		{
+			return connection.Id;
+		}
+	}
+
+	internal sealed class Keystone
+	{
+		internal static void Invoke(ExchangeObjectFields fields, bool value)
+		{
+			fields.ExObjectIsMobileClient = value;
+		}
+	}
+
+	internal sealed class MainCacheHolder
+	{
+		internal static void Call(UserProfile profile, string value)
+		{
+			profile.DisplayName = value;
+		}
+	}
+
+	internal sealed class ObjectClassMapper
+	{
+		internal static ObjectClasses Invoke(RecipientType type)
+		{
+			return (ObjectClasses)type;
+		}
+	}
+
+	internal sealed class ProfileFieldSetter
+	{
+		internal static void Call(UserProfile profile, string value)
+		{
+			profile.DatabaseName = value;
+		}
+	}
+
+	internal sealed class SingletonHolder078
+	{
+		internal static string Invoke()
+		{
+			return UiResources.EXCH_GET_MAILBOX;
+		}
+	}
+
+	internal sealed class SingletonHolder139
+	{
+		internal static IEnumerable<object> Invoke(PowerShellExecutor executor)
+		{
+			return executor.Errors;
+		}
+	}
+
+	internal sealed class SingletonHolder692
+	{
+		internal static RecipientType Invoke(ExchangeObjectFields fields)
+		{
+			return fields.RecipientDisplayType;
 		}
 	}
 }

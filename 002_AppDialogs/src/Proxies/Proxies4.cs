@@ -14,6 +14,13 @@ using System.Windows.Forms;
 using LordeTro.ExchangeTasksNew.Classes;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
+using System.Security;
+using LordeTro.ExchangeTasks;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.ExchangeTasksNew.Properties;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Interfaces;
+using LordeTro.Shared.Domain.PowerShell;
 
 namespace App.Dialogs
 {
@@ -464,6 +471,118 @@ namespace App.Dialogs
 		internal static void cab95dcb1e33a8d6b83a0e7d339e2c7f6(Form form)
 		{
 			form.Close();
+		}
+	}
+
+	internal sealed class GlobalLedgerHolder
+	{
+		internal static string Get()
+		{
+			return UiResources.EXCH_NOT_RECIPIENT;
+		}
+	}
+
+	internal sealed class LazyPoolHolder
+	{
+		internal static string Get()
+		{
+			return UiResources.EXCH_MAIL_ENABLED_USER;
+		}
+	}
+
+	internal sealed class SingletonHolder043
+	{
+		internal static string Get()
+		{
+			return UiResources.EXCH_MAIL_ENABLED_CONTACT;
+		}
+	}
+
+	internal sealed class LazyTableHolder
+	{
+		internal static string Invoke()
+		{
+			return UiResources.TEXT_READING_OBJECTS;
+		}
+	}
+
+	internal sealed class SingletonHolder432
+	{
+		internal static CmdletParameter Invoke(CmdletParameterCollection parameters, string name)
+		{
+			return parameters[name];
+		}
+	}
+
+	internal sealed class SharedHolder083
+	{
+		internal static void Call(CmdletCommand command, string filter)
+		{
+			command.Parameters["Filter"].CmdletParameterValue = filter;
+		}
+	}
+
+	internal sealed class InstanceHolder028
+	{
+		internal static PSMemberInfoCollection<PSPropertyInfo> Invoke(PSObject psObject)
+		{
+			return psObject.Properties;
+		}
+	}
+
+	internal sealed class RootRosterHolder
+	{
+		internal static string cc58eebaa5e4194fbb7a31889f8467fab(ExchangeObjectFields exchangeObject, string propertyName)
+		{
+			return exchangeObject.GetProperty(propertyName);
+		}
+	}
+
+	internal sealed class Lazulite
+	{
+		internal static string Invoke(ExchangeObjectFields exchangeObject)
+		{
+			return exchangeObject.DisplayName;
+		}
+	}
+
+	internal sealed class Observer
+	{
+		internal static bool Get(ExchangeObjectFields exchangeObject)
+		{
+			return exchangeObject.ExObjectIsOnlineExchange;
+		}
+	}
+
+	internal sealed class Ribbon
+	{
+		internal static void Call(ExchangeObjectFields exchangeObject, bool value)
+		{
+			exchangeObject.ExObjectIsOnlineExchange = value;
+		}
+	}
+
+	internal sealed class ElmToken
+	{
+		internal static bool Get(ExchangeObjectFields exchangeObject)
+		{
+			return exchangeObject.IsHiddenFromGal;
+		}
+	}
+
+	internal sealed class Singleton112
+	{
+		internal static void Invoke(ExchangeObjectFields exchangeObject, RecipientType value)
+		{
+			exchangeObject.RecipientDisplayType = value;
+		}
+	}
+
+	internal sealed class LunarAnchorSingleton
+	{
+		internal static string Invoke(IObjectSearchResult result)
+		{
+			return result.ExObjectIdentity;
 		}
 	}
 }

@@ -11,6 +11,15 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasksNew.Classes;
 using LordeTro.Shared.Infrastructure.Interfaces;
+using System.Collections.Specialized;
+using System.Resources;
+using System.Security;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Interfaces;
+using LordeTro.Shared.Domain.PowerShell;
+using LordeTro.Shared.Infrastructure;
+using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
@@ -518,6 +527,142 @@ namespace App.Dialogs
             MethodInfo method = type.GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
             CmdKeyHandler handler = (CmdKeyHandler)Activator.CreateInstance(typeof(CmdKeyHandler), control, method.MethodHandle.GetFunctionPointer());
             return handler(ref msg, keyData);
+        }
+    }
+
+    internal sealed class CmdletCommandFactory
+    {
+        internal static CmdletCommand Invoke(string identity, string name, string command, ExchangeVersions version)
+        {
+            return new CmdletCommand(identity, name, command, version);
+        }
+    }
+
+    internal sealed class KeenHarborSingleton
+    {
+        internal static bool IsActive(PowerShellExecutor executor)
+        {
+            return executor.IsExchangeOnline;
+        }
+    }
+
+    internal sealed class SingletonHolder46
+    {
+        internal static void Invoke(PowerShellExecutor executor, CmdletCommand command, PowerShellExecutor.DataReadyEventHandler dataReady, PowerShellExecutor.DataEndEventHandler dataEnd, bool checkConnection)
+        {
+            executor.ExecuteAsync(command, dataReady, dataEnd, checkConnection);
+        }
+    }
+
+    internal sealed class InstanceHolder1292
+    {
+        internal static SettingsRegistryValue Invoke(bool useRegistry64, string keyName, string valueName)
+        {
+            return SettingsRegistry.GetValue(useRegistry64, keyName, valueName);
+        }
+    }
+
+    internal sealed class Sconce
+    {
+        internal static void Invoke(Logger logger, string message, EventSeverity severity)
+        {
+            logger.WriteLog(message, severity);
+        }
+    }
+
+    internal sealed class SingletonHolder292
+    {
+        internal static void Invoke(Logger logger, System.Exception exception, string message)
+        {
+            logger.Error(exception, message);
+        }
+    }
+
+    internal sealed class InstanceHolder1123
+    {
+        internal static string Invoke(IExchangeObject exchangeObject)
+        {
+            return exchangeObject.Id;
+        }
+    }
+
+    internal sealed class ObjectNameAccessor
+    {
+        internal static string Invoke(IObjectSearchResult result)
+        {
+            return result.DisplayName;
+        }
+    }
+
+    internal sealed class Holder128
+    {
+        internal static void Invoke(ExchangeObjectFields fields, bool removed)
+        {
+            fields.ExRemovedObject = removed;
+        }
+    }
+
+    internal sealed class SharedPoolHolder
+    {
+        internal static void Invoke(ExchangeObjectFields fields, string name)
+        {
+            fields.ExObjectName = name;
+        }
+    }
+
+    internal sealed class Singleton104
+    {
+        internal static void Invoke(ExchangeObjectFields fields, string displayType)
+        {
+            fields.ExObjectDisplayType = displayType;
+        }
+    }
+
+    internal sealed class Zeolite
+    {
+        internal static void Invoke(ExchangeObjectFields fields, RecipientTypeDetails recipientTypeDetails)
+        {
+            fields.RecipientTypeDetails = recipientTypeDetails;
+        }
+    }
+
+    internal sealed class SingletonHolder026
+    {
+        internal static bool Get(ExchangeObjectFields fields)
+        {
+            return fields.IsArchiveEnabled;
+        }
+    }
+
+    internal sealed class InstanceHolder0782
+    {
+        internal static void Call(UserProfile profile, string displayName)
+        {
+            profile.DisplayName = displayName;
+        }
+    }
+
+    internal sealed class SingletonHolder060
+    {
+        internal static void Call(UserProfile profile, string mail)
+        {
+            profile.Mail = mail;
+        }
+    }
+
+    internal sealed class Holder21
+    {
+        internal static string Invoke()
+        {
+            return UiResources.MESSAGE_BAD_MAILBOX_INFORMATION;
+        }
+    }
+
+    internal sealed class SingletonHolder682
+    {
+        internal static string Get()
+        {
+            return UiResources.EXCH_MAILBOX_ENABLED_EQUIPMENT;
         }
     }
 }

@@ -11,6 +11,17 @@ using System.Runtime.InteropServices;
 using System.Security;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasksNew.Classes;
+using System.Collections.Specialized;
+using System.Management.Automation;
+using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.ExchangeTasksNew.Properties;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Interfaces;
+using LordeTro.Shared.Domain.Models;
+using LordeTro.Shared.Domain.Models.ObjectSearchers;
+using LordeTro.Shared.Domain.PowerShell;
+using LordeTro.Shared.Infrastructure.Interfaces;
+using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
@@ -373,7 +384,7 @@ namespace App.Dialogs
     {
         internal static string Invoke(ConnectionInfo setting)
         {
-            return setting.Password;
+            return setting.LegacyPassword;
         }
     }
 
@@ -534,6 +545,158 @@ namespace App.Dialogs
         internal static int Invoke(IList items, object item)
         {
             return items.Add(item);
+        }
+    }
+
+    internal sealed class InstanceHolder0362
+    {
+        internal static ExchangeObjectFields Invoke(List<ExchangeObjectFields> items, int index)
+        {
+            return items[index];
+        }
+    }
+
+    internal sealed class Decoder
+    {
+        internal static bool Get(ExchangeObjectFields fields)
+        {
+            return fields.ExObjectIsMobileClient;
+        }
+    }
+
+    internal sealed class CoreIndexHolder
+    {
+        internal static string Get()
+        {
+            return UiResources.EXCH_LEGACY_RECIPIENT;
+        }
+    }
+
+    internal sealed class Holder17
+    {
+        internal static string Invoke(ExchangeObjectFields fields)
+        {
+            return fields.DisplayName;
+        }
+    }
+
+    internal sealed class InstanceHolder0012
+    {
+        internal static string Invoke(ExchangeObjectFields fields)
+        {
+            return fields.ExObjectIdentity;
+        }
+    }
+
+    internal sealed class InstanceHolder0253
+    {
+        internal static bool Get(ExchangeObjectFields fields)
+        {
+            return fields.ExObjectIsOnlineExchange;
+        }
+    }
+
+    internal sealed class InstanceHolder0922
+    {
+        internal static void Invoke(ExchangeObjectFields fields, bool value)
+        {
+            fields.ExObjectIsUmEnabled = value;
+        }
+    }
+
+    internal sealed class InstanceHolder1114
+    {
+        internal static string Invoke()
+        {
+            return UiResources.TEXT_LOADED_OBJECTS;
+        }
+    }
+
+    internal sealed class RootRegistryHolder
+    {
+        internal static RecipientTypeDetails Invoke(string value)
+        {
+            return (RecipientTypeDetails)Enum.Parse(typeof(RecipientTypeDetails), value);
+        }
+    }
+
+    internal sealed class Singleton45
+    {
+        internal static string Invoke(CmdletCommand command)
+        {
+            return command.Name;
+        }
+    }
+
+    internal sealed class Singleton47
+    {
+        internal static string GetStringProperty(PsObj psObject, string name)
+        {
+            return psObject.GetPropertyAsString(name);
+        }
+    }
+
+    internal sealed class Singleton48
+    {
+        internal static RecipientType Invoke(string value)
+        {
+            return (RecipientType)Enum.Parse(typeof(RecipientType), value);
+        }
+    }
+
+    internal sealed class Singleton52
+    {
+        internal static void Call(UserProfile profile, string value)
+        {
+            profile.Mail = value;
+        }
+    }
+
+    internal sealed class SingletonHolder021
+    {
+        internal static string Get()
+        {
+            return UiResources.EXCH_MAIL_ENABLED_GROUP;
+        }
+    }
+
+    internal sealed class SingletonHolder082
+    {
+        internal static void Invoke(ExchangeObjectFields fields, string value)
+        {
+            fields.ExObjectIdentity = value;
+        }
+    }
+
+    internal sealed class SingletonHolder342
+    {
+        internal static object Invoke(PSMemberInfo member)
+        {
+            return member.Value;
+        }
+    }
+
+    internal sealed class SingletonHolder94
+    {
+        internal static PowerShellSearcher Create(string command, string connection, string filter, int resultSize, StringCollection excluded)
+        {
+            return new PowerShellSearcher(command, connection, filter, resultSize, excluded);
+        }
+    }
+
+    internal sealed class TimerToken
+    {
+        internal static PowerShellExecutor Get(string connection)
+        {
+            return new PowerShellExecutor(connection);
+        }
+    }
+
+    internal sealed class TurretToken
+    {
+        internal static Settings Invoke()
+        {
+            return new Settings();
         }
     }
 }

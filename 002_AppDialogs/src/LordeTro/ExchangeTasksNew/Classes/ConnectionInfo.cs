@@ -43,6 +43,10 @@ namespace LordeTro.ExchangeTasksNew.Classes
         [XmlIgnore]
         public string LegacyPassword { get; set; }
         public bool SavePassword { get; set; }
+        public string EwsUrl { get; set; }
+        public string PSUrl { get; set; }
+        public bool IsOAuth { get; set; }
+        public string TenantId { get; set; }
         public bool AutoConnection { get; set; }
         public List<FilterInfo> FilterCollection { get; set; }
         public List<SearchFolderInfo> SearchCollection { get; set; }

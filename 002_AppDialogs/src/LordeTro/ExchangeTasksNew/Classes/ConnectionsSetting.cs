@@ -5,6 +5,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
     using System.Net;
     using App.Dialogs;
     using LordeTro.ExchangeTasks;
+    using LordeTro.ExchangeTasksNew.Properties;
     using LordeTro.Shared.Infrastructure;
 
     /// <summary>
@@ -35,17 +36,21 @@ namespace LordeTro.ExchangeTasksNew.Classes
         internal Guid AddConnection(ExchangeConnection pse)
         {
             var newItem = new ConnectionInfo();
+            newItem.Name = pse.Name;
+            newItem.ServerName = pse.ServerName;
+            newItem.SavePassword = pse.SavePassword;
+            newItem.AutoConnection = pse.AutoConnection;
             newItem.UserName = pse.UserName;
-            newItem.IsCloud = pse.IsCloud;
+            newItem.IsExchangeOnline = pse.IsExchangeOnline;
             newItem.EwsUrl = pse.EwsUrl;
             newItem.PSUrl = pse.PSUrl;
             newItem.IsOAuth = pse.IsOAuth;
             newItem.TenantId = pse.TenantId;
             newItem.Password = pse.Password;
-            newItem.Filters = new List<FilterInfo>();
-            newItem.SelectedColumns = new List<ListColumnSpec>();
+            newItem.FilterCollection = new List<FilterInfo>();
+            newItem.SelectedColumnsCollection = new List<ListColumnSpec>();
 
-            if (newItem.IsCloud)
+            if (newItem.IsExchangeOnline)
             {
                 try
                 {
@@ -56,7 +61,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                 }
                 catch (Exception ex)
                 {
-                    Log.log.HandleTrackedErrors(ex, MessageKeys.UnableReadCredman, EventSeverity.Error);
+                    Logger.Instance.Error(ex, UiResources.UnableReadCredman, EventSeverity.Error);
                 }
             }
             else
@@ -69,7 +74,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                 }
                 catch (Exception ex)
                 {
-                    Log.log.HandleTrackedErrors(ex, "", EventSeverity.Error);
+                    Logger.Instance.Error(ex, "", EventSeverity.Error);
                 }
             }
             // The item is added and saved even when the credential store call failed; the error is
@@ -86,15 +91,19 @@ namespace LordeTro.ExchangeTasksNew.Classes
             var item = SettingsCollection.Find(cd => cd.Id.ToString() == pse.Id);
             if (item != null)
             {
+                item.Name = pse.Name;
+                item.ServerName = pse.ServerName;
+                item.SavePassword = pse.SavePassword;
+                item.AutoConnection = pse.AutoConnection;
                 item.UserName = pse.UserName;
-                item.IsCloud = pse.IsCloud;
+                item.IsExchangeOnline = pse.IsExchangeOnline;
                 item.EwsUrl = pse.EwsUrl;
                 item.PSUrl = pse.PSUrl;
                 item.IsOAuth = pse.IsOAuth;
                 item.Password = pse.Password;
                 item.TenantId = pse.TenantId;
 
-                if (item.IsCloud)
+                if (item.IsExchangeOnline)
                 {
                     try
                     {
@@ -102,7 +111,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                     }
                     catch (Exception ex)
                     {
-                        Log.log.HandleTrackedErrors(ex, MessageKeys.UnableWriteCredman, EventSeverity.Error);
+                        Logger.Instance.Error(ex, UiResources.UnableWriteCredman, EventSeverity.Error);
                     }
                 }
                 else
@@ -113,7 +122,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                     }
                     catch (Exception ex)
                     {
-                        Log.log.HandleTrackedErrors(ex, MessageKeys.UnableReadCredman, EventSeverity.Error);
+                        Logger.Instance.Error(ex, UiResources.UnableReadCredman, EventSeverity.Error);
                     }
                 }
                 SaveSettings();
@@ -137,12 +146,12 @@ namespace LordeTro.ExchangeTasksNew.Classes
             {
                 // Filters are keyed by name: a filter with the same name is replaced, and the new
                 // one goes to the end of the list.
-                var filterItem = item.Filters.Find(cd => cd.Name == filter.Name);
+                var filterItem = item.FilterCollection.Find(cd => cd.NodeName == filter.NodeName);
                 if (filterItem != null)
                 {
-                    var result = item.Filters.Remove(filterItem);
+                    var result = item.FilterCollection.Remove(filterItem);
                 }
-                item.Filters.Add(filter);
+                item.FilterCollection.Add(filter);
                 SaveSettings();
             }
         }
@@ -156,7 +165,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
             {
                 // The list is stored by reference, so later changes by the caller also change the
                 // saved settings.
-                item.SelectedColumns = selectedColumns;
+                item.SelectedColumnsCollection = selectedColumns;
                 SaveSettings();
             }
         }
@@ -168,12 +177,12 @@ namespace LordeTro.ExchangeTasksNew.Classes
             {
                 // Search folders are keyed by id: an existing one is replaced and the new one is
                 // appended.
-                var filterItem = item.SearchFolders.Find(cd => cd.Id == searchInfo.Id);
+                var filterItem = item.SearchCollection.Find(cd => cd.Id == searchInfo.Id);
                 if (filterItem != null)
                 {
-                    var result = item.SearchFolders.Remove(filterItem);
+                    var result = item.SearchCollection.Remove(filterItem);
                 }
-                item.SearchFolders.Add(searchInfo);
+                item.SearchCollection.Add(searchInfo);
                 SaveSettings();
             }
         }
@@ -183,11 +192,11 @@ namespace LordeTro.ExchangeTasksNew.Classes
             var item = SettingsCollection.Find(cd => cd.Id.ToString() == connectionId);
             if (item != null)
             {
-                var filterItem = item.SearchFolders.Find(cd => cd.Id == searchNodeId);
+                var filterItem = item.SearchCollection.Find(cd => cd.Id == searchNodeId);
                 if (filterItem != null)
                 {
                     // Saves only when an item was actually removed.
-                    if (item.SearchFolders.Remove(filterItem))
+                    if (item.SearchCollection.Remove(filterItem))
                     {
                         SaveSettings();
                     }
@@ -199,16 +208,16 @@ namespace LordeTro.ExchangeTasksNew.Classes
         {
             // The whole object is saved as one settings value, so every change rewrites all
             // connections.
-            Settings.Default.ExchangeSettings = this;
+            Settings.Default.ConnectionsInfo = this;
             Settings.Default.Save();
         }
 
         internal static ConnectionsSetting LoadSettings()
         {
-            if (Settings.Default.ExchangeSettings != null)
+            if (Settings.Default.ConnectionsInfo != null)
             {
                 bool needSave = false;
-                foreach (var item in Settings.Default.ExchangeSettings.SettingsCollection)
+                foreach (var item in Settings.Default.ConnectionsInfo.SettingsCollection)
                 {
                     // Older entries may have no id; a new Guid is assigned before the credential
                     // key is built, because an empty id would make every such entry share one key.
@@ -221,17 +230,17 @@ namespace LordeTro.ExchangeTasksNew.Classes
                     // Migration of older settings: a password still kept in the saved settings is
                     // moved to the credential store for cloud connections, then cleared so it is
                     // not written to disk again.
-                    if (item.StoredPassword != string.Empty)
+                    if (item.LegacyPassword != string.Empty)
                     {
-                        if (item.IsCloud)
+                        if (item.IsExchangeOnline)
                         {
                             try
                             {
-                                CredentialManager.WriteCredential(CredManPrefix + item.Id, item.UserName, WebUtility.HtmlEncode(item.StoredPassword));
+                                CredentialManager.WriteCredential(CredManPrefix + item.Id, item.UserName, WebUtility.HtmlEncode(item.LegacyPassword));
                             }
                             catch (Exception ex)
                             {
-                                Log.log.HandleTrackedErrors(ex, MessageKeys.UnableWriteCredman, EventSeverity.Error);
+                                Logger.Instance.Error(ex, UiResources.UnableWriteCredman, EventSeverity.Error);
                             }
                         }
                         else
@@ -242,20 +251,20 @@ namespace LordeTro.ExchangeTasksNew.Classes
                             }
                             catch (Exception ex)
                             {
-                                Log.log.HandleTrackedErrors(ex, "", EventSeverity.Error);
+                                Logger.Instance.Error(ex, "", EventSeverity.Error);
                             }
                         }
                         // Clearing the stored password marks the settings dirty even when the
                         // credential write failed, so the old password is dropped from the file
                         // either way.
-                        item.StoredPassword = string.Empty;
+                        item.LegacyPassword = string.Empty;
                         needSave = true;
                     }
 
                     // Cloud passwords live only in the credential store, so they are read back on
                     // every load; on failure the password becomes empty rather than stopping the
                     // load.
-                    if (item.IsCloud)
+                    if (item.IsExchangeOnline)
                     {
                         try
                         {
@@ -266,7 +275,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                         catch (Exception ex)
                         {
                             item.Password = string.Empty;
-                            Log.log.HandleTrackedErrors(ex, MessageKeys.UnableReadCredman, EventSeverity.Error);
+                            Logger.Instance.Error(ex, UiResources.UnableReadCredman, EventSeverity.Error);
                         }
                     }
                 }
@@ -278,7 +287,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                 }
             }
             // Returns null when no settings were ever saved; callers must handle that.
-            return Settings.Default.ExchangeSettings;
+            return Settings.Default.ConnectionsInfo;
         }
     }
 }

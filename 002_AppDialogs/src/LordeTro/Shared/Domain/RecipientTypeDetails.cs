@@ -19,6 +19,10 @@ namespace LordeTro.Shared.Domain
 
 		MailUser,
 
-		MailContact
+		MailContact,
+
+		SystemMailbox,
+
+		ArbitrationMailbox
 	}
 }
