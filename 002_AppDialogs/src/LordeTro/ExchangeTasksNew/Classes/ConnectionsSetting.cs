@@ -54,10 +54,10 @@ namespace LordeTro.ExchangeTasksNew.Classes
             {
                 try
                 {
-                    // Cloud passwords go to the credential store under the prefix plus the
-                    // connection id, HTML-encoded; reads in LoadSettings HTML-decode them, so both
-                    // sides must change together.
-                    CredentialManager.WriteCredential(CredManPrefix + pse.Id, pse.UserName, WebUtility.HtmlEncode(pse.Password));
+                    // Cloud passwords go to the credential store under the prefix plus the id of
+                    // the new item, which LoadSettings reads back, HTML-encoded; reads in
+                    // LoadSettings HTML-decode them, so both sides must change together.
+                    CredentialManager.WriteCredential(CredManPrefix + newItem.Id, pse.UserName, WebUtility.HtmlEncode(pse.Password));
                 }
                 catch (Exception ex)
                 {
@@ -70,7 +70,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                 {
                     // A non-cloud connection must not keep a stored credential, so any entry under
                     // this id is removed.
-                    CredentialManager.DeleteCredential(CredManPrefix + pse.Id);
+                    CredentialManager.DeleteCredential(CredManPrefix + newItem.Id);
                 }
                 catch (Exception ex)
                 {
