@@ -406,7 +406,7 @@ namespace App.Dialogs
 			using (var form = new DynamicGroupRuleForm2(userInteraction))
 			{
 				form.currentRow = exchangeObject;
-				form.lblObject.Text = exchangeObject.Name;
+				form.lblObject.Text = exchangeObject.ExObjectName;
 				form.lblObject.Tag = exchangeObject;
 				form.commandSource = connection;
 

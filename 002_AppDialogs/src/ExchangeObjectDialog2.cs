@@ -64,7 +64,7 @@ namespace App.Dialogs
 			ExchangeObjectDialog2 form = new ExchangeObjectDialog2(iu);
 			try{
 				form.currentRow = o;
-				form.lblObjectName.Text = o.Name;
+				form.lblObjectName.Text = o.ExObjectName;
 				form.lblObjectName.Tag = o;
 				form.FillList();
 				form.FillAutoUpdate();

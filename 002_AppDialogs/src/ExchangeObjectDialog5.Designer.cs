@@ -70,7 +70,7 @@ namespace App.Dialogs
                     form.secondValueCheckBox.Enabled = BlobReader.ReadInt32(59060) != 0;
                 }
 
-                form.objectNameLabel.Text = exchangeObject.Name;
+                form.objectNameLabel.Text = exchangeObject.ExObjectName;
                 form.objectNameLabel.Tag = exchangeObject;
                 form.LoadFirstValue();
                 form.LoadSecondValue();

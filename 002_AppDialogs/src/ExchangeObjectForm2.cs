@@ -113,7 +113,7 @@ namespace App.Dialogs
 
 		private void LoadAllUsers()
 		{
-			string allUsers = currentRow.GetValue(TextValues.AllUsersLine);
+			string allUsers = currentRow.GetProperty(TextValues.AllUsersLine);
 			if (!string.IsNullOrEmpty(allUsers)) {
 				// Comparison is case-sensitive against "True"; any other non-empty text counts as
 				// false.
@@ -126,8 +126,8 @@ namespace App.Dialogs
 
 		private void LoadProcessAfterMissingDays()
 		{
-			string days = currentRow.GetValue(TextValues.ProcAfterMissingDaysLine);
-			string enabled = currentRow.GetValue(TextValues.ProcAfterMissingDaysEnabledLine);
+			string days = currentRow.GetProperty(TextValues.ProcAfterMissingDaysLine);
+			string enabled = currentRow.GetProperty(TextValues.ProcAfterMissingDaysEnabledLine);
 			// Missing or empty day count leaves the spinner at its designer default of 30 and the
 			// option unchecked; the enabled flag is then ignored.
 			if (string.IsNullOrEmpty(days)) {
@@ -158,8 +158,8 @@ namespace App.Dialogs
 
 		private void LoadCauseAdUpdate()
 		{
-			string days = currentRow.GetValue(TextValues.InAdLine);
-			string enabled = currentRow.GetValue(TextValues.InAdEnabledLine);
+			string days = currentRow.GetProperty(TextValues.InAdLine);
+			string enabled = currentRow.GetProperty(TextValues.InAdEnabledLine);
 			if (string.IsNullOrEmpty(days)) {
 				causeAdUpdateCheckBox.Checked = false;
 				return;
@@ -184,8 +184,8 @@ namespace App.Dialogs
 
 		private void LoadCauseVerify()
 		{
-			string days = currentRow.GetValue(TextValues.CauseVerifyLine);
-			string enabled = currentRow.GetValue(TextValues.CauseVerifyEnabledLine);
+			string days = currentRow.GetProperty(TextValues.CauseVerifyLine);
+			string enabled = currentRow.GetProperty(TextValues.CauseVerifyEnabledLine);
 			if (string.IsNullOrEmpty(days)) {
 				causeVerifyCheckBox.Checked = false;
 				return;
@@ -210,8 +210,8 @@ namespace App.Dialogs
 
 		private void LoadCauseMigrate()
 		{
-			string days = currentRow.GetValue(TextValues.CauseMigrateLine);
-			string enabled = currentRow.GetValue(TextValues.CauseMigrateEnabledLine);
+			string days = currentRow.GetProperty(TextValues.CauseMigrateLine);
+			string enabled = currentRow.GetProperty(TextValues.CauseMigrateEnabledLine);
 			if (string.IsNullOrEmpty(days)) {
 				causeMigrateCheckBox.Checked = false;
 				return;

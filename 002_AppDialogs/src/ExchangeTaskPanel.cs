@@ -179,10 +179,10 @@ using System.Windows.Forms;
             foreach (UserProfile profile in this.userProfiles)
             {
                 System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem();
-                item.Text = profile.DisplayName;
+                item.Text = profile.Identity;
                 System.Windows.Forms.ListViewItem.ListViewSubItem moduleItem = item.SubItems.Add(profile.Module);
                 System.Windows.Forms.ListViewItem.ListViewSubItem typeItem = item.SubItems.Add(profile.Type);
-                item.Tag = profile.DisplayName;
+                item.Tag = profile.Identity;
                 item.ImageIndex = 3;
                 this.listCommands.Items.Add(item);
             }

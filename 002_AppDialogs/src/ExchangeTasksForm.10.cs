@@ -259,11 +259,11 @@ namespace App.Dialogs
             if (taskTree.SelectedNode is SearchFolderNode)
             {
                 List<ListColumnSpec> columns = columnItems;
-                string connectionKey = GetSelectedFileNode();
+                PseTreeNode connectionKey = GetSelectedFileNode();
                 if (connectionKey == null)
                     return;
 
-                ConnectionInfo info = connectionSettings.SettingsCollection.Find(c => c.Name == connectionKey);
+                ConnectionInfo info = connectionSettings.SettingsCollection.Find(c => c.Id.ToString() == connectionKey.PseInfo.Id);
                 if (info == null)
                     return;
 

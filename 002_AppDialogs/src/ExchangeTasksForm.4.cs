@@ -52,14 +52,14 @@ namespace App.Dialogs
                 PseTreeNode taskNode = X as PseTreeNode;
                 if (taskNode != null)
                 {
-                    TaskRequest request = taskNode.Request;
+                    ExchangeConnection request = taskNode.PseInfo;
                     if (request != null)
                     {
-                        if (request.IsRunning)
+                        if (request.IsConnected)
                         {
                             // Each running task is stopped through its own stop cmdlet before the
                             // settings are saved.
-                            InvokeCmdlet(request.StopCommand);
+                            InvokeCmdlet(request.Id);
                         }
                     }
                 }

@@ -198,7 +198,7 @@ namespace App.Dialogs
         var item = this.taskItems[i];
         if (item.Id == fields.Id)
         {
-          item.Update(fields);
+          item.ExchangeObject = fields;
         }
       }
     }

@@ -65,7 +65,7 @@ namespace App.Dialogs
             {
                 foreach (SearchFolderInfo searchFolder in searchFolders)
                 {
-                    SearchFolderNode.CreateSearchFolderNode(searchFolder.Name, StringPool.ReadString(71875), connectionNode, "", BlobReader.ReadInt32(48300), this.gridContextMenu, filters, searchFolder);
+                    SearchFolderNode.CreateSearchFolderNode(searchFolder.NodeName, StringPool.ReadString(71875), connectionNode, "", BlobReader.ReadInt32(48300), this.gridContextMenu, filters, searchFolder);
                 }
             }
             // The connection node is attached only after all its children exist, then selected so

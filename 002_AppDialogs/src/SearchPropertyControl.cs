@@ -179,9 +179,9 @@ namespace App.Dialogs
 		{
 			_lblError.Text = string.Empty;
 			_lvUpnSuffixes.Items.Clear();
-			if (!string.IsNullOrEmpty(_exchangeObject.GetPropertyValue("UserPrincipalName")))
+			if (!string.IsNullOrEmpty(_exchangeObject.GetProperty("UserPrincipalName")))
 			{
-				string upn = _exchangeObject.GetPropertyValue("UserPrincipalName");
+				string upn = _exchangeObject.GetProperty("UserPrincipalName");
 				char[] delimiter = new char[1] { '@' };
 				List<string> upnParts = upn.Split(delimiter).ToList();
 				foreach (string upnPart in upnParts)

@@ -248,7 +248,7 @@ namespace App.Dialogs
             foreach (UserProfile userProfile in _userProfiles)
             {
                 ListViewItem listViewItem = new ListViewItem();
-                listViewItem.Text = userProfile.Name;
+                listViewItem.Text = userProfile.Identity;
                 listViewItem.SubItems.Add(userProfile.DisplayName);
                 listViewItem.Name = userProfile.Identity;
                 listViewItem.ImageIndex = 0;

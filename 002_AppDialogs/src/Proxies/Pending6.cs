@@ -100,7 +100,7 @@ namespace App.Dialogs
     {
         internal static string Invoke(IExchangeConnection connection)
         {
-            return connection.Runspace;
+            return connection.Id;
         }
     }
 
@@ -148,7 +148,7 @@ namespace App.Dialogs
     {
         internal static object Invoke(IObjectSearchResult result)
         {
-            return result.ObjectType;
+            return result.Type;
         }
     }
 
@@ -164,7 +164,7 @@ namespace App.Dialogs
     {
         internal static IEnumerable<PsObj> Invoke(IExchangeConnection connection, CmdletCommand command, bool checkConnection, string instanceId)
         {
-            return connection.Invoke(command, checkConnection, instanceId);
+            return connection.RunCmdlet(command, checkConnection, instanceId);
         }
     }
 
