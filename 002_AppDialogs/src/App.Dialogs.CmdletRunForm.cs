@@ -118,7 +118,7 @@ namespace App.Dialogs
                 this.RunCommand(this.cmdletCommand);
                 return;
             }
-            this.userInteraction.Show(null, LocalizedStrings.GetString("S.M.T.forms2010.Service (1).CreateNewMailboxForm.EnableControls@3c6ef43e-590f-44df-b48c-1c56caae1b70"), EventSeverity.None, false);
+            this.userInteraction.ShowMessage(null, LocalizedStrings.GetString("S.M.T.forms2010.Service (1).CreateNewMailboxForm.EnableControls@3c6ef43e-590f-44df-b48c-1c56caae1b70"), EventSeverity.Information, false);
             base.DialogResult = DialogResult.Cancel;
         }
 

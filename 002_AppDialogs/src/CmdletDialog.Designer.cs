@@ -69,7 +69,7 @@ namespace App.Dialogs
         {
             using (var dialog = new CmdletDialog(userInteraction))
             {
-                if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Valid)
+                if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated)
                 {
                     return DialogResult.None;
                 }
@@ -95,7 +95,7 @@ namespace App.Dialogs
                     rr += outputResult + Environment.NewLine;
                 }
 
-                userInteraction.AddSolutionEvent(null,
+                userInteraction.ShowMessage(null,
                     string.Format(UiResources.MigrationForm_AddBatchesToUI_RECEIVED_ERRORS_FROM_SERVER, rr),
                     EventSeverity.Warning, true);
 
@@ -148,7 +148,7 @@ namespace App.Dialogs
             {
                 isRunningCmdlet = false;
 
-                userInteraction.AddSolutionEvent(UiResources.MigrationForm_GetAllMigrationBatches_ERROR_OCCURRED_UPON_SERVER_COMMUNICATION,
+                userInteraction.ShowException(UiResources.MigrationForm_GetAllMigrationBatches_ERROR_OCCURRED_UPON_SERVER_COMMUNICATION,
                     exc, EventSeverity.Error);
             }
             finally

@@ -68,7 +68,7 @@ namespace App.Dialogs
 			{
 				// Without a valid licence the dialog is never shown, yet the caller still gets OK,
 				// the same result as closing it normally.
-				if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Valid)
+				if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated)
 				{
 					return DialogResult.OK;
 				}
@@ -94,7 +94,7 @@ namespace App.Dialogs
 					msg = msg + obj + Environment.NewLine;
 				}
 
-				userInteraction.LogEvent(null, string.Format(UiResources.SubscriptionSelectedWithValue, msg), EventSeverity.Trace, false);
+				userInteraction.ShowMessage(null, string.Format(UiResources.SubscriptionSelectedWithValue, msg), EventSeverity.Debug, false);
 				isRunningCmdlet = false;
 				return;
 			}
@@ -129,7 +129,7 @@ namespace App.Dialogs
 			{
 				// Exceptions from the command are logged as warnings and not rethrown, so the
 				// dialog stays open with its old values.
-				userInteraction.LogEvent(StringPool.ReadString(8972), ex, EventSeverity.Warning);
+				userInteraction.ShowException(StringPool.ReadString(8972), ex, EventSeverity.Warning);
 			}
 			finally
 			{

@@ -27,7 +27,7 @@ namespace App.Dialogs
             }
             catch (Exception error)
             {
-                userInteraction.WriteMessage(SystemMessages.CommandDidNotRunMessage, error, EventSeverity.Error);
+                userInteraction.ShowException(SystemMessages.CommandDidNotRunMessage, error, EventSeverity.Error);
                 errorLabel.Visible = true;
                 // Reverses the disabling done before the run, so the user can correct the inputs
                 // and try again.
@@ -97,7 +97,7 @@ namespace App.Dialogs
                 return;
             }
             // Reached only when validation fails; the form stays open and nothing runs.
-            userInteraction.WriteMessage(null, UserInterfaceMessages.ValidateEmptyMessage, EventSeverity.Warning, false);
+            userInteraction.ShowMessage(null, UserInterfaceMessages.ValidateEmptyMessage, EventSeverity.Warning, false);
             DialogResult = DialogResult.None;
         }
         /// <summary>

@@ -93,7 +93,7 @@ namespace App.Dialogs
 
 					// Any licence status other than OK returns null before any PowerShell work is
 					// done, so callers see the same result as a cancelled dialog.
-					if (licenc.ValidateLicense() != LicenseInfo.Status.LICENSE_OK)
+					if (licenc.LicenseStatus != LicenseInfo.Status.Activated)
 					{
 						return null;
 					}
@@ -177,10 +177,10 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				EventLogger.LogEvent(userInteraction,
+				userInteraction.ShowException(
 							StringPool.ReadString(113342),
 							ex,
-							EventSeverity.Error9);
+							EventSeverity.Error);
 				return null;
 			}
 		}
@@ -258,14 +258,14 @@ namespace App.Dialogs
 				this.closeButton.Enabled = true;
 				DialogHandler.CloseForm(this, DialogResult.OK);
 
-				bool retVal = this.userInteraction.AskQuestion(null, UiResources.strDebugMode_35 + value, EventSeverity.Question, false);
+				bool retVal = this.userInteraction.ShowMessage(null, UiResources.strDebugMode_35 + value, EventSeverity.Information, false);
 				return;
 			}
 
 			this.errorLabel.Visible = false;
 			DialogHandler.CloseForm(this, DialogResult.OK);
 
-			bool v = this.userInteraction.AskQuestion(null, UiResources.strInfoForLog_864, EventSeverity.Question, false);
+			bool v = this.userInteraction.ShowMessage(null, UiResources.strInfoForLog_864, EventSeverity.Information, false);
 		}
 	}
 }

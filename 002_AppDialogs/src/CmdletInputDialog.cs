@@ -375,12 +375,12 @@ namespace App.Dialogs
             }
             catch (ApplicationException ex)
             {
-                LogManager.Logger.Error(ex, "ExchangeOnlineConnection");
-                UIServices.ShowMessage(this._userInteraction, null, string.Format(CultureInfo.CurrentCulture, "{0}", UiResources.ExchangeOnline_ConnectionFailed), EventSeverity.Error, true);
+                Logger.Instance.Error(ex, "ExchangeOnlineConnection");
+                this._userInteraction.ShowMessage(null, string.Format(CultureInfo.CurrentCulture, "{0}", UiResources.ExchangeOnline_ConnectionFailed), EventSeverity.Error, true);
             }
             catch (SystemException ex)
             {
-                this._userInteraction.RaiseEvent("ExchangeOnlineConnection", ex, EventSeverity.Error);
+                this._userInteraction.ShowException("ExchangeOnlineConnection", ex, EventSeverity.Error);
             }
             finally
             {
@@ -398,7 +398,7 @@ namespace App.Dialogs
                 this.DialogResult = DialogResult.OK;
                 return;
             }
-            UIServices.ShowMessage(this._userInteraction, null, UiResources.Validation_PasswordsDoNotMatch, EventSeverity.Information, true);
+            this._userInteraction.ShowMessage(null, UiResources.Validation_PasswordsDoNotMatch, EventSeverity.Information, true);
             // Setting None cancels the close that cmdGo's DialogResult would otherwise start, so
             // the user can fix the entries.
             this.DialogResult = DialogResult.None;

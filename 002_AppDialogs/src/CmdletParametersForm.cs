@@ -227,7 +227,7 @@ namespace App.Dialogs
                 return;
             }
 
-            userInteraction.NotifyOnUserInterface(null, Texts.RequiredValuesMissing, (EventSeverity)BlobReader.ReadInt32(85028), BlobReader.ReadInt32(85032) != 0);
+            userInteraction.ShowMessage(null, Texts.RequiredValuesMissing, (EventSeverity)BlobReader.ReadInt32(85028), BlobReader.ReadInt32(85032) != 0);
             DialogResult = (DialogResult)BlobReader.ReadInt32(85036);
         }
 

@@ -24,7 +24,7 @@ namespace App.Dialogs
 			{
 				// Checked before the executor is created, so an invalid licence never opens a
 				// PowerShell session.
-				if (LicenseManager.Instance.GetLicense().Status != LicenseInfo.Status.Valid)
+				if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated)
 				{
 					return null;
 				}
@@ -179,7 +179,7 @@ namespace App.Dialogs
 	        }
 	        catch (Exception ex)
 	        {
-	            userInteraction.ProcessException(StringPool.ReadString(60015), ex, EventSeverity.Warning);
+	            userInteraction.ShowException(StringPool.ReadString(60015), ex, EventSeverity.Warning);
 	            statusLabel.Visible = true;
 	            contentPanel.Enabled = true;
 	            cancelButton.Enabled = true;

@@ -86,7 +86,7 @@ namespace App.Dialogs
                 // The licence is checked only after the form is built, so an unlicensed call still
                 // constructs the form, and the using block disposes it before returning Cancel
                 // without showing it.
-                if (LicenseManager.Instance.GetLicense().Status != LicenseInfo.Status.Full)
+                if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated)
                 {
                     return DialogResult.Cancel;
                 }
@@ -165,7 +165,7 @@ namespace App.Dialogs
             }
             catch (Exception e)
             {
-                this.userInteraction.ShowError("Błąd wykonania polecenia PowerShell.", e, EventSeverity.Error);
+                this.userInteraction.ShowException("Błąd wykonania polecenia PowerShell.", e, EventSeverity.Error);
             }
             finally
             {

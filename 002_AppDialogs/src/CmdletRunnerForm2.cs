@@ -121,7 +121,7 @@ namespace App.Dialogs
 					}
 				}
 
-				show = this.userInteraction.Confirm(null, string.Concat(Application.ProductName, Environment.NewLine, total), EventSeverity.Error, false);
+				show = this.userInteraction.ShowMessage(null, string.Concat(Application.ProductName, Environment.NewLine, total), EventSeverity.Error, false);
 				isRunningCmdlet = false;
 				return;
 			}
@@ -158,7 +158,7 @@ namespace App.Dialogs
 			catch (System.SystemException ex)
 			{
 				isRunningCmdlet = false;
-				this.userInteraction.DisplayError("UpdateData", ex, EventSeverity.Error);
+				this.userInteraction.ShowException("UpdateData", ex, EventSeverity.Error);
 			}
 		}
 

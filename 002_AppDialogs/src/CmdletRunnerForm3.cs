@@ -36,7 +36,7 @@ namespace App.Dialogs
 			{
 				// The dialog is constructed before the licence check, so an invalid licence still
 				// disposes it through the using block and returns Cancel without showing it.
-				if (LicenseManager.Instance.GetLicense().Status != LicenseInfo.Status.Valid)
+				if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated)
 				{
 					return DialogResult.Cancel;
 				}
@@ -61,7 +61,7 @@ namespace App.Dialogs
 						message = string.Concat(message, current, Environment.NewLine);
 					}
 				}
-				userInteraction.ShowFunktion(null, string.Concat(GlobalText.Error, message), EventSeverity.Error, false);
+				userInteraction.ShowMessage(null, string.Concat(GlobalText.Error, message), EventSeverity.Error, false);
 				isRunningCmdlet = false;
 				return;
 			}

@@ -180,7 +180,7 @@ namespace App.Dialogs
         {
             // Without an authorized license the method returns before touching any field, so an
             // earlier connection's state stays as it was.
-            if (LicenseManager.Instance.GetLicense() != LordeTro.Shared.Infrastructure.Models.LicenseInfo.Status.Authorized)
+            if (LicenseManager.Instance.GetLicense().LicenseStatus != LordeTro.Shared.Infrastructure.Models.LicenseInfo.Status.Activated)
             {
                 return false;
             }
@@ -233,8 +233,8 @@ namespace App.Dialogs
             }
             catch (ApplicationException apexc)
             {
-                Log.log.LogEvent(new StackTrace().GetFrame(0).GetMethod().DeclaringType.FullName, apexc, "Unable to load the EMS Module");
-                bool TaskResult = userInteraction.AlertUser(null,
+                Logger.Instance.Error(apexc, "Unable to load the EMS Module");
+                bool TaskResult = userInteraction.ShowMessage(null,
                     UIMessages_Exchange365.UIMessages_Exchange365.FormatMessageWithTaskName(EXCManagementHubMessages.LOAD_EMS_HELP_TEXT,
                         PowerShellExecutor.GetTaskName()),
                     LordeTro.Shared.Infrastructure.EventSeverity.Warning,
@@ -242,7 +242,7 @@ namespace App.Dialogs
             }
             catch (SystemException sysexc)
             {
-                userInteraction.EventOccurred("Unable to load the EMS Module", sysexc, LordeTro.Shared.Infrastructure.EventSeverity.Warning);
+                userInteraction.ShowException("Unable to load the EMS Module", sysexc, LordeTro.Shared.Infrastructure.EventSeverity.Warning);
             }
             finally
             {
@@ -264,7 +264,7 @@ namespace App.Dialogs
                     errorText += error + Environment.NewLine;
                 }
 
-                bool TaskResult = userInteraction.AlertUser(null,
+                bool TaskResult = userInteraction.ShowMessage(null,
                     UIMessages_Exchange365.UIMessages_Exchange365.FormatMessageWithTaskName(EXCManagementHubMessages.MAPI_ENABLE_EXCHANGE_ERROR,
                         errorText),
                     LordeTro.Shared.Infrastructure.EventSeverity.Information,
@@ -291,7 +291,7 @@ namespace App.Dialogs
                 // reach ShowErrors.
                 executor = new PowerShellExecutor(connection.BypassProxyOnLocal);
                 isRunningCmdlet = true;
-                userInteraction.ShowUserProgress(command.FunctionName, command.Description,
+                userInteraction.ShowProgress(command.FunctionName, command.Description,
                     command.IconBase64, true, progress, -1, true);
                 var TrueTypeResults = executor.Execute(command);
                 ShowErrors(TrueTypeResults);
@@ -299,13 +299,13 @@ namespace App.Dialogs
             }
             catch (Exception exc)
             {
-                userInteraction.EventOccurred(EXCManagementHubMessages.MAPI_ENABLE_PERMISSIONS_ERROR, exc, LordeTro.Shared.Infrastructure.EventSeverity.Warning);
+                userInteraction.ShowException(EXCManagementHubMessages.MAPI_ENABLE_PERMISSIONS_ERROR, exc, LordeTro.Shared.Infrastructure.EventSeverity.Warning);
             }
             finally
             {
                 // Clears the progress display and resets isRunningCmdlet on every path. The
                 // callers' wait loops depend on this reset to exit.
-                userInteraction.ShowUserProgress(string.Empty, string.Empty, string.Empty, true, 0, -1, true);
+                userInteraction.ShowProgress(string.Empty, string.Empty, string.Empty, true, 0, -1, true);
                 isRunningCmdlet = false;
             }
         }
@@ -332,7 +332,7 @@ namespace App.Dialogs
             }
             catch (Exception exc)
             {
-                bool TaskResult = userInteraction.AlertUser(null, "Unable to load the mailbox list: " + exc.Message,
+                bool TaskResult = userInteraction.ShowMessage(null, "Unable to load the mailbox list: " + exc.Message,
                     LordeTro.Shared.Infrastructure.EventSeverity.Warning,
                     true);
             }

@@ -407,7 +407,7 @@ namespace App.Dialogs {
             CommandDialog dialog = new CommandDialog(isServerInSite, userInteraction);
 
             try {
-                if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Active) {
+                if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated) {
                     return null;
                 }
 
@@ -462,7 +462,7 @@ namespace App.Dialogs {
 
             if (!ExchangeHelpers.IsValidUserPrincipalName(userPrincipalNameTextBox.Text))
             {
-                if (userInteraction.DisplayEvent(null, UiResources.UserPrincipalNameQuestion, (EventSeverity)BlobReader.ReadInt32(67872)))
+                if (userInteraction.GetYesNo(null, UiResources.UserPrincipalNameQuestion, (EventSeverity)BlobReader.ReadInt32(67872)))
                 {
                     userPrincipalNameWarningPictureBox.Visible = BlobReader.ReadInt32(67876) != 0;
                 }
@@ -500,13 +500,13 @@ namespace App.Dialogs {
                 cancelButton.Enabled = BlobReader.ReadInt32(67900) != 0;
                 runButton.Enabled = BlobReader.ReadInt32(67904) != 0;
                 DialogResult = (DialogResult)BlobReader.ReadInt32(67908);
-                userInteraction.DisplayEvent(null, UiResources.CommandFailedMessage + errors, (EventSeverity)BlobReader.ReadInt32(67912), BlobReader.ReadInt32(67916) != 0);
+                userInteraction.ShowMessage(null, UiResources.CommandFailedMessage + errors, (EventSeverity)BlobReader.ReadInt32(67912), BlobReader.ReadInt32(67916) != 0);
                 return;
             }
 
             statusLabel.Visible = BlobReader.ReadInt32(67920) != 0;
             DialogResult = (DialogResult)BlobReader.ReadInt32(67924);
-            userInteraction.DisplayEvent(null, UiResources.CommandSucceededMessage, (EventSeverity)BlobReader.ReadInt32(67928), BlobReader.ReadInt32(67932) != 0);
+            userInteraction.ShowMessage(null, UiResources.CommandSucceededMessage, (EventSeverity)BlobReader.ReadInt32(67928), BlobReader.ReadInt32(67932) != 0);
         }
 
         /// <summary>
@@ -522,7 +522,7 @@ namespace App.Dialogs {
             }
             catch (Exception ex)
             {
-                userInteraction.DisplayEvent(StringPool.ReadString(93078), ex, (EventSeverity)BlobReader.ReadInt32(67940));
+                userInteraction.ShowException(StringPool.ReadString(93078), ex, (EventSeverity)BlobReader.ReadInt32(67940));
                 statusLabel.Visible = BlobReader.ReadInt32(67944) != 0;
                 groupBox.Enabled = BlobReader.ReadInt32(67948) != 0;
                 cancelButton.Enabled = BlobReader.ReadInt32(67952) != 0;
@@ -583,7 +583,7 @@ namespace App.Dialogs {
 
             // This path runs only when validation failed. The dialog result is set explicitly so
             // the outcome reflects the rejected input.
-            userInteraction.DisplayEvent(null, UiResources.RequiredFieldsMessage, (EventSeverity)BlobReader.ReadInt32(67984), BlobReader.ReadInt32(67988) != 0);
+            userInteraction.ShowMessage(null, UiResources.RequiredFieldsMessage, (EventSeverity)BlobReader.ReadInt32(67984), BlobReader.ReadInt32(67988) != 0);
             DialogResult = (DialogResult)BlobReader.ReadInt32(67992);
         }
 

@@ -99,7 +99,7 @@ namespace App.Dialogs
                 // The license is checked before the dialog is shown. On failure the user sees
                 // nothing, and the using block still disposes the form.
                 if(InstanceHolder011.Invoke(LicenseManager.Instance.GetLicense())
-                    != LicenseInfo.Status.Permit)
+                    != LicenseInfo.Status.Activated)
                 {
                     return null;
                 }

@@ -328,15 +328,15 @@ namespace App.Dialogs
                 }
                 catch (ApplicationException ex)
                 {
-                    Logger.Instance.LogError(ex, StringPool.ReadString(61203));
-                    userInteraction.LogMessageToUser(null,
+                    Logger.Instance.Error(ex, StringPool.ReadString(61203));
+                    userInteraction.ShowMessage(null,
                         string.Concat(UiResources.ConnectionFailedMessage, StringPool.ReadString(2281), UiResources.VerifyCredentialsMessage),
                         (EventSeverity)BlobReader.ReadInt32(78340),
                         BlobReader.ReadInt32(78344) != 0);
                 }
                 catch (SystemException ex)
                 {
-                    this.userInteraction.LogError(StringPool.ReadString(61203), ex, (EventSeverity)BlobReader.ReadInt32(78348));
+                    this.userInteraction.ShowException(StringPool.ReadString(61203), ex, (EventSeverity)BlobReader.ReadInt32(78348));
                 }
             }
             finally
@@ -353,19 +353,19 @@ namespace App.Dialogs
             {
                 try
                 {
-                    userInteraction.ReportProgress(UiResources.ProgressStatus, "", "", BlobReader.ReadInt32(78356) != 0, BlobReader.ReadInt32(78360), BlobReader.ReadInt32(78364), BlobReader.ReadInt32(78368) != 0);
+                    userInteraction.ShowProgress(UiResources.ProgressStatus, "", "", BlobReader.ReadInt32(78356) != 0, BlobReader.ReadInt32(78360), BlobReader.ReadInt32(78364), BlobReader.ReadInt32(78368) != 0);
                     // If Reload throws, currentRow keeps its previous value and the dialog carries
                     // on with the old settings.
                     currentRow = commandSource.Operations.Reload(currentRow);
                 }
                 catch (SystemException ex)
                 {
-                    this.userInteraction.LogError(StringPool.ReadString(124336), ex, (EventSeverity)BlobReader.ReadInt32(78372));
+                    this.userInteraction.ShowException(StringPool.ReadString(124336), ex, (EventSeverity)BlobReader.ReadInt32(78372));
                 }
             }
             finally
             {
-                userInteraction.ReportProgress(UiResources.ProgressStatus, "", "", BlobReader.ReadInt32(78376) != 0, BlobReader.ReadInt32(78380), BlobReader.ReadInt32(78384), BlobReader.ReadInt32(78388) != 0);
+                userInteraction.ShowProgress(UiResources.ProgressStatus, "", "", BlobReader.ReadInt32(78376) != 0, BlobReader.ReadInt32(78380), BlobReader.ReadInt32(78384), BlobReader.ReadInt32(78388) != 0);
             }
         }
 
@@ -389,12 +389,12 @@ namespace App.Dialogs
                 }
                 catch (SystemException ex)
                 {
-                    this.userInteraction.LogError(StringPool.ReadString(124405), ex, (EventSeverity)BlobReader.ReadInt32(78392));
+                    this.userInteraction.ShowException(StringPool.ReadString(124405), ex, (EventSeverity)BlobReader.ReadInt32(78392));
                 }
             }
             finally
             {
-                userInteraction.ReportProgress(UiResources.ProgressStatus, "", "", BlobReader.ReadInt32(78396) != 0, BlobReader.ReadInt32(78400), BlobReader.ReadInt32(78404), BlobReader.ReadInt32(78408) != 0);
+                userInteraction.ShowProgress(UiResources.ProgressStatus, "", "", BlobReader.ReadInt32(78396) != 0, BlobReader.ReadInt32(78400), BlobReader.ReadInt32(78404), BlobReader.ReadInt32(78408) != 0);
             }
         }
 
@@ -454,12 +454,12 @@ namespace App.Dialogs
                 // the command.
                 if ((int)this.DialogResult == BlobReader.ReadInt32(78424) && cmdRetVal)
                 {
-                    userInteraction.LogMessageToUser(null, UiResources.CredentialsSavedMessage, (EventSeverity)BlobReader.ReadInt32(78428), BlobReader.ReadInt32(78432) != 0);
+                    userInteraction.ShowMessage(null, UiResources.CredentialsSavedMessage, (EventSeverity)BlobReader.ReadInt32(78428), BlobReader.ReadInt32(78432) != 0);
                 }
             }
             else
             {
-                userInteraction.LogMessageToUser(null, UiResources.PasswordValidationFailedMessage, (EventSeverity)BlobReader.ReadInt32(78436), BlobReader.ReadInt32(78440) != 0);
+                userInteraction.ShowMessage(null, UiResources.PasswordValidationFailedMessage, (EventSeverity)BlobReader.ReadInt32(78436), BlobReader.ReadInt32(78440) != 0);
                 // This value keeps the form open on a failed validation, since the OK button's own
                 // DialogResult would otherwise close it.
                 this.DialogResult = (DialogResult)BlobReader.ReadInt32(78444);
@@ -514,7 +514,7 @@ namespace App.Dialogs
                 btnCancel.Enabled = BlobReader.ReadInt32(78480) != 0;
                 btnOk.Enabled = BlobReader.ReadInt32(78484) != 0;
                 this.DialogResult = (DialogResult)BlobReader.ReadInt32(78488);
-                userInteraction.LogMessageToUser(null, msg, (EventSeverity)BlobReader.ReadInt32(78492), BlobReader.ReadInt32(78496) != 0);
+                userInteraction.ShowMessage(null, msg, (EventSeverity)BlobReader.ReadInt32(78492), BlobReader.ReadInt32(78496) != 0);
                 return BlobReader.ReadInt32(78500) != 0;
             }
 
@@ -547,13 +547,13 @@ namespace App.Dialogs
         {
             try
             {
-                userInteraction.ReportProgress(cmd.Command, cmd.Name, cmd.Description, BlobReader.ReadInt32(78512) != 0, BlobReader.ReadInt32(78516), BlobReader.ReadInt32(78520), BlobReader.ReadInt32(78524) != 0);
+                userInteraction.ShowProgress(cmd.Command, cmd.Name, cmd.Description, BlobReader.ReadInt32(78512) != 0, BlobReader.ReadInt32(78516), BlobReader.ReadInt32(78520), BlobReader.ReadInt32(78524) != 0);
                 Collection<PSObject> results = this.executor.RunCommand(cmd, BlobReader.ReadInt32(78528) != 0);
                 return ProcessResults(results, cmd.Name);
             }
             catch (Exception ex)
             {
-                this.userInteraction.LogError(StringPool.ReadString(124517), ex, (EventSeverity)BlobReader.ReadInt32(78532));
+                this.userInteraction.ShowException(StringPool.ReadString(124517), ex, (EventSeverity)BlobReader.ReadInt32(78532));
                 grpCredentials.Enabled = BlobReader.ReadInt32(78536) != 0;
                 btnCancel.Enabled = BlobReader.ReadInt32(78540) != 0;
                 btnOk.Enabled = BlobReader.ReadInt32(78544) != 0;
@@ -562,7 +562,7 @@ namespace App.Dialogs
             }
             finally
             {
-                userInteraction.ReportProgress(cmd.Command, cmd.Name, cmd.Description, BlobReader.ReadInt32(78556) != 0, BlobReader.ReadInt32(78560), BlobReader.ReadInt32(78564), BlobReader.ReadInt32(78568) != 0);
+                userInteraction.ShowProgress(cmd.Command, cmd.Name, cmd.Description, BlobReader.ReadInt32(78556) != 0, BlobReader.ReadInt32(78560), BlobReader.ReadInt32(78564), BlobReader.ReadInt32(78568) != 0);
             }
         }
     }

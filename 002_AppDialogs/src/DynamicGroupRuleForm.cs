@@ -121,7 +121,7 @@ internal sealed partial class DynamicGroupRuleForm : System.Windows.Forms.Form {
             // dialog.
             if (InstanceHolder011.Invoke
 				(LicenseManager.Instance.GetLicense())
-				 != LordeTro.Shared.Infrastructure.Models.LicenseInfo.Status.Good)
+				 != LordeTro.Shared.Infrastructure.Models.LicenseInfo.Status.Activated)
                 return null;
             // The connection and executor are set only after the licence passes, so a refused run
             // never builds a session for the tenant.

@@ -330,7 +330,7 @@ namespace App.Dialogs
                 return;
             }
 
-            bool userAgree = userInteraction.ShowMessageBox(null, UiResources.DynamicDistributionGroup_EntryComplete_Message1, EventSeverity.Warning, false);
+            bool userAgree = userInteraction.ShowMessage(null, UiResources.DynamicDistributionGroup_EntryComplete_Message1, EventSeverity.Warning, false);
             DialogResult = DialogResult.Cancel;
         }
 

@@ -95,7 +95,7 @@ namespace App.Dialogs
 				DialogResult = DialogResult.OK;
 				return;
 			}
-			userInteraction.ShowEventMessage(null, new EventMessage(), EventSeverity.Error, false);
+			userInteraction.ShowMessage(null, new EventMessage(), EventSeverity.Error, false);
 			DialogResult = DialogResult.Retry;
 		}
 		private void closeButton_Click(object sender, EventArgs e)

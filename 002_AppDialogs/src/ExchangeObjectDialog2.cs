@@ -509,7 +509,7 @@ namespace App.Dialogs
 			{
 				if (!AddressListHelper.IsValidAddress(address))
 				{
-					if (!userInteraction.AskQuestion(null, UiResources.InvalidAddressQuestion, (EventSeverity)BlobReader.ReadInt32(54680)))
+					if (!userInteraction.GetYesNo(null, UiResources.InvalidAddressQuestion, (EventSeverity)BlobReader.ReadInt32(54680)))
 					{
 						e.CancelEdit = BlobReader.ReadInt32(54684) != 0;
 						lvAddresses.Items[e.Item].Remove();

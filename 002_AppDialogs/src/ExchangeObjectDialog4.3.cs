@@ -27,7 +27,7 @@ namespace App.Dialogs
                 return;
             }
 
-            if (!UserInterface.Confirm(userInteraction, null, TranslationConstants.ConfirmationTextLine1, EventSeverity.Information, false))
+            if (!userInteraction.GetYesNo(null, TranslationConstants.ConfirmationTextLine1, EventSeverity.Information))
                 return;
             DialogResult = DialogResult.OK;
         }

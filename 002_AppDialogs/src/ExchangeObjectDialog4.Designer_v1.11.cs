@@ -45,7 +45,7 @@ namespace App.Dialogs
                     // Any other ICollection is accepted. Each non-null element is shown by its
                     // ToString() text, and that same text is used as the Tag.
                     var z = (ICollection)area;
-                    LordeTro.Shared.Infrastructure.Logger.Instance.Log("output count:" + z.Count, EventSeverity.Warning);
+                    LordeTro.Shared.Infrastructure.Logger.Instance.WriteLog("output count:" + z.Count, EventSeverity.Warning);
                     foreach (var item in z)
                     {
                         if (item != null)
@@ -73,7 +73,7 @@ namespace App.Dialogs
                     finalString += item + Environment.NewLine;
                 }
 
-                var y = userInteraction.AskYesNo(null,
+                var y = userInteraction.GetYesNo(null,
                     StringResources.CommandDescriptionSuccessfullyInstalled + finalString,
                     EventSeverity.Information);
                 isRunning = false;

@@ -23,7 +23,7 @@ namespace App.Dialogs
                 return;
             }
 
-            this.userInteraction.Show(null, UiResources.InvalidValuesMessage, (EventSeverity)BlobReader.ReadInt32(59104), BlobReader.ReadInt32(59108) != 0);
+            this.userInteraction.ShowMessage(null, UiResources.InvalidValuesMessage, (EventSeverity)BlobReader.ReadInt32(59104), BlobReader.ReadInt32(59108) != 0);
             this.DialogResult = (DialogResult)BlobReader.ReadInt32(59112);
         }
 

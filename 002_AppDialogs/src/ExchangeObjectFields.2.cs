@@ -47,7 +47,7 @@ namespace App.Dialogs
             {
                 // Logs and swallows the error. Fields set before the failing row keep their
                 // values, and later rows in this block are skipped.
-                UBTraceLogger.LogError(this.GetType().Name, ex, StringPool.ReadString(12704));
+                Logger.Instance.Error(ex, StringPool.ReadString(12704));
             }
 
             try
@@ -72,7 +72,7 @@ namespace App.Dialogs
             }
             catch (SystemException ex)
             {
-                UBTraceLogger.LogError(this.GetType().Name, ex, StringPool.ReadString(12804));
+                Logger.Instance.Error(ex, StringPool.ReadString(12804));
             }
         }
 
@@ -106,7 +106,7 @@ namespace App.Dialogs
             {
                 // Same handling as the first block. A failure here does not stop the identity
                 // block below.
-                UBTraceLogger.LogError(this.GetType().Name, ex, StringPool.ReadString(12704));
+                Logger.Instance.Error(ex, StringPool.ReadString(12704));
             }
 
             try
@@ -157,7 +157,7 @@ namespace App.Dialogs
             {
                 // Logs and swallows the error. A failure before the type assignments leaves
                 // RecipientType and RecipientTypeDetails at their previous values.
-                UBTraceLogger.LogError(this.GetType().Name, ex, StringPool.ReadString(12804));
+                Logger.Instance.Error(ex, StringPool.ReadString(12804));
             }
         }
     }

@@ -112,13 +112,13 @@ namespace App.Dialogs
                     }
                     foreach (ExchangeServerCache current in ExchangeServerCache.servers)
                     {
-                        InfrastructureManager.GetProcessInfo().LogEvent(string.Format("{0}; {1}; {2}", current.ExServerIdentity, current.ExServerDisplayVersion, current.ExServerVersion), EventSeverity.Information);
+                        Logger.Instance.WriteLog(string.Format("{0}; {1}; {2}", current.ExServerIdentity, current.ExServerDisplayVersion, current.ExServerVersion), EventSeverity.Information);
                     }
                 }
             }
             catch (SystemException exception)
             {
-                InfrastructureManager.GetProcessInfo().PublishException(exception, UiResources.EXCHANGE_SERVER_INFORMATION);
+                Logger.Instance.Error(exception, UiResources.EXCHANGE_SERVER_INFORMATION);
                 // Resets the flag so that a failed run does not leave later waits spinning.
                 ExchangeServerCache.isRunningCmdlet = false;
             }
@@ -189,7 +189,7 @@ namespace App.Dialogs
                 {
                     text = text + current + Environment.NewLine;
                 }
-                InfrastructureManager.GetProcessInfo().LogEvent(text, EventSeverity.Error);
+                Logger.Instance.WriteLog(text, EventSeverity.Error);
                 ExchangeServerCache.isRunningCmdlet = false;
                 return;
             }
@@ -226,7 +226,7 @@ namespace App.Dialogs
             }
             catch (SystemException exception)
             {
-                InfrastructureManager.GetProcessInfo().PublishException(exception, UiResources.POWER_SHELL_EXCEPTION);
+                Logger.Instance.Error(exception, UiResources.POWER_SHELL_EXCEPTION);
             }
         }
     }

@@ -27,16 +27,16 @@ namespace App.Dialogs
 
             exchangeHost = host;
             userInteraction = host.UserInteraction;
-            // This flag is a substring match on the licence name and decides which feature table
+            // This flag is a substring match on the edition name and decides which feature table
             // IsOptionAvailable consults.
-            isCurrentLicenseA3 = host.CurrentLicenseName.Contains("LicenseSku");
+            isCurrentLicenseA3 = host.ProductInfo.EditionName.Contains("LicenseSku");
             LicenseManager.Instance.GetLicense();
 
-            // Throws InvalidCastException if the host window does not implement IPlugin.
+            // The title names the product and its version.
             // ToString(2) keeps major and minor, so version 3.2.1 gives a title such as "Name
             // 3.2".
-            IPlugin plugin = (IPlugin)exchangeHost.InternalWindow;
-            Text = string.Format("{0} {1}", plugin.Name, plugin.Version.ToString(2));
+            ProductInfo plugin = exchangeHost.ProductInfo;
+            Text = string.Format("{0} {1}", plugin.ProductName, plugin.Version.ToString(2));
         }
 
         internal static DialogResult ShowExchangeTaskDialog(IWin32Window owner, IExchangeTasksHost host, out StatusCodes.CodeSet12 selectedTask)
@@ -179,7 +179,7 @@ namespace App.Dialogs
 
         private void DialogHelpButtonClicked(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            AboutForm aboutForm = new AboutForm((IPlugin)exchangeHost.InternalWindow, userInteraction);
+            AboutForm aboutForm = new AboutForm(exchangeHost.ProductInfo, userInteraction);
             DialogResult aboutFormResult = aboutForm.ShowDialog(this);
             // Cancelling the event stops the form from entering the help-cursor mode after the
             // About box closes.

@@ -471,12 +471,12 @@ namespace App.Dialogs
         {
             using (ExchangeTaskDialog5 dialog = new ExchangeTaskDialog5(host.UserInteraction))
             {
-                // The same server-name test is repeated in OnDisplayNameTextChanged, so both
+                // The same host-name test is repeated in OnDisplayNameTextChanged, so both
                 // places must agree on how the online case is detected.
-                bool isOnline = host.ServerName.Contains(StringPool.ReadString(10487));
+                bool isOnline = host.Name.Contains(StringPool.ReadString(10487));
                 // The licence is checked before any PowerShell connection is opened, so an
                 // unlicensed call never reaches the server.
-                if (LordeTro.Shared.Infrastructure.Models.LicenseInfo.Status.Valid != LicenseManager.Instance.GetLicense().GetStatus())
+                if (LordeTro.Shared.Infrastructure.Models.LicenseInfo.Status.Activated != LicenseManager.Instance.GetLicense().LicenseStatus)
                 {
                     return null;
                 }
@@ -553,7 +553,7 @@ namespace App.Dialogs
             // declining counts as a validation failure.
             if (!string.IsNullOrWhiteSpace(this.nameTextBox.Text))
             {
-                if (this.userInteraction.YesNoQuestion(null, UiResources.ConfirmNameMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6384)))
+                if (this.userInteraction.GetYesNo(null, UiResources.ConfirmNameMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6384)))
                 {
                     this.nameWarningPictureBox.Visible = BlobReader.ReadInt32(6388) != 0;
                 }
@@ -603,13 +603,13 @@ namespace App.Dialogs
                 this.createButton.Enabled = BlobReader.ReadInt32(6428) != 0;
 
                 this.DialogResult = (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(6432);
-                this.userInteraction.YesNoQuestion(null, UiResources.CommandWarningsMessage + log, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6436), BlobReader.ReadInt32(6440) != 0);
+                this.userInteraction.ShowMessage(null, UiResources.CommandWarningsMessage + log, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6436), BlobReader.ReadInt32(6440) != 0);
             }
             else
             {
                 this.statusLabel.Visible = BlobReader.ReadInt32(6444) != 0;
                 this.DialogResult = (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(6448);
-                this.userInteraction.YesNoQuestion(null, UiResources.CommandSucceededMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6452), BlobReader.ReadInt32(6456) != 0);
+                this.userInteraction.ShowMessage(null, UiResources.CommandSucceededMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6452), BlobReader.ReadInt32(6456) != 0);
             }
         }
 
@@ -627,7 +627,7 @@ namespace App.Dialogs
             }
             catch (System.Exception ex)
             {
-                this.userInteraction.ShowError(StringPool.ReadString(10494), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6464));
+                this.userInteraction.ShowException(StringPool.ReadString(10494), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6464));
                 this.statusLabel.Visible = BlobReader.ReadInt32(6468) != 0;
                 this.userGroupBox.Enabled = BlobReader.ReadInt32(6472) != 0;
                 this.cancelButton.Enabled = BlobReader.ReadInt32(6476) != 0;
@@ -667,7 +667,7 @@ namespace App.Dialogs
             {
                 // After invalid input, DialogResult is set explicitly, which keeps the dialog from
                 // closing through the AcceptButton.
-                this.userInteraction.YesNoQuestion(null, UiResources.InvalidInputMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6508), BlobReader.ReadInt32(6512) != 0);
+                this.userInteraction.ShowMessage(null, UiResources.InvalidInputMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6508), BlobReader.ReadInt32(6512) != 0);
                 this.DialogResult = (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(6516);
             }
         }
@@ -782,7 +782,7 @@ namespace App.Dialogs
         /// </summary>
         private void OnDisplayNameTextChanged(object sender, System.EventArgs e)
         {
-            string alias = ExchangeHelpers.BuildConnectionUrl(this.exchangeHost.ServerName.Contains(StringPool.ReadString(10487)), this.firstNameTextBox.Text, this.initialsTextBox.Text, this.lastNameTextBox.Text, this.displayNameTextBox.Text);
+            string alias = ExchangeHelpers.BuildConnectionUrl(this.exchangeHost.Name.Contains(StringPool.ReadString(10487)), this.firstNameTextBox.Text, this.initialsTextBox.Text, this.lastNameTextBox.Text, this.displayNameTextBox.Text);
 
             // When no alias can be built, the display name is used as the alias source and the
             // sign-in name keeps its previous value.

@@ -49,7 +49,7 @@ using System.Windows.Forms;
         {
             // Without the matching license status the connection is refused and the panel's
             // connection, executor and data source stay unchanged.
-            if (LicenseManager.Instance.GetLicense().Status != LicenseInfo.Status.App)
+            if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated)
             {
                 return false;
             }
@@ -116,7 +116,7 @@ using System.Windows.Forms;
                 // and none from earlier runs.
                 executor = new PowerShellExecutor(connection.Runspace);
                 isRunningCmdlet = true;
-                userInteraction.WriteOutput(command.Name, command.Module, command.CommandText, true, EventSeverity.Normal, OutputType.Event, true);
+                userInteraction.WriteOutput(command.Name, command.Module, command.CommandText, true, EventSeverity.Information, OutputType.Event, true);
                 System.Collections.ObjectModel.Collection<PSObject> results = executor.Execute(command, true);
                 CheckExecutionErrors(results);
                 UpdateResultLabel(results);
@@ -129,7 +129,7 @@ using System.Windows.Forms;
             {
                 // Runs on success and on failure, so the activity output is always reset after the
                 // command ends.
-                userInteraction.WriteOutput(string.Empty, string.Empty, string.Empty, true, EventSeverity.Normal, OutputType.Activity, false);
+                userInteraction.WriteOutput(string.Empty, string.Empty, string.Empty, true, EventSeverity.Information, OutputType.Activity, false);
                 isRunningCmdlet = false;
             }
         }

@@ -41,7 +41,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(73880), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48404));
+                userInteraction.ShowException(StringPool.ReadString(73880), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48404));
             }
         }
 
@@ -58,7 +58,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(73945), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48408));
+                userInteraction.ShowException(StringPool.ReadString(73945), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48408));
             }
         }
 
@@ -71,7 +71,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74012), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48412));
+                userInteraction.ShowException(StringPool.ReadString(74012), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48412));
             }
         }
 
@@ -88,7 +88,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74093), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48416));
+                userInteraction.ShowException(StringPool.ReadString(74093), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48416));
             }
         }
 
@@ -101,7 +101,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74168), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48420));
+                userInteraction.ShowException(StringPool.ReadString(74168), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48420));
             }
         }
 
@@ -114,7 +114,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74233), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48424));
+                userInteraction.ShowException(StringPool.ReadString(74233), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48424));
             }
         }
 
@@ -127,7 +127,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74304), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48428));
+                userInteraction.ShowException(StringPool.ReadString(74304), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48428));
             }
         }
 
@@ -140,7 +140,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74375), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48432));
+                userInteraction.ShowException(StringPool.ReadString(74375), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48432));
             }
         }
 

@@ -34,7 +34,7 @@ namespace App.Dialogs
 
             // The folder is removed from the settings first and then from the tree, and only after
             // the user confirms.
-            bool confirmed = this.userInteraction.AskForUserAction(null, string.Format(LocalizedStrings.Resource.IsRemove, node.Text), EventSeverity.Question);
+            bool confirmed = this.userInteraction.GetYesNo(null, string.Format(LocalizedStrings.Resource.IsRemove, node.Text), EventSeverity.Information);
             if (confirmed)
             {
                 this.connectionSettings.RemoveSearchFolder(connection.Title, node.SearchFolder.Name);
@@ -68,7 +68,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                this.userInteraction.HandleException(StringPool.ReadString(74442), ex, EventSeverity.Error);
+                this.userInteraction.ShowException(StringPool.ReadString(74442), ex, EventSeverity.Error);
             }
         }
 
@@ -243,14 +243,14 @@ namespace App.Dialogs
                         // This shows only when no identity resolved to an object; the answer is
                         // not used.
                         bool answer = this.userInteraction
-                            .AskForUserAction(null, LocalizedStrings.Resource.Default,
+                            .ShowMessage(null, LocalizedStrings.Resource.Default,
                                 EventSeverity.Information, true);
                     }
                 }
             }
             catch (Exception ex)
             {
-                this.userInteraction.HandleException(StringPool.ReadString(74518), ex, EventSeverity.Error);
+                this.userInteraction.ShowException(StringPool.ReadString(74518), ex, EventSeverity.Error);
             }
         }
 

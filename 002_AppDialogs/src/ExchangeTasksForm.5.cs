@@ -107,7 +107,7 @@ namespace App.Dialogs
 			{
 				if (string.Equals(folderNode.Name, StringPool.ReadString(71896)))
 				{
-					this.userInteraction.Info(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47416) != 0, BlobReader.ReadInt32(47420), BlobReader.ReadInt32(47424), BlobReader.ReadInt32(47428) != 0);
+					this.userInteraction.ShowProgress(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47416) != 0, BlobReader.ReadInt32(47420), BlobReader.ReadInt32(47424), BlobReader.ReadInt32(47428) != 0);
 					if (connection.IsConnected)
 					{
 						if (connection.IsCloud)
@@ -119,18 +119,18 @@ namespace App.Dialogs
 							}
 						}
 					}
-					this.userInteraction.Info(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47436) != 0, BlobReader.ReadInt32(47440), BlobReader.ReadInt32(47444), BlobReader.ReadInt32(47448) != 0);
+					this.userInteraction.ShowProgress(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47436) != 0, BlobReader.ReadInt32(47440), BlobReader.ReadInt32(47444), BlobReader.ReadInt32(47448) != 0);
 				}
 			}
 			catch (Exception ex)
 			{
-				this.userInteraction.qLog(StringPool.ReadString(71974), ex, EventSeverity.Warning);
+				this.userInteraction.ShowException(StringPool.ReadString(71974), ex, EventSeverity.Warning);
 			}
 			try
 			{
 				if (string.Equals(folderNode.Name, StringPool.ReadString(71925)))
 				{
-					this.userInteraction.Info(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47460) != 0, BlobReader.ReadInt32(47464), BlobReader.ReadInt32(47468), BlobReader.ReadInt32(47472) != 0);
+					this.userInteraction.ShowProgress(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47460) != 0, BlobReader.ReadInt32(47464), BlobReader.ReadInt32(47468), BlobReader.ReadInt32(47472) != 0);
 					if (connection.IsConnected)
 					{
 						if (!connection.IsCloud)
@@ -142,12 +142,12 @@ namespace App.Dialogs
 							}
 						}
 					}
-					this.userInteraction.Info(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47480) != 0, BlobReader.ReadInt32(47484), BlobReader.ReadInt32(47488), BlobReader.ReadInt32(47492) != 0);
+					this.userInteraction.ShowProgress(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47480) != 0, BlobReader.ReadInt32(47484), BlobReader.ReadInt32(47488), BlobReader.ReadInt32(47492) != 0);
 				}
 			}
 			catch (Exception ex2)
 			{
-				this.userInteraction.qLog(StringPool.ReadString(72057), ex2, EventSeverity.Information);
+				this.userInteraction.ShowException(StringPool.ReadString(72057), ex2, EventSeverity.Information);
 			}
 			if (this.taskItems != null)
 			{
@@ -277,7 +277,7 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				this.userInteraction.qLog(StringPool.ReadString(72158), ex, EventSeverity.Error);
+				this.userInteraction.ShowException(StringPool.ReadString(72158), ex, EventSeverity.Error);
 			}
 		}
 		/// <summary>
@@ -315,7 +315,7 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				this.userInteraction.qLog(StringPool.ReadString(72223), ex, EventSeverity.Information);
+				this.userInteraction.ShowException(StringPool.ReadString(72223), ex, EventSeverity.Information);
 			}
 		}
 		private void OnCellClick(object sender, DataGridViewCellEventArgs e)
@@ -334,7 +334,7 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				this.userInteraction.qLog(StringPool.ReadString(72288), ex, EventSeverity.Error);
+				this.userInteraction.ShowException(StringPool.ReadString(72288), ex, EventSeverity.Error);
 			}
 		}
 	}

@@ -62,7 +62,7 @@ namespace App.Dialogs
           // The flag is reset before each run, so that only a failure reported during this run
           // triggers another login prompt.
           this.authenticationFailed = false;
-          this.userInteraction.Destination(UiResources.ExecutingTask, string.Empty, string.Empty, false, 10, 3000, false);
+          this.userInteraction.ShowProgress(UiResources.ExecutingTask, string.Empty, string.Empty, false, 10, 3000, false);
           this.SetControlsEnabled(false, false);
           this.gridController.SetEnabled(false, false);
 
@@ -95,7 +95,7 @@ namespace App.Dialogs
       }
       catch (Exception ex)
       {
-        this.userInteraction.Complete(StringPool.ReadString(73241), ex, EventSeverity.Error);
+        this.userInteraction.ShowException(StringPool.ReadString(73241), ex, EventSeverity.Error);
       }
     }
 
@@ -151,7 +151,7 @@ namespace App.Dialogs
       }
       catch (Exception ex)
       {
-        this.userInteraction.Complete(StringPool.ReadString(73290), ex, EventSeverity.Error);
+        this.userInteraction.ShowException(StringPool.ReadString(73290), ex, EventSeverity.Error);
       }
     }
 
@@ -183,7 +183,7 @@ namespace App.Dialogs
       this.taskItems.Clear();
       this.refreshIntervalSeconds = Settings.Default.RefreshInterval;
       this.SetControlsEnabled(false, false);
-      this.userInteraction.Destination(UiResources.LoadingTasks, string.Empty, string.Empty, false, 10, 3000, false);
+      this.userInteraction.ShowProgress(UiResources.LoadingTasks, string.Empty, string.Empty, false, 10, 3000, false);
       // The same worker that runs tasks also loads them, so this call fails if a task is still
       // running.
       this.loadWorker.RunWorkerAsync(this.GetSelectedRepository());

@@ -48,7 +48,7 @@ namespace App.Dialogs
             }
             // These extra folders appear only when the checked group policy yields a non-default
             // setting.
-            if (SessionBuilder.CheckPolicy(this.tasksHost.Settings.GetPolicies(StringPool.ReadString(10487)), StringPool.ReadString(8541), StringPool.ReadString(73607)) != default(GroupPolicySettings))
+            if (SessionBuilder.CheckPolicy(this.tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), StringPool.ReadString(8541), StringPool.ReadString(73607)) != default(GroupPolicySettings))
             {
                 if (connection.IsMailbox)
                 {
@@ -90,7 +90,7 @@ namespace App.Dialogs
                 TreeNode node = this.taskTree.Nodes[BlobReader.ReadInt32(48316)];
                 count = node.Nodes.Count + BlobReader.ReadInt32(48320);
             }
-            if (count > LicenseFeatureExtensions.GetFeatureStringId(license.Features))
+            if (count > LicenseFeatureExtensions.GetFeatureStringId(license.Feature))
             {
                 if (showMessage)
                 {
@@ -99,7 +99,7 @@ namespace App.Dialogs
                     string message = (messageType == BlobReader.ReadInt32(48324)) ? Globalization.Protection_Message : Globalization.Deploy_Protection;
                     // The message names the refused server, the licence feature description and
                     // the host name.
-                    this.userInteraction.OpenMessageDlg(null, string.Format(message, serverName, LicenseFeatureExtensions.GetFeatureDescription(license), this.tasksHost.Id.Name), (EventSeverity)BlobReader.ReadInt32(48328), BlobReader.ReadInt32(48332) != 0);
+                    this.userInteraction.ShowMessage(null, string.Format(message, serverName, LicenseFeatureExtensions.GetFeatureDescription(license), this.tasksHost.Name), (EventSeverity)BlobReader.ReadInt32(48328), BlobReader.ReadInt32(48332) != 0);
                 }
                 return BlobReader.ReadInt32(48336) != 0;
             }
@@ -114,7 +114,7 @@ namespace App.Dialogs
                 {
                     PseTreeNode selectedNode = this.taskTree.SelectedNode as PseTreeNode;
                     ExchangeConnection myInfo = selectedNode.MyInfo;
-                    DialogResult result = MailSettingsDialog.ShowSettings(myInfo, this.tasksHost.Settings.GetPolicies(StringPool.ReadString(10487)), this.userInteraction);
+                    DialogResult result = MailSettingsDialog.ShowSettings(myInfo, this.tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), this.userInteraction);
                     // Settings are stored and the node refreshed only for the one dialog result
                     // compared here. Any other result leaves the connection untouched.
                     if ((int)result == BlobReader.ReadInt32(48344))
@@ -130,7 +130,7 @@ namespace App.Dialogs
             }
             catch (Exception exception)
             {
-                this.userInteraction.RaiseException(StringPool.ReadString(73689), exception, (EventSeverity)BlobReader.ReadInt32(48348));
+                this.userInteraction.ShowException(StringPool.ReadString(73689), exception, (EventSeverity)BlobReader.ReadInt32(48348));
             }
         }
 
@@ -140,7 +140,7 @@ namespace App.Dialogs
             {
                 TreeNode selectedNode = this.taskTree.SelectedNode;
                 // Nothing happens without a selected node and a confirmed prompt.
-                if ((selectedNode != null) && this.userInteraction.OpenYesNoDialog(null, string.Format(Globalization.DisconnectAllConfirmation, selectedNode.Text), (EventSeverity)BlobReader.ReadInt32(48352)))
+                if ((selectedNode != null) && this.userInteraction.GetYesNo(null, string.Format(Globalization.DisconnectAllConfirmation, selectedNode.Text), (EventSeverity)BlobReader.ReadInt32(48352)))
                 {
                     // The selected connection's runspace is disconnected before its node is
                     // removed, so the runspace is released while the connection is still
@@ -152,7 +152,7 @@ namespace App.Dialogs
             }
             catch (Exception exception)
             {
-                this.userInteraction.RaiseException(StringPool.ReadString(73762), exception, (EventSeverity)BlobReader.ReadInt32(48356));
+                this.userInteraction.ShowException(StringPool.ReadString(73762), exception, (EventSeverity)BlobReader.ReadInt32(48356));
             }
         }
 
@@ -164,7 +164,7 @@ namespace App.Dialogs
 
         private void ApplyOption(object sender, EventArgs e)
         {
-            this.userInteraction.FocusOnWindow(this.tasksHost.Id, BlobReader.ReadInt32(48360) != 0);
+            this.userInteraction.FocusOnWindow(this.tasksHost.Name, BlobReader.ReadInt32(48360) != 0);
         }
 
         private void SaveColumns(object sender, EventArgs e)
@@ -200,15 +200,15 @@ namespace App.Dialogs
             if (((int)Control.ModifierKeys & BlobReader.ReadInt32(48372)) == BlobReader.ReadInt32(48376))
             {
                 // Declining the prompt ends the handler without any message.
-                if (this.userInteraction.OpenYesNoDialog(null, Globalization.ResetAllConnections, (EventSeverity)BlobReader.ReadInt32(48380)))
+                if (this.userInteraction.GetYesNo(null, Globalization.ResetAllConnections, (EventSeverity)BlobReader.ReadInt32(48380)))
                 {
                     // Only the licence's expiry is reported here. No connections are changed.
                     if (LicenseManager.Instance.CheckExpired())
                     {
-                        this.userInteraction.OpenMessageDlg(null, Globalization.LicenseExpired, (EventSeverity)BlobReader.ReadInt32(48384), BlobReader.ReadInt32(48388) != 0);
+                        this.userInteraction.ShowMessage(null, Globalization.LicenseExpired, (EventSeverity)BlobReader.ReadInt32(48384), BlobReader.ReadInt32(48388) != 0);
                         return;
                     }
-                    this.userInteraction.OpenMessageDlg(null, Globalization.LicenseNotExpired, (EventSeverity)BlobReader.ReadInt32(48392), BlobReader.ReadInt32(48396) != 0);
+                    this.userInteraction.ShowMessage(null, Globalization.LicenseNotExpired, (EventSeverity)BlobReader.ReadInt32(48392), BlobReader.ReadInt32(48396) != 0);
                     return;
                 }
             }

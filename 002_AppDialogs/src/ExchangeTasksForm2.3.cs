@@ -26,7 +26,7 @@ namespace App.Dialogs
 					StringPool.ReadString(1836), StringPool.ReadString(87977)) == BlobReader.ReadInt32(63148)
 				|| !Conf.GetConnectionSettings().IsOnline)
 			{
-				if (!userInteraction.AskContinue(null,
+				if (!userInteraction.GetYesNo(null,
 					string.Format(StringPool.ReadString(88014), Environment.NewLine, nodeName),
 					(EventSeverity)BlobReader.ReadInt32(63152)))
 				{
@@ -198,7 +198,7 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				userInteraction.ShowError(StringPool.ReadString(88048), ex,
+				userInteraction.ShowException(StringPool.ReadString(88048), ex,
 					(EventSeverity)BlobReader.ReadInt32(63236));
 				// An exception ends the whole batch, not only this row.
 				isReady = BlobReader.ReadInt32(63240) != 0;

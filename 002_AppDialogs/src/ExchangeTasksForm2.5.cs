@@ -34,7 +34,7 @@ namespace App.Dialogs
             }
             catch (SystemException exception)
             {
-                this.userInteraction.HandleException(StringPool.ReadString(88103), exception, EventSeverity.Error);
+                this.userInteraction.ShowException(StringPool.ReadString(88103), exception, EventSeverity.Error);
                 // The index was already advanced, but the counters, status view and grids are left
                 // unchanged for this record.
                 return;

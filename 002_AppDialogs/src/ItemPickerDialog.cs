@@ -92,7 +92,7 @@ namespace App.Dialogs
                 DialogResult = DialogResult.None;
                 return;
             }
-            userInteraction.AddEventNotification(null, CellToken.GetMessage(), EventSeverity.Low, false);
+            userInteraction.ShowMessage(null, CellToken.GetMessage(), EventSeverity.Debug, false);
             DialogResult = DialogResult.OK;
         }
 

@@ -55,7 +55,7 @@ namespace App.Dialogs
         /// <inheriteddoc />
         public Image SideBannerImage => UiResources.sideBanner;
         /// <inheriteddoc />
-        public string Name => MachineInfo.GetMachineId();
+        public string Name => ProductInfo.ProductName;
         /// <inheriteddoc />
         public string RegistryKeyPath => @"HKEY_CURRENT_USER\Software\LordeTro\ExchangeTasks365";
         /// <inheriteddoc />

@@ -33,9 +33,9 @@ namespace App.Dialogs
       this.InitializeComponent();
 
       this.exchangeHost = exchangeTasksHost;
-      this.userInteraction = this.exchangeHost.UserInteractionService;
+      this.userInteraction = this.exchangeHost.UserInteraction;
 
-      this._noChange = this.exchangeHost.Edition.Contains("Only");
+      this._noChange = this.exchangeHost.ProductInfo.EditionName.Contains("Only");
 
       // Reload first so the policy overrides below and the checkbox states start from the stored
       // values, not from a stale copy.
@@ -54,10 +54,10 @@ namespace App.Dialogs
         this.exchangeHost.ProductInfo.ProductName,
         this.exchangeHost.ProductInfo.Version.ToString(2));
 
-      int pingPolicy = (int)Domain.Settings.PolicySettings.GetValue(this._noChange, "Confirmations", "Ping");
-      int dumpPolicy = (int)Domain.Settings.PolicySettings.GetValue(this._noChange, "Confirmations", "Dump");
-      int whoAmIPolicy = (int)Domain.Settings.PolicySettings.GetValue(this._noChange, "Confirmations", "WhoAmI");
-      int sendMessagePolicy = (int)Domain.Settings.PolicySettings.GetValue(this._noChange, "Confirmations", "SendMessage");
+      int pingPolicy = (int)SettingsRegistry.GetValue(this._noChange, "Confirmations", "Ping");
+      int dumpPolicy = (int)SettingsRegistry.GetValue(this._noChange, "Confirmations", "Dump");
+      int whoAmIPolicy = (int)SettingsRegistry.GetValue(this._noChange, "Confirmations", "WhoAmI");
+      int sendMessagePolicy = (int)SettingsRegistry.GetValue(this._noChange, "Confirmations", "SendMessage");
 
       // A policy value of -1 means no policy is set and the user's setting stands; 1 forces
       // confirmation on, and any other value forces it off.
@@ -95,14 +95,14 @@ namespace App.Dialogs
 
     private void LinkLabelLicensedTo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        this.userInteraction.LicenseInformation(LicenseManager.Instance);
+        this.userInteraction.ShowMessage(null, LicenseManager.Instance.GetLicense().DetailedLicenseStatus, LordeTro.Shared.Infrastructure.EventSeverity.Information);
     }
 
     private void LinkLabelAccountName_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
       // The link is greyed out while ShowHomepage runs and enabled again once it returns.
       this.LinkLabelAccountName.Enabled = false;
-      this.userInteraction.ShowHomepage(this.exchangeHost.ProductInfo, true);
+      this.userInteraction.ShowUrl(UiResources.COMPANY_WEB);
       this.LinkLabelAccountName.Enabled = true;
     }
 

@@ -36,8 +36,8 @@ namespace App.Dialogs
             {
                 // The licence is checked after the form is built, so an unlicensed call still
                 // constructs and disposes the form.
-                if (LicenseManager.Instance.GetLicense().Status
-                    != LordeTro.Shared.Infrastructure.Models.LicenseInfo.Status.Licensed)
+                if (LicenseManager.Instance.GetLicense().LicenseStatus
+                    != LordeTro.Shared.Infrastructure.Models.LicenseInfo.Status.Activated)
                     return System.Windows.Forms.DialogResult.Cancel;
 
                 dialog.executor = executor;
@@ -115,7 +115,7 @@ namespace App.Dialogs
             }
             catch (System.Exception ex)
             {
-                this.userInteraction.ShowError(LordeTro.Shared.Domain.Texts.Action.Verify, ex, LordeTro.Shared.Infrastructure.EventSeverity.Error);
+                this.userInteraction.ShowException(LordeTro.Shared.Domain.Texts.Action.Verify, ex, LordeTro.Shared.Infrastructure.EventSeverity.Error);
             }
             finally
             {

@@ -34,7 +34,7 @@ namespace App.Dialogs
 
 		private void UserInterface_LinkClicked(object sender, System.Windows.Forms.HelpEventArgs e)
 		{
-			userInteraction.LaunchBrowser(StringPool.ReadString(61739));
+			userInteraction.ShowUrl(StringPool.ReadString(61739));
 			e.Handled = true;
 		}
 
@@ -254,7 +254,7 @@ namespace App.Dialogs
 			}
 			catch (SystemException systemException)
 			{
-				userInteraction.ReportException(UserInterfaceText.UserMailboxUnableToCompleteCommand, systemException, EventSeverity.Warning);
+				userInteraction.ShowException(UserInterfaceText.UserMailboxUnableToCompleteCommand, systemException, EventSeverity.Warning);
 				return false;
 			}
 			finally
@@ -275,7 +275,7 @@ namespace App.Dialogs
 				{
 					strMessage = string.Concat(strMessage, error, System.Environment.NewLine);
 				}
-				userInteraction.ReportMessage(null, string.Format(UserInterfaceText.UserMailboxCommandErrors, strMessage), EventSeverity.Error, false);
+				userInteraction.ShowMessage(null, string.Format(UserInterfaceText.UserMailboxCommandErrors, strMessage), EventSeverity.Error, false);
 				return;
 			}
 

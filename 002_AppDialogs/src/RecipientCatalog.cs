@@ -176,7 +176,7 @@ namespace App.Dialogs
             {
                 errors = string.Concat(errors, error, Environment.NewLine);
             }
-            EventCenter.Publish(Thread.CurrentThread.ManagedThreadId, StringPool.ReadString(11596) + errors,
+            Logger.Instance.WriteLog(StringPool.ReadString(11596) + errors,
                 EventSeverity.Error);
             return true;
         }
@@ -188,8 +188,8 @@ namespace App.Dialogs
         private void ReportFailure(string prefix, Exception e)
         {
             string message = prefix + Lib.ExceptionSummary(e);
-            EventCenter.Publish(Thread.CurrentThread.ManagedThreadId, message, EventSeverity.Error);
-            userInteraction.ShowMessageBox(null, message, EventSeverity.Error, true);
+            Logger.Instance.WriteLog(message, EventSeverity.Error);
+            userInteraction.ShowMessage(null, message, EventSeverity.Error, true);
         }
 
         public List<RecipientWrapper> FilterRecipients(string pattern, string propertyName, string expectedValue)
@@ -232,7 +232,7 @@ namespace App.Dialogs
             }
             catch (ArgumentException e)
             {
-                userInteraction.ShowMessageBox(null, StringPool.ReadString(12092) + Lib.ExceptionSummary(e),
+                userInteraction.ShowMessage(null, StringPool.ReadString(12092) + Lib.ExceptionSummary(e),
                     EventSeverity.Error, true);
             }
             // After a regex failure the list filtered by property is returned without the pattern

@@ -67,14 +67,14 @@ namespace App.Dialogs
             }
             catch (ApplicationException ex)
             {
-                Log4NetManager.Error(AssemblyData.GetAssembly(), ex, StringPool.ReadString(120280));
-                userInteraction.DisplayCommunication(null,
+                Logger.Instance.Error(ex, StringPool.ReadString(120280));
+                userInteraction.ShowMessage(null,
                     string.Concat(UiResources.ScriptErrorMessage, StringPool.ReadString(2281), UiResources.ScriptErrorHint),
                     (EventSeverity) BlobReader.ReadInt32(75520), BlobReader.ReadInt32(75524) != 0);
             }
             catch (SystemException sEx)
             {
-                userInteraction.ErrorEvent(StringPool.ReadString(120280), sEx, (EventSeverity) BlobReader.ReadInt32(75528));
+                userInteraction.ShowException(StringPool.ReadString(120280), sEx, (EventSeverity) BlobReader.ReadInt32(75528));
             }
         }
 
@@ -130,7 +130,7 @@ namespace App.Dialogs
                     foreach (var error in connection.GetErrors(null))
                         errors = string.Concat(errors, error, Environment.NewLine);
 
-                    Log4NetManager.Write(AssemblyData.GetAssembly(), string.Concat(StringPool.ReadString(11596), errors),
+                    Logger.Instance.WriteLog(string.Concat(StringPool.ReadString(11596), errors),
                         (EventSeverity) BlobReader.ReadInt32(75568));
                     return;
                 }
@@ -148,8 +148,8 @@ namespace App.Dialogs
             catch (Exception ex)
             {
                 var message = string.Concat(StringPool.ReadString(120375), ex.Message);
-                Log4NetManager.Write(AssemblyData.GetAssembly(), message, (EventSeverity) BlobReader.ReadInt32(75576));
-                userInteraction.DisplayCommunication(null, message, (EventSeverity) BlobReader.ReadInt32(75580),
+                Logger.Instance.WriteLog(message, (EventSeverity) BlobReader.ReadInt32(75576));
+                userInteraction.ShowMessage(null, message, (EventSeverity) BlobReader.ReadInt32(75580),
                     BlobReader.ReadInt32(75584) != 0);
                 return;
             }
@@ -169,8 +169,8 @@ namespace App.Dialogs
             catch (Exception ex)
             {
                 var message = string.Concat(StringPool.ReadString(11936), ex.Message);
-                Log4NetManager.Write(AssemblyData.GetAssembly(), message, (EventSeverity) BlobReader.ReadInt32(75588));
-                userInteraction.DisplayCommunication(null, message, (EventSeverity) BlobReader.ReadInt32(75592),
+                Logger.Instance.WriteLog(message, (EventSeverity) BlobReader.ReadInt32(75588));
+                userInteraction.ShowMessage(null, message, (EventSeverity) BlobReader.ReadInt32(75592),
                     BlobReader.ReadInt32(75596) != 0);
                 return;
             }
@@ -188,8 +188,8 @@ namespace App.Dialogs
             catch (Exception ex)
             {
                 var message = string.Concat(StringPool.ReadString(12015), ex.Message);
-                Log4NetManager.Write(AssemblyData.GetAssembly(), message, (EventSeverity) BlobReader.ReadInt32(75600));
-                userInteraction.DisplayCommunication(null, message, (EventSeverity) BlobReader.ReadInt32(75604),
+                Logger.Instance.WriteLog(message, (EventSeverity) BlobReader.ReadInt32(75600));
+                userInteraction.ShowMessage(null, message, (EventSeverity) BlobReader.ReadInt32(75604),
                     BlobReader.ReadInt32(75608) != 0);
             }
         }
@@ -233,7 +233,7 @@ namespace App.Dialogs
             }
             catch (ArgumentException ex)
             {
-                userInteraction.DisplayCommunication(null, string.Concat(StringPool.ReadString(12092), ex.Message),
+                userInteraction.ShowMessage(null, string.Concat(StringPool.ReadString(12092), ex.Message),
                     (EventSeverity) BlobReader.ReadInt32(75612), BlobReader.ReadInt32(75616) != 0);
             }
 

@@ -304,7 +304,7 @@ namespace App.Dialogs
 			{
 				// The license check runs after the dialog is constructed, so an invalid license
 				// still builds the form and then disposes it unshown, returning null.
-				if (InstanceHolder011.CallVirtual(LicenseManager.Instance.GetLicense()) != LicenseInfo.Status.OK)
+				if (InstanceHolder011.CallVirtual(LicenseManager.Instance.GetLicense()) != LicenseInfo.Status.Activated)
 				{
 					return null;
 				}
@@ -379,12 +379,12 @@ namespace App.Dialogs
 				// the admin can correct the fields and retry; the controls disabled in
 				// OkButton_Click are re-enabled here for the same reason.
 				DialogResult = DialogResult.None;
-				CoreQueueHolder.CallVirtual(userInteraction, null, ChoiceBuilder.Call(Mortar.Call(), text), EventSeverity.Info, false);
+				CoreQueueHolder.CallVirtual(userInteraction, null, ChoiceBuilder.Call(Mortar.Call(), text), EventSeverity.Information, false);
 				return;
 			}
 			messageLabel.Visible = false;
 			DialogResult = DialogResult.OK;
-			CoreQueueHolder.CallVirtual(userInteraction, null, Rue.Call(), EventSeverity.Info, false);
+			CoreQueueHolder.CallVirtual(userInteraction, null, Rue.Call(), EventSeverity.Information, false);
 		}
 
 		private void RunCommand(CmdletCommand command)
@@ -398,7 +398,7 @@ namespace App.Dialogs
 			{
 				// Exceptions from the run are reported rather than rethrown, and the dialog stays
 				// open the same way as when the executor reports errors.
-				InstanceHolder0042.CallVirtual(userInteraction, "Launching connection to Office 365", ex, EventSeverity.Info);
+				InstanceHolder0042.CallVirtual(userInteraction, "Launching connection to Office 365", ex, EventSeverity.Information);
 				messageLabel.Visible = true;
 				optionsGroupBox.Enabled = true;
 				cancelButton.Enabled = true;
@@ -430,7 +430,7 @@ namespace App.Dialogs
 				RunCommand(currentCommand);
 				return;
 			}
-			CoreQueueHolder.CallVirtual(userInteraction, null, CellToken.Call(), EventSeverity.Info, false);
+			CoreQueueHolder.CallVirtual(userInteraction, null, CellToken.Call(), EventSeverity.Information, false);
 			// Without this the dialog would close even though validation failed.
 			DialogResult = DialogResult.None;
 		}

@@ -281,20 +281,20 @@ namespace App.Dialogs
 				if (commandSource != null)
 				{
 					// A value of -1 shows an indeterminate progress display while the cmdlet runs.
-					userInteraction.SetProgress(command.Title, command.Description, command.StatusText, false, -1, 0, true);
+					userInteraction.ShowProgress(command.Title, command.Description, command.StatusText, false, -1, 0, true);
 					IEnumerable<PsObj> result = commandSource.Invoke(command, false, null);
 					ShowErrors();
 				}
 			}
 			catch (SystemException exc)
 			{
-				userInteraction.ShowError("msg_info_RBACPermissionsInfoRequired", exc, EventSeverity.Error);
+				userInteraction.ShowException("msg_info_RBACPermissionsInfoRequired", exc, EventSeverity.Error);
 			}
 			finally
 			{
 				// This runs in finally, so the progress display is closed after success and after
 				// a caught exception alike.
-				userInteraction.SetProgress("CommitError", "CommitCompleted", "InvocationCompleted", false, -1, 1, true);
+				userInteraction.ShowProgress("CommitError", "CommitCompleted", "InvocationCompleted", false, -1, 1, true);
 			}
 		}
 

@@ -35,7 +35,7 @@ namespace App.Dialogs
             useRegistry64 = host.Settings.GetBoolean(SettingsRegistryName.Registry64Bit);
 
             LicenseInfo licenseInfo = LicenseManager.Instance.GetLicense();
-            Text = String.Format(UiResources.TaskTypeFormTitleFormat, exchangeHost.Product.Name, exchangeHost.Product.Version.ToString(2));
+            Text = String.Format(UiResources.TaskTypeFormTitleFormat, exchangeHost.ProductInfo.ProductName, exchangeHost.ProductInfo.Version.ToString(2));
         }
         #endregion
 
@@ -491,7 +491,7 @@ namespace App.Dialogs
         {
             // The about window opens modally with this form as its owner, so the task selection
             // stays blocked until it closes.
-            AboutForm licenseForm = new AboutForm(exchangeHost.Product, userInteraction);
+            AboutForm licenseForm = new AboutForm(exchangeHost.ProductInfo, userInteraction);
             DialogResult dialogResult = licenseForm.ShowDialog(this);
             // Setting Cancel stops the default help button behaviour, which would switch the
             // cursor into context-help mode after the about window closes.

@@ -58,7 +58,7 @@ namespace App.Dialogs
             exchangeHost = exchangeTasksHost;
             // The host is kept because the edit dialog needs it. The user interaction object is
             // derived from the same host.
-            userInteraction = UserInteraction.GetUserInteraction(exchangeTasksHost);
+            userInteraction = exchangeTasksHost.UserInteraction;
         }
         #endregion
 
@@ -98,7 +98,7 @@ namespace App.Dialogs
         {
             // Without a valid license nothing is loaded and the flag stays false, so a later
             // Attach call tries again.
-            if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Valid)
+            if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated)
             {
                 return;
             }
@@ -167,7 +167,7 @@ namespace App.Dialogs
             try
             {
                 isRunningCmdlet = true;
-                userInteraction.UpdateStatus(command.Name, command.Description, command.CommandText, true, 0, 0, false);
+                userInteraction.ShowProgress(command.Name, command.Description, command.CommandText, true, 0, 0, false);
                 Collection<PSObject> results = executor.Execute(command, false);
                 UpdateUserInterfaceWithOutputOfCmdlet(results);
                 // This runs after the items have been added, so the label shows the total
@@ -176,13 +176,13 @@ namespace App.Dialogs
             }
             catch (SystemException exception)
             {
-                userInteraction.LogException("", exception, EventSeverity.Error);
+                userInteraction.ShowException("", exception, EventSeverity.Error);
             }
             finally
             {
                 // The status is cleared and the running flag is reset even when the execution
                 // throws.
-                userInteraction.UpdateStatus(string.Empty, string.Empty, string.Empty, false, 0, 0, false);
+                userInteraction.ShowProgress(string.Empty, string.Empty, string.Empty, false, 0, 0, false);
                 isRunningCmdlet = false;
             }
         }
@@ -281,7 +281,7 @@ namespace App.Dialogs
             // the end re-enables it.
             Enabled = false;
             stopRequested = false;
-            if (userInteraction.AskConfirmation(null, UiResources.ConfirmRunForSelectedItems, EventSeverity.Warning))
+            if (userInteraction.GetYesNo(null, UiResources.ConfirmRunForSelectedItems, EventSeverity.Warning))
             {
                 foreach (ListViewItem item in _listViewData.SelectedItems)
                 {

@@ -15,7 +15,7 @@ namespace LordeTro.ExchangeTasks.Interfaces
         ProductInfo ProductInfo { get; }
 
         /// <summary>
-        /// The name of the machine the host runs on.
+        /// The host's name, which is its product's name.
         /// </summary>
         string Name { get; }
 

@@ -56,7 +56,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                 }
                 catch (Exception ex)
                 {
-                    Log.log.HandleTrackedErrors(ex, MessageKeys.UnableReadCredman, EventSeverity.Error);
+                    Logger.Instance.Error(ex, MessageKeys.UnableReadCredman, EventSeverity.Error);
                 }
             }
             else
@@ -69,7 +69,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                 }
                 catch (Exception ex)
                 {
-                    Log.log.HandleTrackedErrors(ex, "", EventSeverity.Error);
+                    Logger.Instance.Error(ex, "", EventSeverity.Error);
                 }
             }
             // The item is added and saved even when the credential store call failed; the error is
@@ -102,7 +102,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                     }
                     catch (Exception ex)
                     {
-                        Log.log.HandleTrackedErrors(ex, MessageKeys.UnableWriteCredman, EventSeverity.Error);
+                        Logger.Instance.Error(ex, MessageKeys.UnableWriteCredman, EventSeverity.Error);
                     }
                 }
                 else
@@ -113,7 +113,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                     }
                     catch (Exception ex)
                     {
-                        Log.log.HandleTrackedErrors(ex, MessageKeys.UnableReadCredman, EventSeverity.Error);
+                        Logger.Instance.Error(ex, MessageKeys.UnableReadCredman, EventSeverity.Error);
                     }
                 }
                 SaveSettings();
@@ -231,7 +231,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                             }
                             catch (Exception ex)
                             {
-                                Log.log.HandleTrackedErrors(ex, MessageKeys.UnableWriteCredman, EventSeverity.Error);
+                                Logger.Instance.Error(ex, MessageKeys.UnableWriteCredman, EventSeverity.Error);
                             }
                         }
                         else
@@ -242,7 +242,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                             }
                             catch (Exception ex)
                             {
-                                Log.log.HandleTrackedErrors(ex, "", EventSeverity.Error);
+                                Logger.Instance.Error(ex, "", EventSeverity.Error);
                             }
                         }
                         // Clearing the stored password marks the settings dirty even when the
@@ -266,7 +266,7 @@ namespace LordeTro.ExchangeTasksNew.Classes
                         catch (Exception ex)
                         {
                             item.Password = string.Empty;
-                            Log.log.HandleTrackedErrors(ex, MessageKeys.UnableReadCredman, EventSeverity.Error);
+                            Logger.Instance.Error(ex, MessageKeys.UnableReadCredman, EventSeverity.Error);
                         }
                     }
                 }
