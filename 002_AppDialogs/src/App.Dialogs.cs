@@ -384,7 +384,7 @@ namespace App.Dialogs
 	{
 		internal Exception error;
 
-		internal ToggleState context;
+		internal ToggleBase context;
 
 		internal DateTime startTime;
 
@@ -394,7 +394,7 @@ namespace App.Dialogs
 		{
 		}
 
-		public ToggleState Context
+		public ToggleBase Context
 		{
 			get
 			{
