@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using LordeTro.ExchangeTasks.Domain;
-using LordeTro.ExchangeTasks.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
-
 using LordeTro.Forms.Forms;
 using LordeTro.Shared.Infrastructure.Extensions;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -61,7 +58,7 @@ namespace App.Dialogs
 
         private bool IsOptionAvailable(string optionKey)
         {
-            FeatureState state = LicenseFeatures.GetFeatureState(isCurrentLicenseA3, "FeatureArea", optionKey);
+            FeatureState state = LicenseManager.Instance.GetFeatureState(isCurrentLicenseA3, "FeatureArea", optionKey);
             // A trial state counts as available, so trial licences get the same options as full
             // ones.
             return state == FeatureState.Available || state == FeatureState.Trial;

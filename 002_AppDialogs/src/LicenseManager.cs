@@ -55,6 +55,15 @@ namespace App.Dialogs
         }
 
         /// <summary>
+        /// Would look a feature up in the licence; the licence is not activated, so no feature is
+        /// available.
+        /// </summary>
+        internal FeatureState GetFeatureState(bool alternateTable, string area, string feature)
+        {
+            return FeatureState.Unavailable;
+        }
+
+        /// <summary>
         /// Would check a module's licence key with the licence server; the key is always refused
         /// and the record stays not activated.
         /// </summary>

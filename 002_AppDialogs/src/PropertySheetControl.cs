@@ -114,7 +114,7 @@ namespace App.Dialogs
 				this.HelpRequested += UserInterface_LinkClicked;
 
 				// The page is shown only when the feature is Enabled or Licensed for this host.
-				if (FeatureAccess.GetState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Enabled || FeatureAccess.GetState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Licensed)
+				if (LicenseManager.Instance.GetFeatureState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Enabled || LicenseManager.Instance.GetFeatureState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Licensed)
 					return true;
 
 				return false;
