@@ -102,7 +102,7 @@ namespace App.Dialogs
                 // The confirm box starts from a stored check state, and any state other than
                 // Checked, including Indeterminate, leaves it unchecked.
                 frm.confirmCheckBox.Checked =
-                    ConfigCallMethods.ReadCheckState(forceInheritSetting, StringPool.ReadString(1836),
+                    SettingsRegistry.GetCheckState(forceInheritSetting, StringPool.ReadString(1836),
                         StringPool.ReadString(19796)) == CheckState.Checked;
                 // The shared running flag follows the initial confirm state before the dialog is
                 // shown, not the state after the user closes it.

@@ -453,7 +453,7 @@ namespace App.Dialogs
 
 				// The preview checkbox starts from the stored user setting of the chosen scope and
 				// pushes its state to ExchangeTasksForm2.IsRunning.
-				form.chkShowCommand.Checked = (int)UserSettings.GetValue(isExchangeOnline, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(14444);
+				form.chkShowCommand.Checked = (int)SettingsRegistry.GetValue(isExchangeOnline, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(14444);
 				ExchangeTasksForm2.IsRunning = form.chkShowCommand.Checked;
 
 				var result = form.ShowDialog(parent);

@@ -71,7 +71,7 @@ namespace App.Dialogs
                 // separate condition parameters. Any other kind gets one combined RecipientFilter.
                 form.modified = string.Equals(exchObject.Get("FilterKind"), "Conditional");
 
-                form.useFormatDataCheckBox.Checked = ExchangeConfiguration.GetCheckState(useFormatData, "DynamicGroups", "UseFormatData") == CheckState.Checked;
+                form.useFormatDataCheckBox.Checked = SettingsRegistry.GetCheckState(useFormatData, "DynamicGroups", "UseFormatData") == CheckState.Checked;
                 ExchangeTasksForm2.IsRunning = form.useFormatDataCheckBox.Checked;
 
                 DialogResult result = form.ShowDialog(owner);

@@ -35,16 +35,16 @@ namespace App.Dialogs
 				dialog.lblDomain.Text = domain;
 				dialog.commandSource = exchangeConnection;
 
-				CheckState programState = DialogSettings.GetCheckState(allowProgramMailbox, "NewMailUser", "ProgramMailbox");
+				CheckState programState = SettingsRegistry.GetCheckState(allowProgramMailbox, "NewMailUser", "ProgramMailbox");
 				// If the setting is Indeterminate, the box stays enabled. Otherwise it is enabled
 				// only when the setting is Checked. The Shared and Internal boxes follow the same
 				// rule.
 				dialog.chkProgram.Enabled = programState != CheckState.Indeterminate ? programState == CheckState.Checked : true;
 
-				CheckState sharedState = DialogSettings.GetCheckState(allowProgramMailbox, "NewMailUser", "SharedMailbox");
+				CheckState sharedState = SettingsRegistry.GetCheckState(allowProgramMailbox, "NewMailUser", "SharedMailbox");
 				dialog.chkShared.Enabled = sharedState == CheckState.Indeterminate ? true : sharedState == CheckState.Checked;
 
-				CheckState internalState = DialogSettings.GetCheckState(allowProgramMailbox, "NewMailUser", "InternalMailbox");
+				CheckState internalState = SettingsRegistry.GetCheckState(allowProgramMailbox, "NewMailUser", "InternalMailbox");
 				dialog.chkInternal.Enabled = internalState == CheckState.Indeterminate ? true : internalState == CheckState.Checked;
 
 				DialogResult result = dialog.ShowDialog(form);

@@ -91,7 +91,7 @@ namespace App.Dialogs
                 // set right after, because CheckedChanged fires only when Checked actually
                 // changes. Leaving the box unchecked would raise no event and leave IsRunning
                 // stale.
-                dialog.chkBypassDynamicDistributionGroupRestriction.Checked = ((int)SettingsHelper.GetSettingState(set, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(79020));
+                dialog.chkBypassDynamicDistributionGroupRestriction.Checked = ((int)SettingsRegistry.GetValue(set, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(79020));
                 ExchangeTasksForm2.IsRunning = dialog.chkBypassDynamicDistributionGroupRestriction.Checked;
 
                 // The controls are still readable after ShowDialog returns. The form is disposed

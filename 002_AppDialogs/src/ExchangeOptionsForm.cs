@@ -109,11 +109,11 @@ namespace App.Dialogs
 				// LoadOptions runs before the configuration reads so the auto-mount and button
 				// states below override anything it sets.
 				frm.LoadOptions();
-				frm.checkAutoMount.Checked = (int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(22228);
+				frm.checkAutoMount.Checked = (int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(22228);
 				// Both reads use the same key; the outer match yields a configured value, the
 				// inner match yields 1, anything else leaves the button disabled.
-				frm.buttonSubmit.Enabled = ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22232) ? BlobReader.ReadInt32(22240) : ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22236) ? 1 : 0)) != 0;
-				frm.applyButton.Enabled = ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22244) ? BlobReader.ReadInt32(22252) : ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22248) ? 1 : 0)) != 0;
+				frm.buttonSubmit.Enabled = ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22232) ? BlobReader.ReadInt32(22240) : ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22236) ? 1 : 0)) != 0;
+				frm.applyButton.Enabled = ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22244) ? BlobReader.ReadInt32(22252) : ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22248) ? 1 : 0)) != 0;
 				// Shared static flag mirrors the auto-mount setting before the dialog blocks, so
 				// other code sees it while this form is open.
 				ExchangeTasksForm2.IsRunning = frm.checkAutoMount.Checked;

@@ -23,9 +23,9 @@ namespace App.Dialogs {
             this.userInteraction = userInteraction;
             this.Text = string.Format(UiResources.MailSettingsTitle, title);
             this.perMachine = perMachine;
-            office365Radio.Enabled = ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(73052), StringPool.ReadString(73097)) == BlobReader.ReadInt32(74932) ? 1 : 0 ) == BlobReader.ReadInt32(74936);
-            domainUserRadio.Enabled = ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(72945)) == BlobReader.ReadInt32(74940) ? 1 : 0 ) == BlobReader.ReadInt32(74944);
-            if ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(60767)) == BlobReader.ReadInt32(74948) ) {
+            office365Radio.Enabled = ( (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(73052), StringPool.ReadString(73097)) == BlobReader.ReadInt32(74932) ? 1 : 0 ) == BlobReader.ReadInt32(74936);
+            domainUserRadio.Enabled = ( (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(72945)) == BlobReader.ReadInt32(74940) ? 1 : 0 ) == BlobReader.ReadInt32(74944);
+            if ( (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(60767)) == BlobReader.ReadInt32(74948) ) {
                 userMfaCheckBox.Enabled = BlobReader.ReadInt32(74952) != 0;
                 userMfaCheckBox.Checked = BlobReader.ReadInt32(74956) != 0;
             }
@@ -650,12 +650,12 @@ namespace App.Dialogs {
             if ( domainUserRadio.Checked ) {
                 modeIcon.Image = UiResources.DomainUserIcon;
                 settingsGroup.Enabled = domainUserRadio.Enabled;
-                if ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(72945)) != BlobReader.ReadInt32(74824) ) {
+                if ( (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(72945)) != BlobReader.ReadInt32(74824) ) {
                     return;
                 }
-                int userMode = RegistrySettings.GetInt(perMachine, StringPool.ReadString(60730), SettingNames.UserDomainMode);
+                int userMode = (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(60730), SettingsRegistryName.UserDomainMode);
                 if ( userMode == BlobReader.ReadInt32(74828) ) {
-                    userDomainsSetting = RegistrySettings.GetString(perMachine, StringPool.ReadString(60730), SettingNames.UserDomains);
+                    userDomainsSetting = SettingsRegistry.GetString(perMachine, StringPool.ReadString(60730), SettingsRegistryName.UserDomains);
                     allowedUserDomains = null;
                     if ( string.IsNullOrEmpty(userDomainsSetting) ) {
                         return;
@@ -669,10 +669,10 @@ namespace App.Dialogs {
             }
             if ( office365Radio.Checked ) {
                 settingsGroup.Enabled = office365Radio.Enabled;
-                if ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(73052), StringPool.ReadString(73097)) != BlobReader.ReadInt32(74844) ) {
+                if ( (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(73052), StringPool.ReadString(73097)) != BlobReader.ReadInt32(74844) ) {
                     return;
                 }
-                int officeMode = RegistrySettings.GetInt(perMachine, StringPool.ReadString(73052), SettingNames.OfficeDomainMode);
+                int officeMode = (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(73052), SettingsRegistryName.OfficeDomainMode);
                 if ( officeMode == 0 ) {
                     domainTextBox.Text = string.Empty;
                     domainTextBox.Enabled = BlobReader.ReadInt32(74848) != 0;
@@ -683,7 +683,7 @@ namespace App.Dialogs {
                     return;
                 }
                 if ( officeMode == BlobReader.ReadInt32(74868) ) {
-                    officeDomainsSetting = RegistrySettings.GetString(perMachine, StringPool.ReadString(73052), SettingNames.OfficeDomains);
+                    officeDomainsSetting = SettingsRegistry.GetString(perMachine, StringPool.ReadString(73052), SettingsRegistryName.OfficeDomains);
                     if ( string.IsNullOrEmpty(officeDomainsSetting) ) {
                         return;
                     }

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Microsoft.Win32;
 
 namespace App.Dialogs
@@ -41,11 +42,33 @@ namespace App.Dialogs
         /// </summary>
         public static SettingsRegistryValue GetValue(bool registry64, string keyName, string valueName)
         {
+            object value = ReadPolicy(registry64, keyName, valueName);
+            return value == null ? SettingsRegistryValue.NotSet : (SettingsRegistryValue)Convert.ToInt32(value);
+        }
+
+        /// <summary>
+        /// Reads a policy as the state of a check box: a missing policy is indeterminate.
+        /// </summary>
+        public static CheckState GetCheckState(bool registry64, string keyName, string valueName)
+        {
+            object value = ReadPolicy(registry64, keyName, valueName);
+            return value == null ? CheckState.Indeterminate : (CheckState)Convert.ToInt32(value);
+        }
+
+        /// <summary>
+        /// Reads a policy's text; a missing policy gives null.
+        /// </summary>
+        public static string GetString(bool registry64, string keyName, string valueName)
+        {
+            return (string)ReadPolicy(registry64, keyName, valueName);
+        }
+
+        private static object ReadPolicy(bool registry64, string keyName, string valueName)
+        {
             using (RegistryKey root = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, registry64 ? RegistryView.Registry64 : RegistryView.Registry32))
             using (RegistryKey key = root.OpenSubKey(PolicyKey + "\\" + keyName))
             {
-                object value = key == null ? null : key.GetValue(valueName);
-                return value == null ? SettingsRegistryValue.NotSet : (SettingsRegistryValue)Convert.ToInt32(value);
+                return key == null ? null : key.GetValue(valueName);
             }
         }
     }
