@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.Serialization;
+using System.Windows.Forms;
 using App.Dialogs;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -38,6 +39,37 @@ namespace ExchangeTasks365.Tests
 			var warning = Assert.Single(ui.Messages, m => m.Severity == EventSeverity.Warning);
 			Assert.Contains("features seen at the start", warning.Text);
 			Assert.Equal(LicenseManager.Instance.GetLicense().GetFeatureDescription(), host.ProductInfo.FeatureDescription);
+		}
+
+		[Fact]
+		public void ValidateModulesGivesAnInvalidLicenceWhenTheKeyIsRefused()
+		{
+			var modules = new List<LicenseModule> { new LicenseModule { Name = UiResources.exchangeTasksModuleName } };
+
+			LicenseInfo result = LicenseExtensions.ValidateModules("any key", modules, null);
+
+			Assert.Equal(LicenseInfo.Status.Invalid, result.LicenseStatus);
+			Assert.Equal("Process License Fail. ---NotActivated", result.DetailedLicenseStatus);
+		}
+
+		[Fact]
+		public void LicenceInformationDialogSavesTheConfirmationChoicesOnOk()
+		{
+			var settings = Domain.Settings.UISettings.Instance();
+			bool ping = settings.ConfirmPing;
+			using (var dialog = new LicenseInfoDialog(HostBehindItsConstructor(new RecordingUserInteraction(), "")))
+			{
+				dialog.Show();
+				var box = (CheckBox)dialog.Controls.Find("CheckBoxPing", true)[0];
+				Assert.True(box.Enabled);
+				box.Checked = !ping;
+				((Button)dialog.Controls.Find("OkButton", true)[0]).PerformClick();
+			}
+
+			settings.Reload();
+			Assert.Equal(!ping, settings.ConfirmPing);
+			settings.ConfirmPing = ping;
+			settings.Save();
 		}
 
 		[Fact]
