@@ -186,7 +186,7 @@ namespace App.Dialogs
         /// </summary>
         private void ReportFailure(string prefix, Exception e)
         {
-            string message = prefix + Lib.ExceptionSummary(e);
+            string message = prefix + e.Message;
             Logger.Instance.WriteLog(message, EventSeverity.Error);
             userInteraction.ShowMessage(null, message, EventSeverity.Error, true);
         }
@@ -231,7 +231,7 @@ namespace App.Dialogs
             }
             catch (ArgumentException e)
             {
-                userInteraction.ShowMessage(null, StringPool.ReadString(12092) + Lib.ExceptionSummary(e),
+                userInteraction.ShowMessage(null, StringPool.ReadString(12092) + e.Message,
                     EventSeverity.Error, true);
             }
             // After a regex failure the list filtered by property is returned without the pattern

@@ -540,6 +540,12 @@ namespace App.Dialogs {
             }
         }
         
+        internal static string EXCH_GET_MAILBOX {
+            get {
+                return ResourceManager.GetString("EXCH_GET_MAILBOX", resourceCulture);
+            }
+        }
+        
         internal static string Exchange {
             get {
                 return ResourceManager.GetString("Exchange", resourceCulture);

@@ -120,14 +120,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class SingletonHolder73
-    {
-        internal static ResourceManager GetResourceManager()
-        {
-            return UiResources.ResourceManager;
-        }
-    }
-
     internal sealed class InstanceHolder0152
     {
         internal static Image Invoke()

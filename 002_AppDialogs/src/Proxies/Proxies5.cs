@@ -665,4 +665,12 @@ namespace App.Dialogs
             return UiResources.EXCH_MAILBOX_ENABLED_EQUIPMENT;
         }
     }
+
+    internal sealed class SingletonHolder73
+    {
+        internal static ResourceManager GetResourceManager()
+        {
+            return UiResources.ResourceManager;
+        }
+    }
 }
