@@ -51,7 +51,7 @@ namespace App.Dialogs
 
 		private CmdletDialog2(IUserInteraction ui)
 		{
-			base.Icon = Resources.GetIcon();
+			base.Icon = UiResources.ApplicationIcon;
 			InitializeComponent();
 
 			this.userInteraction = ui;
@@ -68,14 +68,14 @@ namespace App.Dialogs
 			{
 				// Without a valid licence the dialog is never shown, yet the caller still gets OK,
 				// the same result as closing it normally.
-				if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Valid)
+				if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated)
 				{
 					return DialogResult.OK;
 				}
 
 				editor.executor = powerShell;
 				
-				editor.grpSubscription.Text = string.Format(Properties.Resources.WhichSubscriptionDoYouWantToModify, subscriptionName);
+				editor.grpSubscription.Text = string.Format(UiResources.WhichSubscriptionDoYouWantToModify, subscriptionName);
 				editor.cmdletName = cmdletName;
 
 				return editor.ShowDialog(owner);
@@ -94,7 +94,7 @@ namespace App.Dialogs
 					msg = msg + obj + Environment.NewLine;
 				}
 
-				userInteraction.LogEvent(null, string.Format(Properties.Resources.SubscriptionSelectedWithValue, msg), EventSeverity.Trace, false);
+				userInteraction.ShowMessage(null, string.Format(UiResources.SubscriptionSelectedWithValue, msg), EventSeverity.Debug, false);
 				isRunningCmdlet = false;
 				return;
 			}
@@ -129,7 +129,7 @@ namespace App.Dialogs
 			{
 				// Exceptions from the command are logged as warnings and not rethrown, so the
 				// dialog stays open with its old values.
-				userInteraction.LogEvent(StringPool.ReadString(8972), ex, EventSeverity.Warning);
+				userInteraction.ShowException(StringPool.ReadString(8972), ex, EventSeverity.Warning);
 			}
 			finally
 			{
@@ -142,7 +142,7 @@ namespace App.Dialogs
 			// The group stays disabled while the command runs so Refresh cannot be clicked again
 			// in the middle of a run.
 			grpSubscription.Enabled = false;
-			lblStatus.Text = Properties.Resources.LoadingPleaseWait;
+			lblStatus.Text = UiResources.LoadingPleaseWait;
 			lblStatus.Visible = true;
 			// Refresh paints the busy note at once, before the command runs on this thread.
 			lblStatus.Refresh();

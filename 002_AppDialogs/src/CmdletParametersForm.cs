@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Management.Automation;
 using System.Security;
 using System.Windows.Forms;
-using ExchangeTasks365.Properties;
+
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.Forms;
 using LordeTro.Shared.Domain.Interfaces;
@@ -12,6 +12,7 @@ using LordeTro.Shared.Domain.Models.ObjectSearchers;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
+using LordeTro.ExchangeTasksNew.Properties;
 
 namespace App.Dialogs
 {
@@ -76,7 +77,7 @@ namespace App.Dialogs
                 form._exchangeName = exchangeName;
                 // Setting Checked raises RunCheckBoxCheckedChanged only when the state changes, so
                 // the next line sets IsRunning explicitly for the unchanged case.
-                form._runCheckBox.Checked = (int)UserSettings.GetCheckState(canObserve, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(84956);
+                form._runCheckBox.Checked = (int)SettingsRegistry.GetCheckState(canObserve, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(84956);
                 ExchangeTasksForm2.IsRunning = form._runCheckBox.Checked;
 
                 form._optionsLabel.Visible = exchangeObject.IsNewObject;
@@ -227,7 +228,7 @@ namespace App.Dialogs
                 return;
             }
 
-            userInteraction.NotifyOnUserInterface(null, Texts.RequiredValuesMissing, (EventSeverity)BlobReader.ReadInt32(85028), BlobReader.ReadInt32(85032) != 0);
+            userInteraction.ShowMessage(null, Texts.RequiredValuesMissing, (EventSeverity)BlobReader.ReadInt32(85028), BlobReader.ReadInt32(85032) != 0);
             DialogResult = (DialogResult)BlobReader.ReadInt32(85036);
         }
 

@@ -24,7 +24,7 @@ namespace App.Dialogs
 			{
 				// Checked before the executor is created, so an invalid licence never opens a
 				// PowerShell session.
-				if (LicenseManager.Instance.GetLicense().Status != LicenseInfo.Status.Valid)
+				if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated)
 				{
 					return null;
 				}
@@ -158,14 +158,14 @@ namespace App.Dialogs
 	            cancelButton.Enabled = true;
 	            okButton.Enabled = true;
 	            DialogResult = DialogResult.OK;
-	            userInteraction.ShowMessage(null, String.Concat(ExchangeTasks365.Properties.Resources.CommandOutputHeader, output), EventSeverity.Information, false);
+	            userInteraction.ShowMessage(null, String.Concat(UiResources.CommandOutputHeader, output), EventSeverity.Information, false);
 
                 return;
 	        }
 
 	        statusLabel.Visible = true;
 	        DialogResult = DialogResult.OK;
-	        userInteraction.ShowMessage(null, ExchangeTasks365.Properties.Resources.NoValidRemotePowerShellCommand, EventSeverity.Warning, false);
+	        userInteraction.ShowMessage(null, UiResources.NoValidRemotePowerShellCommand, EventSeverity.Warning, false);
 	    }
 
         private void RunCommand(CmdletCommand command)
@@ -179,7 +179,7 @@ namespace App.Dialogs
 	        }
 	        catch (Exception ex)
 	        {
-	            userInteraction.ProcessException(StringPool.ReadString(60015), ex, EventSeverity.Warning);
+	            userInteraction.ShowException(StringPool.ReadString(60015), ex, EventSeverity.Warning);
 	            statusLabel.Visible = true;
 	            contentPanel.Enabled = true;
 	            cancelButton.Enabled = true;

@@ -44,7 +44,7 @@ namespace App.Dialogs
 				dlg.lblUser.Tag = managedObject;
 				dlg.executor = new PowerShellExecutor(consoleId);
 				dlg.currentRow = managedObject;
-				dlg.chbShowCriteria.Checked = ((int)SettingsHelperController.GetSetting(askingToContinue, "RemoveUsrLicesense", "showDlg") == 1);
+				dlg.chbShowCriteria.Checked = ((int)SettingsRegistry.GetValue(askingToContinue, "RemoveUsrLicesense", "showDlg") == 1);
 				ExchangeTasksForm2.IsRunning = dlg.chbShowCriteria.Checked;
 
 				dd = dlg.ShowDialog(owner);
@@ -121,7 +121,7 @@ namespace App.Dialogs
 					}
 				}
 
-				show = this.userInteraction.Confirm(null, string.Concat(Application.ProductName, Environment.NewLine, total), EventSeverity.Error, false);
+				show = this.userInteraction.ShowMessage(null, string.Concat(Application.ProductName, Environment.NewLine, total), EventSeverity.Error, false);
 				isRunningCmdlet = false;
 				return;
 			}
@@ -158,7 +158,7 @@ namespace App.Dialogs
 			catch (System.SystemException ex)
 			{
 				isRunningCmdlet = false;
-				this.userInteraction.DisplayError("UpdateData", ex, EventSeverity.Error);
+				this.userInteraction.ShowException("UpdateData", ex, EventSeverity.Error);
 			}
 		}
 

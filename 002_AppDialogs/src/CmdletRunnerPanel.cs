@@ -180,14 +180,14 @@ namespace App.Dialogs
         {
             // Without an authorized license the method returns before touching any field, so an
             // earlier connection's state stays as it was.
-            if (LicenseManager.Instance.GetLicense() != LordeTro.Shared.Infrastructure.Models.LicenseInfo.Status.Authorized)
+            if (LicenseManager.Instance.GetLicense().LicenseStatus != LordeTro.Shared.Infrastructure.Models.LicenseInfo.Status.Activated)
             {
                 return false;
             }
             connection = exchangeConnection;
             // The executor is created before the snap-in load, because LoadEmsSnapIn runs its
             // command through this instance.
-            executor = new PowerShellExecutor(exchangeConnection.BypassProxyOnLocal);
+            executor = new PowerShellExecutor(exchangeConnection.Id);
             mailboxDataSource = exchangeConnection.ErrorBuffer;
             mailboxListView.Items.Clear();
             connectUserInteraction = interaction;
@@ -233,8 +233,8 @@ namespace App.Dialogs
             }
             catch (ApplicationException apexc)
             {
-                Log.log.LogEvent(new StackTrace().GetFrame(0).GetMethod().DeclaringType.FullName, apexc, "Unable to load the EMS Module");
-                bool TaskResult = userInteraction.AlertUser(null,
+                Logger.Instance.Error(apexc, "Unable to load the EMS Module");
+                bool TaskResult = userInteraction.ShowMessage(null,
                     UIMessages_Exchange365.UIMessages_Exchange365.FormatMessageWithTaskName(EXCManagementHubMessages.LOAD_EMS_HELP_TEXT,
                         PowerShellExecutor.GetTaskName()),
                     LordeTro.Shared.Infrastructure.EventSeverity.Warning,
@@ -242,7 +242,7 @@ namespace App.Dialogs
             }
             catch (SystemException sysexc)
             {
-                userInteraction.EventOccurred("Unable to load the EMS Module", sysexc, LordeTro.Shared.Infrastructure.EventSeverity.Warning);
+                userInteraction.ShowException("Unable to load the EMS Module", sysexc, LordeTro.Shared.Infrastructure.EventSeverity.Warning);
             }
             finally
             {
@@ -264,7 +264,7 @@ namespace App.Dialogs
                     errorText += error + Environment.NewLine;
                 }
 
-                bool TaskResult = userInteraction.AlertUser(null,
+                bool TaskResult = userInteraction.ShowMessage(null,
                     UIMessages_Exchange365.UIMessages_Exchange365.FormatMessageWithTaskName(EXCManagementHubMessages.MAPI_ENABLE_EXCHANGE_ERROR,
                         errorText),
                     LordeTro.Shared.Infrastructure.EventSeverity.Information,
@@ -275,7 +275,7 @@ namespace App.Dialogs
 
         private void ShowResult(ICollection<PSObject> results)
         {
-            mailboxCountLabel.Text = LordeTro.Exchange.UI.Properties.Resources.MailboxCountText + mailboxListView.Items.Count;
+            mailboxCountLabel.Text = UiResources.MailboxCountText + mailboxListView.Items.Count;
             isRunningCmdlet = true;
         }
 
@@ -289,9 +289,9 @@ namespace App.Dialogs
             {
                 // Every command gets a fresh executor, so errors from an earlier command never
                 // reach ShowErrors.
-                executor = new PowerShellExecutor(connection.BypassProxyOnLocal);
+                executor = new PowerShellExecutor(connection.Id);
                 isRunningCmdlet = true;
-                userInteraction.ShowUserProgress(command.Name, command.CommandText,
+                userInteraction.ShowProgress(command.Name, command.CommandText,
                     command.CommandText, true, progress, -1, true);
                 var TrueTypeResults = executor.Execute(command);
                 ShowErrors(TrueTypeResults);
@@ -299,13 +299,13 @@ namespace App.Dialogs
             }
             catch (Exception exc)
             {
-                userInteraction.EventOccurred(EXCManagementHubMessages.MAPI_ENABLE_PERMISSIONS_ERROR, exc, LordeTro.Shared.Infrastructure.EventSeverity.Warning);
+                userInteraction.ShowException(EXCManagementHubMessages.MAPI_ENABLE_PERMISSIONS_ERROR, exc, LordeTro.Shared.Infrastructure.EventSeverity.Warning);
             }
             finally
             {
                 // Clears the progress display and resets isRunningCmdlet on every path. The
                 // callers' wait loops depend on this reset to exit.
-                userInteraction.ShowUserProgress(string.Empty, string.Empty, string.Empty, true, 0, -1, true);
+                userInteraction.ShowProgress(string.Empty, string.Empty, string.Empty, true, 0, -1, true);
                 isRunningCmdlet = false;
             }
         }
@@ -332,7 +332,7 @@ namespace App.Dialogs
             }
             catch (Exception exc)
             {
-                bool TaskResult = userInteraction.AlertUser(null, "Unable to load the mailbox list: " + exc.Message,
+                bool TaskResult = userInteraction.ShowMessage(null, "Unable to load the mailbox list: " + exc.Message,
                     LordeTro.Shared.Infrastructure.EventSeverity.Warning,
                     true);
             }
@@ -355,7 +355,7 @@ namespace App.Dialogs
             {
                 ListViewItem lvi = new ListViewItem();
                 lvi.Text = profile.DisplayName;
-                ListViewItem.ListViewSubItem lvis = lvi.SubItems.Add(profile.PrimarySMTPAddress);
+                ListViewItem.ListViewSubItem lvis = lvi.SubItems.Add(profile.Mail);
                 ListViewItem.ListViewSubItem lvis2 = lvi.SubItems.Add(profile.ModernMemberships);
                 // The Identity stored in Tag is the value later passed to the cmdlet, so rows
                 // without a Tag cannot be processed.
@@ -366,7 +366,7 @@ namespace App.Dialogs
                 mailboxListView.Items.Add(lvi);
             }
 
-            mailboxCountLabel.Text = LordeTro.Exchange.UI.Properties.Resources.MailboxCountText + mailboxListView.Items.Count;
+            mailboxCountLabel.Text = UiResources.MailboxCountText + mailboxListView.Items.Count;
         }
 
         private void MailboxListView_ItemCheck(object sender, ItemCheckEventArgs e)
@@ -420,10 +420,10 @@ namespace App.Dialogs
         {
             // A single ToolTip instance covers all three buttons and the panel itself.
             ToolTip tt = new ToolTip();
-            tt.SetToolTip(saveAsButton, LordeTro.Exchange.UI.Properties.Resources.SaveListTooltip);
-            tt.SetToolTip(enableCalendarButton, LordeTro.Exchange.UI.Properties.Resources.EnableCalendarTooltip);
-            tt.SetToolTip(disableCalendarButton, LordeTro.Exchange.UI.Properties.Resources.DisableCalendarTooltip);
-            tt.SetToolTip(this, LordeTro.Exchange.UI.Properties.Resources.PleaseSelectUsers);
+            tt.SetToolTip(saveAsButton, UiResources.SaveListTooltip);
+            tt.SetToolTip(enableCalendarButton, UiResources.EnableCalendarTooltip);
+            tt.SetToolTip(disableCalendarButton, UiResources.DisableCalendarTooltip);
+            tt.SetToolTip(this, UiResources.PleaseSelectUsers);
         }
 
         private void MailboxListView_KeyDown(object sender, KeyEventArgs e)

@@ -44,12 +44,12 @@ namespace App.Dialogs
 		{
 			using (var form = new ExchangeConnectionDialog3(userInteraction))
 			{
-				form.executor = new PowerShellExecutor(exchangeConnection.RunSpace);
-				form.descriptionLabel.Text = problemDataObject.Description;
+				form.executor = new PowerShellExecutor(exchangeConnection.Id);
+				form.descriptionLabel.Text = problemDataObject.AdditionalDisplayInfo;
 				// Only a "Yes" result fills the cmdlet parameters; other results leave the command
 				// untouched.
 				ExchangeTasksForm2.IsRunning = BlobReader.ReadInt32(7376) != 0;
-				if (exchangeConnection.IsLocal)
+				if (!exchangeConnection.IsExchangeOnline)
 				{
 					return (DialogResult)BlobReader.ReadInt32(7380);
 				}
@@ -58,13 +58,13 @@ namespace App.Dialogs
 				var dialogResult = form.ShowDialog(owner);
 				if (dialogResult == DialogResult.Yes)
 				{
-					if (exchangeConnection.IsLocal)
+					if (!exchangeConnection.IsExchangeOnline)
 					{
 						ExchangeTasksForm2.IsRunning = true;
 						return (DialogResult)BlobReader.ReadInt32(7392);
 					}
 					ExchangeTasksForm2.IsRunning = true;
-					cmdletCommand.Parameters["ExternalDirectoryObjectId"].CmdletParameterValue = problemDataObject["ExternalDirectoryObjectId"];
+					cmdletCommand.Parameters["ExternalDirectoryObjectId"].CmdletParameterValue = problemDataObject.GetProperty("ExternalDirectoryObjectId");
 					// Identity takes the address typed by the administrator, not the problem
 					// object's identity, so the address must be read while the form is still
 					// alive.
@@ -95,7 +95,7 @@ namespace App.Dialogs
 				DialogResult = DialogResult.OK;
 				return;
 			}
-			userInteraction.ShowEventMessage(null, new EventMessage(), EventSeverity.Error, false);
+			userInteraction.ShowMessage(null, new EventMessage(), EventSeverity.Error, false);
 			DialogResult = DialogResult.Retry;
 		}
 		private void closeButton_Click(object sender, EventArgs e)
@@ -172,8 +172,8 @@ namespace App.Dialogs
 			problemDetailsLabel.Name = nameof(problemDetailsLabel);
 			problemDetailsLabel.Size = new Size(313, 16);
 			problemDetailsLabel.TabIndex = 1;
-			problemDetailsLabel.Text = Resources.SurfacedConsistencyIssueExplanation;
-			errorLedPictureBox.Image = Resources.USE_ICON_RED_Inactiv_8;
+			problemDetailsLabel.Text = UiResources.SurfacedConsistencyIssueExplanation;
+			errorLedPictureBox.Image = UiResources.USE_ICON_RED_Inactiv_8;
 			errorLedPictureBox.Location = new Point(16, 301);
 			errorLedPictureBox.Name = nameof(errorLedPictureBox);
 			errorLedPictureBox.Size = new Size(12, 12);
@@ -187,7 +187,7 @@ namespace App.Dialogs
 			linkToLocalHelpLabel.Name = nameof(linkToLocalHelpLabel);
 			linkToLocalHelpLabel.Size = new Size(149, 16);
 			linkToLocalHelpLabel.TabIndex = 3;
-			messagePictureBox.Image = Resources.USE_Button_on_light_24px;
+			messagePictureBox.Image = UiResources.USE_Button_on_light_24px;
 			messagePictureBox.Location = new Point(16, 295);
 			messagePictureBox.Name = nameof(messagePictureBox);
 			messagePictureBox.Size = new Size(25, 25);
@@ -204,12 +204,12 @@ namespace App.Dialogs
 			errorMessageLabel.Name = nameof(errorMessageLabel);
 			errorMessageLabel.Size = new Size(180, 16);
 			errorMessageLabel.TabIndex = 7;
-			errorMessageLabel.Text = Resources.ProblemDetailsDescription;
+			errorMessageLabel.Text = UiResources.ProblemDetailsDescription;
 			okButton.Location = new Point(214, 295);
 			okButton.Name = nameof(okButton);
 			okButton.Size = new Size(98, 23);
 			okButton.TabIndex = 11;
-			okButton.Text = Resources.SetRecipientRoles;
+			okButton.Text = UiResources.SetRecipientRoles;
 			okButton.UseVisualStyleBackColor = false;
 			okButton.Click += okButton_Click;
 			localHelpAvailableLabel.AutoSize = true;
@@ -217,14 +217,14 @@ namespace App.Dialogs
 			localHelpAvailableLabel.Name = nameof(localHelpAvailableLabel);
 			localHelpAvailableLabel.Size = new Size(100, 23);
 			localHelpAvailableLabel.TabIndex = 10;
-			localHelpAvailableLabel.Text = Resources.psLocalHelpLinkText;
+			localHelpAvailableLabel.Text = UiResources.psLocalHelpLinkText;
 			localHelpAvailableLabel.Visible = false;
 			repairRecipientsButton.DialogResult = (DialogResult)BlobReader.ReadInt32(7728);
 			repairRecipientsButton.Location = new Point(16, 143);
 			repairRecipientsButton.Name = nameof(repairRecipientsButton);
 			repairRecipientsButton.Size = new Size(271, 25);
 			repairRecipientsButton.TabIndex = 12;
-			repairRecipientsButton.Text = Resources.RepairRecipientsText;
+			repairRecipientsButton.Text = UiResources.RepairRecipientsText;
 			repairRecipientsButton.UseVisualStyleBackColor = false;
 			AcceptButton = okButton;
 			base.AutoScaleDimensions = new SizeF(96f, 96f);

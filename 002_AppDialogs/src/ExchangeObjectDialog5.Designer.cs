@@ -39,7 +39,7 @@ namespace App.Dialogs
 
         private ExchangeObjectDialog5(IUserInteraction userInteraction)
         {
-            this.Icon = Resources.ApplicationIcon;
+            this.Icon = UiResources.ApplicationIcon;
             this.InitializeComponent();
             this.userInteraction = userInteraction;
             this.Text = Application.ProductName;
@@ -70,11 +70,11 @@ namespace App.Dialogs
                     form.secondValueCheckBox.Enabled = BlobReader.ReadInt32(59060) != 0;
                 }
 
-                form.objectNameLabel.Text = exchangeObject.Name;
+                form.objectNameLabel.Text = exchangeObject.ExObjectName;
                 form.objectNameLabel.Tag = exchangeObject;
                 form.LoadFirstValue();
                 form.LoadSecondValue();
-                form.runCheckBox.Checked = (int)ApplicationSettings.GetCheckState(testRun, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(59064);
+                form.runCheckBox.Checked = (int)SettingsRegistry.GetCheckState(testRun, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(59064);
                 ExchangeTasksForm2.IsRunning = form.runCheckBox.Checked;
 
                 DialogResult result = form.ShowDialog(owner);

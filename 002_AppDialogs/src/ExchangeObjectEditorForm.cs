@@ -91,7 +91,7 @@ namespace App.Dialogs
                 // set right after, because CheckedChanged fires only when Checked actually
                 // changes. Leaving the box unchecked would raise no event and leave IsRunning
                 // stale.
-                dialog.chkBypassDynamicDistributionGroupRestriction.Checked = ((int)SettingsHelper.GetSettingState(set, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(79020));
+                dialog.chkBypassDynamicDistributionGroupRestriction.Checked = ((int)SettingsRegistry.GetValue(set, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(79020));
                 ExchangeTasksForm2.IsRunning = dialog.chkBypassDynamicDistributionGroupRestriction.Checked;
 
                 // The controls are still readable after ShowDialog returns. The form is disposed
@@ -208,7 +208,7 @@ namespace App.Dialogs
 
             for (int index = BlobReader.ReadInt32(79096); index <= BlobReader.ReadInt32(79108); index += BlobReader.ReadInt32(79104))
             {
-                string value = currentRow.GetValue(string.Format(StringPool.ReadString(13201), index));
+                string value = currentRow.GetProperty(string.Format(StringPool.ReadString(13201), index));
 
                 if (string.IsNullOrEmpty(value)) { continue; }
 

@@ -96,7 +96,7 @@ namespace App.Dialogs
 				frm.connection = exchangeConnection;
 				// For cloud-hosted connections these five controls may be locked; their values are
 				// also never written to the command below for that connection type.
-				if (frm.connection.IsExchangeOnlineType)
+				if (frm.connection.IsExchangeOnline)
 				{
 					frm.appendTimestampCheck.Enabled = BlobReader.ReadInt32(22208) != 0;
 					frm.checkRetain.Enabled = BlobReader.ReadInt32(22212) != 0;
@@ -109,11 +109,11 @@ namespace App.Dialogs
 				// LoadOptions runs before the configuration reads so the auto-mount and button
 				// states below override anything it sets.
 				frm.LoadOptions();
-				frm.checkAutoMount.Checked = (int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(22228);
+				frm.checkAutoMount.Checked = (int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(22228);
 				// Both reads use the same key; the outer match yields a configured value, the
 				// inner match yields 1, anything else leaves the button disabled.
-				frm.buttonSubmit.Enabled = ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22232) ? BlobReader.ReadInt32(22240) : ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22236) ? 1 : 0)) != 0;
-				frm.applyButton.Enabled = ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22244) ? BlobReader.ReadInt32(22252) : ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22248) ? 1 : 0)) != 0;
+				frm.buttonSubmit.Enabled = ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22232) ? BlobReader.ReadInt32(22240) : ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22236) ? 1 : 0)) != 0;
+				frm.applyButton.Enabled = ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22244) ? BlobReader.ReadInt32(22252) : ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22248) ? 1 : 0)) != 0;
 				// Shared static flag mirrors the auto-mount setting before the dialog blocks, so
 				// other code sees it while this form is open.
 				ExchangeTasksForm2.IsRunning = frm.checkAutoMount.Checked;
@@ -127,7 +127,7 @@ namespace App.Dialogs
 					retrieveCommand.Parameters[StringPool.ReadString(41540)].CmdletParameterValue = frm.checkFourth.Checked;
 					// Timestamp, retention, detail level and notification are only applied for
 					// on-premises connections, keeping the command's defaults otherwise.
-					if (!frm.connection.IsExchangeOnlineType)
+					if (!frm.connection.IsExchangeOnline)
 					{
 						retrieveCommand.Parameters[StringPool.ReadString(41561)].CmdletParameterValue = (frm.appendTimestampCheck.Checked ? 1 : 0) == BlobReader.ReadInt32(22260);
 						retrieveCommand.Parameters[StringPool.ReadString(41608)].CmdletParameterValue = frm.checkRetain.Checked;
@@ -176,7 +176,7 @@ namespace App.Dialogs
 					// For these two object types the third option and caption parameters are
 					// overwritten after the user's choices, so the dialog's values never reach the
 					// command for them.
-					if ((int)exchangeObject.ExchangeObjectType == BlobReader.ReadInt32(22268) || (int)exchangeObject.ExchangeObjectType == BlobReader.ReadInt32(22272))
+					if ((int)exchangeObject.RecipientTypeDetails == BlobReader.ReadInt32(22268) || (int)exchangeObject.RecipientTypeDetails == BlobReader.ReadInt32(22272))
 					{
 						retrieveCommand.Parameters[StringPool.ReadString(41459)].CmdletParameterValue = StringPool.ReadString(27);
 						retrieveCommand.Parameters[StringPool.ReadString(41955)].CmdletParameterValue = StringPool.ReadString(27);

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using LordeTro.ExchangeTasks.Domain;
-using LordeTro.ExchangeTasks.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.ExchangeTasks.Properties;
 using LordeTro.Forms.Forms;
 using LordeTro.Shared.Infrastructure.Extensions;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -27,16 +24,16 @@ namespace App.Dialogs
 
             exchangeHost = host;
             userInteraction = host.UserInteraction;
-            // This flag is a substring match on the licence name and decides which feature table
+            // This flag is a substring match on the edition name and decides which feature table
             // IsOptionAvailable consults.
-            isCurrentLicenseA3 = host.CurrentLicenseName.Contains("LicenseSku");
+            isCurrentLicenseA3 = host.ProductInfo.EditionName.Contains("LicenseSku");
             LicenseManager.Instance.GetLicense();
 
-            // Throws InvalidCastException if the host window does not implement IPlugin.
+            // The title names the product and its version.
             // ToString(2) keeps major and minor, so version 3.2.1 gives a title such as "Name
             // 3.2".
-            IPlugin plugin = (IPlugin)exchangeHost.InternalWindow;
-            Text = string.Format("{0} {1}", plugin.Name, plugin.Version.ToString(2));
+            ProductInfo plugin = exchangeHost.ProductInfo;
+            Text = string.Format("{0} {1}", plugin.ProductName, plugin.Version.ToString(2));
         }
 
         internal static DialogResult ShowExchangeTaskDialog(IWin32Window owner, IExchangeTasksHost host, out StatusCodes.CodeSet12 selectedTask)
@@ -61,7 +58,7 @@ namespace App.Dialogs
 
         private bool IsOptionAvailable(string optionKey)
         {
-            FeatureState state = LicenseFeatures.GetFeatureState(isCurrentLicenseA3, "FeatureArea", optionKey);
+            FeatureState state = LicenseManager.Instance.GetFeatureState(isCurrentLicenseA3, "FeatureArea", optionKey);
             // A trial state counts as available, so trial licences get the same options as full
             // ones.
             return state == FeatureState.Available || state == FeatureState.Trial;
@@ -109,8 +106,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAccountsOption_Description;
-                    officePictureBox.Image = Resources.move;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAccountsOption_Description;
+                    officePictureBox.Image = UiResources.move;
                     selectedAction = StatusCodes.CodeSet12.MoveAccounts;
                     break;
                 }
@@ -121,8 +118,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAccountsOption_Description;
-                    officePictureBox.Image = Resources.disconnect;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAccountsOption_Description;
+                    officePictureBox.Image = UiResources.disconnect;
                     selectedAction = StatusCodes.CodeSet12.DisconnectAccounts;
                     break;
                 }
@@ -133,8 +130,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAndHoldOption_Description;
-                    officePictureBox.Image = Resources.disconnect_and_hold;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAndHoldOption_Description;
+                    officePictureBox.Image = UiResources.disconnect_and_hold;
                     selectedAction = StatusCodes.CodeSet12.DisconnectAndHold;
                     break;
                 }
@@ -145,8 +142,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAndRecoverOption_Description;
-                    officePictureBox.Image = Resources.disconnect_and_recover;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskAsAdminDialog_disconnectAndRecoverOption_Description;
+                    officePictureBox.Image = UiResources.disconnect_and_recover;
                     selectedAction = StatusCodes.CodeSet12.DisconnectAndRecover;
                     break;
                 }
@@ -157,8 +154,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAndHoldOption_Description;
-                    officePictureBox.Image = Resources.disconnect_and_hold;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAndHoldOption_Description;
+                    officePictureBox.Image = UiResources.disconnect_and_hold;
                     selectedAction = StatusCodes.CodeSet12.MoveAndHold;
                     break;
                 }
@@ -169,8 +166,8 @@ namespace App.Dialogs
                         break;
                     }
 
-                    descriptionLabel.Text = R.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAndRecoverOption_Description;
-                    officePictureBox.Image = Resources.move_and_recover;
+                    descriptionLabel.Text = UiResources.RemoveLinkedMailboxTaskWithMoveAsAdminDialog_disconnectAndRecoverOption_Description;
+                    officePictureBox.Image = UiResources.move_and_recover;
                     selectedAction = StatusCodes.CodeSet12.MoveAndRecover;
                     break;
                 }
@@ -179,7 +176,7 @@ namespace App.Dialogs
 
         private void DialogHelpButtonClicked(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            AboutForm aboutForm = new AboutForm((IPlugin)exchangeHost.InternalWindow, userInteraction);
+            AboutForm aboutForm = new AboutForm(exchangeHost.ProductInfo, userInteraction);
             DialogResult aboutFormResult = aboutForm.ShowDialog(this);
             // Cancelling the event stops the form from entering the help-cursor mode after the
             // About box closes.

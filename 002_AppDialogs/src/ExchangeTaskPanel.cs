@@ -49,12 +49,12 @@ using System.Windows.Forms;
         {
             // Without the matching license status the connection is refused and the panel's
             // connection, executor and data source stay unchanged.
-            if (LicenseManager.Instance.GetLicense().Status != LicenseInfo.Status.App)
+            if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated)
             {
                 return false;
             }
             connection = exchangeConnection;
-            executor = new PowerShellExecutor(exchangeConnection.Runspace);
+            executor = new PowerShellExecutor(exchangeConnection.Id);
             mailboxDataSource = exchangeConnection.ObjectBuffer;
             this.listCommands.Items.Clear();
             try
@@ -114,9 +114,9 @@ using System.Windows.Forms;
             {
                 // A new executor for every run, so Errors holds only the errors of this command
                 // and none from earlier runs.
-                executor = new PowerShellExecutor(connection.Runspace);
+                executor = new PowerShellExecutor(connection.Id);
                 isRunningCmdlet = true;
-                userInteraction.WriteOutput(command.Name, command.Type, command.CommandText, true, EventSeverity.Normal, OutputType.Event, true);
+                userInteraction.WriteOutput(command.Name, command.Type, command.CommandText, true, EventSeverity.Information, OutputType.Event, true);
                 System.Collections.ObjectModel.Collection<PSObject> results = executor.Execute(command, true);
                 CheckExecutionErrors(results);
                 UpdateResultLabel(results);
@@ -129,7 +129,7 @@ using System.Windows.Forms;
             {
                 // Runs on success and on failure, so the activity output is always reset after the
                 // command ends.
-                userInteraction.WriteOutput(string.Empty, string.Empty, string.Empty, true, EventSeverity.Normal, OutputType.Activity, false);
+                userInteraction.WriteOutput(string.Empty, string.Empty, string.Empty, true, EventSeverity.Information, OutputType.Activity, false);
                 isRunningCmdlet = false;
             }
         }
@@ -179,10 +179,10 @@ using System.Windows.Forms;
             foreach (UserProfile profile in this.userProfiles)
             {
                 System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem();
-                item.Text = profile.Name;
+                item.Text = profile.Identity;
                 System.Windows.Forms.ListViewItem.ListViewSubItem moduleItem = item.SubItems.Add(profile.Module);
                 System.Windows.Forms.ListViewItem.ListViewSubItem typeItem = item.SubItems.Add(profile.Type);
-                item.Tag = profile.Name;
+                item.Tag = profile.Identity;
                 item.ImageIndex = 3;
                 this.listCommands.Items.Add(item);
             }

@@ -9,9 +9,10 @@ namespace App.Dialogs
   using System.Management.Automation;
   using System.Reflection;
   using System.Windows.Forms;
-  using ExchangeTasks365.Properties;
+
   using LordeTro.ExchangeTasks.Interfaces;
   using LordeTro.ExchangeTasksNew.Classes;
+  using LordeTro.ExchangeTasksNew.Properties;
   using LordeTro.Forms.Models;
   using LordeTro.Shared.Domain;
   using LordeTro.Shared.Domain.AD;
@@ -38,14 +39,14 @@ namespace App.Dialogs
           return;
         }
 
-        var job = jobTreeNode.Job;
+        var job = jobTreeNode.PseInfo;
         if (job == null)
         {
           return;
         }
 
         // The shell session is connected and bound to the interaction bus before the task runs.
-        var powerShell = new PowerShellExecutor(job.ConnectionString);
+        var powerShell = new PowerShellExecutor(job.Id);
         if (powerShell != null)
         {
           powerShell.Connect();
@@ -61,7 +62,7 @@ namespace App.Dialogs
           // The flag is reset before each run, so that only a failure reported during this run
           // triggers another login prompt.
           this.authenticationFailed = false;
-          this.userInteraction.Destination(Resources.ExecutingTask, string.Empty, string.Empty, false, 10, 3000, false);
+          this.userInteraction.ShowProgress(UiResources.ExecutingTask, string.Empty, string.Empty, false, 10, 3000, false);
           this.SetControlsEnabled(false, false);
           this.gridController.SetEnabled(false, false);
 
@@ -82,7 +83,7 @@ namespace App.Dialogs
                              : "Restore task not complete. Continue the restore task from this point?";
             if (LoginDialog.Prompt(job, resumeToolStripMenuItemClickFlag, question) == DialogResult.OK)
             {
-              this.connectionSettings.Save(job);
+              this.connectionSettings.UpdateConnection(job);
             }
             else
             {
@@ -94,7 +95,7 @@ namespace App.Dialogs
       }
       catch (Exception ex)
       {
-        this.userInteraction.Complete(StringPool.ReadString(73241), ex, EventSeverity.Error);
+        this.userInteraction.ShowException(StringPool.ReadString(73241), ex, EventSeverity.Error);
       }
     }
 
@@ -116,12 +117,12 @@ namespace App.Dialogs
 
         // Cached operations and buffered objects are cleared before the session is removed, so no
         // stale data stays attached to the disconnected repository.
-        connection.Operations.Clear();
-        connection.ObjectBuffer.Clear();
+        connection.Operations.ClearResults();
+        connection.ObjectBuffer.ClearMailboxCache();
         // The cmdlet is sent while the session is still registered, because the next line removes
         // it under the same connection string.
-        this.InvokeCmdlet(connection.ConnectionString);
-        LordeTro.ExchangeTasks.PowerShell.RunspaceManager.Remove(connection.ConnectionString);
+        this.InvokeCmdlet(connection.Id);
+        LordeTro.ExchangeTasks.PowerShell.RunspaceManager.Remove(connection.Id);
         connection.IsConnected = false;
         this.taskItems.Clear();
         this.ShowDisconnectedState();
@@ -150,7 +151,7 @@ namespace App.Dialogs
       }
       catch (Exception ex)
       {
-        this.userInteraction.Complete(StringPool.ReadString(73290), ex, EventSeverity.Error);
+        this.userInteraction.ShowException(StringPool.ReadString(73290), ex, EventSeverity.Error);
       }
     }
 
@@ -182,7 +183,7 @@ namespace App.Dialogs
       this.taskItems.Clear();
       this.refreshIntervalSeconds = Settings.Default.RefreshInterval;
       this.SetControlsEnabled(false, false);
-      this.userInteraction.Destination(Resources.LoadingTasks, string.Empty, string.Empty, false, 10, 3000, false);
+      this.userInteraction.ShowProgress(UiResources.LoadingTasks, string.Empty, string.Empty, false, 10, 3000, false);
       // The same worker that runs tasks also loads them, so this call fails if a task is still
       // running.
       this.loadWorker.RunWorkerAsync(this.GetSelectedRepository());
@@ -195,9 +196,9 @@ namespace App.Dialogs
       for (var i = 0; i < this.taskItems.Count; i++)
       {
         var item = this.taskItems[i];
-        if (item.Identity == fields.Identity)
+        if (item.Id == fields.Id)
         {
-          item.Update(fields);
+          item.ExchangeObject = fields;
         }
       }
     }
@@ -260,12 +261,12 @@ namespace App.Dialogs
       var connection = MailSettingsDialog.OpenDialog(this.tasksHost.Settings.GetBoolean("resumeToolStripMenuItemClickFlag"), this.userInteraction);
       if (connection != null)
       {
-        var id = this.connectionSettings.Add(connection);
-        connection.SetId(id.ToString());
+        var id = this.connectionSettings.AddConnection(connection);
+        connection.Id = id.ToString();
         this.PopulateNodes(connection, true, null, null);
         // A new connection marked for auto-connect runs the selected task straight away through
         // the same handler.
-        if (connection.AutoConnect)
+        if (connection.AutoConnection)
         {
           this.ExecuteSelectedTask(sender, e);
         }

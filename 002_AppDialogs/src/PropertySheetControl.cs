@@ -34,7 +34,7 @@ namespace App.Dialogs
 
 		private void UserInterface_LinkClicked(object sender, System.Windows.Forms.HelpEventArgs e)
 		{
-			userInteraction.LaunchBrowser(Resources.GetString(61739));
+			userInteraction.ShowUrl(StringPool.ReadString(61739));
 			e.Handled = true;
 		}
 
@@ -82,7 +82,7 @@ namespace App.Dialogs
 		{
 			get
 			{
-				return Resources.GetString(24216);
+				return StringPool.ReadString(24216);
 			}
 		}
 
@@ -102,19 +102,19 @@ namespace App.Dialogs
 			_haveData = false;
 			// Only these three mailbox types get the page; RefreshData and ApplyChanges pick their
 			// command by the same types.
-			if (_userMailbox.MailboxType == MailboxType.UserMailbox || _userMailbox.MailboxType == MailboxType.SystemMailbox || _userMailbox.MailboxType == MailboxType.ArbitrationMailbox)
+			if (_userMailbox.RecipientTypeDetails == RecipientTypeDetails.UserMailbox || _userMailbox.RecipientTypeDetails == RecipientTypeDetails.SystemMailbox || _userMailbox.RecipientTypeDetails == RecipientTypeDetails.ArbitrationMailbox)
 			{
 				if (_userMailbox.MailboxState == MailboxState.Inactive)
 					return false;
 
-				bool isOtherHost = exchangeTasksHost.Name != Resources.GetString(10487);
+				bool isOtherHost = exchangeTasksHost.Name != StringPool.ReadString(10487);
 				// Removing first keeps a repeated Initialize from attaching the help handler
 				// twice.
 				this.HelpRequested -= UserInterface_LinkClicked;
 				this.HelpRequested += UserInterface_LinkClicked;
 
 				// The page is shown only when the feature is Enabled or Licensed for this host.
-				if (FeatureAccess.GetState(isOtherHost, Resources.GetString(36554), Resources.GetString(61660)) == FeatureState.Enabled || FeatureAccess.GetState(isOtherHost, Resources.GetString(36554), Resources.GetString(61660)) == FeatureState.Licensed)
+				if (LicenseManager.Instance.GetFeatureState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Enabled || LicenseManager.Instance.GetFeatureState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Licensed)
 					return true;
 
 				return false;
@@ -124,14 +124,14 @@ namespace App.Dialogs
 
 		public void RefreshData()
 		{
-			if (_userMailbox.MailboxType == MailboxType.UserMailbox || _userMailbox.MailboxType == MailboxType.SystemMailbox)
+			if (_userMailbox.RecipientTypeDetails == RecipientTypeDetails.UserMailbox || _userMailbox.RecipientTypeDetails == RecipientTypeDetails.SystemMailbox)
 			{
-				var cmd = new CmdletCommand(_userMailbox.Identity, Resources.GetString(1166), Resources.GetString(1166), _userMailbox.Name);
+				var cmd = new CmdletCommand(_userMailbox.Id, StringPool.ReadString(1166), StringPool.ReadString(1166), _userMailbox.ServerVersion);
 				PsGetCmdletByRef(cmd, true);
 			}
-			else if (_userMailbox.MailboxType == MailboxType.ArbitrationMailbox)
+			else if (_userMailbox.RecipientTypeDetails == RecipientTypeDetails.ArbitrationMailbox)
 			{
-				var cmd = new CmdletCommand(_userMailbox.Identity, Resources.GetString(11690), Resources.GetString(11690), _userMailbox.Name);
+				var cmd = new CmdletCommand(_userMailbox.Id, StringPool.ReadString(11690), StringPool.ReadString(11690), _userMailbox.ServerVersion);
 				PsGetCmdletByRef(cmd, true);
 			}
 
@@ -158,49 +158,49 @@ namespace App.Dialogs
 				return NotifyResult.Success;
 
 			// Identity is required to target the mailbox; without it nothing is sent.
-			if (string.IsNullOrEmpty(_userMailbox.Identity) || string.IsNullOrEmpty(_userMailbox.MailboxType.ToString()))
+			if (string.IsNullOrEmpty(_userMailbox.Id) || string.IsNullOrEmpty(_userMailbox.RecipientTypeDetails.ToString()))
 				return NotifyResult.Error;
 
 			CmdletCommand cmd = null;
-			if (_userMailbox.MailboxType == MailboxType.ArbitrationMailbox)
+			if (_userMailbox.RecipientTypeDetails == RecipientTypeDetails.ArbitrationMailbox)
 			{
-				cmd = new CmdletCommand(_userMailbox.Identity, Resources.GetString(36666), Resources.GetString(36666), _userMailbox.Name);
+				cmd = new CmdletCommand(_userMailbox.Id, StringPool.ReadString(36666), StringPool.ReadString(36666), _userMailbox.ServerVersion);
 			}
 			else
 			{
-				cmd = new CmdletCommand(_userMailbox.Identity, Resources.GetString(36689), Resources.GetString(36689), _userMailbox.Name);
+				cmd = new CmdletCommand(_userMailbox.Id, StringPool.ReadString(36689), StringPool.ReadString(36689), _userMailbox.ServerVersion);
 			}
 
 			// Only ticked limits become parameters; an unticked limit is left out of the command,
 			// so its value on the mailbox stays as it was.
 			if (chkImContentConversionTraceEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(2196)].CmdletParameterValue = txtProhibitSendReceive.Text;
+				cmd.Parameters[StringPool.ReadString(2196)].CmdletParameterValue = txtProhibitSendReceive.Text;
 			}
 
 			if (chkImMapiFlags.Checked)
 			{
-				cmd.Parameters[Resources.GetString(12445)].CmdletParameterValue = txtQuotaWarning.Text;
+				cmd.Parameters[StringPool.ReadString(12445)].CmdletParameterValue = txtQuotaWarning.Text;
 			}
 
 			if (chkImLogEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(2215)].CmdletParameterValue = txtIssueWarning.Text;
+				cmd.Parameters[StringPool.ReadString(2215)].CmdletParameterValue = txtIssueWarning.Text;
 			}
 
 			if (chkImGzipLevel.Checked)
 			{
-				cmd.Parameters[Resources.GetString(1)].CmdletParameterValue = txtSummary.Text;
+				cmd.Parameters[StringPool.ReadString(1)].CmdletParameterValue = txtSummary.Text;
 			}
 
 			if (chkImApiLogEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(14737)].CmdletParameterValue = txtProhibitSend.Text;
+				cmd.Parameters[StringPool.ReadString(14737)].CmdletParameterValue = txtProhibitSend.Text;
 			}
 
 			if (chkImApiIisLogCleanupEnabled.Checked)
 			{
-				cmd.Parameters[Resources.GetString(12462)].CmdletParameterValue = txtMaxDeletedItemRetention.Text;
+				cmd.Parameters[StringPool.ReadString(12462)].CmdletParameterValue = txtMaxDeletedItemRetention.Text;
 			}
 
 			// Passing false skips GetPsObject, so the text boxes keep what the user typed instead
@@ -244,7 +244,7 @@ namespace App.Dialogs
 				{
 					userInteraction.ShowProgress(cmdlet.Name, cmdlet.CommandText, cmdlet.CommandText, true, 0, 100, true);
 					// When commandSource is null no command runs, yet true is returned.
-					var psObjects = commandSource.GetCmdletByRef(cmdlet, false, null);
+					var psObjects = commandSource.RunCmdlet(cmdlet, false, null);
 					if (output)
 					{
 						GetPsObject(psObjects);
@@ -254,13 +254,13 @@ namespace App.Dialogs
 			}
 			catch (SystemException systemException)
 			{
-				userInteraction.ReportException(UserInterfaceText.UserMailboxUnableToCompleteCommand, systemException, EventSeverity.Warning);
+				userInteraction.ShowException(UserInterfaceText.UserMailboxUnableToCompleteCommand, systemException, EventSeverity.Warning);
 				return false;
 			}
 			finally
 			{
 				// Runs on success and failure alike so the progress display is always closed.
-				userInteraction.ShowProgress(Resources.GetString(36767), Resources.GetString(8732), Resources.GetString(36784), false, 0, 100, false);
+				userInteraction.ShowProgress(StringPool.ReadString(36767), StringPool.ReadString(8732), StringPool.ReadString(36784), false, 0, 100, false);
 			}
 		}
 
@@ -275,7 +275,7 @@ namespace App.Dialogs
 				{
 					strMessage = string.Concat(strMessage, error, System.Environment.NewLine);
 				}
-				userInteraction.ReportMessage(null, string.Format(UserInterfaceText.UserMailboxCommandErrors, strMessage), EventSeverity.Error, false);
+				userInteraction.ShowMessage(null, string.Format(UserInterfaceText.UserMailboxCommandErrors, strMessage), EventSeverity.Error, false);
 				return;
 			}
 
@@ -286,12 +286,12 @@ namespace App.Dialogs
 				_userMailbox.FillFromPsObject(psObj);
 			}
 
-			txtProhibitSendReceive.Text = _userMailbox.GetString(Resources.GetString(2196));
-			txtQuotaWarning.Text = _userMailbox.GetString(Resources.GetString(12445));
-			txtIssueWarning.Text = _userMailbox.GetString(Resources.GetString(2215));
-			txtSummary.Text = _userMailbox.GetString(Resources.GetString(1));
-			txtMaxDeletedItemRetention.Text = _userMailbox.GetString(Resources.GetString(12462));
-			txtProhibitSend.Text = _userMailbox.GetString(Resources.GetString(14737));
+			txtProhibitSendReceive.Text = _userMailbox.GetProperty(StringPool.ReadString(2196));
+			txtQuotaWarning.Text = _userMailbox.GetProperty(StringPool.ReadString(12445));
+			txtIssueWarning.Text = _userMailbox.GetProperty(StringPool.ReadString(2215));
+			txtSummary.Text = _userMailbox.GetProperty(StringPool.ReadString(1));
+			txtMaxDeletedItemRetention.Text = _userMailbox.GetProperty(StringPool.ReadString(12462));
+			txtProhibitSend.Text = _userMailbox.GetProperty(StringPool.ReadString(14737));
 		}
 
 		private void CheckDirty()

@@ -58,7 +58,7 @@ namespace App.Dialogs
             exchangeHost = exchangeTasksHost;
             // The host is kept because the edit dialog needs it. The user interaction object is
             // derived from the same host.
-            userInteraction = UserInteraction.GetUserInteraction(exchangeTasksHost);
+            userInteraction = exchangeTasksHost.UserInteraction;
         }
         #endregion
 
@@ -73,16 +73,16 @@ namespace App.Dialogs
             // The data source comes from the connection, so the cache cleared on each reload
             // belongs to that connection.
             _mailboxDataSource = connection.ObjectBuffer;
-            executor = new PowerShellExecutor(connection.ConnectionUri);
+            executor = new PowerShellExecutor(connection.Id);
             _listViewData.Items.Clear();
             ExchangeHelpers.ClearComboBox(_comboBoxFilterItems);
             ExchangeHelpers.ClearComboBox(_comboBoxPredefinedQuery);
             // Filling the combo boxes can raise SelectedIndexChanged. Those handlers reload only
             // when _isPreEnvironmentChecked is true, and it is still false during this first
             // setup.
-            ExchangeHelpers.FillComboBox(_comboBoxFilterItems, ExchangeHelpers.RunPowerShellSearch("", "", null, connection.ConnectionUri), null);
+            ExchangeHelpers.FillComboBox(_comboBoxFilterItems, ExchangeHelpers.RunPowerShellSearch("", "", null, connection.Id), null);
             string predefinedQueryFilter = "".Replace("", _comboBoxFilterItems.Text);
-            ExchangeHelpers.FillComboBox(_comboBoxPredefinedQuery, ExchangeHelpers.RunPowerShellSearch("", predefinedQueryFilter, null, connection.ConnectionUri), null);
+            ExchangeHelpers.FillComboBox(_comboBoxPredefinedQuery, ExchangeHelpers.RunPowerShellSearch("", predefinedQueryFilter, null, connection.Id), null);
             // The filter radio button starts checked, so the predefined query box starts disabled
             // to match it.
             _comboBoxPredefinedQuery.Enabled = false;
@@ -98,7 +98,7 @@ namespace App.Dialogs
         {
             // Without a valid license nothing is loaded and the flag stays false, so a later
             // Attach call tries again.
-            if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Valid)
+            if (LicenseManager.Instance.GetLicense().LicenseStatus != LicenseInfo.Status.Activated)
             {
                 return;
             }
@@ -130,7 +130,7 @@ namespace App.Dialogs
                 {
                     message = message + status + Environment.NewLine;
                 }
-                userInteraction.ShowMessage(null, Properties.Resources.CmdletExecutionFailed + message, EventSeverity.Error, false);
+                userInteraction.ShowMessage(null, UiResources.CmdletExecutionFailed + message, EventSeverity.Error, false);
                 isRunningCmdlet = false;
                 return;
             }
@@ -167,7 +167,7 @@ namespace App.Dialogs
             try
             {
                 isRunningCmdlet = true;
-                userInteraction.UpdateStatus(command.Name, command.CommandText, command.CommandText, true, 0, 0, false);
+                userInteraction.ShowProgress(command.Name, command.CommandText, command.CommandText, true, 0, 0, false);
                 Collection<PSObject> results = executor.Execute(command, false);
                 UpdateUserInterfaceWithOutputOfCmdlet(results);
                 // This runs after the items have been added, so the label shows the total
@@ -176,13 +176,13 @@ namespace App.Dialogs
             }
             catch (SystemException exception)
             {
-                userInteraction.LogException("", exception, EventSeverity.Error);
+                userInteraction.ShowException("", exception, EventSeverity.Error);
             }
             finally
             {
                 // The status is cleared and the running flag is reset even when the execution
                 // throws.
-                userInteraction.UpdateStatus(string.Empty, string.Empty, string.Empty, false, 0, 0, false);
+                userInteraction.ShowProgress(string.Empty, string.Empty, string.Empty, false, 0, 0, false);
                 isRunningCmdlet = false;
             }
         }
@@ -198,8 +198,8 @@ namespace App.Dialogs
             toolTip.InitialDelay = 1000;
             toolTip.ReshowDelay = 500;
             toolTip.ShowAlways = true;
-            toolTip.SetToolTip(_buttonEdit, Properties.Resources.ToolTipEdit);
-            toolTip.SetToolTip(_buttonExport, Properties.Resources.ToolTipExport);
+            toolTip.SetToolTip(_buttonEdit, UiResources.ToolTipEdit);
+            toolTip.SetToolTip(_buttonExport, UiResources.ToolTipExport);
         }
 
         private CmdletCommand CreateCommandFromFilterSelection()
@@ -234,11 +234,11 @@ namespace App.Dialogs
             // list is shown again.
             if (_radioButtonFilterItems.Checked)
             {
-                _userProfiles = _mailboxDataSource.GetMailboxesByFilter(_exchangeConnection.ConnectionUri, _comboBoxFilterItems.Text, null, userInteraction, false);
+                _userProfiles = _mailboxDataSource.GetMailboxesByFilter(_exchangeConnection.Id, _comboBoxFilterItems.Text, null, userInteraction, false);
             }
             else if (_radioButtonMigrationMailboxes.Checked)
             {
-                _userProfiles = _mailboxDataSource.GetMailboxesByFilter(_exchangeConnection.ConnectionUri, null, _comboBoxPredefinedQuery.Text, userInteraction, false);
+                _userProfiles = _mailboxDataSource.GetMailboxesByFilter(_exchangeConnection.Id, null, _comboBoxPredefinedQuery.Text, userInteraction, false);
             }
             if (_userProfiles == null)
             {
@@ -248,7 +248,7 @@ namespace App.Dialogs
             foreach (UserProfile userProfile in _userProfiles)
             {
                 ListViewItem listViewItem = new ListViewItem();
-                listViewItem.Text = userProfile.Name;
+                listViewItem.Text = userProfile.Identity;
                 listViewItem.SubItems.Add(userProfile.DisplayName);
                 listViewItem.Name = userProfile.Identity;
                 listViewItem.ImageIndex = 0;
@@ -281,7 +281,7 @@ namespace App.Dialogs
             // the end re-enables it.
             Enabled = false;
             stopRequested = false;
-            if (userInteraction.AskConfirmation(null, Properties.Resources.ConfirmRunForSelectedItems, EventSeverity.Warning))
+            if (userInteraction.GetYesNo(null, UiResources.ConfirmRunForSelectedItems, EventSeverity.Warning))
             {
                 foreach (ListViewItem item in _listViewData.SelectedItems)
                 {
