@@ -8,7 +8,7 @@ using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.ExchangeTasks.Models.RulesWizard;
-using LordeTro.ExchangeTasks.Properties;
+
 using LordeTro.Forms;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -69,7 +69,7 @@ namespace App.Dialogs
 
                 // A group whose FilterKind is "Conditional" gets its result written back as the
                 // separate condition parameters. Any other kind gets one combined RecipientFilter.
-                form.modified = string.Equals(exchObject.Get("FilterKind"), "Conditional");
+                form.modified = string.Equals(exchObject.GetProperty("FilterKind"), "Conditional");
 
                 form.useFormatDataCheckBox.Checked = ExchangeConfiguration.GetCheckState(useFormatData, "DynamicGroups", "UseFormatData") == CheckState.Checked;
                 ExchangeTasksForm2.IsRunning = form.useFormatDataCheckBox.Checked;
@@ -111,7 +111,7 @@ namespace App.Dialogs
                         // RecipientFilter after StripConditions is appended with " -and ". With no
                         // rule text, the stripped filter is used alone with no leading operator.
                         string ruleText = form.targetRule.Value;
-                        string existingFilter = DynamicGroupRuleUtils.StripConditions(form.currentRow.Get("RecipientFilter"));
+                        string existingFilter = DynamicGroupRuleUtils.StripConditions(form.currentRow.GetProperty("RecipientFilter"));
                         if (!string.IsNullOrEmpty(ruleText))
                         {
                             if (!string.IsNullOrEmpty(existingFilter))
@@ -155,7 +155,7 @@ namespace App.Dialogs
             Font = SystemFonts.MessageBoxFont;
             InitializeComponent();
             this.userInteraction = userInteraction;
-            Text = Resources.DynamicDistributionGroup_Form_Title;
+            Text = UiResources.DynamicDistributionGroup_Form_Title;
 
             detailsPanel = new DynamicGroupRuleViewDetails(this, userInteraction, suggestPanel);
 
@@ -239,7 +239,7 @@ namespace App.Dialogs
         {
             // ItemSwitch assumes a non-null RecipientFilter. An empty filter skips the loop,
             // leaves rightTextRule empty and returns before touching the list.
-            string sourceRule = currentRow.Get("RecipientFilter");
+            string sourceRule = currentRow.GetProperty("RecipientFilter");
             string lookFor = key + ".";
             string lookFor1 = key + "(";
             string rightTextRule = string.Empty;
@@ -330,7 +330,7 @@ namespace App.Dialogs
                 return;
             }
 
-            bool userAgree = userInteraction.ShowMessageBox(null, Resources.DynamicDistributionGroup_EntryComplete_Message1, EventSeverity.Warning, false);
+            bool userAgree = userInteraction.ShowMessageBox(null, UiResources.DynamicDistributionGroup_EntryComplete_Message1, EventSeverity.Warning, false);
             DialogResult = DialogResult.Cancel;
         }
 

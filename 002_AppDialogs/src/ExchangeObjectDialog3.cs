@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.ExchangeTasks.Properties;
+
 using LordeTro.Forms;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.Interfaces;
@@ -184,7 +184,7 @@ namespace App.Dialogs
 			//
 			//pic_SmtpAddressError
 			//
-			this.pic_SmtpAddressError.Image = Resources.ico_Error;
+			this.pic_SmtpAddressError.Image = UiResources.ico_Error;
 			this.pic_SmtpAddressError.Location = new Point(BlobReader.ReadInt32(15036), BlobReader.ReadInt32(15040));
 			this.pic_SmtpAddressError.Name = StringPool.ReadString(30706);
 			this.pic_SmtpAddressError.Size = new Size(BlobReader.ReadInt32(15044), BlobReader.ReadInt32(15048));
@@ -324,7 +324,7 @@ namespace App.Dialogs
 			//
 			//pic_ForwardingAddressError
 			//
-			this.pic_ForwardingAddressError.Image = Resources.ico_Error;
+			this.pic_ForwardingAddressError.Image = UiResources.ico_Error;
 			this.pic_ForwardingAddressError.Location = new Point(BlobReader.ReadInt32(15456), BlobReader.ReadInt32(15460));
 			this.pic_ForwardingAddressError.Name = StringPool.ReadString(31474);
 			this.pic_ForwardingAddressError.Size = new Size(BlobReader.ReadInt32(15464), BlobReader.ReadInt32(15468));
@@ -338,7 +338,7 @@ namespace App.Dialogs
 			//
 			this.btn_RemoveRecipient.Enabled = false;
 			this.btn_RemoveRecipient.FlatStyle = FlatStyle.Flat;
-			this.btn_RemoveRecipient.Image = Resources.tsb_DeleteobjectColor;
+			this.btn_RemoveRecipient.Image = UiResources.tsb_DeleteobjectColor;
 			this.btn_RemoveRecipient.Location = new Point(BlobReader.ReadInt32(15496), BlobReader.ReadInt32(15500));
 			this.btn_RemoveRecipient.Name = StringPool.ReadString(31529);
 			this.btn_RemoveRecipient.Size = new Size(BlobReader.ReadInt32(15504), BlobReader.ReadInt32(15508));
@@ -349,7 +349,7 @@ namespace App.Dialogs
 			//btn_AddRecipient
 			//
 			this.btn_AddRecipient.FlatStyle = FlatStyle.Flat;
-			this.btn_AddRecipient.Image = Resources.tsb_AddContactColor;
+			this.btn_AddRecipient.Image = UiResources.tsb_AddContactColor;
 			this.btn_AddRecipient.ImageAlign = ContentAlignment.MiddleLeft;
 			this.btn_AddRecipient.Location = new Point(BlobReader.ReadInt32(15528), BlobReader.ReadInt32(15532));
 			this.btn_AddRecipient.Name = StringPool.ReadString(31578);
@@ -420,7 +420,7 @@ namespace App.Dialogs
 			InitializeComponent();
 			this.lv_SendOnBehalf.SmallImageList = RecipientImages.SmallImageList;
 			this.userInteraction = userInteraction;
-			this.Text = Resources.txt_DeliveryOptions;
+			this.Text = UiResources.txt_DeliveryOptions;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -448,7 +448,7 @@ namespace App.Dialogs
 			{
 				dialog.currentRow = account;
 				dialog.commandSource = connection;
-				dialog.executor = new PowerShellExecutor(connection.PowerShell);
+				dialog.executor = new PowerShellExecutor(connection.Id);
 
 				if (dialog.executor.IsLegacyExchange)
 				{
@@ -568,7 +568,7 @@ namespace App.Dialogs
 		/// </summary>
 		private void LoadSendOnBehalf()
 		{
-			var value = this.currentRow.GetValue(StringPool.ReadString(13847));
+			var value = this.currentRow.GetProperty(StringPool.ReadString(13847));
 
 			if (string.IsNullOrEmpty(value))
 			{
@@ -586,7 +586,7 @@ namespace App.Dialogs
 					var listViewItem = new ListViewItem();
 					// On legacy servers only the part after the last occurrence of a given
 					// character is resolved; the full string is still shown as the item text.
-					var searchResult = this.commandSource.ResolveObject(this.executor.IsLegacyExchange ? identity.SubstringAfterLast((char)BlobReader.ReadInt32(15772)) : identity);
+					var searchResult = this.commandSource.GetObjectByName(this.executor.IsLegacyExchange ? identity.SubstringAfterLast((char)BlobReader.ReadInt32(15772)) : identity);
 
 					// An unresolved identity gets an empty-string Tag rather than null, so it is
 					// still sent as an empty entry on OK.
@@ -610,7 +610,7 @@ namespace App.Dialogs
 		/// </summary>
 		private void LoadForwardingAddress()
 		{
-			var value = this.currentRow.GetValue(StringPool.ReadString(13886));
+			var value = this.currentRow.GetProperty(StringPool.ReadString(13886));
 
 			if (!string.IsNullOrEmpty(value))
 			{
@@ -619,7 +619,7 @@ namespace App.Dialogs
 					value = value.SubstringAfterLast((char)BlobReader.ReadInt32(15852));
 				}
 
-				var searchResult = this.commandSource.ResolveObject(value);
+				var searchResult = this.commandSource.GetObjectByName(value);
 				// An unresolved address stores an empty string, so the Tag null check in
 				// ValidateInput does not catch it.
 				this.lbl_ForwardingAddress.Tag = searchResult == null ? "" : searchResult.ExObjectIdentity;
@@ -633,7 +633,7 @@ namespace App.Dialogs
 
 		private void LoadDeliverToMailboxAndForward()
 		{
-			var value = this.currentRow.GetValue(StringPool.ReadString(13921));
+			var value = this.currentRow.GetProperty(StringPool.ReadString(13921));
 
 			if (!string.IsNullOrEmpty(value))
 			{
@@ -648,7 +648,7 @@ namespace App.Dialogs
 
 		private void LoadForwardingSmtpAddress()
 		{
-			var value = this.currentRow.GetValue(StringPool.ReadString(13974));
+			var value = this.currentRow.GetProperty(StringPool.ReadString(13974));
 			this.txt_ForwardingSmtpAddress.Text = string.IsNullOrEmpty(value) ? string.Empty : value;
 		}
 
@@ -722,7 +722,7 @@ namespace App.Dialogs
 			// another one.
 			this.btn_AddRecipient.Enabled = false;
 
-			var searcher = this.commandSource.CreateObjectSearcher(RecipientType.Sendable);
+			var searcher = this.commandSource.GetSearcherExchangeObjectType(RecipientType.Sendable);
 			IEnumerable<IObjectSearchResult> searchResult = ObjectPickerDialog.SelectObjects(this, searcher, BlobReader.ReadInt32(15720) != 0, null);
 
 			// Null results from the picker are skipped.
@@ -758,7 +758,7 @@ namespace App.Dialogs
 		{
 			this.cmd_SelectForwardingAddress.Enabled = false;
 
-			var searcher = this.commandSource.CreateObjectSearcher();
+			var searcher = this.commandSource.GetSearcherExchangeObjects();
 			IObjectSearchResult searchResult = ObjectPickerDialog.SelectObject(this, searcher, BlobReader.ReadInt32(15752) != 0, null);
 
 			if (searchResult != null)
@@ -806,7 +806,7 @@ namespace App.Dialogs
 				return;
 			}
 
-			this.userInteraction.ShowMessage(null, Resources.msg_InvalidDeliveryOptions, EventSeverity.Warning, BlobReader.ReadInt32(15844) != 0);
+			this.userInteraction.ShowMessage(null, UiResources.msg_InvalidDeliveryOptions, EventSeverity.Warning, BlobReader.ReadInt32(15844) != 0);
 			this.DialogResult = DialogResult.None;
 		}
 

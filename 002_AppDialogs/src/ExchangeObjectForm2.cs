@@ -37,7 +37,7 @@ namespace App.Dialogs
 
 		private ExchangeObjectForm2(IUserInteraction userInteraction)
 		{
-			Icon = Properties.Resources.ExchangeIcon;
+			Icon = UiResources.ExchangeIcon;
 			InitializeComponent();
 			this.userInteraction = userInteraction;
 			Text = Application.ProductName;
@@ -64,7 +64,7 @@ namespace App.Dialogs
 					objRunNow.causeAdUpdateCheckBox.Enabled = false;
 				}
 
-				objRunNow.operationValueLabel.Text = exchangeObject.Name;
+				objRunNow.operationValueLabel.Text = exchangeObject.ExObjectName;
 				objRunNow.operationValueLabel.Tag = exchangeObject;
 				// Loaders run before LoadAllUsers so that a checked all-users value then clears
 				// the detailed options through the change handler.
