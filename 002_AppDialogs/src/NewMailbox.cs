@@ -21,6 +21,11 @@ namespace App.Dialogs
     internal sealed class ValueHolderH
     {
         internal static readonly ValueHolderH Instance;
+
+        internal static string Call()
+        {
+            return UiResources.msg_CommandErrors;
+        }
     }
     internal sealed class ValueHolderJ
     {
@@ -29,6 +34,11 @@ namespace App.Dialogs
     internal sealed class ValueHolderB
     {
         internal static readonly ValueHolderB Instance;
+
+        internal static void Invoke(System.Windows.Forms.Control control, System.Windows.Forms.PaintEventArgs e)
+        {
+            e.Graphics.Clear(control.BackColor);
+        }
     }
     internal sealed class ValueHolderC
     {

@@ -222,7 +222,7 @@ namespace App.Dialogs
             // 
             // buttonClearCondition
             // 
-            this.buttonClearCondition.Image = ClearIconProvider.GetImage();
+            this.buttonClearCondition.Image = UiResources.Remove;
             this.buttonClearCondition.Location = new Point(330, 3);
             this.buttonClearCondition.Name = "buttonClearCondition";
             this.buttonClearCondition.Size = new Size(23, 23);
@@ -232,7 +232,7 @@ namespace App.Dialogs
             // 
             // buttonFilter
             // 
-            this.buttonFilter.Image = SearchIconProvider.GetImage();
+            this.buttonFilter.Image = UiResources.Symbol_Search;
             this.buttonFilter.Location = new Point(300, 3);
             this.buttonFilter.Name = "buttonFilter";
             this.buttonFilter.Size = new Size(23, 23);
