@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Caching;
-
-using LordeTro.Exchange.Tasks365.Helpers;
 using LordeTro.ExchangeTasks;
-using LordeTro.Infrastructure;
 using LordeTro.Shared.Domain;
 
 namespace App.Dialogs
@@ -57,9 +53,9 @@ namespace App.Dialogs
 				if (string.IsNullOrWhiteSpace(task))
 					continue;
 
-				// Entries for which Decrypt returns GroupPolicySettings.None are skipped and get
-				// no node, so an all-filtered set falls through to the placeholder entry below.
-				if (EncryptionHelper.Decrypt(isGpoLicensed, UiResources.Structure, task) == GroupPolicySettings.None)
+				// Entries whose policy is Disabled are skipped and get no node, so an all-filtered
+				// set falls through to the placeholder entry below.
+				if (SettingsRegistry.GetValue(isGpoLicensed, UiResources.Structure, task) == SettingsRegistryValue.Disabled)
 					continue;
 
 				// The enum value doubles as an index into imageList, so its numeric values must
@@ -167,7 +163,7 @@ namespace App.Dialogs
 				if (string.IsNullOrWhiteSpace(setting))
 					continue;
 
-				if (EncryptionHelper.Decrypt(isGpoLicensed, UiResources.Access_Gem, setting) == GroupPolicySettings.None)
+				if (SettingsRegistry.GetValue(isGpoLicensed, UiResources.Access_Gem, setting) == SettingsRegistryValue.Disabled)
 					continue;
 
 				int iconIndex = (int)StatusCodes.CodeSet06.None;
