@@ -41,7 +41,7 @@ namespace App.Dialogs
             {
                 // Logs and swallows the error. Fields set before the failing row keep their
                 // values, and later rows in this block are skipped.
-                Logger.Instance.Error(ex, this.GetType().Name + ": " + StringPool.ReadString(12704));
+                Logger.Instance.Error(ex, StringPool.ReadString(12704));
             }
 
             try
@@ -66,7 +66,7 @@ namespace App.Dialogs
             }
             catch (SystemException ex)
             {
-                Logger.Instance.Error(ex, this.GetType().Name + ": " + StringPool.ReadString(12804));
+                Logger.Instance.Error(ex, StringPool.ReadString(12804));
             }
         }
 
@@ -100,7 +100,7 @@ namespace App.Dialogs
             {
                 // Same handling as the first block. A failure here does not stop the identity
                 // block below.
-                Logger.Instance.Error(ex, this.GetType().Name + ": " + StringPool.ReadString(12704));
+                Logger.Instance.Error(ex, StringPool.ReadString(12704));
             }
 
             try
@@ -151,7 +151,7 @@ namespace App.Dialogs
             {
                 // Logs and swallows the error. A failure before the type assignments leaves
                 // RecipientType and RecipientTypeDetails at their previous values.
-                Logger.Instance.Error(ex, this.GetType().Name + ": " + StringPool.ReadString(12804));
+                Logger.Instance.Error(ex, StringPool.ReadString(12804));
             }
         }
     }
