@@ -216,7 +216,7 @@ namespace App.Dialogs
 
             PowerShellSearcher searcher = new PowerShellSearcher(PowerShellHelper.GetCmdletText(PowerShellCmdletText.Get, PowerShellAreas.Recipient), _organizationName, "", 0, new StringCollection { PowerShellResultPropertyNames.PrimarySmtpAddress });
 
-            IObjectSearchResult objectSearchResult = _userInteraction.SearchObject(this, searcher, false);
+            IObjectSearchResult objectSearchResult = ObjectSearchDialog.Show(this, searcher, false, null);
 
             // A null result means the search was cancelled, and the trustee text is left as it
             // was.

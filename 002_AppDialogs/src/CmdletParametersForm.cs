@@ -278,7 +278,7 @@ namespace App.Dialogs
             properties.Add(PowerShellSearcher.NameProperty);
 
             PowerShellSearcher searcher = new PowerShellSearcher(StringPool.ReadString(44374), _exchangeName, "", BlobReader.ReadInt32(85044), properties);
-            IObjectSearchResult searchResult = ObjectSearchForm.Search(this, searcher, BlobReader.ReadInt32(85048) != 0, null);
+            IObjectSearchResult searchResult = ObjectSearchDialog.Show(this, searcher, BlobReader.ReadInt32(85048) != 0, null);
 
             // A cancelled search returns null and keeps the current target text.
             if (searchResult != null)

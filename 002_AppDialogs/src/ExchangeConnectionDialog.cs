@@ -110,7 +110,7 @@ namespace App.Dialogs
 			// property.
 			cmdletCommand.Parameters["Properties"].CmdletParameterValue = "Domain";
 			PowerShellSearcher powerShellSearcher = new PowerShellSearcher(cmdletCommand, commandSource.Id, "", 0, null);
-			IObjectSearchResult objectSearchResult = ObjectSearchDialog.Execute(this, powerShellSearcher, true, null);
+			IObjectSearchResult objectSearchResult = ObjectSearchDialog.Show(this, powerShellSearcher, true, null);
 			// A null result means the search was cancelled, so the current domain is kept.
 			if (objectSearchResult != null)
 			{

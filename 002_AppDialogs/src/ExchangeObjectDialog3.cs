@@ -723,7 +723,7 @@ namespace App.Dialogs
 			this.btn_AddRecipient.Enabled = false;
 
 			var searcher = this.commandSource.GetSearcherExchangeObjectType(RecipientType.Sendable);
-			IEnumerable<IObjectSearchResult> searchResult = ObjectPickerDialog.SelectObjects(this, searcher, BlobReader.ReadInt32(15720) != 0, null);
+			IEnumerable<IObjectSearchResult> searchResult = ObjectSearchDialog.ShowDialog(this, searcher, BlobReader.ReadInt32(15720) != 0, null);
 
 			// Null results from the picker are skipped.
 			if (searchResult.Any())
@@ -759,7 +759,7 @@ namespace App.Dialogs
 			this.cmd_SelectForwardingAddress.Enabled = false;
 
 			var searcher = this.commandSource.GetSearcherExchangeObjects();
-			IObjectSearchResult searchResult = ObjectPickerDialog.SelectObject(this, searcher, BlobReader.ReadInt32(15752) != 0, null);
+			IObjectSearchResult searchResult = ObjectSearchDialog.Show(this, searcher, BlobReader.ReadInt32(15752) != 0, null);
 
 			if (searchResult != null)
 			{

@@ -143,7 +143,7 @@ namespace App.Dialogs
             IObjectSearcher searcher = exchangeConnection.GetSearcherExchangeObjectType(RecipientType.All);
             // The searcher covers all recipient types. The same picker therefore serves the users,
             // contacts and groups lists.
-            IEnumerable<IObjectSearchResult> results = ObjectPickerDialog.Show(this, searcher, true, null);
+            IEnumerable<IObjectSearchResult> results = ObjectSearchDialog.ShowDialog(this, searcher, true, null);
             if (results.Any())
             {
                 foreach (IObjectSearchResult result in results)

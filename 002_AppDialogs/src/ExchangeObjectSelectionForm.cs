@@ -325,7 +325,7 @@ namespace App.Dialogs
         {
             this.btn_Add.Enabled = BlobReader.ReadInt32(65964) != 0;
             IObjectSearcher searcher = this.commandSource.GetSearcherExchangeObjects();
-            IEnumerable<IObjectSearchResult> results = ObjectSearchForm.Search(this, searcher, BlobReader.ReadInt32(65968) != 0, null);
+            IEnumerable<IObjectSearchResult> results = ObjectSearchDialog.ShowDialog(this, searcher, BlobReader.ReadInt32(65968) != 0, null);
             if (results.Any())
             {
                 foreach (IObjectSearchResult result in results)
@@ -349,7 +349,7 @@ namespace App.Dialogs
         {
             this.btn_Add2Source.Enabled = BlobReader.ReadInt32(65988) != 0;
             IObjectSearcher searcher = this.commandSource.GetSearcherExchangeObjects();
-            IEnumerable<IObjectSearchResult> results = ObjectSearchForm.Search(this, searcher, BlobReader.ReadInt32(65992) != 0, null);
+            IEnumerable<IObjectSearchResult> results = ObjectSearchDialog.ShowDialog(this, searcher, BlobReader.ReadInt32(65992) != 0, null);
             if (results.Any())
             {
                 foreach (IObjectSearchResult result in results)

@@ -133,7 +133,7 @@ namespace App.Dialogs
             // The searcher is scoped to the RecipientType read from BlobReader, so only that kind
             // of directory object can be picked.
             IObjectSearcher searcher = exchangeConnection.GetSearcherExchangeObjectType((RecipientType)BlobReader.ReadInt32(10332));
-            IObjectSearchResult searchResult = ObjectPicker.SelectObject(this, searcher, BlobReader.ReadInt32(10336) != 0, null);
+            IObjectSearchResult searchResult = ObjectSearchDialog.Show(this, searcher, BlobReader.ReadInt32(10336) != 0, null);
             // A null result leaves the export label unchanged; it shows DisplayName but keeps Name
             // in Tag.
             if (searchResult != null)

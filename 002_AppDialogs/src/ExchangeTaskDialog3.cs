@@ -198,7 +198,7 @@ namespace App.Dialogs
             // Disabled while the finder is open so a second search cannot start from this dialog.
             btnBrowse.Enabled = false;
             PowerShellSearcher searcher = new PowerShellSearcher(StringPool.ReadString(129985), this._siteName, "", 0, null);
-            IObjectSearchResult findResult = ObjectFinder.ShowMailboxFinder(this, searcher, true, null);
+            IObjectSearchResult findResult = ObjectSearchDialog.Show(this, searcher, true, null);
 
             // A null result leaves the previous mailbox selected.
             if (findResult != null)
