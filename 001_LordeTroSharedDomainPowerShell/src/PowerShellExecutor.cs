@@ -6,9 +6,11 @@ namespace LordeTro.Shared.Domain.PowerShell
 	using System.Linq;
 	using System.Management.Automation;
 	using System.Management.Automation.Runspaces;
+	using System.Security;
 	using System.Threading;
 	using LordeTro.ExchangeTasks.PowerShell;
 	using LordeTro.Shared.Domain.Models;
+	using LordeTro.Shared.Infrastructure.Interfaces;
 
 	/// <summary>
 	/// Runs cmdlets on the runspace of one connection and keeps the errors of its last run.
@@ -70,11 +72,51 @@ namespace LordeTro.Shared.Domain.PowerShell
 		public bool IsExchangeOnline { get; set; }
 
 		/// <summary>
+		/// Gets or sets a value indicating whether the server is an Exchange older than 2010.
+		/// </summary>
+		public bool IsLegacyExchange { get; set; }
+
+		/// <summary>
+		/// Gets or sets a value indicating whether the runspace is a remote session, in which names
+		/// that are passed as text must be quoted.
+		/// </summary>
+		public bool IsRemoteSession { get; set; }
+
+		/// <summary>
+		/// Gets or sets a value indicating whether the session may only read.
+		/// </summary>
+		public bool IsReadOnly { get; set; }
+
+		/// <summary>
+		/// Gets or sets a value indicating whether the session writes CSV output by object class.
+		/// </summary>
+		public bool ClassBasedCsv { get; set; }
+
+		/// <summary>
+		/// Gets or sets a value indicating whether the server is in the local domain.
+		/// </summary>
+		public bool IsLocalDomain { get; set; }
+
+		/// <summary>
 		/// Gets a value indicating whether the runspace is open.
 		/// </summary>
 		public bool IsConnected
 		{
 			get { return runspace.RunspaceStateInfo.State == RunspaceState.Opened; }
+		}
+
+		/// <summary>
+		/// Signs in on the runspace: opens it when it is not open.
+		/// </summary>
+		/// <param name="userName">The user name.</param>
+		/// <param name="password">The password.</param>
+		/// <param name="userInteraction">The user interaction.</param>
+		public void Connect(string userName, SecureString password, IUserInteraction userInteraction)
+		{
+			if (!IsConnected)
+			{
+				runspace.Open();
+			}
 		}
 
 		/// <summary>

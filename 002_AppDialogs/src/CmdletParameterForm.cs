@@ -83,7 +83,7 @@ namespace App.Dialogs
             // copied into the command before returning.
             using (CmdletParameterForm dlg = new CmdletParameterForm(userInteraction))
             {
-                dlg.chkExecute.Checked = SettingsHelper.GetCheckState(defaultChecked, StringPool.ReadString(1836), StringPool.ReadString(19796)) == CheckState.Checked;
+                dlg.chkExecute.Checked = SettingsRegistry.GetValue(defaultChecked, StringPool.ReadString(1836), StringPool.ReadString(19796)) == SettingsRegistryValue.Enabled;
                 // ExchangeTasksForm2.IsRunning follows the execute check box from the start.
                 // ChkExecuteCheckedChanged keeps it in step, so the flag already holds the user's
                 // choice if the dialog is cancelled.

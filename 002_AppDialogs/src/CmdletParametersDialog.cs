@@ -99,11 +99,11 @@ namespace App.Dialogs
                 frm.LoadSecondaryServers();
                 frm.LoadThirdServers();
 
-                // The confirm box starts from a stored check state, and any state other than
-                // Checked, including Indeterminate, leaves it unchecked.
+                // The confirm box starts from a stored policy, and any state other than
+                // Enabled, including NotSet, leaves it unchecked.
                 frm.confirmCheckBox.Checked =
-                    ConfigCallMethods.ReadCheckState(forceInheritSetting, StringPool.ReadString(1836),
-                        StringPool.ReadString(19796)) == CheckState.Checked;
+                    SettingsRegistry.GetValue(forceInheritSetting, StringPool.ReadString(1836),
+                        StringPool.ReadString(19796)) == SettingsRegistryValue.Enabled;
                 // The shared running flag follows the initial confirm state before the dialog is
                 // shown, not the state after the user closes it.
                 ExchangeTasksForm2.IsRunning = frm.confirmCheckBox.Checked;

@@ -77,7 +77,7 @@ namespace App.Dialogs
                 form._exchangeName = exchangeName;
                 // Setting Checked raises RunCheckBoxCheckedChanged only when the state changes, so
                 // the next line sets IsRunning explicitly for the unchanged case.
-                form._runCheckBox.Checked = (int)UserSettings.GetCheckState(canObserve, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(84956);
+                form._runCheckBox.Checked = (int)SettingsRegistry.GetValue(canObserve, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(84956);
                 ExchangeTasksForm2.IsRunning = form._runCheckBox.Checked;
 
                 form._optionsLabel.Visible = exchangeObject.IsNewObject;

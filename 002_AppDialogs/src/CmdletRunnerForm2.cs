@@ -44,7 +44,7 @@ namespace App.Dialogs
 				dlg.lblUser.Tag = managedObject;
 				dlg.executor = new PowerShellExecutor(consoleId);
 				dlg.currentRow = managedObject;
-				dlg.chbShowCriteria.Checked = ((int)SettingsHelperController.GetSetting(askingToContinue, "RemoveUsrLicesense", "showDlg") == 1);
+				dlg.chbShowCriteria.Checked = ((int)SettingsRegistry.GetValue(askingToContinue, "RemoveUsrLicesense", "showDlg") == 1);
 				ExchangeTasksForm2.IsRunning = dlg.chbShowCriteria.Checked;
 
 				dd = dlg.ShowDialog(owner);

@@ -63,7 +63,7 @@ namespace App.Dialogs
             // state can then lock or unlock the filled lists.
             ExchangeHelpers.FillComboBox(cmb_Server, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(41124), StringPool.ReadString(41124), null, cmdletName), null);
 
-            if ((int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(48826)) == BlobReader.ReadInt32(27344)) {
+            if ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(48826)) == BlobReader.ReadInt32(27344)) {
                 chk_Automatic.Checked = BlobReader.ReadInt32(27348) != 0;
                 chk_Automatic.Enabled = BlobReader.ReadInt32(27352) != 0;
                 cmb_Server.Enabled = BlobReader.ReadInt32(27356) != 0;
@@ -76,27 +76,27 @@ namespace App.Dialogs
 
             // Each option is enabled from the stored state of its own setting. One state value
             // gives a stored flag, a second gives enabled, and any other state gives disabled.
-            chk_OptionA.Enabled = ((int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(27364)
+            chk_OptionA.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(27364)
                 ? BlobReader.ReadInt32(27372)
-                : (int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(27368) ? 1 : 0) != 0;
-            chk_OptionB.Enabled = ((int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(27376)
+                : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(27368) ? 1 : 0) != 0;
+            chk_OptionB.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(27376)
                 ? BlobReader.ReadInt32(27384)
-                : (int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(27380) ? 1 : 0) != 0;
-            chk_OptionC.Enabled = ((int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(27388)
+                : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(27380) ? 1 : 0) != 0;
+            chk_OptionC.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(27388)
                 ? BlobReader.ReadInt32(27396)
-                : (int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(27392) ? 1 : 0) != 0;
-            rb_None.Enabled = ((int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(10796)) == BlobReader.ReadInt32(27400)
+                : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(27392) ? 1 : 0) != 0;
+            rb_None.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(10796)) == BlobReader.ReadInt32(27400)
                 ? BlobReader.ReadInt32(27408)
-                : (int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(10796)) == BlobReader.ReadInt32(27404) ? 1 : 0) != 0;
-            rb_Option3.Enabled = ((int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1024)) == BlobReader.ReadInt32(27412)
+                : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(10796)) == BlobReader.ReadInt32(27404) ? 1 : 0) != 0;
+            rb_Option3.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1024)) == BlobReader.ReadInt32(27412)
                 ? BlobReader.ReadInt32(27420)
-                : (int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1024)) == BlobReader.ReadInt32(27416) ? 1 : 0) != 0;
-            rb_Option2.Enabled = ((int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1049)) == BlobReader.ReadInt32(27424)
+                : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1024)) == BlobReader.ReadInt32(27416) ? 1 : 0) != 0;
+            rb_Option2.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1049)) == BlobReader.ReadInt32(27424)
                 ? BlobReader.ReadInt32(27432)
-                : (int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1049)) == BlobReader.ReadInt32(27428) ? 1 : 0) != 0;
-            rb_Option1.Enabled = ((int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1084)) == BlobReader.ReadInt32(27436)
+                : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1049)) == BlobReader.ReadInt32(27428) ? 1 : 0) != 0;
+            rb_Option1.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1084)) == BlobReader.ReadInt32(27436)
                 ? BlobReader.ReadInt32(27444)
-                : (int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1084)) == BlobReader.ReadInt32(27440) ? 1 : 0) != 0;
+                : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(999), StringPool.ReadString(1084)) == BlobReader.ReadInt32(27440) ? 1 : 0) != 0;
 
             // Only when the "none" mode cannot be used is another mode preselected. The returns
             // make the first enabled choice, in the order 3, 2, 1, the only one set.
@@ -128,7 +128,7 @@ namespace App.Dialogs
                 dlg.lbl_Object.Text = exchangeObject.ToString();
                 // The shared IsRunning flag is set to match the checkbox here, and the
                 // CheckedChanged handler keeps it in step afterwards.
-                dlg.chk_Running.Checked = (int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(26172);
+                dlg.chk_Running.Checked = (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(26172);
                 ExchangeTasksForm2.IsRunning = dlg.chk_Running.Checked;
                 dlg.m_cmdletName = cmdletName;
                 dlg.cmb_OptionA.Enabled = BlobReader.ReadInt32(26176) != 0;
@@ -142,22 +142,22 @@ namespace App.Dialogs
                     // a stored minimum.
                     if ((int)ExchangeHelpers.ParseExchangeVersion(dlg.cmb_Server.Text) >= BlobReader.ReadInt32(26192))
                     {
-                        dlg.chk_OptionA.Enabled = ((int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(26196)
+                        dlg.chk_OptionA.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(26196)
                             ? BlobReader.ReadInt32(26204)
-                            : (int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(26200) ? 1 : 0) != 0;
+                            : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(26200) ? 1 : 0) != 0;
                     }
                 }
                 if (dlg.cmb_OptionB.Items.Count > BlobReader.ReadInt32(26208))
                 {
-                    dlg.chk_OptionC.Enabled = ((int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(26212)
+                    dlg.chk_OptionC.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(26212)
                         ? BlobReader.ReadInt32(26220)
-                        : (int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(26216) ? 1 : 0) != 0;
+                        : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(26216) ? 1 : 0) != 0;
                 }
                 if (dlg.cmb_OptionC.Items.Count > BlobReader.ReadInt32(26224))
                 {
-                    dlg.chk_OptionB.Enabled = ((int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(26228)
+                    dlg.chk_OptionB.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(26228)
                         ? BlobReader.ReadInt32(26236)
-                        : (int)FeatureSettings.GetState(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(26232) ? 1 : 0) != 0;
+                        : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(26232) ? 1 : 0) != 0;
                 }
 
                 DialogResult result = dlg.ShowDialog(owner);

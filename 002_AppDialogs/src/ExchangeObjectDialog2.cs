@@ -72,10 +72,10 @@ namespace App.Dialogs
 
 				if((int)answer == BlobReader.ReadInt32(54304)){
 
-					// The policy parameter is set only when the executor reports failure, so a
-					// successful Execute leaves the checkbox value out of the command.
+					// The policy parameter is set only when the connection is not Exchange Online,
+					// so on Exchange Online the checkbox value is left out of the command.
 					var exe = new PowerShellExecutor(userOption);
-					if (!exe.Execute()){
+					if (!exe.IsExchangeOnline){
 						cc.Parameters[StringPool.ReadString(78471)].CmdletParameterValue = (object)form.chkAutoUpdate.Checked;
 					}
 
@@ -507,7 +507,7 @@ namespace App.Dialogs
 			// addresses are accepted as entered.
 			if (lvAddresses.FocusedItem.Group.Header == StringPool.ReadString(78522))
 			{
-				if (!AddressListHelper.IsValidAddress(address))
+				if (!ExchangeHelpers.IsValidEmailAddress(address))
 				{
 					if (!userInteraction.AskQuestion(null, UiResources.InvalidAddressQuestion, (EventSeverity)BlobReader.ReadInt32(54680)))
 					{

@@ -486,7 +486,7 @@ namespace App.Dialogs
 				// forwarding address, so wiring it earlier would wipe the loaded value when the
 				// box is checked programmatically.
 				dialog.chk_ForwardingAddress.CheckedChanged += new EventHandler(dialog.chk_ForwardingAddress_CheckedChanged);
-				dialog.chk_IsRunning.Checked = FormSettings.GetCheckState(testStatus, StringPool.ReadString(1836), StringPool.ReadString(19796)) == CheckState.Checked;
+				dialog.chk_IsRunning.Checked = SettingsRegistry.GetValue(testStatus, StringPool.ReadString(1836), StringPool.ReadString(19796)) == SettingsRegistryValue.Enabled;
 				// The shared running flag mirrors the check box from the moment the dialog opens,
 				// not only when the user changes it.
 				ExchangeTasksForm2.IsRunning = dialog.chk_IsRunning.Checked;

@@ -74,7 +74,7 @@ namespace App.Dialogs
                 form.objectNameLabel.Tag = exchangeObject;
                 form.LoadFirstValue();
                 form.LoadSecondValue();
-                form.runCheckBox.Checked = (int)ApplicationSettings.GetCheckState(testRun, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(59064);
+                form.runCheckBox.Checked = (int)SettingsRegistry.GetValue(testRun, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(59064);
                 ExchangeTasksForm2.IsRunning = form.runCheckBox.Checked;
 
                 DialogResult result = form.ShowDialog(owner);

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LordeTro.Shared.Infrastructure.Helpers;
 
 namespace App.Dialogs
 {
@@ -91,7 +90,7 @@ namespace App.Dialogs
                 // set right after, because CheckedChanged fires only when Checked actually
                 // changes. Leaving the box unchecked would raise no event and leave IsRunning
                 // stale.
-                dialog.chkBypassDynamicDistributionGroupRestriction.Checked = ((int)SettingsHelper.GetSettingState(set, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(79020));
+                dialog.chkBypassDynamicDistributionGroupRestriction.Checked = ((int)SettingsRegistry.GetValue(set, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(79020));
                 ExchangeTasksForm2.IsRunning = dialog.chkBypassDynamicDistributionGroupRestriction.Checked;
 
                 // The controls are still readable after ShowDialog returns. The form is disposed
@@ -104,75 +103,75 @@ namespace App.Dialogs
                     // extend this list, LoadValues, the name map and the switch together.
                     if (dialog.chkAccessRights.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(29674)), dialog.txtAccessRights.Text);
+                        command.Parameters[StringPool.ReadString(29674)].CmdletParameterValue = dialog.txtAccessRights.Text;
                     }
 
                     if (dialog.chkDisplayName.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(29707)), dialog.txtDisplayName.Text);
+                        command.Parameters[StringPool.ReadString(29707)].CmdletParameterValue = dialog.txtDisplayName.Text;
                     }
 
                     if (dialog.chkAlias.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(29740)), dialog.txtAlias.Text);
+                        command.Parameters[StringPool.ReadString(29740)].CmdletParameterValue = dialog.txtAlias.Text;
                     }
                     if (dialog.chkPrimarySMTPAddress.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(29773)), dialog.txtPrimarySMTPAddress.Text);
+                        command.Parameters[StringPool.ReadString(29773)].CmdletParameterValue = dialog.txtPrimarySMTPAddress.Text;
                     }
 
                     if (dialog.chkEmailAddresses.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(29806)), dialog.txtEmailAddresses.Text);
+                        command.Parameters[StringPool.ReadString(29806)].CmdletParameterValue = dialog.txtEmailAddresses.Text;
                     }
 
                     if (dialog.chkRequiredSenderAuthenticationEnabled.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(29839)), dialog.txtRequiredSenderAuthenticationEnabled.Text);
+                        command.Parameters[StringPool.ReadString(29839)].CmdletParameterValue = dialog.txtRequiredSenderAuthenticationEnabled.Text;
                     }
 
                     if (dialog.chkManagedBy.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(29872)), dialog.txtManagedBy.Text);
+                        command.Parameters[StringPool.ReadString(29872)].CmdletParameterValue = dialog.txtManagedBy.Text;
                     }
 
                     if (dialog.chkMemberDepartRestriction.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(29905)), dialog.txtMemberDepartRestriction.Text);
+                        command.Parameters[StringPool.ReadString(29905)].CmdletParameterValue = dialog.txtMemberDepartRestriction.Text;
                     }
 
                     if (dialog.chkMemberJoinRestriction.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(29938)), dialog.txtMemberJoinRestriction.Text);
+                        command.Parameters[StringPool.ReadString(29938)].CmdletParameterValue = dialog.txtMemberJoinRestriction.Text;
                     }
 
                     if (dialog.chkModeratedBy.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(29971)), dialog.txtModeratedBy.Text);
+                        command.Parameters[StringPool.ReadString(29971)].CmdletParameterValue = dialog.txtModeratedBy.Text;
                     }
 
                     if (dialog.chkModerationEnabled.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(30006)), dialog.txtModerationEnabled.Text);
+                        command.Parameters[StringPool.ReadString(30006)].CmdletParameterValue = dialog.txtModerationEnabled.Text;
                     }
                     if (dialog.chkReportToManagerEnabled.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(30041)), dialog.txtReportToManagerEnabled.Text);
+                        command.Parameters[StringPool.ReadString(30041)].CmdletParameterValue = dialog.txtReportToManagerEnabled.Text;
                     }
 
                     if (dialog.chkReportToOriginatorEnabled.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(30076)), dialog.txtReportToOriginatorEnabled.Text);
+                        command.Parameters[StringPool.ReadString(30076)].CmdletParameterValue = dialog.txtReportToOriginatorEnabled.Text;
                     }
 
                     if (dialog.chkSendModerationNotifications.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(30111)), dialog.txtSendModerationNotifications.Text);
+                        command.Parameters[StringPool.ReadString(30111)].CmdletParameterValue = dialog.txtSendModerationNotifications.Text;
                     }
 
                     if (dialog.chkAdditionalParameter.Checked)
                     {
-                        SettingsHelper.SetSetting(SettingsHelper.GetSettingInCommand(command, StringPool.ReadString(30146)), dialog.txtAdditionalParameter.Text);
+                        command.Parameters[StringPool.ReadString(30146)].CmdletParameterValue = dialog.txtAdditionalParameter.Text;
                     }
 
                     // Any other result, including Cancel and the Close button's result, is passed

@@ -73,9 +73,9 @@ namespace App.Dialogs
 				objRunNow.LoadCauseVerify();
 				objRunNow.LoadCauseMigrate();
 				objRunNow.LoadAllUsers();
-				// The answer seeds the checkbox and the shared IsRunning flag; the change handler
-				// keeps IsRunning in step if the user toggles it later.
-				objRunNow.raiseForDefDaysCheckbox.Checked = MessageBoxes.Ask(raiseDialogs, TextValues.RunForcedQuestion, TextValues.RunForcedCaption) == DialogResult.Yes;
+				// The stored policy seeds the checkbox and the shared IsRunning flag; the change
+				// handler keeps IsRunning in step if the user toggles it later.
+				objRunNow.raiseForDefDaysCheckbox.Checked = SettingsRegistry.GetValue(raiseDialogs, TextValues.RunForcedQuestion, TextValues.RunForcedCaption) == SettingsRegistryValue.Enabled;
 				ExchangeTasksForm2.IsRunning = objRunNow.raiseForDefDaysCheckbox.Checked;
  
 				var dialogResult = objRunNow.ShowDialog(form);

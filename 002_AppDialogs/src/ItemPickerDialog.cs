@@ -24,7 +24,7 @@ namespace App.Dialogs
                 popUp.lblMinimumChars.Text = ds.DisplayName;
                 // The checkbox state and the shared IsRunning flag must be set before ShowDialog,
                 // because the CheckedChanged handler only keeps them in sync afterwards.
-                popUp.chkSetComplexityRequirements.Checked = InstanceHolder1292.Invoke(isChange, StringPool.ReadString(1836), StringPool.ReadString(19796)) == CheckState.Checked;
+                popUp.chkSetComplexityRequirements.Checked = InstanceHolder1292.Invoke(isChange, StringPool.ReadString(1836), StringPool.ReadString(19796)) == SettingsRegistryValue.Enabled;
                 ExchangeTasksForm2.IsRunning = popUp.chkSetComplexityRequirements.Checked;
                 popUp.unescapedDomainName = domainName;
                 DialogResult result = popUp.ShowDialog(owner);
