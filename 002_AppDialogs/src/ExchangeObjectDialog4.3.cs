@@ -5,8 +5,6 @@ using LordeTro.Forms;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
-using LordeTro.Shared.Infrastructure.Constants;
-using LordeTro.Shared.Infrastructure.Global;
 using LordeTro.Shared.Infrastructure.Interfaces;
 
 namespace App.Dialogs
@@ -64,7 +62,7 @@ namespace App.Dialogs
                 ? StringPool.ReadString(132410)
                 : StringPool.ReadString(132365);
 
-            cmdletCommand = CmdletCommandFactory.Invoke(ExchangeNameResolver.Resolve(exchangeObject), commandName, commandName, CommandUserReader.Read(exchangeObject));
+            cmdletCommand = CmdletCommandFactory.Invoke(exchangeObject.ExObjectIdentity, commandName, commandName, CommandUserReader.Read(exchangeObject));
             ExecuteCommand(cmdletCommand);
 
             // Pumps messages until the command finishes, keeping the form responsive; control

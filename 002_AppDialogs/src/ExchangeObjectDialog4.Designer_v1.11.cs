@@ -7,7 +7,6 @@ namespace App.Dialogs
     using System.Windows.Forms;
     using System.Linq;
     using LordeTro.ExchangeTasks.Interfaces;
-    using LordeTro.ExchangeTasks365.Applications.Properties;
     using LordeTro.Shared.Domain;
     using LordeTro.Shared.Domain.Interfaces;
     using LordeTro.Shared.Domain.PowerShell;
@@ -101,7 +100,7 @@ namespace App.Dialogs
             catch (SystemException ex)
             {
                 LordeTro.Shared.Infrastructure.Logger.Instance.Error(ex,
-                    StringResources.DLMembersCompErrHdr);
+                    UiResources.DLMembersCompErrHdr);
             }
             finally
             {

@@ -6,10 +6,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.Forms.Common;
+using LordeTro.Shared.Infrastructure.Extension;
 using LordeTro.Shared.Domain.Interfaces;
 using LordeTro.Shared.Domain.PowerShell;
-using LordeTro.Shared.Domain.Resources;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Extensions;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -33,10 +32,10 @@ namespace App.Dialogs
         {
             this.Font = SystemFonts.MessageBoxFont;
             InitializeComponent();
-            this.lvw_ObjectsList.SmallImageList = ObjectIcons.SmallImageList;
-            this.lvw_ObjectsFrom.SmallImageList = ObjectIcons.SmallImageList;
+            this.lvw_ObjectsList.SmallImageList = RecipientImages.SmallImageList;
+            this.lvw_ObjectsFrom.SmallImageList = RecipientImages.SmallImageList;
             this.userInteraction = userInteraction;
-            this.Text = Resource.ExchangeObjectSelection_Title;
+            this.Text = UiResources.ExchangeObjectSelection_Title;
         }
 
         /// <summary>
