@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Management.Automation;
 using System.Security;
 using System.Windows.Forms;
-using ExchangeTasks365.Properties;
+
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.Forms;
 using LordeTro.Shared.Domain.Interfaces;
@@ -12,6 +12,7 @@ using LordeTro.Shared.Domain.Models.ObjectSearchers;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
+using LordeTro.ExchangeTasksNew.Properties;
 
 namespace App.Dialogs
 {
