@@ -31,127 +31,127 @@ namespace App.Dialogs
             }
             // The save name is checked only while the save box is ticked. Otherwise its marker is
             // set without checking the name.
-            if (InstanceHolder100.Invoke(saveCheckBox))
+            if (InstanceHolder100.Invoke(saveNameCheckBox))
             {
                 if (BufferToken.Call(FixedDirectoryHolder.Invoke(saveNameLabel)))
                 {
-                    Juggler.Invoke(saveErrorPictureBox, BlobReader.ReadInt32(35988) != 0);
+                    Juggler.Invoke(iconPictureBox, BlobReader.ReadInt32(35988) != 0);
                     SharedHolder149.Invoke(optionsTabControl, generalTabPage);
                     result = BlobReader.ReadInt32(35992) != 0;
                 }
                 else
                 {
-                    Juggler.Invoke(saveErrorPictureBox, BlobReader.ReadInt32(35996) != 0);
+                    Juggler.Invoke(iconPictureBox, BlobReader.ReadInt32(35996) != 0);
                 }
             }
             else
             {
                 // With saving turned off, an empty save name is not counted against the result.
-                Juggler.Invoke(saveErrorPictureBox, BlobReader.ReadInt32(36000) != 0);
+                Juggler.Invoke(iconPictureBox, BlobReader.ReadInt32(36000) != 0);
             }
-            if (InstanceHolder100.Invoke(firstCheckBox))
+            if (InstanceHolder100.Invoke(FirstListCheckBox))
             {
                 // A list whose box is ticked fails when it holds no items. An unticked list is
                 // never checked, however empty it is.
                 if (EagerJettySingleton.Invoke(Iris.Invoke(FirstList)) == 0)
                 {
-                    Juggler.Invoke(firstErrorPictureBox, BlobReader.ReadInt32(36004) != 0);
+                    Juggler.Invoke(FirstListPictureBox, BlobReader.ReadInt32(36004) != 0);
                     SharedHolder149.Invoke(optionsTabControl, advancedTabPage);
                     result = BlobReader.ReadInt32(36008) != 0;
                 }
                 else
                 {
-                    Juggler.Invoke(firstErrorPictureBox, BlobReader.ReadInt32(36012) != 0);
+                    Juggler.Invoke(FirstListPictureBox, BlobReader.ReadInt32(36012) != 0);
                 }
             }
             else
             {
-                Juggler.Invoke(firstErrorPictureBox, BlobReader.ReadInt32(36016) != 0);
+                Juggler.Invoke(FirstListPictureBox, BlobReader.ReadInt32(36016) != 0);
             }
-            if (InstanceHolder100.Invoke(secondCheckBox))
+            if (InstanceHolder100.Invoke(SecondListCheckBox))
             {
                 if (EagerJettySingleton.Invoke(Iris.Invoke(SecondList)) == 0)
                 {
-                    Juggler.Invoke(secondErrorPictureBox, BlobReader.ReadInt32(36020) != 0);
-                    SharedHolder149.Invoke(optionsTabControl, secondTabPage);
+                    Juggler.Invoke(SecondListPictureBox, BlobReader.ReadInt32(36020) != 0);
+                    SharedHolder149.Invoke(optionsTabControl, listTabPage1);
                     result = BlobReader.ReadInt32(36024) != 0;
                 }
                 else
                 {
-                    Juggler.Invoke(secondErrorPictureBox, BlobReader.ReadInt32(36028) != 0);
+                    Juggler.Invoke(SecondListPictureBox, BlobReader.ReadInt32(36028) != 0);
                 }
             }
             else
             {
-                Juggler.Invoke(secondErrorPictureBox, BlobReader.ReadInt32(36032) != 0);
+                Juggler.Invoke(SecondListPictureBox, BlobReader.ReadInt32(36032) != 0);
             }
-            if (InstanceHolder100.Invoke(thirdCheckBox))
+            if (InstanceHolder100.Invoke(ThirdListCheckBox))
             {
                 if (EagerJettySingleton.Invoke(Iris.Invoke(ThirdList)) == 0)
                 {
-                    Juggler.Invoke(thirdErrorPictureBox, BlobReader.ReadInt32(36036) != 0);
-                    SharedHolder149.Invoke(optionsTabControl, thirdTabPage);
+                    Juggler.Invoke(ThirdListPictureBox, BlobReader.ReadInt32(36036) != 0);
+                    SharedHolder149.Invoke(optionsTabControl, listTabPage2);
                     result = BlobReader.ReadInt32(36040) != 0;
                 }
                 else
                 {
-                    Juggler.Invoke(thirdErrorPictureBox, BlobReader.ReadInt32(36044) != 0);
+                    Juggler.Invoke(ThirdListPictureBox, BlobReader.ReadInt32(36044) != 0);
                 }
             }
             else
             {
-                Juggler.Invoke(thirdErrorPictureBox, BlobReader.ReadInt32(36048) != 0);
+                Juggler.Invoke(ThirdListPictureBox, BlobReader.ReadInt32(36048) != 0);
             }
-            if (InstanceHolder100.Invoke(fourthCheckBox))
+            if (InstanceHolder100.Invoke(FourthListCheckBox))
             {
                 if (EagerJettySingleton.Invoke(Iris.Invoke(FourthList)) == 0)
                 {
-                    Juggler.Invoke(fourthErrorPictureBox, BlobReader.ReadInt32(36052) != 0);
-                    SharedHolder149.Invoke(optionsTabControl, fourthTabPage);
+                    Juggler.Invoke(FourthListPictureBox, BlobReader.ReadInt32(36052) != 0);
+                    SharedHolder149.Invoke(optionsTabControl, listTabPage3);
                     result = BlobReader.ReadInt32(36056) != 0;
                 }
                 else
                 {
-                    Juggler.Invoke(fourthErrorPictureBox, BlobReader.ReadInt32(36060) != 0);
+                    Juggler.Invoke(FourthListPictureBox, BlobReader.ReadInt32(36060) != 0);
                 }
             }
             else
             {
-                Juggler.Invoke(fourthErrorPictureBox, BlobReader.ReadInt32(36064) != 0);
+                Juggler.Invoke(FourthListPictureBox, BlobReader.ReadInt32(36064) != 0);
             }
-            if (InstanceHolder100.Invoke(fifthCheckBox))
+            if (InstanceHolder100.Invoke(FifthListCheckBox))
             {
                 if (EagerJettySingleton.Invoke(Iris.Invoke(FifthList)) == 0)
                 {
-                    Juggler.Invoke(fifthErrorPictureBox, BlobReader.ReadInt32(36068) != 0);
-                    SharedHolder149.Invoke(optionsTabControl, fifthTabPage);
+                    Juggler.Invoke(FifthListPictureBox, BlobReader.ReadInt32(36068) != 0);
+                    SharedHolder149.Invoke(optionsTabControl, listTabPage4);
                     result = BlobReader.ReadInt32(36072) != 0;
                 }
                 else
                 {
-                    Juggler.Invoke(fifthErrorPictureBox, BlobReader.ReadInt32(36076) != 0);
+                    Juggler.Invoke(FifthListPictureBox, BlobReader.ReadInt32(36076) != 0);
                 }
             }
             else
             {
-                Juggler.Invoke(fifthErrorPictureBox, BlobReader.ReadInt32(36080) != 0);
+                Juggler.Invoke(FifthListPictureBox, BlobReader.ReadInt32(36080) != 0);
             }
-            if (InstanceHolder100.Invoke(sixthCheckBox))
+            if (InstanceHolder100.Invoke(SixthListCheckBox))
             {
                 if (EagerJettySingleton.Invoke(Iris.Invoke(SixthList)) == 0)
                 {
-                    Juggler.Invoke(sixthErrorPictureBox, BlobReader.ReadInt32(36084) != 0);
-                    SharedHolder149.Invoke(optionsTabControl, sixthTabPage);
+                    Juggler.Invoke(SixthListPictureBox, BlobReader.ReadInt32(36084) != 0);
+                    SharedHolder149.Invoke(optionsTabControl, listTabPage5);
                     result = BlobReader.ReadInt32(36088) != 0;
                 }
                 else
                 {
-                    Juggler.Invoke(sixthErrorPictureBox, BlobReader.ReadInt32(36092) != 0);
+                    Juggler.Invoke(SixthListPictureBox, BlobReader.ReadInt32(36092) != 0);
                 }
             }
             else
             {
-                Juggler.Invoke(sixthErrorPictureBox, BlobReader.ReadInt32(36096) != 0);
+                Juggler.Invoke(SixthListPictureBox, BlobReader.ReadInt32(36096) != 0);
             }
             // Holds the value set by the last failing check, or the starting value if none failed.
             return result;
@@ -223,45 +223,45 @@ namespace App.Dialogs
             // The add button and the list follow the box's ticked state. The clear button is
             // changed only when the box is unticked, so ticking the box again leaves that button
             // as it was.
-            Singleton29.Invoke(firstAddButton, InstanceHolder100.Invoke(firstCheckBox));
-            Singleton29.Invoke(FirstList, InstanceHolder100.Invoke(firstCheckBox));
-            if (!InstanceHolder100.Invoke(firstCheckBox))
+            Singleton29.Invoke(FirstListAddButton, InstanceHolder100.Invoke(FirstListCheckBox));
+            Singleton29.Invoke(FirstList, InstanceHolder100.Invoke(FirstListCheckBox));
+            if (!InstanceHolder100.Invoke(FirstListCheckBox))
             {
                 Singleton29.Invoke(FirstListClearButton, BlobReader.ReadInt32(36132) != 0);
             }
         }
         void OnSecondBoxLeave(object sender, EventArgs e)
         {
-            Singleton29.Invoke(secondAddButton, InstanceHolder100.Invoke(secondCheckBox));
-            Singleton29.Invoke(SecondList, InstanceHolder100.Invoke(secondCheckBox));
-            if (!InstanceHolder100.Invoke(secondCheckBox))
+            Singleton29.Invoke(SecondListAddButton, InstanceHolder100.Invoke(SecondListCheckBox));
+            Singleton29.Invoke(SecondList, InstanceHolder100.Invoke(SecondListCheckBox));
+            if (!InstanceHolder100.Invoke(SecondListCheckBox))
             {
                 Singleton29.Invoke(SecondListClearButton, BlobReader.ReadInt32(36136) != 0);
             }
         }
         void OnThirdBoxLeave(object sender, EventArgs e)
         {
-            Singleton29.Invoke(thirdAddButton, InstanceHolder100.Invoke(thirdCheckBox));
-            Singleton29.Invoke(ThirdList, InstanceHolder100.Invoke(thirdCheckBox));
-            if (!InstanceHolder100.Invoke(thirdCheckBox))
+            Singleton29.Invoke(ThirdListAddButton, InstanceHolder100.Invoke(ThirdListCheckBox));
+            Singleton29.Invoke(ThirdList, InstanceHolder100.Invoke(ThirdListCheckBox));
+            if (!InstanceHolder100.Invoke(ThirdListCheckBox))
             {
                 Singleton29.Invoke(ThirdListClearButton, BlobReader.ReadInt32(36140) != 0);
             }
         }
         void OnFourthBoxLeave(object sender, EventArgs e)
         {
-            Singleton29.Invoke(fourthAddButton, InstanceHolder100.Invoke(fourthCheckBox));
-            Singleton29.Invoke(FourthList, InstanceHolder100.Invoke(fourthCheckBox));
-            if (!InstanceHolder100.Invoke(fourthCheckBox))
+            Singleton29.Invoke(FourthListAddButton, InstanceHolder100.Invoke(FourthListCheckBox));
+            Singleton29.Invoke(FourthList, InstanceHolder100.Invoke(FourthListCheckBox));
+            if (!InstanceHolder100.Invoke(FourthListCheckBox))
             {
                 Singleton29.Invoke(FourthListClearButton, BlobReader.ReadInt32(36144) != 0);
             }
         }
         void OnFifthBoxLeave(object sender, EventArgs e)
         {
-            Singleton29.Invoke(fifthAddButton, InstanceHolder100.Invoke(fifthCheckBox));
-            Singleton29.Invoke(FifthList, InstanceHolder100.Invoke(fifthCheckBox));
-            if (!InstanceHolder100.Invoke(fifthCheckBox))
+            Singleton29.Invoke(addButton, InstanceHolder100.Invoke(FifthListCheckBox));
+            Singleton29.Invoke(FifthList, InstanceHolder100.Invoke(FifthListCheckBox));
+            if (!InstanceHolder100.Invoke(FifthListCheckBox))
             {
                 // This group uses removeButton rather than a list-specific clear button, but
                 // follows the same rule.
@@ -270,9 +270,9 @@ namespace App.Dialogs
         }
         void OnSixthBoxLeave(object sender, EventArgs e)
         {
-            Singleton29.Invoke(sixthAddButton, InstanceHolder100.Invoke(sixthCheckBox));
-            Singleton29.Invoke(SixthList, InstanceHolder100.Invoke(sixthCheckBox));
-            if (!InstanceHolder100.Invoke(sixthCheckBox))
+            Singleton29.Invoke(newButton, InstanceHolder100.Invoke(SixthListCheckBox));
+            Singleton29.Invoke(SixthList, InstanceHolder100.Invoke(SixthListCheckBox));
+            if (!InstanceHolder100.Invoke(SixthListCheckBox))
             {
                 Singleton29.Invoke(deleteButton, BlobReader.ReadInt32(36152) != 0);
             }
@@ -300,7 +300,7 @@ namespace App.Dialogs
             // Clearing the save name also refreshes the browse button from the save box, so
             // browsing stays unavailable while saving is off.
             InstanceHolder1222.Invoke(saveNameLabel, string.Empty);
-            Singleton29.Invoke(browseButton, InstanceHolder100.Invoke(saveCheckBox));
+            Singleton29.Invoke(browseButton, InstanceHolder100.Invoke(saveNameCheckBox));
         }
         void OnAddItemClicked(object sender, EventArgs e)
         {

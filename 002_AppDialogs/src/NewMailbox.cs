@@ -37,6 +37,11 @@ namespace App.Dialogs
     internal sealed class ValueHolderD
     {
         internal static readonly ValueHolderD Instance;
+
+        internal static string Execute()
+        {
+            return UiResources.PARAMETERS_EXPORT_MAILBOX;
+        }
     }
     internal sealed class ValueHolderE
     {
