@@ -90,7 +90,7 @@ namespace App.Dialogs
                 return;
             }
 
-            userInteraction.Report(
+            userInteraction.ShowMessage(
                 null,
                 UiResources.RequiredValuesMessage,
                 EventSeverity.Error,

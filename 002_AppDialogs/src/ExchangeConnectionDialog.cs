@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LordeTro.ExchangeTasks.ApplicationServices.ApplicationSerivces.Tasks;
+
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.Interfaces;
@@ -35,17 +35,17 @@ namespace App.Dialogs
 				dialog.lblDomain.Text = domain;
 				dialog.commandSource = exchangeConnection;
 
-				CheckState programState = DialogSettings.GetCheckState(allowProgramMailbox, "NewMailUser", "ProgramMailbox");
-				// If the setting is Indeterminate, the box stays enabled. Otherwise it is enabled
-				// only when the setting is Checked. The Shared and Internal boxes follow the same
+				SettingsRegistryValue programState = SettingsRegistry.GetValue(allowProgramMailbox, "NewMailUser", "ProgramMailbox");
+				// If the setting is not set, the box stays enabled. Otherwise it is enabled
+				// only when the setting is Enabled. The Shared and Internal boxes follow the same
 				// rule.
-				dialog.chkProgram.Enabled = programState != CheckState.Indeterminate ? programState == CheckState.Checked : true;
+				dialog.chkProgram.Enabled = programState != SettingsRegistryValue.NotSet ? programState == SettingsRegistryValue.Enabled : true;
 
-				CheckState sharedState = DialogSettings.GetCheckState(allowProgramMailbox, "NewMailUser", "SharedMailbox");
-				dialog.chkShared.Enabled = sharedState == CheckState.Indeterminate ? true : sharedState == CheckState.Checked;
+				SettingsRegistryValue sharedState = SettingsRegistry.GetValue(allowProgramMailbox, "NewMailUser", "SharedMailbox");
+				dialog.chkShared.Enabled = sharedState == SettingsRegistryValue.NotSet ? true : sharedState == SettingsRegistryValue.Enabled;
 
-				CheckState internalState = DialogSettings.GetCheckState(allowProgramMailbox, "NewMailUser", "InternalMailbox");
-				dialog.chkInternal.Enabled = internalState == CheckState.Indeterminate ? true : internalState == CheckState.Checked;
+				SettingsRegistryValue internalState = SettingsRegistry.GetValue(allowProgramMailbox, "NewMailUser", "InternalMailbox");
+				dialog.chkInternal.Enabled = internalState == SettingsRegistryValue.NotSet ? true : internalState == SettingsRegistryValue.Enabled;
 
 				DialogResult result = dialog.ShowDialog(form);
 				if (result == DialogResult.OK)
@@ -105,7 +105,7 @@ namespace App.Dialogs
 			// The button is disabled so a second search cannot start while the search dialog is
 			// open.
 			btnBrowse.Enabled = false;
-			CmdletCommand cmdletCommand = TaskFactory.NewMailUser("-", "-", "-", ExchangeVersions.Exchange2010);
+			CmdletCommand cmdletCommand = new CmdletCommand("-", "-", "-", ExchangeVersions.Exchange2010);
 			// The command serves only as the search query, and its output is limited to the Domain
 			// property.
 			cmdletCommand.Parameters["Properties"].CmdletParameterValue = "Domain";

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
-using LordeTro.Shared.Infrastructure.EventArguments;
+
 using LordeTro.Shared.Infrastructure.Interfaces;
 using LordeTro.Shared.Infrastructure.Models;
 
@@ -95,7 +95,7 @@ namespace App.Dialogs
 				DialogResult = DialogResult.OK;
 				return;
 			}
-			userInteraction.ShowEventMessage(null, new EventMessage(), EventSeverity.Error, false);
+			userInteraction.ShowMessage(null, UiResources.MESSAGE_INVALID_EMAIL, EventSeverity.Error, false);
 			DialogResult = DialogResult.Retry;
 		}
 		private void closeButton_Click(object sender, EventArgs e)

@@ -1,13 +1,14 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure.Interfaces;
-using LordeTro.Shared.Infrastructure.PowerShell;
-using LordeTro.Shared.Infrastructure.Util;
+
+
 using LordeTro.Forms;
-using LordeTro.ExchangeTasks.Infrastructure.PowerShell;
+
 
 namespace App.Dialogs
 {
@@ -83,6 +84,15 @@ namespace App.Dialogs
 		}
 
 		/// <summary>
+		/// Sets the system message box font before InitializeComponent, so the layout is scaled
+		/// against it, as ExchangeOptionsForm3 does.
+		/// </summary>
+		private void SetupFont()
+		{
+			Font = SystemFonts.MessageBoxFont;
+		}
+
+		/// <summary>
 		/// Shows the dialog modally and, only when the result matches the confirm value, copies the
 		/// choices into retrieveCommand's parameters. Any other result leaves the command untouched
 		/// and is returned as is.
@@ -104,16 +114,16 @@ namespace App.Dialogs
 					frm.choiceComboBox.Enabled = BlobReader.ReadInt32(22220) != 0;
 					frm.checkNotify.Enabled = BlobReader.ReadInt32(22224) != 0;
 				}
-				frm.labelIdentity.Text = LordeTro.Infrastructure.Util.Convert.ToString(exchangeObject);
+				frm.labelIdentity.Text = Convert.ToString(exchangeObject);
 				TextMangager.Instance.TranslateTextByType(exchangeObject, frm.labelIdentity);
 				// LoadOptions runs before the configuration reads so the auto-mount and button
 				// states below override anything it sets.
 				frm.LoadOptions();
-				frm.checkAutoMount.Checked = (int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(22228);
+				frm.checkAutoMount.Checked = (int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(22228);
 				// Both reads use the same key; the outer match yields a configured value, the
 				// inner match yields 1, anything else leaves the button disabled.
-				frm.buttonSubmit.Enabled = ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22232) ? BlobReader.ReadInt32(22240) : ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22236) ? 1 : 0)) != 0;
-				frm.applyButton.Enabled = ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22244) ? BlobReader.ReadInt32(22252) : ((int)ConfigManager.Instance.GetIntegerValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22248) ? 1 : 0)) != 0;
+				frm.buttonSubmit.Enabled = ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22232) ? BlobReader.ReadInt32(22240) : ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(22236) ? 1 : 0)) != 0;
+				frm.applyButton.Enabled = ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22244) ? BlobReader.ReadInt32(22252) : ((int)SettingsRegistry.GetValue(isEditable, StringPool.ReadString(1836), StringPool.ReadString(41397)) == BlobReader.ReadInt32(22248) ? 1 : 0)) != 0;
 				// Shared static flag mirrors the auto-mount setting before the dialog blocks, so
 				// other code sees it while this form is open.
 				ExchangeTasksForm2.IsRunning = frm.checkAutoMount.Checked;

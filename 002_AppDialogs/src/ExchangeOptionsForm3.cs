@@ -102,7 +102,7 @@ namespace App.Dialogs
                 FormOptions.messageLabel.Text = CurrentMailbox.EmailAddress;
                 // The stored setting is cast straight to int, so it must hold a boxed int; 1 means
                 // ticked and any other number means unticked.
-                FormOptions.rememberChoiceCheck.Checked = (int)UserSettings.Read(simplified, "", "") == 1;
+                FormOptions.rememberChoiceCheck.Checked = (int)SettingsRegistry.GetValue(simplified, "", "") == 1;
                 // The shared flag is set from the stored choice before the dialog opens.
                 // OnRememberChoiceChanged keeps it in step while the dialog is open, and it is not
                 // reset when the dialog is cancelled.

@@ -9,7 +9,7 @@ using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
-using LordeTro.Shared.Infrastructure.Utilities;
+
 
 #endregion
 
@@ -67,7 +67,7 @@ namespace App.Dialogs
                 // The registry value is cast to int, and only 1 counts as checked. The static
                 // IsRunning flag is kept in step here and in cbMatch_CheckedChanged, so other
                 // forms see the same state.
-                view.cbMatch.Checked = (int)RegistryHelper.GetValue(hasMultipleTenants, "Options", "KeepOpen") == 1;
+                view.cbMatch.Checked = (int)SettingsRegistry.GetValue(hasMultipleTenants, "Options", "KeepOpen") == 1;
                 ExchangeTasksForm2.IsRunning = view.cbMatch.Checked;
 
                 // For Exchange Online the version list is never queried, and the version combo
@@ -81,7 +81,7 @@ namespace App.Dialogs
                     ExchangeHelpers.FillComboBox(view.cbExchangeVersion, ExchangeHelpers.RunPowerShellSearch("ExchangeVersions", "ExchangeVersions", null, configurationFile), null);
                     // A ShowAllTasks value of 1 locks the checkbox on and disables the version and
                     // task combos, so the user cannot choose a single task.
-                    if ((int)RegistryHelper.GetValue(hasMultipleTenants, "Options", "ShowAllTasks") == 1)
+                    if ((int)SettingsRegistry.GetValue(hasMultipleTenants, "Options", "ShowAllTasks") == 1)
                     {
                         view.cbShowAllTasks.Checked = true;
                         view.cbShowAllTasks.Enabled = false;

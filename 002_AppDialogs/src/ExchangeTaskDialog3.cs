@@ -64,7 +64,7 @@ namespace App.Dialogs
                 dialog.lblObjectName.Text = eObject.ExObjectName;
                 dialog._siteName = siteName;
                 dialog.chkOnlyNewMails.Checked =
-                    ((int)ExchangeTaskOptions.ReadSetting(isPush, StringPool.ReadString(1836), StringPool.ReadString(19796)) == 1);
+                    ((int)SettingsRegistry.GetValue(isPush, StringPool.ReadString(1836), StringPool.ReadString(19796)) == 1);
                 // The static flag mirrors the checkbox from the start.
                 // OnChkOnlyNewMailsCheckedChanged keeps it in step while the dialog is open.
                 ExchangeTasksForm2.IsRunning = dialog.chkOnlyNewMails.Checked;

@@ -32,7 +32,7 @@ namespace App.Dialogs
                 var result = frm.ShowDialog(owner);
                 if (result == DialogResult.OK)
                 {
-                    command.Parameters[StringPool.ReadString(38097)].CmdletParameterValue = frm.GetSelection();
+                    command.Parameters[StringPool.ReadString(38097)].CmdletParameterValue = frm.GetCheckedOption();
 
                     // An empty profile leaves that parameter at whatever value it already had
                     // rather than clearing it.

@@ -143,7 +143,7 @@ namespace App.Dialogs
                DialogResult = DialogResult.OK;
                return;
             }
-            interaction.Error(null, UiResources.NotificationsManagement_Form_Error, EventSeverity.Error, true);
+            interaction.ShowMessage(null, UiResources.NotificationsManagement_Form_Error, EventSeverity.Error, true);
 
             // Resetting to None keeps the dialog open after the error so the flagged fields can be
             // corrected.

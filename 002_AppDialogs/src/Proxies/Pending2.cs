@@ -18,7 +18,7 @@ namespace App.Dialogs
 {
 	internal sealed class DefaultAnchorProvider
 	{
-		internal static Image Call() => App.Properties.Resources.ErrorIcon;
+		internal static Image Call() => UiResources.ErrorIcon;
 	}
 
 	internal sealed class DefaultQueueHolder

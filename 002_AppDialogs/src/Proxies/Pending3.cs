@@ -217,7 +217,7 @@ namespace App.Dialogs
 	{
 		internal static string GetValue()
 		{
-			return UiResources.RESERVED_RECIPIENT;
+			return UiResources.MRM_POLICY_DEFAULT_ARCHIVE_RETENTION;
 		}
 	}
 

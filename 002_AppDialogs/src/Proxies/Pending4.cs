@@ -21,7 +21,7 @@ namespace App.Dialogs
 	{
 		internal static Icon Call()
 		{
-			return App.Properties.Resources.ApplicationIcon;
+			return UiResources.ApplicationIcon;
 		}
 	}
 

@@ -108,7 +108,7 @@ namespace App.Dialogs
         // Cast to int by the callers, so the value is handed back boxed.
         internal static object Invoke(IExchangeObject exchangeObject)
         {
-            return exchangeObject.ExchangeObjectType;
+            return exchangeObject.RecipientTypeDetails;
         }
     }
 

@@ -100,7 +100,7 @@ namespace App.Dialogs
     {
         internal static string Invoke(IExchangeConnection connection)
         {
-            return connection.Runspace;
+            return connection.Id;
         }
     }
 
@@ -148,7 +148,7 @@ namespace App.Dialogs
     {
         internal static object Invoke(IObjectSearchResult result)
         {
-            return result.ObjectType;
+            return result.Type;
         }
     }
 

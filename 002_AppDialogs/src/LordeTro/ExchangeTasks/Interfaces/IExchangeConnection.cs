@@ -37,6 +37,8 @@ namespace LordeTro.ExchangeTasks.Interfaces
 
 		IObjectSearcher GetSearcherExchangeObjectType(RecipientType type);
 
+		IObjectSearcher GetSearcherExchangeObjectTypes(IEnumerable<RecipientType> types);
+
 		IObjectSearchResult GetObjectByName(string searchName);
 
 		IEnumerable<PsObj> RunCmdlet(CmdletCommand command, bool checkConnection = true, string instanceId = null);
