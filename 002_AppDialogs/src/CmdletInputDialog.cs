@@ -6,8 +6,6 @@ using System.Management.Automation;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.ExchangeTasks.PowerShell.Commands;
-using LordeTro.ExchangeTasks.PowerShell.Commands.OnlineCmdlets;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -144,7 +142,7 @@ namespace App.Dialogs
             // 
             // pctCommand
             // 
-            this.pctCommand.Image = PowerShellCommandsResources.WorkPadError;
+            this.pctCommand.Image = UiResources.ErrorIcon;
             this.pctCommand.Location = new Point(470, 57);
             this.pctCommand.Name = "pctCommand";
             this.pctCommand.Size = new Size(16, 16);
@@ -156,7 +154,7 @@ namespace App.Dialogs
             // 
             // pctExchange
             // 
-            this.pctExchange.Image = PowerShellCommandsResources.WorkPadError;
+            this.pctExchange.Image = UiResources.ErrorIcon;
             this.pctExchange.Location = new Point(470, 27);
             this.pctExchange.Name = "pctExchange";
             this.pctExchange.Size = new Size(16, 16);
@@ -332,7 +330,7 @@ namespace App.Dialogs
                         // otherwise the command runs without one.
                         if (!string.IsNullOrEmpty(exchangeConnection.UserName) && !string.IsNullOrEmpty(exchangeConnection.Password))
                         {
-                            cmdletCommand.Parameters["Credential"].CmdletParameterValue = new PSCredential(exchangeConnection.UserName, SecureStringHelper.ToSecureString(exchangeConnection.Password));
+                            cmdletCommand.Parameters["Credential"].CmdletParameterValue = new PSCredential(exchangeConnection.UserName, ExchangeHelpers.ToSecureString(exchangeConnection.Password));
                         }
                     }
                 }
@@ -371,7 +369,7 @@ namespace App.Dialogs
             {
                 // The password is turned into a SecureString because the connection takes a secure
                 // string.
-                this._psExecutor.Connect(userName, SecureStringHelper.ToSecureString(password), this._userInteraction);
+                this._psExecutor.Connect(userName, ExchangeHelpers.ToSecureString(password), this._userInteraction);
             }
             catch (ApplicationException ex)
             {

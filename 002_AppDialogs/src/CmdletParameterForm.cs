@@ -214,7 +214,7 @@ namespace App.Dialogs
             // started twice.
             btnSearch.Enabled = false;
 
-            PowerShellSearcher searcher = new PowerShellSearcher(PowerShellHelper.GetCmdletText(PowerShellCmdletText.Get, PowerShellAreas.Recipient), _organizationName, "", 0, new StringCollection { PowerShellResultPropertyNames.PrimarySmtpAddress });
+            PowerShellSearcher searcher = new PowerShellSearcher("Get-Recipient", _organizationName, "", 0, new StringCollection { "PrimarySmtpAddress" });
 
             IObjectSearchResult objectSearchResult = ObjectSearchDialog.Show(this, searcher, false, null);
 

@@ -61,7 +61,7 @@ namespace App.Dialogs
 
         private CmdletParametersDialog(IUserInteraction uInteraction)
         {
-            this.Icon = ImageSet.DefaultExchangeIcon;
+            this.Icon = UiResources.ExchangeIcon;
             InitializeComponent();
 
             userInteraction = uInteraction;

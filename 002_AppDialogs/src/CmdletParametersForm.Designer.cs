@@ -214,7 +214,7 @@ namespace App.Dialogs
 		    // 
 		    this._removeButton.Enabled = BlobReader.ReadInt32(84072) != 0;
 		    this._removeButton.FlatStyle = ((System.Windows.Forms.FlatStyle)(BlobReader.ReadInt32(84076)));
-		    this._removeButton.Image = global::LordeTro.Forms.AppResources.RemoveImage;
+		    this._removeButton.Image = UiResources.Remove;
 		    this._removeButton.Location = new System.Drawing.Point(BlobReader.ReadInt32(84080), BlobReader.ReadInt32(84084));
 		    this._removeButton.Name = StringPool.ReadString(138929);
 		    this._removeButton.Size = new System.Drawing.Size(BlobReader.ReadInt32(84088), BlobReader.ReadInt32(84092));
@@ -225,7 +225,7 @@ namespace App.Dialogs
 		    // _addButton
 		    // 
 		    this._addButton.FlatStyle = ((System.Windows.Forms.FlatStyle)(BlobReader.ReadInt32(84104)));
-		    this._addButton.Image = global::LordeTro.Forms.AppResources.AddImage;
+		    this._addButton.Image = UiResources.Add;
 		    this._addButton.Location = new System.Drawing.Point(BlobReader.ReadInt32(84108), BlobReader.ReadInt32(84112));
 		    this._addButton.Name = StringPool.ReadString(138966);
 		    this._addButton.Size = new System.Drawing.Size(BlobReader.ReadInt32(84116), BlobReader.ReadInt32(84120));
@@ -235,7 +235,7 @@ namespace App.Dialogs
 		    // 
 		    // _windowsCredentialsPictureBox
 		    // 
-		    this._windowsCredentialsPictureBox.Image = global::LordeTro.Forms.AppResources.ErrorImage;
+		    this._windowsCredentialsPictureBox.Image = UiResources.ErrorImage;
 		    this._windowsCredentialsPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(84132), BlobReader.ReadInt32(84136));
 		    this._windowsCredentialsPictureBox.Name = StringPool.ReadString(60590);
 		    this._windowsCredentialsPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(84140), BlobReader.ReadInt32(84144));
@@ -247,7 +247,7 @@ namespace App.Dialogs
 		    // 
 		    // _valuePictureBox
 		    // 
-		    this._valuePictureBox.Image = global::LordeTro.Forms.AppResources.ErrorImage;
+		    this._valuePictureBox.Image = UiResources.ErrorImage;
 		    this._valuePictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(84164), BlobReader.ReadInt32(84168));
 		    this._valuePictureBox.Name = StringPool.ReadString(138997);
 		    this._valuePictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(84172), BlobReader.ReadInt32(84176));
@@ -283,7 +283,7 @@ namespace App.Dialogs
 		    // 
 		    // _targetPictureBox
 		    // 
-		    this._targetPictureBox.Image = global::LordeTro.Forms.AppResources.ErrorImage;
+		    this._targetPictureBox.Image = UiResources.ErrorImage;
 		    this._targetPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(84264), BlobReader.ReadInt32(84268));
 		    this._targetPictureBox.Name = StringPool.ReadString(139125);
 		    this._targetPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(84272), BlobReader.ReadInt32(84276));
@@ -321,7 +321,7 @@ namespace App.Dialogs
 		    // 
 		    // _namePictureBox
 		    // 
-		    this._namePictureBox.Image = global::LordeTro.Forms.AppResources.ErrorImage;
+		    this._namePictureBox.Image = UiResources.ErrorImage;
 		    this._namePictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(84364), BlobReader.ReadInt32(84368));
 		    this._namePictureBox.Name = StringPool.ReadString(139363);
 		    this._namePictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(84372), BlobReader.ReadInt32(84376));
@@ -466,7 +466,7 @@ namespace App.Dialogs
 		    // 
 		    // _credentialsPictureBox
 		    // 
-		    this._credentialsPictureBox.Image = global::LordeTro.Forms.AppResources.ErrorImage;
+		    this._credentialsPictureBox.Image = UiResources.ErrorImage;
 		    this._credentialsPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(84756), BlobReader.ReadInt32(84760));
 		    this._credentialsPictureBox.Name = StringPool.ReadString(139861);
 		    this._credentialsPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(84764), BlobReader.ReadInt32(84768));

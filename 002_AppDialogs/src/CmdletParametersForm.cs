@@ -31,7 +31,7 @@ namespace App.Dialogs
         /// </summary>
         private CmdletParametersForm(IUserInteraction userInteraction)
         {
-            Icon = AppResources.ApplicationIcon;
+            Icon = UiResources.ApplicationIcon;
 
             InitializeComponent();
 
@@ -228,7 +228,7 @@ namespace App.Dialogs
                 return;
             }
 
-            userInteraction.ShowMessage(null, Texts.RequiredValuesMissing, (EventSeverity)BlobReader.ReadInt32(85028), BlobReader.ReadInt32(85032) != 0);
+            userInteraction.ShowMessage(null, UiResources.RequiredValuesMissing, (EventSeverity)BlobReader.ReadInt32(85028), BlobReader.ReadInt32(85032) != 0);
             DialogResult = (DialogResult)BlobReader.ReadInt32(85036);
         }
 

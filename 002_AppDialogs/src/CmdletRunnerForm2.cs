@@ -40,7 +40,7 @@ namespace App.Dialogs
 			TimeSpan ts;
 			try
 			{
-				dlg.lblUser.Text = TextMapper.GetUserFieldValue(managedObject);
+				dlg.lblUser.Text = managedObject.DisplayName;
 				dlg.lblUser.Tag = managedObject;
 				dlg.executor = new PowerShellExecutor(consoleId);
 				dlg.currentRow = managedObject;
@@ -88,7 +88,7 @@ namespace App.Dialogs
 		{
 			// The same empty string is passed for both middle arguments.
 			String parser = String.Empty;
-			currentCommand = UpdateExchangeObject.AddUpdateManagedObject(TextMapper.GetUPNFieldValue(this.currentRow), parser, parser, TextMapper.GetOUFieldValue(this.currentRow));
+			currentCommand = new CmdletCommand(this.currentRow.ExObjectIdentity, parser, parser, this.currentRow.ServerVersion);
 			UpdateData(currentCommand);
 
 			// Pumps messages until isRunningCmdlet is false; every path through UpdateData clears

@@ -25,7 +25,7 @@ namespace App.Dialogs
                 return;
             }
 
-            if (!userInteraction.GetYesNo(null, TranslationConstants.ConfirmationTextLine1, EventSeverity.Information))
+            if (!userInteraction.GetYesNo(null, UiResources.ConfirmationTextLine1, EventSeverity.Information))
                 return;
             DialogResult = DialogResult.OK;
         }

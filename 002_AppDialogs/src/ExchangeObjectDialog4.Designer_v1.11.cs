@@ -73,7 +73,7 @@ namespace App.Dialogs
                 }
 
                 var y = userInteraction.GetYesNo(null,
-                    StringResources.CommandDescriptionSuccessfullyInstalled + finalString,
+                    UiResources.CommandDescriptionSuccessfullyInstalled + finalString,
                     EventSeverity.Information);
                 isRunning = false;
                 return;

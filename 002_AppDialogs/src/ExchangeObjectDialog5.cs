@@ -34,7 +34,7 @@ namespace App.Dialogs
 
         private void LoadFirstValue()
         {
-            string value = this.currentRow[StringPool.ReadString(13072)];
+            string value = this.currentRow.GetProperty(StringPool.ReadString(13072));
             // Empty or the cleared marker both count as no limit, so the check box is left
             // unchecked.
             if (!string.IsNullOrEmpty(value) && value != StringPool.ReadString(31752))
@@ -62,7 +62,7 @@ namespace App.Dialogs
 
         private void LoadSecondValue()
         {
-            string value = this.currentRow[StringPool.ReadString(13095)];
+            string value = this.currentRow.GetProperty(StringPool.ReadString(13095));
             if (!string.IsNullOrEmpty(value) && value != StringPool.ReadString(31752))
             {
                 // Same order rule as the first value: check first, then fill text and unit.

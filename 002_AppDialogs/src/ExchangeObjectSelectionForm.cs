@@ -209,7 +209,7 @@ namespace App.Dialogs
                 return;
             }
 
-            this.userInteraction.ShowMessage(null, Resource.FrmShowUser_Load_Do_you_want_to_apply_All_Users_to_the_filter_list_, (EventSeverity)BlobReader.ReadInt32(65868), BlobReader.ReadInt32(65872) != 0);
+            this.userInteraction.ShowMessage(null, UiResources.FrmShowUser_Load_Do_you_want_to_apply_All_Users_to_the_filter_list_, (EventSeverity)BlobReader.ReadInt32(65868), BlobReader.ReadInt32(65872) != 0);
             this.DialogResult = (DialogResult)BlobReader.ReadInt32(65876);
         }
 
