@@ -111,7 +111,7 @@ namespace LordeTro.Shared.Domain.PowerShell
 		/// <param name="userName">The user name.</param>
 		/// <param name="password">The password.</param>
 		/// <param name="userInteraction">The user interaction.</param>
-		public void Connect(string userName, SecureString password, IUserInteraction userInteraction)
+		public void Connect(string userName, SecureString password, IUserInteraction userInteraction = null)
 		{
 			if (!IsConnected)
 			{
