@@ -31,7 +31,7 @@ namespace App.Dialogs
         /// </summary>
         private CmdletParametersForm(IUserInteraction userInteraction)
         {
-            Icon = AppResources.ApplicationIcon;
+            Icon = UiResources.ApplicationIcon;
 
             InitializeComponent();
 
@@ -77,7 +77,7 @@ namespace App.Dialogs
                 form._exchangeName = exchangeName;
                 // Setting Checked raises RunCheckBoxCheckedChanged only when the state changes, so
                 // the next line sets IsRunning explicitly for the unchanged case.
-                form._runCheckBox.Checked = (int)UserSettings.GetCheckState(canObserve, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(84956);
+                form._runCheckBox.Checked = (int)SettingsRegistry.GetValue(canObserve, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(84956);
                 ExchangeTasksForm2.IsRunning = form._runCheckBox.Checked;
 
                 form._optionsLabel.Visible = exchangeObject.IsNewObject;
@@ -228,7 +228,7 @@ namespace App.Dialogs
                 return;
             }
 
-            userInteraction.ShowMessage(null, Texts.RequiredValuesMissing, (EventSeverity)BlobReader.ReadInt32(85028), BlobReader.ReadInt32(85032) != 0);
+            userInteraction.ShowMessage(null, UiResources.RequiredValuesMissing, (EventSeverity)BlobReader.ReadInt32(85028), BlobReader.ReadInt32(85032) != 0);
             DialogResult = (DialogResult)BlobReader.ReadInt32(85036);
         }
 
@@ -278,7 +278,7 @@ namespace App.Dialogs
             properties.Add(PowerShellSearcher.NameProperty);
 
             PowerShellSearcher searcher = new PowerShellSearcher(StringPool.ReadString(44374), _exchangeName, "", BlobReader.ReadInt32(85044), properties);
-            IObjectSearchResult searchResult = ObjectSearchForm.Search(this, searcher, BlobReader.ReadInt32(85048) != 0, null);
+            IObjectSearchResult searchResult = ObjectSearchDialog.Show(this, searcher, BlobReader.ReadInt32(85048) != 0, null);
 
             // A cancelled search returns null and keeps the current target text.
             if (searchResult != null)

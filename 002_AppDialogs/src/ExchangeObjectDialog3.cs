@@ -486,7 +486,7 @@ namespace App.Dialogs
 				// forwarding address, so wiring it earlier would wipe the loaded value when the
 				// box is checked programmatically.
 				dialog.chk_ForwardingAddress.CheckedChanged += new EventHandler(dialog.chk_ForwardingAddress_CheckedChanged);
-				dialog.chk_IsRunning.Checked = FormSettings.GetCheckState(testStatus, StringPool.ReadString(1836), StringPool.ReadString(19796)) == CheckState.Checked;
+				dialog.chk_IsRunning.Checked = SettingsRegistry.GetValue(testStatus, StringPool.ReadString(1836), StringPool.ReadString(19796)) == SettingsRegistryValue.Enabled;
 				// The shared running flag mirrors the check box from the moment the dialog opens,
 				// not only when the user changes it.
 				ExchangeTasksForm2.IsRunning = dialog.chk_IsRunning.Checked;
@@ -723,7 +723,7 @@ namespace App.Dialogs
 			this.btn_AddRecipient.Enabled = false;
 
 			var searcher = this.commandSource.GetSearcherExchangeObjectType(RecipientType.Sendable);
-			IEnumerable<IObjectSearchResult> searchResult = ObjectPickerDialog.SelectObjects(this, searcher, BlobReader.ReadInt32(15720) != 0, null);
+			IEnumerable<IObjectSearchResult> searchResult = ObjectSearchDialog.ShowDialog(this, searcher, BlobReader.ReadInt32(15720) != 0, null);
 
 			// Null results from the picker are skipped.
 			if (searchResult.Any())
@@ -759,7 +759,7 @@ namespace App.Dialogs
 			this.cmd_SelectForwardingAddress.Enabled = false;
 
 			var searcher = this.commandSource.GetSearcherExchangeObjects();
-			IObjectSearchResult searchResult = ObjectPickerDialog.SelectObject(this, searcher, BlobReader.ReadInt32(15752) != 0, null);
+			IObjectSearchResult searchResult = ObjectSearchDialog.Show(this, searcher, BlobReader.ReadInt32(15752) != 0, null);
 
 			if (searchResult != null)
 			{
