@@ -14,6 +14,11 @@ namespace LordeTro.Shared.Domain.PowerShell
 		public const string IDENTITY_MAILBOX = "Identity";
 
 		/// <summary>
+		/// The commands taken from a module that is loaded: all of them.
+		/// </summary>
+		public const string COMMANDS = "*";
+
+		/// <summary>
 		/// Initializes a new instance of the <see cref="CmdletCommand" /> class.
 		/// </summary>
 		/// <param name="identity">The object the cmdlet acts on; empty when it names none.</param>

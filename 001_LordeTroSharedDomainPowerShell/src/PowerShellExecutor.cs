@@ -155,6 +155,27 @@ namespace LordeTro.Shared.Domain.PowerShell
 		}
 
 		/// <summary>
+		/// Loads the Exchange Management Shell into the runspace: its snap-in when one is named,
+		/// otherwise the named commands of its module; with neither, nothing runs. What goes wrong
+		/// ends in <see cref="Errors" />.
+		/// </summary>
+		/// <param name="snapInName">The name of the snap-in.</param>
+		/// <param name="modulePath">The path of the module.</param>
+		/// <param name="commandNames">The commands to take from the module.</param>
+		/// <param name="userInteraction">The user interaction.</param>
+		public void Execute(string snapInName, string modulePath, string commandNames, IUserInteraction userInteraction)
+		{
+			if (!string.IsNullOrEmpty(snapInName))
+			{
+				Execute("Add-PSSnapin '" + snapInName + "'");
+			}
+			else if (!string.IsNullOrEmpty(modulePath))
+			{
+				Execute("Import-Module '" + modulePath + "' -Function " + commandNames);
+			}
+		}
+
+		/// <summary>
 		/// Runs a cmdlet in the background and hands its output to <paramref name="dataEnd" /> when
 		/// it has ended; PowerShell gives the output of a run at its end, so
 		/// <paramref name="dataReady" /> gets none before. An exception of the run becomes its error.

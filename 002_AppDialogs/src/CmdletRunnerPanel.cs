@@ -1,5 +1,4 @@
 using System;
-using LordeTro.ExchangeTasks.Controls.GroupBox;
 using System.Linq;
 using System.Diagnostics;
 using LordeTro.Shared.Infrastructure;
@@ -22,10 +21,10 @@ namespace App.Dialogs
         private System.Windows.Forms.ColumnHeader displayNameColumn;
         private System.Windows.Forms.ColumnHeader smtpAddressColumn;
         private System.Windows.Forms.ColumnHeader membershipsColumn;
-        private System.Windows.Forms.Button enableCalendarButton;
-        private System.Windows.Forms.Button disableCalendarButton;
+        private global::LordeTro.Forms.UserControls.CommandButton enableCalendarButton;
+        private global::LordeTro.Forms.UserControls.CommandButton disableCalendarButton;
 
-        private System.Windows.Forms.Button saveAsButton;
+        private global::LordeTro.Forms.UserControls.CommandButton saveAsButton;
         private bool isInitialized;
         private bool stopRequested;
         private global::LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction userInteraction;
@@ -235,8 +234,8 @@ namespace App.Dialogs
             {
                 Logger.Instance.Error(apexc, "Unable to load the EMS Module");
                 bool TaskResult = userInteraction.ShowMessage(null,
-                    UIMessages_Exchange365.UIMessages_Exchange365.FormatMessageWithTaskName(EXCManagementHubMessages.LOAD_EMS_HELP_TEXT,
-                        PowerShellExecutor.GetTaskName()),
+                    string.Format(UiResources.LOAD_EMS_HELP_TEXT,
+                        UiResources.exchangeTasksModuleName),
                     LordeTro.Shared.Infrastructure.EventSeverity.Warning,
                     true);
             }
@@ -265,7 +264,7 @@ namespace App.Dialogs
                 }
 
                 bool TaskResult = userInteraction.ShowMessage(null,
-                    UIMessages_Exchange365.UIMessages_Exchange365.FormatMessageWithTaskName(EXCManagementHubMessages.MAPI_ENABLE_EXCHANGE_ERROR,
+                    string.Format(UiResources.MAPI_ENABLE_EXCHANGE_ERROR,
                         errorText),
                     LordeTro.Shared.Infrastructure.EventSeverity.Information,
                     true);
@@ -299,7 +298,7 @@ namespace App.Dialogs
             }
             catch (Exception exc)
             {
-                userInteraction.ShowException(EXCManagementHubMessages.MAPI_ENABLE_PERMISSIONS_ERROR, exc, LordeTro.Shared.Infrastructure.EventSeverity.Warning);
+                userInteraction.ShowException(UiResources.MAPI_ENABLE_PERMISSIONS_ERROR, exc, LordeTro.Shared.Infrastructure.EventSeverity.Warning);
             }
             finally
             {

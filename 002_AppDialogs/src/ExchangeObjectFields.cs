@@ -326,6 +326,10 @@ namespace App.Dialogs
          }
       }
       #endregion TimmProperties
+      /// <summary>
+      /// Gets or sets whether the mailbox is active; the property sheets skip inactive ones.
+      /// </summary>
+      internal MailboxState MailboxState { get; set; }
       #region TimmProperties
       public ExchangeVersions ServerVersion
       {

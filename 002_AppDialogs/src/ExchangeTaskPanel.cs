@@ -6,11 +6,9 @@ using System.Windows.Forms;
     using System.Management.Automation;
     using System.ComponentModel;
 
-    using LordeTro.Shared.Clients.CmdLets;
     using LordeTro.Shared.Domain;
     using LordeTro.ExchangeTasks.Interfaces;
     using LordeTro.Shared.Domain.PowerShell;
-    using LordeTro.Shared.Domain.Settings;
     using LordeTro.Shared.Infrastructure;
     using LordeTro.Shared.Infrastructure.Extensions;
     using LordeTro.Shared.Infrastructure.Interfaces;
@@ -116,7 +114,7 @@ using System.Windows.Forms;
                 // and none from earlier runs.
                 executor = new PowerShellExecutor(connection.Id);
                 isRunningCmdlet = true;
-                userInteraction.WriteOutput(command.Name, command.Type, command.CommandText, true, EventSeverity.Information, OutputType.Event, true);
+                userInteraction.ShowProgress(command.Name, command.Type, command.CommandText, true, 0, 0, true);
                 System.Collections.ObjectModel.Collection<PSObject> results = executor.Execute(command, true);
                 CheckExecutionErrors(results);
                 UpdateResultLabel(results);
@@ -129,7 +127,7 @@ using System.Windows.Forms;
             {
                 // Runs on success and on failure, so the activity output is always reset after the
                 // command ends.
-                userInteraction.WriteOutput(string.Empty, string.Empty, string.Empty, true, EventSeverity.Information, OutputType.Activity, false);
+                userInteraction.ShowProgress(string.Empty, string.Empty, string.Empty, true, 0, 0, false);
                 isRunningCmdlet = false;
             }
         }

@@ -5,6 +5,7 @@ using System.Resources;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks;
 using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.Models;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
@@ -113,8 +114,8 @@ namespace App.Dialogs
 				this.HelpRequested -= UserInterface_LinkClicked;
 				this.HelpRequested += UserInterface_LinkClicked;
 
-				// The page is shown only when the feature is Enabled or Licensed for this host.
-				if (FeatureAccess.GetState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Enabled || FeatureAccess.GetState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Licensed)
+				// The page is shown only when the feature's policy is Enabled or not set for this host.
+				if (SettingsRegistry.GetValue(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == SettingsRegistryValue.Enabled || SettingsRegistry.GetValue(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == SettingsRegistryValue.NotSet)
 					return true;
 
 				return false;
@@ -254,7 +255,7 @@ namespace App.Dialogs
 			}
 			catch (SystemException systemException)
 			{
-				userInteraction.ShowException(UserInterfaceText.UserMailboxUnableToCompleteCommand, systemException, EventSeverity.Warning);
+				userInteraction.ShowException(UiResources.UserMailboxUnableToCompleteCommand, systemException, EventSeverity.Warning);
 				return false;
 			}
 			finally
@@ -275,7 +276,7 @@ namespace App.Dialogs
 				{
 					strMessage = string.Concat(strMessage, error, System.Environment.NewLine);
 				}
-				userInteraction.ShowMessage(null, string.Format(UserInterfaceText.UserMailboxCommandErrors, strMessage), EventSeverity.Error, false);
+				userInteraction.ShowMessage(null, string.Format(UiResources.CmdletErrors, strMessage), EventSeverity.Error, false);
 				return;
 			}
 
@@ -305,7 +306,7 @@ namespace App.Dialogs
 			if (_parent != null)
 			{
 				_isDirty = true;
-				_parent.Dirty(true);	
+				_parent.Dirty = true;	
 			}
 		}
 

@@ -4,19 +4,14 @@ using System.ComponentModel;
 using System.Linq;
 using System.Management.Automation;
 using System.Windows.Forms;
-using Domain.Helpers;
-using Domain.ProductConfiguration;
-using Infrastructure.Interfaces;
-using Microsoft.Online.Administration;
 using LordeTro.ExchangeTasks;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.ExchangeTasks.Recipients.MailContacts;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.Interfaces;
 using LordeTro.Shared.Domain.Models;
 using LordeTro.Shared.Domain.PowerShell;
-using LordeTro.Shared.Domain.UserManagement;
 using LordeTro.Shared.Infrastructure;
+using LordeTro.Shared.Infrastructure.Extension;
 using LordeTro.Shared.Infrastructure.Interfaces;
 
 namespace App.Dialogs
@@ -147,7 +142,7 @@ namespace App.Dialogs
 			{
 				return false;
 			}
-			if (!exchangeTasksHost.ProductConfiguration.CheckRequirement(""))
+			if (!exchangeTasksHost.Settings.GetBoolean(""))
 			{
 				return false;
 			}
@@ -158,15 +153,15 @@ namespace App.Dialogs
 			_isDirty = false;
 			// Only the two directory-synced online user types go on; every other object type
 			// returns false.
-			if (_exchangeObject.Type == ExchangeObjectType.MsolDirSyncDisabledUser || _exchangeObject.Type == ExchangeObjectType.MsolDirSyncEnabledUser)
+			if (_exchangeObject.Type == ObjectClasses.MsolDirSyncDisabledUser || _exchangeObject.Type == ObjectClasses.MsolDirSyncEnabledUser)
 			{
-				bool foundModule = exchangeTasksHost.ProductConfiguration.CheckRequirement("AzureAdModuleCheck");
+				bool foundModule = exchangeTasksHost.Settings.GetBoolean("AzureAdModuleCheck");
 				// Unsubscribing first keeps a single help handler attached even when Initialize
 				// runs more than once on the same control.
 				HelpRequested -= new HelpEventHandler(OnHelpRequested);
 				HelpRequested += new HelpEventHandler(OnHelpRequested);
-				// The page is accepted only when the module state is ThirdPartyAdded or Success.
-				if (ModuleStateEvaluator.Evaluate(foundModule, "FindModuleSuccess", "FindModuleFailure") == ModuleState.ThirdPartyAdded || ModuleStateEvaluator.Evaluate(foundModule, "FindModuleSuccess", "FindModuleFailure") == ModuleState.Success)
+				// The page is accepted only when the module's policy is Enabled or not set.
+				if (SettingsRegistry.GetValue(foundModule, "FindModuleSuccess", "FindModuleFailure") == SettingsRegistryValue.Enabled || SettingsRegistry.GetValue(foundModule, "FindModuleSuccess", "FindModuleFailure") == SettingsRegistryValue.NotSet)
 				{
 					return true;
 				}
@@ -219,7 +214,7 @@ namespace App.Dialogs
 			{
 				return NotifyResult.SuppressNotifyChanges;
 			}
-			if (string.IsNullOrEmpty(_exchangeObject.Id) || string.IsNullOrEmpty(ExchangeObjectTypes.GetName(_exchangeObject.Type)))
+			if (string.IsNullOrEmpty(_exchangeObject.Id) || string.IsNullOrEmpty(_exchangeObject.Type.ToString()))
 			{
 				return NotifyResult.NoActionPerformed;
 			}
@@ -356,7 +351,7 @@ namespace App.Dialogs
 			if (_parent != null)
 			{
 				_isDirty = true;
-				_parent.NotifyPageChanged(false);
+				_parent.Dirty = false;
 			}
 		}
 

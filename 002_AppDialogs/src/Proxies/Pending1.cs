@@ -141,14 +141,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class ParentPageChangedNotifier
-    {
-        internal static void Invoke(IPropertyPage propertyPage, bool dirty)
-        {
-            propertyPage.Dirty = dirty;
-        }
-    }
-
     internal sealed class QuarryMarker
     {
         internal static void Invoke(PowerShellExecutor executor, string serverName, string userName, string password)
@@ -170,14 +162,6 @@ namespace App.Dialogs
         internal static void Invoke(Logger logger, bool enabled)
         {
             logger.Enabled = enabled;
-        }
-    }
-
-    internal sealed class SharedHolder045
-    {
-        internal static IEnumerable<string> Invoke(IExchangeConnection connection, string instanceId)
-        {
-            return connection.GetErrors(instanceId);
         }
     }
 

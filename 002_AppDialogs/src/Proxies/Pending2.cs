@@ -26,11 +26,6 @@ namespace App.Dialogs
 		internal static string Invoke() => UiResources.BUTTON_TEXT_DISABLED;
 	}
 
-	internal sealed class Fern
-	{
-		internal static IObjectSearcher Invoke(IExchangeConnection connection, IEnumerable<RecipientType> types) => connection.GetSearcherExchangeObjectTypes(types);
-	}
-
 	internal sealed class Holder122
 	{
 		internal static string Call() => UiResources.MESSAGE_ERROR;
@@ -154,11 +149,6 @@ namespace App.Dialogs
 	internal sealed class SingletonHolder422
 	{
 		internal static bool Invoke(ExchangeConnection connection) => connection.IsConnected;
-	}
-
-	internal sealed class SingletonHolder542
-	{
-		internal static string Invoke(CmdletCommand command) => command.CommandText;
 	}
 
 	internal sealed class TaskMarker

@@ -192,14 +192,6 @@ namespace App.Dialogs
 
 	// Commands and PowerShell.
 
-	internal sealed class Holder52
-	{
-		internal static string Get(CmdletCommand command)
-		{
-			return command.Type;
-		}
-	}
-
 	internal sealed class Delta
 	{
 		internal static void Invoke(PowerShellExecutor executor, string userName, SecureString password)
@@ -223,14 +215,6 @@ namespace App.Dialogs
 		internal static ObjectClasses Invoke(IExchangeObject exchangeObject)
 		{
 			return exchangeObject.Type;
-		}
-	}
-
-	internal sealed class HollowGroveSingleton
-	{
-		internal static IObjectSearchResult Call(IWin32Window owner, IObjectSearcher searcher, bool multiSelect, string filter)
-		{
-			return ObjectSearchDialog.Show(owner, searcher, multiSelect, filter);
 		}
 	}
 
@@ -293,14 +277,6 @@ namespace App.Dialogs
 	}
 
 	// Host settings (the type of IExchangeTasksHost.Settings).
-
-	internal sealed class SingletonHolder26
-	{
-		internal static bool Invoke(IExchangeTasksSettings settings, string name)
-		{
-			return settings.GetBoolean(name);
-		}
-	}
 
 	// Property pages and their sheets.
 

@@ -62,15 +62,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class Zephyr
-    {
-        // The host's settings object; its type is whatever IExchangeTasksHost.Settings declares.
-        internal static object Invoke(IExchangeTasksHost host)
-        {
-            return host.Settings;
-        }
-    }
-
     internal sealed class Singleton94
     {
         internal static void Invoke(Logger logger, string applicationName)

@@ -64,22 +64,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class DuskyCedarSingleton
-    {
-        internal static string Call()
-        {
-            return UiResources.PROPSHEET_TITLE_ORGANIZATION;
-        }
-    }
-
-    internal sealed class Holder05
-    {
-        internal static IUserInteraction Get(IExchangeTasksHost host)
-        {
-            return host.UserInteraction;
-        }
-    }
-
     internal sealed class Holder130
     {
         internal static void Invoke(ExchangeConnection connection, string value)
@@ -160,14 +144,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class Mullion
-    {
-        internal static IEnumerable<PsObj> Invoke(IExchangeConnection connection, CmdletCommand command, bool checkConnection, string instanceId)
-        {
-            return connection.RunCmdlet(command, checkConnection, instanceId);
-        }
-    }
-
     internal sealed class SharedBufferHolder
     {
         internal static Image Invoke()
@@ -181,14 +157,6 @@ namespace App.Dialogs
         internal static string Invoke(ExchangeConnection connection)
         {
             return connection.UserName;
-        }
-    }
-
-    internal sealed class SingletonHolder049
-    {
-        internal static List<RecipientType> Call()
-        {
-            return new List<RecipientType>();
         }
     }
 

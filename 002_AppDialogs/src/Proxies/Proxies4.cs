@@ -234,9 +234,9 @@ namespace App.Dialogs
 
 	internal sealed class InstanceHolder1233
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(Control control, Image image)
+		internal static void cc58eebaa5e4194fbb7a31889f8467fab(Control control, Color color)
 		{
-			control.BackgroundImage = image;
+			control.BackColor = color;
 		}
 	}
 

@@ -489,9 +489,9 @@ namespace App.Dialogs
 
     internal sealed class SingletonHolder222
     {
-        internal static Color cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        internal static Image cab95dcb1e33a8d6b83a0e7d339e2c7f6()
         {
-            return Color.White;
+            return UiResources.PropertySheetBackground;
         }
     }
 
