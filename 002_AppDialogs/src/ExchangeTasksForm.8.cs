@@ -64,7 +64,7 @@ namespace App.Dialogs
           this.authenticationFailed = false;
           this.userInteraction.ShowProgress(UiResources.ExecutingTask, string.Empty, string.Empty, false, 10, 3000, false);
           this.SetControlsEnabled(false, false);
-          this.gridController.SetEnabled(false, false);
+          this.gridController.SetActionsEnabled(false, false);
 
           this.loadWorker.RunWorkerAsync(job);
 
