@@ -214,9 +214,9 @@ namespace App.Dialogs
             // started twice.
             btnSearch.Enabled = false;
 
-            PowerShellSearcher searcher = new PowerShellSearcher(PowerShellHelper.GetCmdletText(PowerShellCmdletText.Get, PowerShellAreas.Recipient), _organizationName, "", 0, new StringCollection { PowerShellResultPropertyNames.PrimarySmtpAddress });
+            PowerShellSearcher searcher = new PowerShellSearcher("Get-Recipient", _organizationName, "", 0, new StringCollection { "PrimarySmtpAddress" });
 
-            IObjectSearchResult objectSearchResult = _userInteraction.SearchObject(this, searcher, false);
+            IObjectSearchResult objectSearchResult = ObjectSearchDialog.Show(this, searcher, false, null);
 
             // A null result means the search was cancelled, and the trustee text is left as it
             // was.

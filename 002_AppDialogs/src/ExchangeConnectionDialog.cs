@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LordeTro.ExchangeTasks.ApplicationServices.ApplicationSerivces.Tasks;
+
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.Interfaces;
@@ -39,7 +39,7 @@ namespace App.Dialogs
 				// If the setting is Indeterminate, the box stays enabled. Otherwise it is enabled
 				// only when the setting is Checked. The Shared and Internal boxes follow the same
 				// rule.
-				dialog.chkProgram.Enabled = programState != CheckState.Indeterminate ? programState == CheckState.Checked : true;
+				dialog.chkProgram.Enabled = programState != SettingsRegistryValue.NotSet ? programState == SettingsRegistryValue.Enabled : true;
 
 				CheckState sharedState = SettingsRegistry.GetCheckState(allowProgramMailbox, "NewMailUser", "SharedMailbox");
 				dialog.chkShared.Enabled = sharedState == CheckState.Indeterminate ? true : sharedState == CheckState.Checked;
@@ -105,12 +105,12 @@ namespace App.Dialogs
 			// The button is disabled so a second search cannot start while the search dialog is
 			// open.
 			btnBrowse.Enabled = false;
-			CmdletCommand cmdletCommand = TaskFactory.NewMailUser("-", "-", "-", ExchangeVersions.Exchange2010);
+			CmdletCommand cmdletCommand = new CmdletCommand("-", "-", "-", ExchangeVersions.Exchange2010);
 			// The command serves only as the search query, and its output is limited to the Domain
 			// property.
 			cmdletCommand.Parameters["Properties"].CmdletParameterValue = "Domain";
 			PowerShellSearcher powerShellSearcher = new PowerShellSearcher(cmdletCommand, commandSource.Id, "", 0, null);
-			IObjectSearchResult objectSearchResult = ObjectSearchDialog.Execute(this, powerShellSearcher, true, null);
+			IObjectSearchResult objectSearchResult = ObjectSearchDialog.Show(this, powerShellSearcher, true, null);
 			// A null result means the search was cancelled, so the current domain is kept.
 			if (objectSearchResult != null)
 			{

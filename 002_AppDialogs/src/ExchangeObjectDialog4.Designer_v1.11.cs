@@ -7,7 +7,6 @@ namespace App.Dialogs
     using System.Windows.Forms;
     using System.Linq;
     using LordeTro.ExchangeTasks.Interfaces;
-    using LordeTro.ExchangeTasks365.Applications.Properties;
     using LordeTro.Shared.Domain;
     using LordeTro.Shared.Domain.Interfaces;
     using LordeTro.Shared.Domain.PowerShell;
@@ -74,7 +73,7 @@ namespace App.Dialogs
                 }
 
                 var y = userInteraction.GetYesNo(null,
-                    StringResources.CommandDescriptionSuccessfullyInstalled + finalString,
+                    UiResources.CommandDescriptionSuccessfullyInstalled + finalString,
                     EventSeverity.Information);
                 isRunning = false;
                 return;
@@ -101,7 +100,7 @@ namespace App.Dialogs
             catch (SystemException ex)
             {
                 LordeTro.Shared.Infrastructure.Logger.Instance.Error(ex,
-                    StringResources.DLMembersCompErrHdr);
+                    UiResources.DLMembersCompErrHdr);
             }
             finally
             {
@@ -143,7 +142,7 @@ namespace App.Dialogs
             IObjectSearcher searcher = exchangeConnection.GetSearcherExchangeObjectType(RecipientType.All);
             // The searcher covers all recipient types. The same picker therefore serves the users,
             // contacts and groups lists.
-            IEnumerable<IObjectSearchResult> results = ObjectPickerDialog.Show(this, searcher, true, null);
+            IEnumerable<IObjectSearchResult> results = ObjectSearchDialog.ShowDialog(this, searcher, true, null);
             if (results.Any())
             {
                 foreach (IObjectSearchResult result in results)

@@ -6,10 +6,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.Forms.Common;
+using LordeTro.Shared.Infrastructure.Extension;
 using LordeTro.Shared.Domain.Interfaces;
 using LordeTro.Shared.Domain.PowerShell;
-using LordeTro.Shared.Domain.Resources;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Extensions;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -33,10 +32,10 @@ namespace App.Dialogs
         {
             this.Font = SystemFonts.MessageBoxFont;
             InitializeComponent();
-            this.lvw_ObjectsList.SmallImageList = ObjectIcons.SmallImageList;
-            this.lvw_ObjectsFrom.SmallImageList = ObjectIcons.SmallImageList;
+            this.lvw_ObjectsList.SmallImageList = RecipientImages.SmallImageList;
+            this.lvw_ObjectsFrom.SmallImageList = RecipientImages.SmallImageList;
             this.userInteraction = userInteraction;
-            this.Text = Resource.ExchangeObjectSelection_Title;
+            this.Text = UiResources.ExchangeObjectSelection_Title;
         }
 
         /// <summary>
@@ -212,7 +211,7 @@ namespace App.Dialogs
                 return;
             }
 
-            this.userInteraction.ShowMessage(null, Resource.FrmShowUser_Load_Do_you_want_to_apply_All_Users_to_the_filter_list_, (EventSeverity)BlobReader.ReadInt32(65868), BlobReader.ReadInt32(65872) != 0);
+            this.userInteraction.ShowMessage(null, UiResources.FrmShowUser_Load_Do_you_want_to_apply_All_Users_to_the_filter_list_, (EventSeverity)BlobReader.ReadInt32(65868), BlobReader.ReadInt32(65872) != 0);
             this.DialogResult = (DialogResult)BlobReader.ReadInt32(65876);
         }
 
@@ -325,7 +324,7 @@ namespace App.Dialogs
         {
             this.btn_Add.Enabled = BlobReader.ReadInt32(65964) != 0;
             IObjectSearcher searcher = this.commandSource.GetSearcherExchangeObjects();
-            IEnumerable<IObjectSearchResult> results = ObjectSearchForm.Search(this, searcher, BlobReader.ReadInt32(65968) != 0, null);
+            IEnumerable<IObjectSearchResult> results = ObjectSearchDialog.ShowDialog(this, searcher, BlobReader.ReadInt32(65968) != 0, null);
             if (results.Any())
             {
                 foreach (IObjectSearchResult result in results)
@@ -349,7 +348,7 @@ namespace App.Dialogs
         {
             this.btn_Add2Source.Enabled = BlobReader.ReadInt32(65988) != 0;
             IObjectSearcher searcher = this.commandSource.GetSearcherExchangeObjects();
-            IEnumerable<IObjectSearchResult> results = ObjectSearchForm.Search(this, searcher, BlobReader.ReadInt32(65992) != 0, null);
+            IEnumerable<IObjectSearchResult> results = ObjectSearchDialog.ShowDialog(this, searcher, BlobReader.ReadInt32(65992) != 0, null);
             if (results.Any())
             {
                 foreach (IObjectSearchResult result in results)

@@ -5,6 +5,7 @@ using System.Resources;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks;
 using LordeTro.ExchangeTasks.Interfaces;
+using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.Models;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
@@ -254,7 +255,7 @@ namespace App.Dialogs
 			}
 			catch (SystemException systemException)
 			{
-				userInteraction.ShowException(UserInterfaceText.UserMailboxUnableToCompleteCommand, systemException, EventSeverity.Warning);
+				userInteraction.ShowException(UiResources.UserMailboxUnableToCompleteCommand, systemException, EventSeverity.Warning);
 				return false;
 			}
 			finally
@@ -275,7 +276,7 @@ namespace App.Dialogs
 				{
 					strMessage = string.Concat(strMessage, error, System.Environment.NewLine);
 				}
-				userInteraction.ShowMessage(null, string.Format(UserInterfaceText.UserMailboxCommandErrors, strMessage), EventSeverity.Error, false);
+				userInteraction.ShowMessage(null, string.Format(UiResources.CmdletErrors, strMessage), EventSeverity.Error, false);
 				return;
 			}
 
@@ -305,7 +306,7 @@ namespace App.Dialogs
 			if (_parent != null)
 			{
 				_isDirty = true;
-				_parent.Dirty(true);	
+				_parent.Dirty = true;	
 			}
 		}
 
