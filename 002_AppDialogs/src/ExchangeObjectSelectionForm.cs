@@ -91,10 +91,8 @@ namespace App.Dialogs
                     frm.lvw_ObjectsFrom.Enabled = BlobReader.ReadInt32(65768) != 0;
                 }
 
-                // The stored value is unboxed with a direct cast, so anything other than a boxed
-                // int from UserSettings throws here, before the dialog is shown. Setting Checked
-                // also raises cbx_FilterMailbox_CheckedChanged, which writes the same flag as the
-                // next line.
+                // The stored policy is compared as a number. Setting Checked also raises
+                // cbx_FilterMailbox_CheckedChanged, which writes the same flag as the next line.
                 frm.cbx_FilterMailbox.Checked = (int)SettingsRegistry.GetValue(isUser, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(65772);
                 ExchangeTasksForm2.IsRunning = frm.cbx_FilterMailbox.Checked;
 
