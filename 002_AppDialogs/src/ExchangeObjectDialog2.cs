@@ -64,7 +64,7 @@ namespace App.Dialogs
 			ExchangeObjectDialog2 form = new ExchangeObjectDialog2(iu);
 			try{
 				form.currentRow = o;
-				form.lblObjectName.Text = o.Name;
+				form.lblObjectName.Text = o.ExObjectName;
 				form.lblObjectName.Tag = o;
 				form.FillList();
 				form.FillAutoUpdate();
@@ -509,7 +509,7 @@ namespace App.Dialogs
 			{
 				if (!AddressListHelper.IsValidAddress(address))
 				{
-					if (!userInteraction.AskQuestion(null, UiResources.InvalidAddressQuestion, (EventSeverity)BlobReader.ReadInt32(54680)))
+					if (!userInteraction.GetYesNo(null, UiResources.InvalidAddressQuestion, (EventSeverity)BlobReader.ReadInt32(54680)))
 					{
 						e.CancelEdit = BlobReader.ReadInt32(54684) != 0;
 						lvAddresses.Items[e.Item].Remove();

@@ -92,7 +92,7 @@ namespace App.Dialogs
                 DialogResult = DialogResult.None;
                 return;
             }
-            userInteraction.AddEventNotification(null, CellToken.Call(), EventSeverity.Low, false);
+            userInteraction.ShowMessage(null, CellToken.Call(), EventSeverity.Debug, false);
             DialogResult = DialogResult.OK;
         }
 

@@ -164,7 +164,7 @@ namespace App.Dialogs
     {
         internal static IEnumerable<PsObj> Invoke(IExchangeConnection connection, CmdletCommand command, bool checkConnection, string instanceId)
         {
-            return connection.Invoke(command, checkConnection, instanceId);
+            return connection.RunCmdlet(command, checkConnection, instanceId);
         }
     }
 
