@@ -202,7 +202,7 @@ namespace App.Dialogs
             userGroupBox.TabIndex = BlobReader.ReadInt32(5488);
             userGroupBox.TabStop = BlobReader.ReadInt32(5492) != 0;
 
-            aliasWarningPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_Arrow;
+            aliasWarningPictureBox.Image = UiResources.E01_Arrow;
             aliasWarningPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5496), BlobReader.ReadInt32(5500));
             aliasWarningPictureBox.Name = StringPool.ReadString(2565);
             aliasWarningPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5504), BlobReader.ReadInt32(5508));
@@ -250,7 +250,7 @@ namespace App.Dialogs
             lastNameFirstCheckBox.UseVisualStyleBackColor = BlobReader.ReadInt32(5644) != 0;
             lastNameFirstCheckBox.CheckedChanged += new System.EventHandler(this.OnNameOrderChanged);
 
-            nameWarningPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_Arrow;
+            nameWarningPictureBox.Image = UiResources.E01_Arrow;
             nameWarningPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5648), BlobReader.ReadInt32(5652));
             nameWarningPictureBox.Name = StringPool.ReadString(2838);
             nameWarningPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5656), BlobReader.ReadInt32(5660));
@@ -266,7 +266,7 @@ namespace App.Dialogs
             separatorLabel.Size = new System.Drawing.Size(BlobReader.ReadInt32(5692), BlobReader.ReadInt32(5696));
             separatorLabel.TabIndex = BlobReader.ReadInt32(5700);
 
-            passwordWarningPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_Arrow;
+            passwordWarningPictureBox.Image = UiResources.E01_Arrow;
             passwordWarningPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5704), BlobReader.ReadInt32(5708));
             passwordWarningPictureBox.Name = StringPool.ReadString(290);
             passwordWarningPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5712), BlobReader.ReadInt32(5716));
@@ -276,7 +276,7 @@ namespace App.Dialogs
             passwordWarningPictureBox.Tag = StringPool.ReadString(327);
             passwordWarningPictureBox.Visible = BlobReader.ReadInt32(5732) != 0;
 
-            userPrincipalNameWarningPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_Arrow;
+            userPrincipalNameWarningPictureBox.Image = UiResources.E01_Arrow;
             userPrincipalNameWarningPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5736), BlobReader.ReadInt32(5740));
             userPrincipalNameWarningPictureBox.Name = StringPool.ReadString(542);
             userPrincipalNameWarningPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5744), BlobReader.ReadInt32(5748));
@@ -286,7 +286,7 @@ namespace App.Dialogs
             userPrincipalNameWarningPictureBox.Tag = StringPool.ReadString(327);
             userPrincipalNameWarningPictureBox.Visible = BlobReader.ReadInt32(5764) != 0;
 
-            displayNameWarningPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_Arrow;
+            displayNameWarningPictureBox.Image = UiResources.E01_Arrow;
             displayNameWarningPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5768), BlobReader.ReadInt32(5772));
             displayNameWarningPictureBox.Name = StringPool.ReadString(2902);
             displayNameWarningPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5776), BlobReader.ReadInt32(5780));
@@ -296,7 +296,7 @@ namespace App.Dialogs
             displayNameWarningPictureBox.Tag = StringPool.ReadString(327);
             displayNameWarningPictureBox.Visible = BlobReader.ReadInt32(5796) != 0;
 
-            iconPictureBox.Image = global::ExchangeTasks365.Properties.Resources.E01_User;
+            iconPictureBox.Image = UiResources.E01_User;
             iconPictureBox.Location = new System.Drawing.Point(BlobReader.ReadInt32(5800), BlobReader.ReadInt32(5804));
             iconPictureBox.Name = StringPool.ReadString(2931);
             iconPictureBox.Size = new System.Drawing.Size(BlobReader.ReadInt32(5808), BlobReader.ReadInt32(5812));
@@ -489,7 +489,7 @@ namespace App.Dialogs
 
                 // When the policy has the matching value, the checkbox is forced to a fixed state
                 // and locked, so the user cannot override it.
-                if ((int)ExchangeHelpers.GetPolicyValue(isOnline, StringPool.ReadString(1836), StringPool.ReadString(1853)) == BlobReader.ReadInt32(6316))
+                if ((int)SettingsRegistry.GetValue(isOnline, StringPool.ReadString(1836), StringPool.ReadString(1853)) == BlobReader.ReadInt32(6316))
                 {
                     dialog.policyCheckBox.Checked = BlobReader.ReadInt32(6320) != 0;
                     dialog.policyCheckBox.Enabled = BlobReader.ReadInt32(6324) != 0;
@@ -497,8 +497,8 @@ namespace App.Dialogs
 
                 // The name-order policy is read twice: once for the checked state and once for
                 // whether the user may change it.
-                dialog.lastNameFirstCheckBox.Checked = (int)ExchangeHelpers.GetPolicyValue(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(6328);
-                dialog.lastNameFirstCheckBox.Enabled = ((int)ExchangeHelpers.GetPolicyValue(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(6332) ? 1 : 0) == BlobReader.ReadInt32(6336);
+                dialog.lastNameFirstCheckBox.Checked = (int)SettingsRegistry.GetValue(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(6328);
+                dialog.lastNameFirstCheckBox.Enabled = ((int)SettingsRegistry.GetValue(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(6332) ? 1 : 0) == BlobReader.ReadInt32(6336);
                 // ShowDialog blocks until DialogResult is set by a handler or by a close, so
                 // everything below runs after the user has finished.
                 if ((System.Windows.Forms.DialogResult)BlobReader.ReadInt32(6340) == dialog.ShowDialog(owner))
@@ -553,7 +553,7 @@ namespace App.Dialogs
             // declining counts as a validation failure.
             if (!string.IsNullOrWhiteSpace(this.nameTextBox.Text))
             {
-                if (this.userInteraction.YesNoQuestion(null, global::ExchangeTasks365.Properties.Resources.ConfirmNameMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6384)))
+                if (this.userInteraction.YesNoQuestion(null, UiResources.ConfirmNameMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6384)))
                 {
                     this.nameWarningPictureBox.Visible = BlobReader.ReadInt32(6388) != 0;
                 }
@@ -603,13 +603,13 @@ namespace App.Dialogs
                 this.createButton.Enabled = BlobReader.ReadInt32(6428) != 0;
 
                 this.DialogResult = (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(6432);
-                this.userInteraction.YesNoQuestion(null, global::ExchangeTasks365.Properties.Resources.CommandWarningsMessage + log, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6436), BlobReader.ReadInt32(6440) != 0);
+                this.userInteraction.YesNoQuestion(null, UiResources.CommandWarningsMessage + log, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6436), BlobReader.ReadInt32(6440) != 0);
             }
             else
             {
                 this.statusLabel.Visible = BlobReader.ReadInt32(6444) != 0;
                 this.DialogResult = (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(6448);
-                this.userInteraction.YesNoQuestion(null, global::ExchangeTasks365.Properties.Resources.CommandSucceededMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6452), BlobReader.ReadInt32(6456) != 0);
+                this.userInteraction.YesNoQuestion(null, UiResources.CommandSucceededMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6452), BlobReader.ReadInt32(6456) != 0);
             }
         }
 
@@ -667,7 +667,7 @@ namespace App.Dialogs
             {
                 // After invalid input, DialogResult is set explicitly, which keeps the dialog from
                 // closing through the AcceptButton.
-                this.userInteraction.YesNoQuestion(null, global::ExchangeTasks365.Properties.Resources.InvalidInputMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6508), BlobReader.ReadInt32(6512) != 0);
+                this.userInteraction.YesNoQuestion(null, UiResources.InvalidInputMessage, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(6508), BlobReader.ReadInt32(6512) != 0);
                 this.DialogResult = (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(6516);
             }
         }
@@ -808,7 +808,7 @@ namespace App.Dialogs
             // The alias is cleaned in order: the fixed substring is removed first, then the
             // disallowed character pattern, then trailing suffixes.
             this.aliasTextBox.Text = this.aliasTextBox.Text.Replace(StringPool.ReadString(2281), "");
-            this.aliasTextBox.Text = Regex.Replace(this.aliasTextBox.Text, ExchangeHelpers.InvalidAliasCharsPattern, "");
+            this.aliasTextBox.Text = Regex.Replace(this.aliasTextBox.Text, ExchangeHelpers.InvalidAliasCharacters, "");
             // This loop runs until the alias no longer ends with the suffix, so repeated trailing
             // occurrences are all removed.
             while (this.aliasTextBox.Text.EndsWith(StringPool.ReadString(2287)))
