@@ -7,9 +7,7 @@ using System.Management.Automation;
 using LordeTro.ExchangeTasks;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
-using LordeTro.Shared.Forms;
 using LordeTro.Shared.Infrastructure;
-using LordeTro.Shared.Infrastructure.Helpers;
 using LordeTro.Shared.Infrastructure.Interfaces;
 
 namespace App.Dialogs
@@ -118,7 +116,7 @@ namespace App.Dialogs
                 this.RunCommand(this.cmdletCommand);
                 return;
             }
-            this.userInteraction.Show(null, LocalizedStrings.GetString("S.M.T.forms2010.Service (1).CreateNewMailboxForm.EnableControls@3c6ef43e-590f-44df-b48c-1c56caae1b70"), EventSeverity.None, false);
+            this.userInteraction.Show(null, UiResources.RequiredFieldsMessage, EventSeverity.None, false);
             base.DialogResult = DialogResult.Cancel;
         }
 

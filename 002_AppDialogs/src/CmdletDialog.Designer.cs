@@ -15,9 +15,6 @@ namespace App.Dialogs
     using LordeTro.Shared.Infrastructure.Interfaces;
     using LordeTro.Shared.Infrastructure.Models;
 
-    using LordeTro.ExchangeTasks.Commands;
-
-    using LordeTro.Forms.Extensions.ListViewEx;
     using LordeTro.Forms.Extensions.Strings;
 
     internal sealed class CmdletDialog : Form
@@ -207,7 +204,7 @@ namespace App.Dialogs
         {
             if (_currentBatchesListView.SelectedItems.Count == 1)
             {
-                CmdletResultForm.ShowResultDialog(this,
+                PowerShellRunnerForm.ShowExecutionDialog(this,
                     _currentBatchesListView.SelectedItems[0].Tag as string,
                     _currentBatchesListView.SelectedItems[0].Text,
                     executor,

@@ -6,9 +6,7 @@ using System.Management.Automation;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
-using LordeTro.Shared.Presentation;
 using LordeTro.Shared.Infrastructure.Interfaces;
-using LordeTro.Shared.Domain.Text;
 
 namespace App.Dialogs
 {
@@ -27,7 +25,7 @@ namespace App.Dialogs
             }
             catch (Exception error)
             {
-                userInteraction.WriteMessage(SystemMessages.CommandDidNotRunMessage, error, EventSeverity.Error);
+                userInteraction.WriteMessage(UiResources.CommandFailedMessage, error, EventSeverity.Error);
                 errorLabel.Visible = true;
                 // Reverses the disabling done before the run, so the user can correct the inputs
                 // and try again.
@@ -97,7 +95,7 @@ namespace App.Dialogs
                 return;
             }
             // Reached only when validation fails; the form stays open and nothing runs.
-            userInteraction.WriteMessage(null, UserInterfaceMessages.ValidateEmptyMessage, EventSeverity.Warning, false);
+            userInteraction.WriteMessage(null, UiResources.RequiredFieldsMessage, EventSeverity.Warning, false);
             DialogResult = DialogResult.None;
         }
         /// <summary>

@@ -5,8 +5,6 @@ namespace App.Dialogs
 	using System.Windows.Forms;
 	using System.Collections.Generic;
 
-	using LordeTro.Shared.Domain.Office365;
-	using LordeTro.Shared.Domain.Office365.Users;
 	using LordeTro.Shared.Domain.PowerShell;
 	using LordeTro.Shared.Infrastructure;
 	using LordeTro.Shared.Infrastructure.Interfaces;
@@ -69,7 +67,7 @@ namespace App.Dialogs
 		CmdletForm(bool v, IUserInteraction userInteraction)
 			: base()
 		{
-			DialogHandler.ApplyDefaults(this, DialogHandler.GetFormIcon());
+			Icon = UiResources.ApplicationIcon;
 
 			InitializeComponent();
 
@@ -107,7 +105,7 @@ namespace App.Dialogs
 
 					// The stored defaults for the enable box apply only when this policy equals
 					// the stored value; otherwise the designer state stays.
-					if ((int)PolicyManager.GetPolicy(v, StringPool.ReadString(1836), StringPool.ReadString(1853)) == BlobReader.ReadInt32(69396))
+					if ((int)SettingsRegistry.GetValue(v, StringPool.ReadString(1836), StringPool.ReadString(1853)) == BlobReader.ReadInt32(69396))
 					{
 						dlg.enableCheckBox.Checked = BlobReader.ReadInt32(69400) != 0;
 						dlg.enableCheckBox.Enabled = BlobReader.ReadInt32(69404) != 0;
@@ -116,20 +114,20 @@ namespace App.Dialogs
 					// Each option is enabled when its policy value equals either of two stored
 					// values, so one option can be allowed by two different policy settings.
 					dlg.splitCheckBox.Enabled =
-						(int)PolicyManager.GetPolicy(v, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(69408) ||
-						(int)PolicyManager.GetPolicy(v, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(69412);
+						(int)SettingsRegistry.GetValue(v, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(69408) ||
+						(int)SettingsRegistry.GetValue(v, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(69412);
 					dlg.mailboxRadioButton.Enabled =
-						(int)PolicyManager.GetPolicy(v, StringPool.ReadString(999), StringPool.ReadString(10796)) == BlobReader.ReadInt32(69420) ||
-						(int)PolicyManager.GetPolicy(v, StringPool.ReadString(999), StringPool.ReadString(10796)) == BlobReader.ReadInt32(69424);
+						(int)SettingsRegistry.GetValue(v, StringPool.ReadString(999), StringPool.ReadString(10796)) == BlobReader.ReadInt32(69420) ||
+						(int)SettingsRegistry.GetValue(v, StringPool.ReadString(999), StringPool.ReadString(10796)) == BlobReader.ReadInt32(69424);
 					dlg.basicRadio.Enabled =
-						(int)PolicyManager.GetPolicy(v, StringPool.ReadString(999), StringPool.ReadString(1024)) == BlobReader.ReadInt32(69432) ||
-						(int)PolicyManager.GetPolicy(v, StringPool.ReadString(999), StringPool.ReadString(1024)) == BlobReader.ReadInt32(69436);
+						(int)SettingsRegistry.GetValue(v, StringPool.ReadString(999), StringPool.ReadString(1024)) == BlobReader.ReadInt32(69432) ||
+						(int)SettingsRegistry.GetValue(v, StringPool.ReadString(999), StringPool.ReadString(1024)) == BlobReader.ReadInt32(69436);
 					dlg.groupRadioButton.Enabled =
-						(int)PolicyManager.GetPolicy(v, StringPool.ReadString(999), StringPool.ReadString(1049)) == BlobReader.ReadInt32(69444) ||
-						(int)PolicyManager.GetPolicy(v, StringPool.ReadString(999), StringPool.ReadString(1049)) == BlobReader.ReadInt32(69448);
+						(int)SettingsRegistry.GetValue(v, StringPool.ReadString(999), StringPool.ReadString(1049)) == BlobReader.ReadInt32(69444) ||
+						(int)SettingsRegistry.GetValue(v, StringPool.ReadString(999), StringPool.ReadString(1049)) == BlobReader.ReadInt32(69448);
 					dlg.distributionRadioButton.Enabled =
-						(int)PolicyManager.GetPolicy(v, StringPool.ReadString(999), StringPool.ReadString(1084)) == BlobReader.ReadInt32(69456) ||
-						(int)PolicyManager.GetPolicy(v, StringPool.ReadString(999), StringPool.ReadString(1084)) == BlobReader.ReadInt32(69460);
+						(int)SettingsRegistry.GetValue(v, StringPool.ReadString(999), StringPool.ReadString(1084)) == BlobReader.ReadInt32(69456) ||
+						(int)SettingsRegistry.GetValue(v, StringPool.ReadString(999), StringPool.ReadString(1084)) == BlobReader.ReadInt32(69460);
 
 					// A disabled mailbox choice is unchecked and the first enabled alternative
 					// takes the selection in a fixed order: basic, then group, then distribution.
@@ -152,9 +150,9 @@ namespace App.Dialogs
 					}
 
 					dlg.enableLoggingCheck.Checked =
-						(int)PolicyManager.GetPolicy(v, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(69484);
+						(int)SettingsRegistry.GetValue(v, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(69484);
 					dlg.enableLoggingCheck.Enabled =
-						((int)PolicyManager.GetPolicy(v, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(69488)) == (BlobReader.ReadInt32(69492) != 0);
+						((int)SettingsRegistry.GetValue(v, StringPool.ReadString(1902), StringPool.ReadString(1939)) == BlobReader.ReadInt32(69488)) == (BlobReader.ReadInt32(69492) != 0);
 
 					dlg.listComboBox.Enabled = BlobReader.ReadInt32(69496) != 0;
 					// With fewer list entries than the stored threshold, the split option's
@@ -256,14 +254,14 @@ namespace App.Dialogs
 				this.errorPanel.Enabled = true;
 				this.runButton.Enabled = true;
 				this.closeButton.Enabled = true;
-				DialogHandler.CloseForm(this, DialogResult.OK);
+				DialogResult = DialogResult.OK;
 
 				bool retVal = this.userInteraction.AskQuestion(null, UiResources.strDebugMode_35 + value, EventSeverity.Question, false);
 				return;
 			}
 
 			this.errorLabel.Visible = false;
-			DialogHandler.CloseForm(this, DialogResult.OK);
+			DialogResult = DialogResult.OK;
 
 			bool v = this.userInteraction.AskQuestion(null, UiResources.strInfoForLog_864, EventSeverity.Question, false);
 		}

@@ -188,5 +188,154 @@ StringPool.ReadString(1084)) != BlobReader.ReadInt32(41364) ? 0 : 1)) != 0);
         }
       }
     }
+
+    /// <summary>
+    /// The form's controls in a plain layout: the inputs one under the other in contentPanel,
+    /// each with its caption and the icon that flags it, then the buttons and the status line.
+    /// </summary>
+    private void InitializeComponent()
+    {
+      components = new System.ComponentModel.Container();
+      titleLabel = new Label { Text = "Title", AutoSize = true, Location = new System.Drawing.Point(8, 8) };
+      subtitleLabel = new Label { Text = "Subtitle", AutoSize = true, Location = new System.Drawing.Point(8, 28) };
+      logoPicture = new PictureBox { Location = new System.Drawing.Point(460, 8), Size = new System.Drawing.Size(32, 32) };
+      okButton = new Button { Text = "OK" };
+      cancelButton = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
+      statusLabel = new Label { Text = "Status", AutoSize = true, Visible = false };
+      contentPanel = new Panel { Location = new System.Drawing.Point(0, 52), AutoScroll = true };
+      extensionBox = new TextBox();
+      filterBox = new TextBox();
+      domainBox = new TextBox();
+      nameBox = new TextBox();
+      nameTextBox = new TextBox();
+      domainComboBox = new ComboBox();
+      descriptionTextBox = new TextBox();
+      dateBox = new TextBox();
+      identityTextBox = new TextBox { UseSystemPasswordChar = true };
+      confirmPasswordTextBox = new TextBox { UseSystemPasswordChar = true };
+      enableProxyCheckBox = new CheckBox { Text = "Enable proxy", AutoSize = true };
+      autoStartCheckBox = new CheckBox { Text = "Auto start", AutoSize = true };
+      keyCombo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+      enableCheck = new CheckBox { Text = "Enable", AutoSize = true };
+      regionCombo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+      modeGroup = new GroupBox { Text = "Mode" };
+      fullModeRadio = new RadioButton { Text = "Full mode", AutoSize = true, Checked = true, Location = new System.Drawing.Point(8, 18) };
+      includeRadioButton = new RadioButton { Text = "Include", AutoSize = true, Location = new System.Drawing.Point(8, 40) };
+      excludeRadioButton = new RadioButton { Text = "Exclude", AutoSize = true, Location = new System.Drawing.Point(8, 62) };
+      allRadioButton = new RadioButton { Text = "All", AutoSize = true, Location = new System.Drawing.Point(8, 84) };
+      enabledCheck = new CheckBox { Text = "Enabled", AutoSize = true };
+      formatCombo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+      activeCheck = new CheckBox { Text = "Active", AutoSize = true };
+      groupComboBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+      compressCheckBox = new CheckBox { Text = "Compress", AutoSize = true };
+      authCombo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+      proxyAddressLabel = new Label { Text = "Proxy address" };
+      pathLabel = new Label { Text = "Path" };
+      userNameLabel = new Label { Text = "User name" };
+      passwordLabel = new Label { Text = "Password" };
+      domainLabel = new Label { Text = "Domain" };
+      portLabel = new Label { Text = "Port" };
+      languageLabel = new Label { Text = "Language" };
+      regionLabel = new Label { Text = "Region" };
+      timeoutLabel = new Label { Text = "Timeout" };
+      serverLabel = new Label { Text = "Server" };
+      logPathLabel = new Label { Text = "Log path" };
+      languageNameLabel = new Label { Text = "Language name" };
+      advancedLabel = new Label { Text = "Advanced" };
+      infoPicture = new PictureBox();
+      authPicture = new PictureBox();
+      pathErrorIcon = new PictureBox();
+      usernameErrorIcon = new PictureBox();
+      domainErrorIcon = new PictureBox();
+      helpPicture = new PictureBox();
+      serverPicture = new PictureBox();
+      infoIcon = new PictureBox();
+      errorIcon = new PictureBox();
+      modeGroup.Controls.AddRange(new Control[] { fullModeRadio, includeRadioButton, excludeRadioButton, allRadioButton });
+
+      int top = 4;
+      void Row(Control caption, Control input, PictureBox icon)
+      {
+        if (caption != null)
+        {
+          caption.Location = new System.Drawing.Point(8, top + 3);
+          caption.Size = new System.Drawing.Size(150, 20);
+          contentPanel.Controls.Add(caption);
+        }
+        input.Location = new System.Drawing.Point(caption != null ? 160 : 8, top);
+        if (!(input is CheckBox))
+        {
+          input.Width = caption != null ? 300 : 452;
+        }
+        contentPanel.Controls.Add(input);
+        if (icon != null)
+        {
+          icon.Image = UiResources.WarningIcon;
+          icon.SizeMode = PictureBoxSizeMode.Zoom;
+          icon.Location = new System.Drawing.Point(464, top + 2);
+          icon.Size = new System.Drawing.Size(16, 16);
+          icon.Visible = false;
+          contentPanel.Controls.Add(icon);
+        }
+        top += input.Height + 6;
+      }
+      Row(proxyAddressLabel, extensionBox, null);
+      Row(pathLabel, filterBox, null);
+      Row(userNameLabel, domainBox, null);
+      Row(passwordLabel, nameBox, infoPicture);
+      Row(domainLabel, nameTextBox, usernameErrorIcon);
+      Row(portLabel, domainComboBox, null);
+      Row(languageLabel, descriptionTextBox, authPicture);
+      Row(regionLabel, dateBox, pathErrorIcon);
+      Row(timeoutLabel, identityTextBox, null);
+      Row(serverLabel, confirmPasswordTextBox, helpPicture);
+      Row(null, enableProxyCheckBox, null);
+      Row(null, autoStartCheckBox, null);
+      Row(logPathLabel, keyCombo, null);
+      Row(null, enableCheck, null);
+      Row(languageNameLabel, regionCombo, domainErrorIcon);
+      modeGroup.Height = 110;
+      Row(null, modeGroup, null);
+      Row(null, enabledCheck, null);
+      Row(advancedLabel, formatCombo, serverPicture);
+      Row(null, activeCheck, null);
+      Row(null, groupComboBox, infoIcon);
+      Row(null, compressCheckBox, null);
+      Row(null, authCombo, errorIcon);
+      contentPanel.Size = new System.Drawing.Size(500, top);
+
+      statusLabel.Location = new System.Drawing.Point(8, contentPanel.Bottom + 10);
+      okButton.Location = new System.Drawing.Point(336, contentPanel.Bottom + 6);
+      cancelButton.Location = new System.Drawing.Point(418, contentPanel.Bottom + 6);
+      okButton.Click += HandleRunClick;
+      extensionBox.Leave += OnRecipientChanged;
+      domainBox.Leave += OnServerChanged;
+      filterBox.Leave += ValidateInputs;
+      autoStartCheckBox.CheckedChanged += UpdateOutputPreview;
+      nameBox.Leave += LoadFileDetails;
+      descriptionTextBox.Validated += ResetResultBox;
+      dateBox.Validated += ResetDateBox;
+      enabledCheck.CheckedChanged += ApplyFormatSelection;
+      activeCheck.CheckedChanged += ApplyTypeSelection;
+      compressCheckBox.CheckedChanged += ApplySizeSelection;
+      keyCombo.SelectedIndexChanged += OnKeyComboChanged;
+      enableCheck.CheckedChanged += OnEnableToggled;
+      foreach (TextBox textBox in new[] { extensionBox, filterBox, domainBox, nameBox, nameTextBox, descriptionTextBox, dateBox, identityTextBox, confirmPasswordTextBox })
+      {
+        textBox.Enter += SelectTextOnEnter;
+      }
+
+      AcceptButton = okButton;
+      CancelButton = cancelButton;
+      ClientSize = new System.Drawing.Size(500, okButton.Bottom + 10);
+      Controls.AddRange(new Control[] { titleLabel, subtitleLabel, logoPicture, contentPanel, statusLabel, okButton, cancelButton });
+      FormBorderStyle = FormBorderStyle.FixedDialog;
+      MaximizeBox = false;
+      MinimizeBox = false;
+      StartPosition = FormStartPosition.CenterParent;
+      Text = "Cmdlet run";
+      FormClosing += HandleFormClosing;
+      Shown += OnFormShown;
+    }
   }
 }

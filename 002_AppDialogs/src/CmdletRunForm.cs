@@ -29,10 +29,10 @@ namespace App.Dialogs
 					return null;
 				}
 				form.executor = new PowerShellExecutor(identity);
-				form.autoStartCheckBox.Checked = InstanceHolder1292.Invoke(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) == CheckState.Checked;
+				form.autoStartCheckBox.Checked = (CheckState)InstanceHolder1292.Invoke(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) == CheckState.Checked;
 				// An indeterminate stored state leaves the box unchecked and locks it, so the user
 				// cannot change a setting that has no definite value.
-				form.autoStartCheckBox.Enabled = InstanceHolder1292.Invoke(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) != CheckState.Indeterminate;
+				form.autoStartCheckBox.Enabled = (CheckState)InstanceHolder1292.Invoke(isOnline, StringPool.ReadString(1902), StringPool.ReadString(1939)) != CheckState.Indeterminate;
 				form.formatCombo.Enabled = false;
 				form.groupComboBox.Enabled = false;
 				form.authCombo.Enabled = false;

@@ -68,24 +68,24 @@ namespace App.Dialogs
 			foreach (var psObject in result)
 			{
 				var listViewItem = new ListViewItem();
-				// Missing properties show Invariant.NotAvailable in the list, but a missing
+				// Missing properties show UiResources.DisplayNameUnknow in the list, but a missing
 				// identity becomes an empty Tag, which is what the per-item commands receive.
-				listViewItem.Text = psObject.Properties[Invariant.NameProperty].Value == null ? Invariant.NotAvailable : psObject.Properties[Invariant.NameProperty].Value.ToString();
-				listViewItem.SubItems.Add(psObject.Properties[Invariant.PropertyResult].Value == null ? Invariant.NotAvailable : psObject.Properties[Invariant.PropertyResult].Value.ToString());
-				listViewItem.SubItems.Add(psObject.Properties[Invariant.LocationProperty].Value == null ? Invariant.NotAvailable : psObject.Properties[Invariant.LocationProperty].Value.ToString());
+				listViewItem.Text = psObject.Properties[Invariant.NameProperty].Value == null ? UiResources.DisplayNameUnknow : psObject.Properties[Invariant.NameProperty].Value.ToString();
+				listViewItem.SubItems.Add(psObject.Properties[Invariant.PropertyResult].Value == null ? UiResources.DisplayNameUnknow : psObject.Properties[Invariant.PropertyResult].Value.ToString());
+				listViewItem.SubItems.Add(psObject.Properties[Invariant.LocationProperty].Value == null ? UiResources.DisplayNameUnknow : psObject.Properties[Invariant.LocationProperty].Value.ToString());
 				listViewItem.Tag = psObject.Properties[Invariant.IdentityProperty].Value == null ? string.Empty : psObject.Properties[Invariant.IdentityProperty].Value.ToString();
 				listViewItem.ImageIndex = 0;
 
 				groupBoxMailboxes.Items.Add(listViewItem);
 				// The count label is refreshed per row so it grows while items are added;
 				// UpdateCount sets it again once at the end.
-				labelArchive.Text = string.Format(GlobalText.ItemCount, groupBoxMailboxes.Items.Count);
+				labelArchive.Text = string.Format(UiResources.ItemsCount, groupBoxMailboxes.Items.Count);
 			}
 		}
 
 		private void UpdateCount(ICollection<PSObject> result)
 		{
-			labelArchive.Text = string.Format(GlobalText.ItemCount, groupBoxMailboxes.Items.Count);
+			labelArchive.Text = string.Format(UiResources.ItemsCount, groupBoxMailboxes.Items.Count);
 		}
 
 		private void ExecuteCommand(CmdletCommand command)
@@ -115,13 +115,13 @@ namespace App.Dialogs
 			buttonStop.Enabled = true;
 			buttonExchangeOnline.Enabled = false;
 			groupBox1.Enabled = false;
-			labelInfo.Text = GlobalText.Finding;
+			labelInfo.Text = UiResources.LoadingData;
 			labelInfo.Visible = true;
 			labelInfo.Refresh();
 			groupBoxMailboxes.Items.Clear();
 			currentCommand = new CmdletCommand(string.Empty, "ListCmdlet", "ListCmdlet", ExchangeVersions.Exchange2013);
-			// Choosing the GlobalText.All entry sends the list command with no location filter.
-			if (ComboBoxConnectArchive.Text != GlobalText.All)
+			// Choosing the UiResources.FilterAll entry sends the list command with no location filter.
+			if (ComboBoxConnectArchive.Text != UiResources.FilterAll)
 			{
 				currentCommand.Parameters[Invariant.LocationProperty].CmdletParameterValue = ComboBoxConnectArchive.Text;
 			}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Models.RulesWizard;
-using LordeTro.ExchangeTasks.MsolDomains.Resources;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -55,9 +54,9 @@ namespace App.Dialogs
                 iconPictureBox.Visible = false;
             }
 
-            if (editedRule.Conditions.Count > 0)
+            if (editedRule.Fillups.Count > 0)
             {
-                foreach (DynamicGroupRuleCondition condition in editedRule.Conditions)
+                foreach (DynamicGroupRuleCondition condition in editedRule.Fillups)
                 {
                     if (!condition.IsValid)
                     {
@@ -90,7 +89,7 @@ namespace App.Dialogs
                 DialogResult = DialogResult.None;
                 userInteraction.ShowMessage(
                     null,
-                    Language.CommandErrors + errorText,
+                    UiResources.CommandFailedMessage + errorText,
                     EventSeverity.Error,
                     false);
             }
@@ -100,7 +99,7 @@ namespace App.Dialogs
                 DialogResult = DialogResult.None;
                 userInteraction.ShowMessage(
                     null,
-                    Language.OperationSucceeded,
+                    UiResources.CommandSucceededMessage,
                     EventSeverity.Information,
                     false);
             }
@@ -116,7 +115,7 @@ namespace App.Dialogs
             catch (Exception ex)
             {
                 userInteraction.ShowException(
-                    Language.CommandFailed,
+                    UiResources.CommandFailedMessage,
                     ex,
                     EventSeverity.Error);
                 errorLabel.Visible = true;
@@ -146,16 +145,16 @@ namespace App.Dialogs
                 var condition = (DynamicGroupRuleCondition)part;
                 // Conditions are matched by TextFormat, so ticking a condition whose text format
                 // is already in the rule adds no duplicate.
-                if (editedRule.Conditions.GetByTextFormat(condition.TextFormat) == null)
+                if (editedRule.Fillups.Get(condition.TextFormat) == null)
                 {
-                    editedRule.Conditions.Add(condition);
+                    editedRule.Fillups.Add(condition);
                 }
             }
             else
             {
-                editedRule.Conditions.Remove(editedRule.Conditions.GetByTextFormat(part.TextFormat));
+                editedRule.Fillups.Remove(editedRule.Fillups.Get(part.TextFormat));
             }
-            viewDetails.UpdateView(editedRule);
+            viewDetails.Build(editedRule);
         }
     }
 }

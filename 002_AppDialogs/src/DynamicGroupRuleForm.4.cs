@@ -10,6 +10,7 @@ using LordeTro.Shared.Domain.Models;
 using LordeTro.Shared.Domain.Models.ObjectSearchers;
 using LordeTro.Shared.Domain.Interfaces;
 using LordeTro.Forms;
+using LordeTro.Shared.Infrastructure.Extensions;
 
 namespace App.Dialogs
 {
@@ -77,7 +78,17 @@ namespace App.Dialogs
             // be reused for further conditions.
             DynamicGroupRuleCondition condition = (DynamicGroupRuleCondition)part.Clone();
             ((DynamicGroupRulePart)condition).Value = value;
-            editedRule.Conditions.Add(condition);
+            editedRule.Fillups.Add(condition);
+        }
+
+        /// <summary>
+        /// The values the edited rule holds for the condition on an attribute, or null when it has
+        /// none.
+        /// </summary>
+        private string ReadAttributeValue(string attribute)
+        {
+            DynamicGroupRuleCondition condition = editedRule.Fillups.Find(c => c.Attribute == attribute && c.IsValid);
+            return condition == null ? null : condition.Value;
         }
         #endregion Methods
 
@@ -103,7 +114,7 @@ namespace App.Dialogs
 
         private void HandleFormLoad2(object sender, EventArgs e)
         {
-            FormHelper.ApplyStyle(this);
+            this.ApplyVisualStyle();
             ListViewHelper.AutoSizeColumns(conditionsList);
         }
 

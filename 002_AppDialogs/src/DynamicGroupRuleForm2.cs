@@ -62,17 +62,17 @@ namespace App.Dialogs
 
 			var ruleAttributes = new[]
 			{
-				RuleAttributes.Attribute1, RuleAttributes.Attribute2, RuleAttributes.Attribute3,
-				RuleAttributes.Attribute4, RuleAttributes.Attribute5, RuleAttributes.Attribute6,
-				RuleAttributes.Attribute7, RuleAttributes.Attribute8, RuleAttributes.Attribute9,
-				RuleAttributes.Attribute10, RuleAttributes.Attribute11, RuleAttributes.Attribute12,
-				RuleAttributes.Attribute13, RuleAttributes.Attribute14, RuleAttributes.Attribute15,
-				RuleAttributes.Attribute16, RuleAttributes.Attribute17, RuleAttributes.Attribute18
+				UiResources.DYNAMIC_GROUP_CONDITION_DEPARTMENT, UiResources.DYNAMIC_GROUP_CONDITION_COMPANY, UiResources.DYNAMIC_GROUP_CONDITION_STATE,
+				UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM1, UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM2, UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM3,
+				UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM4, UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM5, UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM6,
+				UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM7, UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM8, UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM9,
+				UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM10, UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM11, UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM12,
+				UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM13, UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM14, UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM15
 			};
 
 			foreach (var attribute in ruleAttributes)
 			{
-				_dgrSource.Rules.Add(new DynamicGroupRulesCollections(attribute + StringPool.ReadString(7833), attribute, null));
+				_dgrSource.Fillups.Add(new DynamicGroupRulesCollections(attribute + StringPool.ReadString(7833), attribute, null));
 			}
 		}
 
@@ -406,15 +406,15 @@ namespace App.Dialogs
 			using (var form = new DynamicGroupRuleForm2(userInteraction))
 			{
 				form.currentRow = exchangeObject;
-				form.lblObject.Text = exchangeObject.Name;
+				form.lblObject.Text = exchangeObject.ExObjectName;
 				form.lblObject.Tag = exchangeObject;
 				form.commandSource = connection;
 
 				var conditionProperties = new[]
 				{
-					FilterProperties.Property1,
-					FilterProperties.Property2,
-					FilterProperties.Property3,
+					UiResources.DYNAMIC_GROUP_CONDITION_FILTER_DEPARTMENT,
+					UiResources.DYNAMIC_GROUP_CONDITION_FILTER_COMPANY,
+					UiResources.DYNAMIC_GROUP_CONDITION_FILTER_STATE_OR_PROVINCE,
 					StringPool.ReadString(29674),
 					StringPool.ReadString(29707),
 					StringPool.ReadString(29740),
@@ -453,13 +453,13 @@ namespace App.Dialogs
 
 				// The preview checkbox starts from the stored user setting of the chosen scope and
 				// pushes its state to ExchangeTasksForm2.IsRunning.
-				form.chkShowCommand.Checked = (int)UserSettings.GetValue(isExchangeOnline, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(14444);
+				form.chkShowCommand.Checked = (int)SettingsRegistry.GetValue(isExchangeOnline, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(14444);
 				ExchangeTasksForm2.IsRunning = form.chkShowCommand.Checked;
 
 				var result = form.ShowDialog(parent);
 				if ((int)result == BlobReader.ReadInt32(14448))
 				{
-					string filter = DynamicGroupRuleFilter.Build(form._dgrTarget);
+					string filter = form._dgrTarget.Value;
 
 					// When the group uses a recipient-type list, or no condition values were read
 					// from the filter, the choice is written as a type list; otherwise it is
@@ -784,9 +784,9 @@ namespace App.Dialogs
 
 			// The rule is cloned from the source list so the shared source template is not
 			// changed.
-			var condition = (DynamicGroupRuleCondition)_dgrSource.Rules[ruleIndex].Clone();
+			var condition = (DynamicGroupRuleCondition)_dgrSource.Fillups[ruleIndex].Clone();
 			condition.Value = values.Substring(BlobReader.ReadInt32(14740), values.Length - BlobReader.ReadInt32(14744));
-			_dgrTarget.Rules.Add(condition);
+			_dgrTarget.Fillups.Add(condition);
 		}
 
 		/// <summary>

@@ -12,7 +12,6 @@ using LordeTro.ExchangeTasks.Models.RulesWizard;
 using LordeTro.Forms;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
-using LordeTro.Shared.Infrastructure.Misc;
 
 namespace App.Dialogs
 {
@@ -42,7 +41,7 @@ namespace App.Dialogs
             using (DynamicGroupRuleForm3 form = new DynamicGroupRuleForm3(userInteraction))
             {
                 form.currentRow = exchObject;
-                form.exchangeObjectLabel.Text = DynamicGroupRuleUtils.BuildFilteredText(exchObject);
+                form.exchangeObjectLabel.Text = exchObject.ExObjectName;
                 form.exchangeObjectLabel.Tag = exchObject;
 
                 // The second argument is a row index in listView1. The constructor adds one row
@@ -71,7 +70,7 @@ namespace App.Dialogs
                 // separate condition parameters. Any other kind gets one combined RecipientFilter.
                 form.modified = string.Equals(exchObject.GetProperty("FilterKind"), "Conditional");
 
-                form.useFormatDataCheckBox.Checked = ExchangeConfiguration.GetCheckState(useFormatData, "DynamicGroups", "UseFormatData") == CheckState.Checked;
+                form.useFormatDataCheckBox.Checked = (CheckState)SettingsRegistry.GetValue(useFormatData, "DynamicGroups", "UseFormatData") == CheckState.Checked;
                 ExchangeTasksForm2.IsRunning = form.useFormatDataCheckBox.Checked;
 
                 DialogResult result = form.ShowDialog(owner);
@@ -201,6 +200,16 @@ namespace App.Dialogs
 
         #region Methods
 
+        /// <summary>
+        /// The values the target rule holds for the condition on an attribute, or "" when it has
+        /// none.
+        /// </summary>
+        private string BuildFilter(string attribute)
+        {
+            DynamicGroupRuleCondition condition = targetRule.Fillups.Find(c => c.Attribute == attribute && c.IsValid);
+            return condition == null ? "" : condition.Value;
+        }
+
         private void listView1_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             // Clearing first leaves only the row being checked selected and focused, so the
@@ -282,7 +291,7 @@ namespace App.Dialogs
                 i += 1;
             }
 
-            if (StringUtils.IsNullOrEmpty(rightTextRule)) return;
+            if (string.IsNullOrEmpty(rightTextRule)) return;
 
             // Setting Checked raises listView1_ItemCheck for this row. That handler has already
             // added a clone to targetRule whenever none with the same TextFormat exists, so the
@@ -297,7 +306,7 @@ namespace App.Dialogs
 
         /// <summary>
         /// This is true when no conditions are ticked, or when every ticked condition reports
-        /// EntryFilled.
+        /// IsValid.
         /// </summary>
         private bool EntryComplete()
         {
@@ -306,7 +315,7 @@ namespace App.Dialogs
             {
                 foreach (DynamicGroupRuleCondition rule in targetRule.Fillups)
                 {
-                    if (!rule.EntryFilled)
+                    if (!rule.IsValid)
                     {
                         complete = false;
                         break;

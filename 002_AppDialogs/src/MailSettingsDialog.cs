@@ -1,9 +1,7 @@
 namespace App.Dialogs {
-    using Domain.Enums;
-    using Domain.Localization;
     using System;
     using System.Windows.Forms;
-    using Infrastructure.Util;
+    using LordeTro.Shared.Infrastructure;
     using System.Drawing;
 
     /// <summary>
@@ -23,9 +21,9 @@ namespace App.Dialogs {
             this.userInteraction = userInteraction;
             this.Text = string.Format(UiResources.MailSettingsTitle, title);
             this.perMachine = perMachine;
-            office365Radio.Enabled = ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(73052), StringPool.ReadString(73097)) == BlobReader.ReadInt32(74932) ? 1 : 0 ) == BlobReader.ReadInt32(74936);
-            domainUserRadio.Enabled = ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(72945)) == BlobReader.ReadInt32(74940) ? 1 : 0 ) == BlobReader.ReadInt32(74944);
-            if ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(60767)) == BlobReader.ReadInt32(74948) ) {
+            office365Radio.Enabled = ( (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(73052), StringPool.ReadString(73097)) == BlobReader.ReadInt32(74932) ? 1 : 0 ) == BlobReader.ReadInt32(74936);
+            domainUserRadio.Enabled = ( (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(72945)) == BlobReader.ReadInt32(74940) ? 1 : 0 ) == BlobReader.ReadInt32(74944);
+            if ( (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(60767)) == BlobReader.ReadInt32(74948) ) {
                 userMfaCheckBox.Enabled = BlobReader.ReadInt32(74952) != 0;
                 userMfaCheckBox.Checked = BlobReader.ReadInt32(74956) != 0;
             }
@@ -528,26 +526,8 @@ namespace App.Dialogs {
                 dialog.LoadSettings();
                 if ( dialog.ShowDialog() == (DialogResult)BlobReader.ReadInt32(74624) ) {
                     ExchangeConnection connection = new ExchangeConnection(userInteraction);
-                    connection.Mailbox = dialog.mailboxTextBox.Text;
-                    connection.IsExchangeOnline = !dialog.domainUserRadio.Checked;
-                    connection.SavePassword = dialog.rememberCredentialsCheckBox.Checked;
+                    dialog.SaveTo(connection);
                     connection.Confirmed = BlobReader.ReadInt32(74628) != 0;
-                    if ( !connection.IsExchangeOnline ) {
-                        connection.Domain = "";
-                        connection.UserName = dialog.userNameTextBox.Text;
-                        connection.Password = string.IsNullOrEmpty(dialog.passwordTextBox.Text) ? "" : CryptoHelper.Encrypt(dialog.passwordTextBox.Text);
-                        connection.UseMfa = dialog.userMfaCheckBox.Checked;
-                    } else {
-                        bool useCustomCredentials = !dialog.officeUserRadio.Checked && dialog.customCredentialsCheckBox.Checked;
-                        connection.Domain = dialog.officeUserRadio.Checked ? "" : dialog.domainTextBox.Text;
-                        connection.UserName = useCustomCredentials ? dialog.customUpnTextBox.Text : "";
-                        if ( useCustomCredentials && !string.IsNullOrEmpty(dialog.customPasswordTextBox.Text) ) {
-                            connection.Password = CryptoHelper.Encrypt(dialog.customPasswordTextBox.Text);
-                        } else {
-                            connection.Password = "";
-                        }
-                        connection.UseMfa = dialog.officeMfaCheckBox.Checked;
-                    }
                     connection.Operations = new RecipientSearcher(userInteraction);
                     return connection;
                 }
@@ -557,6 +537,63 @@ namespace App.Dialogs {
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// Edits a connection: the dialog opens with its settings, and OK writes them back to it.
+        /// </summary>
+        internal static DialogResult ShowSettings(ExchangeConnection connection, bool perMachine, LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction userInteraction) {
+            using ( MailSettingsDialog dialog = new MailSettingsDialog(UiResources.MailSettingsCaption, perMachine, userInteraction) ) {
+                dialog.mailboxTextBox.Text = connection.Mailbox;
+                dialog.office365Radio.Checked = connection.IsExchangeOnline;
+                dialog.domainUserRadio.Checked = !connection.IsExchangeOnline;
+                dialog.rememberCredentialsCheckBox.Checked = connection.SavePassword;
+                string password = PasswordHelper.Decrypt(connection.Password);
+                if ( !connection.IsExchangeOnline ) {
+                    dialog.userNameTextBox.Text = connection.UserName;
+                    dialog.passwordTextBox.Text = password;
+                    dialog.userMfaCheckBox.Checked = connection.UseMfa;
+                } else {
+                    dialog.officeUserRadio.Checked = string.IsNullOrEmpty(connection.Domain);
+                    dialog.officeAdminRadio.Checked = !string.IsNullOrEmpty(connection.Domain);
+                    dialog.domainTextBox.Text = connection.Domain;
+                    dialog.customCredentialsCheckBox.Checked = !string.IsNullOrEmpty(connection.UserName);
+                    dialog.customUpnTextBox.Text = connection.UserName;
+                    dialog.customPasswordTextBox.Text = password;
+                    dialog.officeMfaCheckBox.Checked = connection.UseMfa;
+                }
+                dialog.LoadSettings();
+                DialogResult result = dialog.ShowDialog();
+                if ( result == DialogResult.OK ) {
+                    dialog.SaveTo(connection);
+                }
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// Writes the entered settings to a connection, its password encrypted.
+        /// </summary>
+        private void SaveTo(ExchangeConnection connection) {
+            connection.Mailbox = mailboxTextBox.Text;
+            connection.IsExchangeOnline = !domainUserRadio.Checked;
+            connection.SavePassword = rememberCredentialsCheckBox.Checked;
+            if ( !connection.IsExchangeOnline ) {
+                connection.Domain = "";
+                connection.UserName = userNameTextBox.Text;
+                connection.Password = string.IsNullOrEmpty(passwordTextBox.Text) ? "" : PasswordHelper.Encrypt(passwordTextBox.Text);
+                connection.UseMfa = userMfaCheckBox.Checked;
+            } else {
+                bool useCustomCredentials = !officeUserRadio.Checked && customCredentialsCheckBox.Checked;
+                connection.Domain = officeUserRadio.Checked ? "" : domainTextBox.Text;
+                connection.UserName = useCustomCredentials ? customUpnTextBox.Text : "";
+                if ( useCustomCredentials && !string.IsNullOrEmpty(customPasswordTextBox.Text) ) {
+                    connection.Password = PasswordHelper.Encrypt(customPasswordTextBox.Text);
+                } else {
+                    connection.Password = "";
+                }
+                connection.UseMfa = officeMfaCheckBox.Checked;
+            }
         }
 
         private void okButton_Click(object sender, EventArgs e) {
@@ -650,12 +687,12 @@ namespace App.Dialogs {
             if ( domainUserRadio.Checked ) {
                 modeIcon.Image = UiResources.DomainUserIcon;
                 settingsGroup.Enabled = domainUserRadio.Enabled;
-                if ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(72945)) != BlobReader.ReadInt32(74824) ) {
+                if ( (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(60730), StringPool.ReadString(72945)) != BlobReader.ReadInt32(74824) ) {
                     return;
                 }
-                int userMode = RegistrySettings.GetInt(perMachine, StringPool.ReadString(60730), SettingNames.UserDomainMode);
+                int userMode = (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(60730), SettingsRegistryName.UserDomainMode);
                 if ( userMode == BlobReader.ReadInt32(74828) ) {
-                    userDomainsSetting = RegistrySettings.GetString(perMachine, StringPool.ReadString(60730), SettingNames.UserDomains);
+                    userDomainsSetting = SettingsRegistry.GetString(perMachine, StringPool.ReadString(60730), SettingsRegistryName.UserDomains);
                     allowedUserDomains = null;
                     if ( string.IsNullOrEmpty(userDomainsSetting) ) {
                         return;
@@ -669,10 +706,10 @@ namespace App.Dialogs {
             }
             if ( office365Radio.Checked ) {
                 settingsGroup.Enabled = office365Radio.Enabled;
-                if ( (int)RegistrySettings.GetValue(perMachine, StringPool.ReadString(73052), StringPool.ReadString(73097)) != BlobReader.ReadInt32(74844) ) {
+                if ( (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(73052), StringPool.ReadString(73097)) != BlobReader.ReadInt32(74844) ) {
                     return;
                 }
-                int officeMode = RegistrySettings.GetInt(perMachine, StringPool.ReadString(73052), SettingNames.OfficeDomainMode);
+                int officeMode = (int)SettingsRegistry.GetValue(perMachine, StringPool.ReadString(73052), SettingsRegistryName.OfficeDomainMode);
                 if ( officeMode == 0 ) {
                     domainTextBox.Text = string.Empty;
                     domainTextBox.Enabled = BlobReader.ReadInt32(74848) != 0;
@@ -683,7 +720,7 @@ namespace App.Dialogs {
                     return;
                 }
                 if ( officeMode == BlobReader.ReadInt32(74868) ) {
-                    officeDomainsSetting = RegistrySettings.GetString(perMachine, StringPool.ReadString(73052), SettingNames.OfficeDomains);
+                    officeDomainsSetting = SettingsRegistry.GetString(perMachine, StringPool.ReadString(73052), SettingsRegistryName.OfficeDomains);
                     if ( string.IsNullOrEmpty(officeDomainsSetting) ) {
                         return;
                     }
@@ -702,6 +739,23 @@ namespace App.Dialogs {
                     }
                 }
             }
+        }
+
+        private void office365Radio_CheckedChanged(object sender, EventArgs e) {
+            officeGroup.Visible = office365Radio.Checked;
+            if ( office365Radio.Checked ) {
+                modeIcon.Image = UiResources.Cloud;
+                LoadSettings();
+            }
+        }
+
+        /// <summary>
+        /// The tenant's domain and other credentials are entered only to connect as an
+        /// administrator.
+        /// </summary>
+        private void UpdateOfficeAdminControls(bool isAdmin) {
+            domainTextBox.Enabled = isAdmin;
+            customCredentialsCheckBox.Enabled = isAdmin;
         }
 
         private void officeUserRadio_CheckedChanged(object sender, EventArgs e) {

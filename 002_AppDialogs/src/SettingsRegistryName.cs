@@ -24,5 +24,13 @@ namespace App.Dialogs
         internal const string DeleteFile = "DeleteFile";
 
         internal const string ConvertFile = "ConvertFile";
+
+        internal const string UserDomainMode = "UserDomainMode";
+
+        internal const string UserDomains = "UserDomains";
+
+        internal const string OfficeDomainMode = "OfficeDomainMode";
+
+        internal const string OfficeDomains = "OfficeDomains";
     }
 }

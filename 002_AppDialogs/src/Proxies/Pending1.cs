@@ -93,14 +93,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class InstanceHolder135
-    {
-        internal static string Call()
-        {
-            return RuleAttributes.Attribute4;
-        }
-    }
-
     internal sealed class InstanceHolder86
     {
         internal static string Invoke(IExchangeObject exchangeObject, string propertyName)
@@ -109,27 +101,11 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class InstanceHolder99
-    {
-        internal static string Call()
-        {
-            return RuleAttributes.Attribute16;
-        }
-    }
-
     internal sealed class KestrelMarker
     {
         internal static void Invoke(ExchangeConnection connection, string password)
         {
             connection.Password = password;
-        }
-    }
-
-    internal sealed class Latch
-    {
-        internal static void Invoke(DynamicGroupRuleViewItem viewItem, DynamicGroupRuleCondition condition)
-        {
-            viewItem.dataRule = condition;
         }
     }
 

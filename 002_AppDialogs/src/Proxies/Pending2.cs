@@ -36,11 +36,6 @@ namespace App.Dialogs
 		internal static string Call() => UiResources.MESSAGE_ERROR;
 	}
 
-	internal sealed class Holder50
-	{
-		internal static string Call() => UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM10;
-	}
-
 	internal sealed class Holder67
 	{
 		internal static string Invoke() => UiResources.MAILBOX_FEATURE_DESCRIPTION_IMAP;
@@ -64,11 +59,6 @@ namespace App.Dialogs
 	internal sealed class InstanceHolder1032
 	{
 		internal static Image Invoke() => UiResources.Enable;
-	}
-
-	internal sealed class InstanceHolder1043
-	{
-		internal static string Call() => UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM1;
 	}
 
 	internal sealed class InstanceHolder1073
@@ -99,11 +89,6 @@ namespace App.Dialogs
 	internal sealed class InstanceHolder92
 	{
 		internal static bool Invoke(IExchangeConnection connection) => connection.IsExchangeOnline;
-	}
-
-	internal sealed class IvoryGroveSingleton
-	{
-		internal static string Call() => UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM7;
 	}
 
 	internal sealed class JadeForgeSingleton

@@ -21,27 +21,11 @@ namespace App.Dialogs
 		}
 	}
 
-	internal sealed class FieldToken
-	{
-		internal static string Call()
-		{
-			return RuleAttributes.Attribute18;
-		}
-	}
-
 	internal sealed class Fluorite
 	{
 		internal static string Call()
 		{
 			return global::ExchangeTasks365.Properties.Resources.CommandSucceededMessage;
-		}
-	}
-
-	internal sealed class Granite
-	{
-		internal static string Invoke(DynamicGroupRuleCondition condition)
-		{
-			return condition.LinkKeyword;
 		}
 	}
 
@@ -101,35 +85,11 @@ namespace App.Dialogs
 		}
 	}
 
-	internal sealed class InstanceHolder1263
-	{
-		internal static string Call()
-		{
-			return RuleAttributes.Attribute12;
-		}
-	}
-
 	internal sealed class InstanceHolder1342
 	{
 		internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
 		{
 			return global::App.Properties.Resources.LoadingPleaseWait;
-		}
-	}
-
-	internal sealed class JadeDeltaSingleton
-	{
-		internal static string Call()
-		{
-			return RuleAttributes.Attribute6;
-		}
-	}
-
-	internal sealed class Jetty
-	{
-		internal static int Invoke(DynamicGroupRuleCondition condition)
-		{
-			return condition.LinkStart;
 		}
 	}
 
@@ -202,14 +162,6 @@ namespace App.Dialogs
 		internal static string Invoke()
 		{
 			return UiResources.MAILBOX_FEATURE_DESCRIPTION_UM;
-		}
-	}
-
-	internal sealed class SingletonHolder35
-	{
-		internal static string Call()
-		{
-			return RuleAttributes.Attribute14;
 		}
 	}
 

@@ -17,14 +17,6 @@ namespace App.Dialogs
 {
 	// Resource texts and images.
 
-	internal sealed class DefaultPoolHolder
-	{
-		internal static Icon Call()
-		{
-			return App.Properties.Resources.ApplicationIcon;
-		}
-	}
-
 	internal sealed class Icon2
 	{
 		internal static Icon Call()
@@ -110,83 +102,6 @@ namespace App.Dialogs
 		internal static string Get()
 		{
 			return UiResources.TASKS_CONTROL_TITLE_SETTINGS;
-		}
-	}
-
-	// Condition names of the dynamic group rule wizard, in the order DynamicGroupRuleForm
-	// registers them (department, company, state, custom attributes 1 to 15).
-
-	internal sealed class Holder99
-	{
-		internal static string Call()
-		{
-			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM2;
-		}
-	}
-
-	internal sealed class ConditionSourceHolder
-	{
-		internal static string Call()
-		{
-			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM4;
-		}
-	}
-
-	internal sealed class ValueHolder7
-	{
-		internal static string Call()
-		{
-			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM4;
-		}
-	}
-
-	internal sealed class SingletonHolder059
-	{
-		internal static string Call()
-		{
-			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM7;
-		}
-	}
-
-	internal sealed class InstanceHolder21
-	{
-		internal static string Call()
-		{
-			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM12;
-		}
-	}
-
-	internal sealed class Lexer
-	{
-		internal static string Call()
-		{
-			return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM14;
-		}
-	}
-
-	// Dynamic group rules.
-
-	internal sealed class InstanceHolder1232
-	{
-		internal static List<DynamicGroupRuleCondition> Invoke(DynamicGroupRule rule)
-		{
-			return rule.Fillups;
-		}
-	}
-
-	internal sealed class InstanceHolder77
-	{
-		internal static string Call(DynamicGroupRule rule)
-		{
-			return rule.Value;
-		}
-	}
-
-	internal sealed class Vanadinite
-	{
-		internal static string Invoke(DynamicGroupRuleCondition condition)
-		{
-			return condition.LinkText;
 		}
 	}
 

@@ -208,35 +208,4 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class Singleton130
-    {
-        internal static string Call()
-        {
-            return UiResources.DYNAMIC_GROUP_CONDITION_COMPANY;
-        }
-    }
-
-    internal sealed class Injector
-    {
-        internal static string Call()
-        {
-            return UiResources.DYNAMIC_GROUP_CONDITION_STATE;
-        }
-    }
-
-    internal sealed class Hazel
-    {
-        internal static string Call()
-        {
-            return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM6;
-        }
-    }
-
-    internal sealed class InstanceHolder1102
-    {
-        internal static string Call()
-        {
-            return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM10;
-        }
-    }
 }

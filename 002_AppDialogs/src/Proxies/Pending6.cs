@@ -16,14 +16,6 @@ using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
-    internal sealed class ApplicationIcon
-    {
-        internal static Icon Get()
-        {
-            return global::App.Properties.Resources.ApplicationIcon;
-        }
-    }
-
     internal sealed class Axle
     {
         internal static string Invoke(Settings settings)

@@ -1,0 +1,7 @@
+namespace LordeTro.Shared.Domain
+{
+	internal static class ParameterNames
+	{
+		internal const string Identity = "Identity";
+	}
+}
