@@ -29,14 +29,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class DialogTitleProvider
-    {
-        internal static string Call()
-        {
-            return global::App.Properties.Resources.InvalidAddressQuestion;
-        }
-    }
-
     internal sealed class Epidote
     {
         internal static string cc58eebaa5e4194fbb7a31889f8467fab(IPropertySheetControl propertySheetControl)
@@ -130,14 +122,6 @@ namespace App.Dialogs
         internal static void Invoke(PowerShellExecutor executor, string serverName, string userName, string password)
         {
             executor.Connect(serverName, userName, password);
-        }
-    }
-
-    internal sealed class Rue
-    {
-        internal static string Call()
-        {
-            return UiResources.SUCCESS;
         }
     }
 

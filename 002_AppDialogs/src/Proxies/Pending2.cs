@@ -16,11 +16,6 @@ using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
-	internal sealed class DefaultAnchorProvider
-	{
-		internal static Image Call() => App.Properties.Resources.ErrorIcon;
-	}
-
 	internal sealed class DefaultQueueHolder
 	{
 		internal static string Invoke() => UiResources.BUTTON_TEXT_DISABLED;
@@ -29,11 +24,6 @@ namespace App.Dialogs
 	internal sealed class Fern
 	{
 		internal static IObjectSearcher Invoke(IExchangeConnection connection, IEnumerable<RecipientType> types) => connection.GetSearcherExchangeObjectTypes(types);
-	}
-
-	internal sealed class Holder122
-	{
-		internal static string Call() => UiResources.MESSAGE_ERROR;
 	}
 
 	internal sealed class Holder67
@@ -59,11 +49,6 @@ namespace App.Dialogs
 	internal sealed class InstanceHolder1032
 	{
 		internal static Image Invoke() => UiResources.Enable;
-	}
-
-	internal sealed class InstanceHolder1073
-	{
-		internal static Settings InvokeStatic() => Settings.Default;
 	}
 
 	internal sealed class InstanceHolder1213

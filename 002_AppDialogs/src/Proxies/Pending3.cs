@@ -21,27 +21,11 @@ namespace App.Dialogs
 		}
 	}
 
-	internal sealed class Fluorite
-	{
-		internal static string Call()
-		{
-			return global::ExchangeTasks365.Properties.Resources.CommandSucceededMessage;
-		}
-	}
-
 	internal sealed class Holder110
 	{
 		internal static void Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings, bool value)
 		{
 			settings.NoShowCompatibility = value;
-		}
-	}
-
-	internal sealed class Holder26
-	{
-		internal static Image Call()
-		{
-			return UiResources.GradientBackground;
 		}
 	}
 

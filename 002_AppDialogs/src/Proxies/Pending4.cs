@@ -25,14 +25,6 @@ namespace App.Dialogs
 		}
 	}
 
-	internal sealed class Harness
-	{
-		internal static Image Call()
-		{
-			return UiResources.Symbol_Information_2;
-		}
-	}
-
 	internal sealed class Singleton96
 	{
 		internal static Image Invoke()

@@ -46,14 +46,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class SharedHolder132
-    {
-        internal static StringCollection Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
-        {
-            return settings.FilterRetentionPolicy;
-        }
-    }
-
     internal sealed class Singleton12
     {
         internal static ProductInfo Invoke(IExchangeTasksHost host)
@@ -136,22 +128,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class CellToken
-    {
-        internal static string Call()
-        {
-            return UiResources.MESSAGE_MISSING_PARAMS;
-        }
-    }
-
-    internal sealed class Mortar
-    {
-        internal static string Call()
-        {
-            return UiResources.MESSAGE_ERROR;
-        }
-    }
-
     internal sealed class RootQueueHolder
     {
         internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
@@ -197,14 +173,6 @@ namespace App.Dialogs
         internal static string Invoke()
         {
             return UiResources.MAILBOX_FEATURE_DESCRIPTION_IMAP;
-        }
-    }
-
-    internal sealed class SingletonHolder080
-    {
-        internal static string Call()
-        {
-            return UiResources.INVALID_SAM_CHARACTERS;
         }
     }
 

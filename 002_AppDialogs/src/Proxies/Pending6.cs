@@ -88,22 +88,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class Holder79
-    {
-        internal static string Invoke(IExchangeConnection connection)
-        {
-            return connection.Runspace;
-        }
-    }
-
-    internal sealed class InstanceHolder011
-    {
-        internal static LicenseInfo.Status Invoke(LicenseInfo license)
-        {
-            return license.LicenseStatus;
-        }
-    }
-
     internal sealed class InstanceHolder076
     {
         internal static Image InvokeStatic()

@@ -2,14 +2,17 @@
 // the types they use were built, and the proxies that were missing.
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Drawing;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.ExchangeTasks.Models.RulesWizard;
+using LordeTro.ExchangeTasksNew.Properties;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
+using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
@@ -229,6 +232,109 @@ namespace App.Dialogs
 		internal static Icon Get()
 		{
 			return UiResources.ApplicationIcon;
+		}
+	}
+
+	internal sealed class CellToken
+	{
+		internal static string Call()
+		{
+			return UiResources.MESSAGE_MISSING_PARAMS;
+		}
+	}
+
+	internal sealed class DefaultAnchorProvider
+	{
+		internal static Image Call() => UiResources.ErrorIcon;
+	}
+
+	internal sealed class DialogTitleProvider
+	{
+		internal static string Call()
+		{
+			return UiResources.InvalidAddressQuestion;
+		}
+	}
+
+	internal sealed class Fluorite
+	{
+		internal static string Call()
+		{
+			return UiResources.CommandSucceededMessage;
+		}
+	}
+
+	internal sealed class Harness
+	{
+		internal static Image Call()
+		{
+			return UiResources.Symbol_Information_2;
+		}
+	}
+
+	internal sealed class Holder122
+	{
+		internal static string Call() => UiResources.MESSAGE_ERROR;
+	}
+
+	internal sealed class Holder26
+	{
+		internal static Image Call()
+		{
+			return UiResources.GradientBackground;
+		}
+	}
+
+	internal sealed class Holder79
+	{
+		internal static string Invoke(IExchangeConnection connection)
+		{
+			return connection.Id;
+		}
+	}
+
+	internal sealed class InstanceHolder011
+	{
+		internal static LicenseInfo.Status Invoke(LicenseInfo license)
+		{
+			return license.LicenseStatus;
+		}
+	}
+
+	internal sealed class InstanceHolder1073
+	{
+		internal static Settings InvokeStatic() => Settings.Default;
+	}
+
+	internal sealed class Mortar
+	{
+		internal static string Call()
+		{
+			return UiResources.MESSAGE_ERROR;
+		}
+	}
+
+	internal sealed class Rue
+	{
+		internal static string Call()
+		{
+			return UiResources.SUCCESS;
+		}
+	}
+
+	internal sealed class SharedHolder132
+	{
+		internal static StringCollection Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
+		{
+			return settings.FilterRetentionPolicy;
+		}
+	}
+
+	internal sealed class SingletonHolder080
+	{
+		internal static string Call()
+		{
+			return UiResources.INVALID_SAM_CHARACTERS;
 		}
 	}
 }
