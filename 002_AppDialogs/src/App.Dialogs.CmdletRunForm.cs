@@ -116,7 +116,7 @@ namespace App.Dialogs
                 this.RunCommand(this.cmdletCommand);
                 return;
             }
-            this.userInteraction.Show(null, UiResources.RequiredFieldsMessage, EventSeverity.None, false);
+            this.userInteraction.ShowMessage(null, UiResources.RequiredFieldsMessage, EventSeverity.Information, false);
             base.DialogResult = DialogResult.Cancel;
         }
 

@@ -25,7 +25,7 @@ namespace App.Dialogs
             }
             catch (Exception error)
             {
-                userInteraction.WriteMessage(UiResources.CommandFailedMessage, error, EventSeverity.Error);
+                userInteraction.ShowException(UiResources.CommandFailedMessage, error, EventSeverity.Error);
                 errorLabel.Visible = true;
                 // Reverses the disabling done before the run, so the user can correct the inputs
                 // and try again.
@@ -95,7 +95,7 @@ namespace App.Dialogs
                 return;
             }
             // Reached only when validation fails; the form stays open and nothing runs.
-            userInteraction.WriteMessage(null, UiResources.RequiredFieldsMessage, EventSeverity.Warning, false);
+            userInteraction.ShowMessage(null, UiResources.RequiredFieldsMessage, EventSeverity.Warning, false);
             DialogResult = DialogResult.None;
         }
         /// <summary>

@@ -179,9 +179,9 @@ namespace App.Dialogs
 		{
 			_lblError.Text = string.Empty;
 			_lvUpnSuffixes.Items.Clear();
-			if (!string.IsNullOrEmpty(_exchangeObject.GetPropertyValue("UserPrincipalName")))
+			if (!string.IsNullOrEmpty(_exchangeObject.GetProperty("UserPrincipalName")))
 			{
-				string upn = _exchangeObject.GetPropertyValue("UserPrincipalName");
+				string upn = _exchangeObject.GetProperty("UserPrincipalName");
 				char[] delimiter = new char[1] { '@' };
 				List<string> upnParts = upn.Split(delimiter).ToList();
 				foreach (string upnPart in upnParts)
@@ -281,20 +281,20 @@ namespace App.Dialogs
 				if (commandSource != null)
 				{
 					// A value of -1 shows an indeterminate progress display while the cmdlet runs.
-					userInteraction.SetProgress(command.Name, command.CommandText, command.CommandText, false, -1, 0, true);
+					userInteraction.ShowProgress(command.Name, command.CommandText, command.CommandText, false, -1, 0, true);
 					IEnumerable<PsObj> result = commandSource.RunCmdlet(command, false, null);
 					ShowErrors();
 				}
 			}
 			catch (SystemException exc)
 			{
-				userInteraction.ShowError("msg_info_RBACPermissionsInfoRequired", exc, EventSeverity.Error);
+				userInteraction.ShowException("msg_info_RBACPermissionsInfoRequired", exc, EventSeverity.Error);
 			}
 			finally
 			{
 				// This runs in finally, so the progress display is closed after success and after
 				// a caught exception alike.
-				userInteraction.SetProgress("CommitError", "CommitCompleted", "InvocationCompleted", false, -1, 1, true);
+				userInteraction.ShowProgress("CommitError", "CommitCompleted", "InvocationCompleted", false, -1, 1, true);
 			}
 		}
 

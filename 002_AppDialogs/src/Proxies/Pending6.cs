@@ -124,7 +124,7 @@ namespace App.Dialogs
     {
         internal static object Invoke(IObjectSearchResult result)
         {
-            return result.ObjectType;
+            return result.Type;
         }
     }
 
@@ -140,7 +140,7 @@ namespace App.Dialogs
     {
         internal static IEnumerable<PsObj> Invoke(IExchangeConnection connection, CmdletCommand command, bool checkConnection, string instanceId)
         {
-            return connection.Invoke(command, checkConnection, instanceId);
+            return connection.RunCmdlet(command, checkConnection, instanceId);
         }
     }
 
