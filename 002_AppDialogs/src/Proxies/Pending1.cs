@@ -29,14 +29,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class DialogTitleProvider
-    {
-        internal static string Call()
-        {
-            return global::App.Properties.Resources.InvalidAddressQuestion;
-        }
-    }
-
     internal sealed class Epidote
     {
         internal static string cc58eebaa5e4194fbb7a31889f8467fab(IPropertySheetControl propertySheetControl)
@@ -93,14 +85,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class InstanceHolder135
-    {
-        internal static string Call()
-        {
-            return RuleAttributes.Attribute4;
-        }
-    }
-
     internal sealed class InstanceHolder86
     {
         internal static string Invoke(IExchangeObject exchangeObject, string propertyName)
@@ -109,27 +93,11 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class InstanceHolder99
-    {
-        internal static string Call()
-        {
-            return RuleAttributes.Attribute16;
-        }
-    }
-
     internal sealed class KestrelMarker
     {
         internal static void Invoke(ExchangeConnection connection, string password)
         {
             connection.Password = password;
-        }
-    }
-
-    internal sealed class Latch
-    {
-        internal static void Invoke(DynamicGroupRuleViewItem viewItem, DynamicGroupRuleCondition condition)
-        {
-            viewItem.dataRule = condition;
         }
     }
 
@@ -154,14 +122,6 @@ namespace App.Dialogs
         internal static void Invoke(PowerShellExecutor executor, string serverName, string userName, string password)
         {
             executor.Connect(serverName, userName, password);
-        }
-    }
-
-    internal sealed class Rue
-    {
-        internal static string Call()
-        {
-            return UiResources.SUCCESS;
         }
     }
 
