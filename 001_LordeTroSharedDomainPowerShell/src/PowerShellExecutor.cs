@@ -106,7 +106,8 @@ namespace LordeTro.Shared.Domain.PowerShell
 		}
 
 		/// <summary>
-		/// Signs in on the runspace: opens it when it is not open.
+		/// Connects for a user: opens the runspace when it is not open. The server behind the
+		/// runspace takes no separate sign-in, so the credential is not sent.
 		/// </summary>
 		/// <param name="userName">The user name.</param>
 		/// <param name="password">The password.</param>
