@@ -6,10 +6,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using LordeTro.ExchangeTasks.Interfaces;
-using LordeTro.Forms.Common;
+using LordeTro.Shared.Infrastructure.Extension;
 using LordeTro.Shared.Domain.Interfaces;
 using LordeTro.Shared.Domain.PowerShell;
-using LordeTro.Shared.Domain.Resources;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Extensions;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -33,10 +32,10 @@ namespace App.Dialogs
         {
             this.Font = SystemFonts.MessageBoxFont;
             InitializeComponent();
-            this.lvw_ObjectsList.SmallImageList = ObjectIcons.SmallImageList;
-            this.lvw_ObjectsFrom.SmallImageList = ObjectIcons.SmallImageList;
+            this.lvw_ObjectsList.SmallImageList = RecipientImages.SmallImageList;
+            this.lvw_ObjectsFrom.SmallImageList = RecipientImages.SmallImageList;
             this.userInteraction = userInteraction;
-            this.Text = Resource.ExchangeObjectSelection_Title;
+            this.Text = UiResources.ExchangeObjectSelection_Title;
         }
 
         /// <summary>
@@ -92,11 +91,9 @@ namespace App.Dialogs
                     frm.lvw_ObjectsFrom.Enabled = BlobReader.ReadInt32(65768) != 0;
                 }
 
-                // The stored value is unboxed with a direct cast, so anything other than a boxed
-                // int from UserSettings throws here, before the dialog is shown. Setting Checked
-                // also raises cbx_FilterMailbox_CheckedChanged, which writes the same flag as the
-                // next line.
-                frm.cbx_FilterMailbox.Checked = (int)UserSettings.Read(isUser, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(65772);
+                // The stored policy is compared as a number. Setting Checked also raises
+                // cbx_FilterMailbox_CheckedChanged, which writes the same flag as the next line.
+                frm.cbx_FilterMailbox.Checked = (int)SettingsRegistry.GetValue(isUser, StringPool.ReadString(1836), StringPool.ReadString(19796)) == BlobReader.ReadInt32(65772);
                 ExchangeTasksForm2.IsRunning = frm.cbx_FilterMailbox.Checked;
 
                 DialogResult result = frm.ShowDialog(winOwner);
@@ -212,7 +209,7 @@ namespace App.Dialogs
                 return;
             }
 
-            this.userInteraction.ShowMessage(null, Resource.FrmShowUser_Load_Do_you_want_to_apply_All_Users_to_the_filter_list_, (EventSeverity)BlobReader.ReadInt32(65868), BlobReader.ReadInt32(65872) != 0);
+            this.userInteraction.ShowMessage(null, UiResources.FrmShowUser_Load_Do_you_want_to_apply_All_Users_to_the_filter_list_, (EventSeverity)BlobReader.ReadInt32(65868), BlobReader.ReadInt32(65872) != 0);
             this.DialogResult = (DialogResult)BlobReader.ReadInt32(65876);
         }
 
