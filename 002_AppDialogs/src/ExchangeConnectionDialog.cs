@@ -35,17 +35,17 @@ namespace App.Dialogs
 				dialog.lblDomain.Text = domain;
 				dialog.commandSource = exchangeConnection;
 
-				SettingsRegistryValue programState = SettingsRegistry.GetValue(allowProgramMailbox, "NewMailUser", "ProgramMailbox");
-				// If the setting is not set, the box stays enabled. Otherwise it is enabled
-				// only when the setting is Enabled. The Shared and Internal boxes follow the same
+				CheckState programState = SettingsRegistry.GetCheckState(allowProgramMailbox, "NewMailUser", "ProgramMailbox");
+				// If the setting is Indeterminate, the box stays enabled. Otherwise it is enabled
+				// only when the setting is Checked. The Shared and Internal boxes follow the same
 				// rule.
-				dialog.chkProgram.Enabled = programState != SettingsRegistryValue.NotSet ? programState == SettingsRegistryValue.Enabled : true;
+				dialog.chkProgram.Enabled = programState != CheckState.Indeterminate ? programState == CheckState.Checked : true;
 
-				SettingsRegistryValue sharedState = SettingsRegistry.GetValue(allowProgramMailbox, "NewMailUser", "SharedMailbox");
-				dialog.chkShared.Enabled = sharedState == SettingsRegistryValue.NotSet ? true : sharedState == SettingsRegistryValue.Enabled;
+				CheckState sharedState = SettingsRegistry.GetCheckState(allowProgramMailbox, "NewMailUser", "SharedMailbox");
+				dialog.chkShared.Enabled = sharedState == CheckState.Indeterminate ? true : sharedState == CheckState.Checked;
 
-				SettingsRegistryValue internalState = SettingsRegistry.GetValue(allowProgramMailbox, "NewMailUser", "InternalMailbox");
-				dialog.chkInternal.Enabled = internalState == SettingsRegistryValue.NotSet ? true : internalState == SettingsRegistryValue.Enabled;
+				CheckState internalState = SettingsRegistry.GetCheckState(allowProgramMailbox, "NewMailUser", "InternalMailbox");
+				dialog.chkInternal.Enabled = internalState == CheckState.Indeterminate ? true : internalState == CheckState.Checked;
 
 				DialogResult result = dialog.ShowDialog(form);
 				if (result == DialogResult.OK)
