@@ -70,7 +70,7 @@ namespace App.Dialogs
                 // separate condition parameters. Any other kind gets one combined RecipientFilter.
                 form.modified = string.Equals(exchObject.GetProperty("FilterKind"), "Conditional");
 
-                form.useFormatDataCheckBox.Checked = (CheckState)SettingsRegistry.GetValue(useFormatData, "DynamicGroups", "UseFormatData") == CheckState.Checked;
+                form.useFormatDataCheckBox.Checked = SettingsRegistry.GetCheckState(useFormatData, "DynamicGroups", "UseFormatData") == CheckState.Checked;
                 ExchangeTasksForm2.IsRunning = form.useFormatDataCheckBox.Checked;
 
                 DialogResult result = form.ShowDialog(owner);

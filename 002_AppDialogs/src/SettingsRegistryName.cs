@@ -25,12 +25,12 @@ namespace App.Dialogs
 
         internal const string ConvertFile = "ConvertFile";
 
-        internal const string UserDomainMode = "UserDomainMode";
-
         internal const string UserDomains = "UserDomains";
 
-        internal const string OfficeDomainMode = "OfficeDomainMode";
+        internal const string UserDomainMode = "UserDomainMode";
 
         internal const string OfficeDomains = "OfficeDomains";
+
+        internal const string OfficeDomainMode = "OfficeDomainMode";
     }
 }
