@@ -71,17 +71,5 @@ namespace App.Dialogs
                 return key == null ? null : key.GetValue(valueName);
             }
         }
-
-        /// <summary>
-        /// Reads a text policy of the machine from the policy key's subkey; null when it is not set.
-        /// </summary>
-        public static string GetString(bool registry64, string keyName, string valueName)
-        {
-            using (RegistryKey root = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, registry64 ? RegistryView.Registry64 : RegistryView.Registry32))
-            using (RegistryKey key = root.OpenSubKey(PolicyKey + "\\" + keyName))
-            {
-                return key == null ? null : key.GetValue(valueName) as string;
-            }
-        }
     }
 }
