@@ -19,27 +19,11 @@ namespace App.Dialogs
 	// Condition names of the dynamic group rule wizard, in the order DynamicGroupRuleForm
 	// registers them (department, company, state, custom attributes 1 to 15).
 
-	internal sealed class Singleton130
-	{
-		internal static string Call()
-		{
-			return UiResources.DYNAMIC_GROUP_CONDITION_DEPARTMENT;
-		}
-	}
-
 	internal sealed class InstanceHolder1043
 	{
 		internal static string Call()
 		{
 			return UiResources.DYNAMIC_GROUP_CONDITION_COMPANY;
-		}
-	}
-
-	internal sealed class Injector
-	{
-		internal static string Call()
-		{
-			return UiResources.DYNAMIC_GROUP_CONDITION_STATE;
 		}
 	}
 
@@ -277,14 +261,6 @@ namespace App.Dialogs
 		internal static string Call() => UiResources.MESSAGE_ERROR;
 	}
 
-	internal sealed class Holder26
-	{
-		internal static Image Call()
-		{
-			return UiResources.GradientBackground;
-		}
-	}
-
 	internal sealed class Holder79
 	{
 		internal static string Invoke(IExchangeConnection connection)
@@ -327,14 +303,6 @@ namespace App.Dialogs
 		internal static StringCollection Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
 		{
 			return settings.FilterRetentionPolicy;
-		}
-	}
-
-	internal sealed class SingletonHolder080
-	{
-		internal static string Call()
-		{
-			return UiResources.INVALID_SAM_CHARACTERS;
 		}
 	}
 }
