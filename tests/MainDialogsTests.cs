@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using App.Dialogs;
+using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.PowerShell;
+using LordeTro.Shared.Infrastructure;
+using LordeTro.Shared.Infrastructure.Interfaces;
+using Xunit;
+
+namespace ExchangeTasks365.Tests
+{
+	/// <summary>
+	/// The main window's own dialogs (issue 7), each begun behind its licence check: the form is
+	/// created directly and its own handlers are run as a user's clicks would run them.
+	/// </summary>
+	public class MainDialogsTests
+	{
+		/// <summary>
+		/// These jobs read the hidden table while their form is built, so they stop there.
+		/// </summary>
+		[Theory]
+		[InlineData("new connection")]
+		[InlineData("edit a connection")]
+		[InlineData("mail-account password")]
+		[InlineData("create mail user (online)")]
+		[InlineData("create object (online local)")]
+		[InlineData("create user")]
+		[InlineData("subscription details")]
+		public void JobStopsAtTheHiddenTableWhileItsFormIsBuilt(string job)
+		{
+			var ui = new RecordingUserInteraction();
+			// A connection the main window made (its constructor reads the table too).
+			var connection = (ExchangeConnection)FormatterServices.GetUninitializedObject(typeof(ExchangeConnection));
+			connection.Mailbox = "i7-kept";
+			var jobs = new Dictionary<string, Action>
+			{
+				["new connection"] = () => MailSettingsDialog.OpenDialog(false, ui),
+				["edit a connection"] = () => MailSettingsDialog.ShowSettings(connection, false, ui),
+				["mail-account password"] = () => CredentialDialog.ShowCredentialDialog(null, null, connection, null, ui),
+				["create mail user (online)"] = () => Create<ExchangeTaskDialog5>(ui),
+				["create object (online local)"] = () => Create<CmdletForm>(false, ui),
+				["create user"] = () => Create<CommandDialog>(false, ui),
+				["subscription details"] = () => Create<CmdletDialog2>(ui),
+			};
+
+			Exception stop = Record.Exception(jobs[job]);
+			while (stop is TargetInvocationException)
+			{
+				stop = stop.InnerException;
+			}
+
+			Assert.Equal(typeof(StringPool).FullName, Assert.IsType<TypeInitializationException>(stop).TypeName);
+			Assert.IsType<InvalidOperationException>(stop.InnerException);
+			Assert.Equal("i7-kept", connection.Mailbox);
+			Assert.Empty(ui.Messages);
+		}
+
+		[Fact]
+		public void RecipientsListUpdatesTheSelectedRecipient()
+		{
+			var ui = new RecordingUserInteraction();
+			using (var form = Create<CmdletRunnerForm>(true, ui))
+			{
+				Set(form, "executor", new PowerShellExecutor("i7-recipients"));
+				var ann = new ListViewItem("i7-ann") { Tag = "i7-ann" };
+				Assert.NotEqual(IntPtr.Zero, Field<ListView>(form, "lvwData").Handle);
+				Field<ListView>(form, "lvwData").Items.Add(ann);
+				ann.Selected = true;
+				Call(form, "btnApply_Click", form, EventArgs.Empty);
+			}
+
+			// The stand-in knows no Update- cmdlet: its answer shows that the dialog sent
+			// Update-Recipient, and the dialog reports it as a warning.
+			Assert.Contains(ui.Messages, message => message.Severity == EventSeverity.Warning && message.Text.Contains("'Update-Recipient' is not recognized"));
+		}
+
+		[Fact]
+		public void MigrationWindowListsTheServersBatches()
+		{
+			var ui = new RecordingUserInteraction();
+			var executor = new PowerShellExecutor("i7-migration");
+			var batch = new CmdletCommand(string.Empty, "New-MigrationBatch", "New-MigrationBatch", ExchangeVersions.Office365);
+			batch.Parameters["Name"].CmdletParameterValue = "i7-batch";
+			batch.Parameters["Guid"].CmdletParameterValue = "i7-guid";
+			batch.Parameters["Status"].CmdletParameterValue = "Syncing";
+			executor.Execute(batch, true);
+			using (var form = Create<CmdletDialog>(ui))
+			{
+				Set(form, "executor", executor);
+				Call(form, "RefreshBatches", form, EventArgs.Empty);
+
+				ListViewItem listed = Assert.Single(Field<ListView>(form, "_currentBatchesListView").Items.Cast<ListViewItem>());
+				Assert.Equal(new[] { "i7-batch", "i7-guid", "Syncing" }, listed.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(item => item.Text));
+				Assert.Equal("i7-batch", listed.Tag);
+			}
+
+			Assert.Empty(ui.Messages);
+		}
+
+		[Fact]
+		public void ArchiveWindowSendsItsListCmdletAndReportsTheServersAnswer()
+		{
+			var ui = new RecordingUserInteraction();
+			using (var form = Create<CmdletRunnerForm3>(ui))
+			{
+				Set(form, "executor", new PowerShellExecutor("i7-archive"));
+				Call(form, "OnFindClick", form, EventArgs.Empty);
+
+				Assert.Empty(Field<ListView>(form, "groupBoxMailboxes").Items);
+			}
+
+			var error = Assert.Single(ui.Messages);
+			Assert.Equal(EventSeverity.Error, error.Severity);
+			Assert.Contains("'ListCmdlet' is not recognized", error.Text);
+		}
+
+		[Fact]
+		public void ItemRunnerRunsItsCommandOnTheItemInItsGroupTag()
+		{
+			var ui = new RecordingUserInteraction();
+			using (var form = Create<PowerShellRunnerForm>(ui))
+			{
+				Set(form, "executor", new PowerShellExecutor("i7-item"));
+				Field<GroupBox>(form, "detailsGroupBox").Tag = "i7-item-identity";
+				Call(form, "OnRunClick", form, EventArgs.Empty);
+
+				Assert.True(Field<GroupBox>(form, "detailsGroupBox").Enabled);
+			}
+
+			var warning = Assert.Single(ui.Messages);
+			Assert.Equal(EventSeverity.Warning, warning.Severity);
+			Assert.Contains("'" + ParameterNames.Identity + "' is not recognized", warning.Text);
+		}
+
+		private static T Create<T>(params object[] arguments)
+		{
+			return (T)Activator.CreateInstance(typeof(T), BindingFlags.Instance | BindingFlags.NonPublic, null, arguments, null);
+		}
+
+		private static void Call(object target, string method, params object[] arguments)
+		{
+			target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, arguments);
+		}
+
+		private static T Field<T>(object target, string name)
+		{
+			return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+		}
+
+		private static void Set(object target, string name, object value)
+		{
+			target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+		}
+
+		private sealed class RecordingUserInteraction : IUserInteraction
+		{
+			public readonly List<(string Text, EventSeverity Severity)> Messages = new List<(string, EventSeverity)>();
+
+			public bool ShowMessage(string title, string message, EventSeverity messageSeverity, bool neverShowAgainOption = false)
+			{
+				Messages.Add((message, messageSeverity));
+				return true;
+			}
+
+			public void ShowException(string callerName, Exception exception, EventSeverity messageSeverity)
+			{
+				Messages.Add((callerName + ": " + exception, messageSeverity));
+			}
+
+			public bool GetYesNo(string title, string question, EventSeverity questionSeverity) => throw new NotSupportedException();
+
+			public void ShowProgress(string activity, string status, string currentOperation, bool showProgress, int percentComplete, int secondsRemaining, bool toShow = true)
+			{
+			}
+
+			public void ShowUrl(string url) => throw new NotSupportedException();
+
+			public void ShowHelp(string htmlFileName) => throw new NotSupportedException();
+		}
+	}
+}
