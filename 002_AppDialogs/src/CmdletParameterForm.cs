@@ -83,7 +83,7 @@ namespace App.Dialogs
             // copied into the command before returning.
             using (CmdletParameterForm dlg = new CmdletParameterForm(userInteraction))
             {
-                dlg.chkExecute.Checked = SettingsHelper.GetCheckState(defaultChecked, StringPool.ReadString(1836), StringPool.ReadString(19796)) == CheckState.Checked;
+                dlg.chkExecute.Checked = SettingsRegistry.GetValue(defaultChecked, StringPool.ReadString(1836), StringPool.ReadString(19796)) == SettingsRegistryValue.Enabled;
                 // ExchangeTasksForm2.IsRunning follows the execute check box from the start.
                 // ChkExecuteCheckedChanged keeps it in step, so the flag already holds the user's
                 // choice if the dialog is cancelled.
@@ -214,9 +214,9 @@ namespace App.Dialogs
             // started twice.
             btnSearch.Enabled = false;
 
-            PowerShellSearcher searcher = new PowerShellSearcher(PowerShellHelper.GetCmdletText(PowerShellCmdletText.Get, PowerShellAreas.Recipient), _organizationName, "", 0, new StringCollection { PowerShellResultPropertyNames.PrimarySmtpAddress });
+            PowerShellSearcher searcher = new PowerShellSearcher("Get-Recipient", _organizationName, "", 0, new StringCollection { "PrimarySmtpAddress" });
 
-            IObjectSearchResult objectSearchResult = _userInteraction.SearchObject(this, searcher, false);
+            IObjectSearchResult objectSearchResult = ObjectSearchDialog.Show(this, searcher, false, null);
 
             // A null result means the search was cancelled, and the trustee text is left as it
             // was.
