@@ -188,16 +188,6 @@ namespace LordeTro.Shared.Domain.PowerShell
 		}
 
 		/// <summary>
-		/// Opens the runspace as a user's session with Exchange Online (the runspace stand-in takes
-		/// no credentials).
-		/// </summary>
-		public void Connect(string userName, System.Security.SecureString password, LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction userInteraction)
-		{
-			runspace.Open();
-			IsExchangeOnline = true;
-		}
-
-		/// <summary>
 		/// Closes the runspace.
 		/// </summary>
 		internal void Close()
