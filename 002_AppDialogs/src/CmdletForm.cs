@@ -5,8 +5,6 @@ namespace App.Dialogs
 	using System.Windows.Forms;
 	using System.Collections.Generic;
 
-	using LordeTro.Shared.Domain.Office365;
-	using LordeTro.Shared.Domain.Office365.Users;
 	using LordeTro.Shared.Domain.PowerShell;
 	using LordeTro.Shared.Infrastructure;
 	using LordeTro.Shared.Infrastructure.Interfaces;
@@ -69,7 +67,7 @@ namespace App.Dialogs
 		CmdletForm(bool v, IUserInteraction userInteraction)
 			: base()
 		{
-			DialogHandler.ApplyDefaults(this, DialogHandler.GetFormIcon());
+			Icon = UiResources.ApplicationIcon;
 
 			InitializeComponent();
 
@@ -256,14 +254,14 @@ namespace App.Dialogs
 				this.errorPanel.Enabled = true;
 				this.runButton.Enabled = true;
 				this.closeButton.Enabled = true;
-				DialogHandler.CloseForm(this, DialogResult.OK);
+				DialogResult = DialogResult.OK;
 
 				bool retVal = this.userInteraction.ShowMessage(null, UiResources.strDebugMode_35 + value, EventSeverity.Information, false);
 				return;
 			}
 
 			this.errorLabel.Visible = false;
-			DialogHandler.CloseForm(this, DialogResult.OK);
+			DialogResult = DialogResult.OK;
 
 			bool v = this.userInteraction.ShowMessage(null, UiResources.strInfoForLog_864, EventSeverity.Information, false);
 		}

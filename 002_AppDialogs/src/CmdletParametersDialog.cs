@@ -99,8 +99,8 @@ namespace App.Dialogs
                 frm.LoadSecondaryServers();
                 frm.LoadThirdServers();
 
-                // The confirm box starts from a stored policy, and any state other than
-                // Enabled, including NotSet, leaves it unchecked.
+                // The confirm box starts from a stored check state, and any state other than
+                // Checked, including Indeterminate, leaves it unchecked.
                 frm.confirmCheckBox.Checked =
                     SettingsRegistry.GetCheckState(forceInheritSetting, StringPool.ReadString(1836),
                         StringPool.ReadString(19796)) == CheckState.Checked;

@@ -39,7 +39,7 @@ namespace App.Dialogs
 				// If the setting is Indeterminate, the box stays enabled. Otherwise it is enabled
 				// only when the setting is Checked. The Shared and Internal boxes follow the same
 				// rule.
-				dialog.chkProgram.Enabled = programState != SettingsRegistryValue.NotSet ? programState == SettingsRegistryValue.Enabled : true;
+				dialog.chkProgram.Enabled = programState != CheckState.Indeterminate ? programState == CheckState.Checked : true;
 
 				CheckState sharedState = SettingsRegistry.GetCheckState(allowProgramMailbox, "NewMailUser", "SharedMailbox");
 				dialog.chkShared.Enabled = sharedState == CheckState.Indeterminate ? true : sharedState == CheckState.Checked;

@@ -16,24 +16,11 @@ using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
-	internal sealed class DefaultAnchorProvider
-	{
-		internal static Image Call() => UiResources.ErrorIcon;
-	}
-
 	internal sealed class DefaultQueueHolder
 	{
 		internal static string Invoke() => UiResources.BUTTON_TEXT_DISABLED;
 	}
 
-	internal sealed class Holder122
-	{
-		internal static string Call() => UiResources.MESSAGE_ERROR;
-	}
-
-	internal sealed class Holder50
-	{
-		internal static string Call() => UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM10;
 	}
 
 	internal sealed class Holder67
@@ -61,16 +48,6 @@ namespace App.Dialogs
 		internal static Image Invoke() => UiResources.Enable;
 	}
 
-	internal sealed class InstanceHolder1043
-	{
-		internal static string Call() => UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM1;
-	}
-
-	internal sealed class InstanceHolder1073
-	{
-		internal static Settings InvokeStatic() => Settings.Default;
-	}
-
 	internal sealed class InstanceHolder1213
 	{
 		internal static string Invoke(ProductInfo productInfo) => productInfo.FeatureDescription;
@@ -94,11 +71,6 @@ namespace App.Dialogs
 	internal sealed class InstanceHolder92
 	{
 		internal static bool Invoke(IExchangeConnection connection) => connection.IsExchangeOnline;
-	}
-
-	internal sealed class IvoryGroveSingleton
-	{
-		internal static string Call() => UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM7;
 	}
 
 	internal sealed class JadeForgeSingleton

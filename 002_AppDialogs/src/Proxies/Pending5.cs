@@ -46,14 +46,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class SharedHolder132
-    {
-        internal static StringCollection Invoke(LordeTro.ExchangeTasksNew.Properties.Settings settings)
-        {
-            return settings.FilterRetentionPolicy;
-        }
-    }
-
     internal sealed class Singleton12
     {
         internal static ProductInfo Invoke(IExchangeTasksHost host)
@@ -119,22 +111,6 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class CellToken
-    {
-        internal static string Call()
-        {
-            return UiResources.MESSAGE_MISSING_PARAMS;
-        }
-    }
-
-    internal sealed class Mortar
-    {
-        internal static string Call()
-        {
-            return UiResources.MESSAGE_ERROR;
-        }
-    }
-
     internal sealed class RootQueueHolder
     {
         internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
@@ -183,43 +159,4 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class SingletonHolder080
-    {
-        internal static string Call()
-        {
-            return UiResources.INVALID_SAM_CHARACTERS;
-        }
-    }
-
-    internal sealed class Singleton130
-    {
-        internal static string Call()
-        {
-            return UiResources.DYNAMIC_GROUP_CONDITION_COMPANY;
-        }
-    }
-
-    internal sealed class Injector
-    {
-        internal static string Call()
-        {
-            return UiResources.DYNAMIC_GROUP_CONDITION_STATE;
-        }
-    }
-
-    internal sealed class Hazel
-    {
-        internal static string Call()
-        {
-            return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM6;
-        }
-    }
-
-    internal sealed class InstanceHolder1102
-    {
-        internal static string Call()
-        {
-            return UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM10;
-        }
-    }
 }
