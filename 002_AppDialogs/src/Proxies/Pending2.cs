@@ -21,8 +21,6 @@ namespace App.Dialogs
 		internal static string Invoke() => UiResources.BUTTON_TEXT_DISABLED;
 	}
 
-	}
-
 	internal sealed class Holder67
 	{
 		internal static string Invoke() => UiResources.MAILBOX_FEATURE_DESCRIPTION_IMAP;
