@@ -187,7 +187,7 @@ namespace App.Dialogs
             connection = exchangeConnection;
             // The executor is created before the snap-in load, because LoadEmsSnapIn runs its
             // command through this instance.
-            executor = new PowerShellExecutor(exchangeConnection.BypassProxyOnLocal);
+            executor = new PowerShellExecutor(exchangeConnection.Id);
             mailboxDataSource = exchangeConnection.ErrorBuffer;
             mailboxListView.Items.Clear();
             connectUserInteraction = interaction;
@@ -275,7 +275,7 @@ namespace App.Dialogs
 
         private void ShowResult(ICollection<PSObject> results)
         {
-            mailboxCountLabel.Text = LordeTro.Exchange.UI.Properties.Resources.MailboxCountText + mailboxListView.Items.Count;
+            mailboxCountLabel.Text = UiResources.MailboxCountText + mailboxListView.Items.Count;
             isRunningCmdlet = true;
         }
 
@@ -289,7 +289,7 @@ namespace App.Dialogs
             {
                 // Every command gets a fresh executor, so errors from an earlier command never
                 // reach ShowErrors.
-                executor = new PowerShellExecutor(connection.BypassProxyOnLocal);
+                executor = new PowerShellExecutor(connection.Id);
                 isRunningCmdlet = true;
                 userInteraction.ShowUserProgress(command.Name, command.CommandText,
                     command.CommandText, true, progress, -1, true);
@@ -355,7 +355,7 @@ namespace App.Dialogs
             {
                 ListViewItem lvi = new ListViewItem();
                 lvi.Text = profile.DisplayName;
-                ListViewItem.ListViewSubItem lvis = lvi.SubItems.Add(profile.PrimarySMTPAddress);
+                ListViewItem.ListViewSubItem lvis = lvi.SubItems.Add(profile.Mail);
                 ListViewItem.ListViewSubItem lvis2 = lvi.SubItems.Add(profile.ModernMemberships);
                 // The Identity stored in Tag is the value later passed to the cmdlet, so rows
                 // without a Tag cannot be processed.
@@ -366,7 +366,7 @@ namespace App.Dialogs
                 mailboxListView.Items.Add(lvi);
             }
 
-            mailboxCountLabel.Text = LordeTro.Exchange.UI.Properties.Resources.MailboxCountText + mailboxListView.Items.Count;
+            mailboxCountLabel.Text = UiResources.MailboxCountText + mailboxListView.Items.Count;
         }
 
         private void MailboxListView_ItemCheck(object sender, ItemCheckEventArgs e)
@@ -420,10 +420,10 @@ namespace App.Dialogs
         {
             // A single ToolTip instance covers all three buttons and the panel itself.
             ToolTip tt = new ToolTip();
-            tt.SetToolTip(saveAsButton, LordeTro.Exchange.UI.Properties.Resources.SaveListTooltip);
-            tt.SetToolTip(enableCalendarButton, LordeTro.Exchange.UI.Properties.Resources.EnableCalendarTooltip);
-            tt.SetToolTip(disableCalendarButton, LordeTro.Exchange.UI.Properties.Resources.DisableCalendarTooltip);
-            tt.SetToolTip(this, LordeTro.Exchange.UI.Properties.Resources.PleaseSelectUsers);
+            tt.SetToolTip(saveAsButton, UiResources.SaveListTooltip);
+            tt.SetToolTip(enableCalendarButton, UiResources.EnableCalendarTooltip);
+            tt.SetToolTip(disableCalendarButton, UiResources.DisableCalendarTooltip);
+            tt.SetToolTip(this, UiResources.PleaseSelectUsers);
         }
 
         private void MailboxListView_KeyDown(object sender, KeyEventArgs e)

@@ -99,7 +99,7 @@ namespace App.Dialogs
         {
             using (var FormOptions = new ExchangeOptionsForm3(UserInterface))
             {
-                FormOptions.messageLabel.Text = CurrentMailbox.Email;
+                FormOptions.messageLabel.Text = CurrentMailbox.EmailAddress;
                 // The stored setting is cast straight to int, so it must hold a boxed int; 1 means
                 // ticked and any other number means unticked.
                 FormOptions.rememberChoiceCheck.Checked = (int)UserSettings.Read(simplified, "", "") == 1;
@@ -113,7 +113,7 @@ namespace App.Dialogs
 
                 if (result == DialogResult.OK)
                 {
-                    selectedCommand.Parameters[""].CmdletParameterValue = CurrentMailbox.Email;
+                    selectedCommand.Parameters[""].CmdletParameterValue = CurrentMailbox.EmailAddress;
                     // pathLabel.Tag must be set before OK can be pressed. The check in
                     // UpdateTabVisibility looks only at pathLabel.Text, so an empty Tag with
                     // filled Text throws here.
@@ -181,7 +181,7 @@ namespace App.Dialogs
         {
             if (key == "")
             {
-                return fields.Email;
+                return fields.EmailAddress;
             }
             return string.Empty;
         }
@@ -301,7 +301,7 @@ namespace App.Dialogs
                 return;
             }
 
-            userInteraction.ShowMessage(null, Properties.Resources.OptionsIncompleteMessage, EventSeverity.Warning, true);
+            userInteraction.ShowMessage(null, UiResources.OptionsIncompleteMessage, EventSeverity.Warning, true);
             // None keeps the dialog open after a failed check, even if the button itself carries a
             // DialogResult.
             DialogResult = DialogResult.None;

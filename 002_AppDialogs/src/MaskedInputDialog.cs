@@ -53,7 +53,7 @@ namespace App.Dialogs
             this.userInteraction = userInteraction;
             // Setting the caption after InitializeComponent replaces the caption the designer code
             // assigns.
-            Text = Properties.Resources.ValidateEmailAddressesDialogCaption;
+            Text = UiResources.ValidateEmailAddressesDialogCaption;
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace App.Dialogs
         /// </summary>
         private void SetupControls()
         {
-            var value = currentRow.GetAttributeValue(Domain.Constants
+            var value = currentRow.GetProperty(Domain.Constants
                 .AttributeNames.AttributeNameEmailAddress);
             // A null or whitespace-only value is shown as an empty box.
             this.txtEmail.Text = string.IsNullOrWhiteSpace(value) ? string.Empty :
