@@ -74,6 +74,25 @@ namespace LordeTro.Shared.Domain.PowerShell
 		public string Header { get; set; }
 
 		/// <summary>
+		/// Gets a value indicating whether a dialog fills the parameters before the command runs:
+		/// a command with a type is routed to the dialog of that type.
+		/// </summary>
+		public bool RequiresInput
+		{
+			get { return !string.IsNullOrEmpty(Type); }
+		}
+
+		/// <summary>
+		/// Whether a file path lies in the temporary folder, whose output files the user is not
+		/// told about.
+		/// </summary>
+		/// <param name="path">The path of an output file.</param>
+		public static bool StartWith(string path)
+		{
+			return path.StartsWith(System.IO.Path.GetTempPath(), System.StringComparison.OrdinalIgnoreCase);
+		}
+
+		/// <summary>
 		/// Gets the command line as it is sent, for progress and output texts.
 		/// </summary>
 		public string CommandText

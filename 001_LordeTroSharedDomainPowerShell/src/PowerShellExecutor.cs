@@ -145,6 +145,36 @@ namespace LordeTro.Shared.Domain.PowerShell
 		}
 
 		/// <summary>
+		/// Gets or sets a value indicating whether the server is in the domain of the local machine.
+		/// </summary>
+		public bool IsLocalDomain { get; set; }
+
+		/// <summary>
+		/// Gets the user interaction the executor was bound to, or null.
+		/// </summary>
+		public LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction UserInteraction { get; private set; }
+
+		/// <summary>
+		/// Opens the runspace when it is not open. The Exchange stand-in behind it takes no sign-in,
+		/// so the server and the credentials are not sent anywhere.
+		/// </summary>
+		public void Connect(string serverName = null, string userName = null, System.Security.SecureString password = null)
+		{
+			if (!IsConnected)
+			{
+				runspace.Open();
+			}
+		}
+
+		/// <summary>
+		/// Binds the executor to the user interaction of the window that runs it.
+		/// </summary>
+		public void UseBus(LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction userInteraction)
+		{
+			UserInteraction = userInteraction;
+		}
+
+		/// <summary>
 		/// Closes the runspace.
 		/// </summary>
 		internal void Close()

@@ -166,6 +166,12 @@ namespace App.Dialogs
         internal string EMSModulePath { get; set; }
 
 		/// <summary>
+		/// Gets or sets a value indicating whether the task interrupted by a failed sign-in backs
+		/// up rather than restores; it chooses the question the login prompt asks.
+		/// </summary>
+        internal bool IsBackup { get; set; }
+
+		/// <summary>
 		/// Returns searcher that is available for current connection.
 		/// </summary>
 		/// <returns>Returns conversation to execution Powershell commands.</returns>

@@ -13,7 +13,7 @@ namespace App.Dialogs
         /// </summary>
         void ShowAboutDialog(object sender, EventArgs e)
         {
-            var aboutfrm = new LordeTro.Forms.Forms.AboutForm(MiscFunctions.GetApplicationVersion(tasksHost), userInteraction);
+            var aboutfrm = new LordeTro.Forms.Forms.AboutForm(tasksHost.ProductInfo, userInteraction);
             aboutfrm.ShowDialog(this);
         }
 
@@ -41,7 +41,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(73880), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48404));
+                userInteraction.ShowException(StringPool.ReadString(73880), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48404));
             }
         }
 
@@ -58,7 +58,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(73945), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48408));
+                userInteraction.ShowException(StringPool.ReadString(73945), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48408));
             }
         }
 
@@ -71,7 +71,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74012), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48412));
+                userInteraction.ShowException(StringPool.ReadString(74012), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48412));
             }
         }
 
@@ -88,7 +88,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74093), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48416));
+                userInteraction.ShowException(StringPool.ReadString(74093), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48416));
             }
         }
 
@@ -101,7 +101,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74168), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48420));
+                userInteraction.ShowException(StringPool.ReadString(74168), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48420));
             }
         }
 
@@ -114,7 +114,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74233), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48424));
+                userInteraction.ShowException(StringPool.ReadString(74233), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48424));
             }
         }
 
@@ -127,7 +127,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74304), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48428));
+                userInteraction.ShowException(StringPool.ReadString(74304), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48428));
             }
         }
 
@@ -140,7 +140,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                userInteraction.ShowError(StringPool.ReadString(74375), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48432));
+                userInteraction.ShowException(StringPool.ReadString(74375), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(48432));
             }
         }
 
@@ -151,13 +151,13 @@ namespace App.Dialogs
         void SendMessageText(string connectionName)
         {
             string result = CommandDialog.PromptCommandValue(null, connectionName, tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), userInteraction);
-            AddEntry(result, RecipientTypes.GetText((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48436)));
+            AddEntry(result, ((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48436)).ToString());
         }
 
         void SendRecordMessage(ExchangeConnection connection)
         {
             string result = DynamicGroupRuleForm.ShowRuleWizard(null, connection, userInteraction);
-            AddEntry(result, RecipientTypes.GetText((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48440)));
+            AddEntry(result, ((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48440)).ToString());
         }
 
         void SendToPairedRecipient(string connectionName)
@@ -191,7 +191,7 @@ namespace App.Dialogs
             {
                 result = CmdletRunForm.PromptForValue(null, connectionName, tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), userInteraction);
             }
-            AddEntry(result, RecipientTypes.GetText((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48456)));
+            AddEntry(result, ((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48456)).ToString());
         }
 
         /// <summary>
@@ -210,7 +210,7 @@ namespace App.Dialogs
             {
                 result = CommandDialog2.ShowCommandPrompt(null, connectionName, tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), userInteraction);
             }
-            AddEntry(result, RecipientTypes.GetText((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48460)));
+            AddEntry(result, ((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48460)).ToString());
         }
 
         void HandleLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -259,11 +259,11 @@ namespace App.Dialogs
             if (taskTree.SelectedNode is SearchFolderNode)
             {
                 List<ListColumnSpec> columns = columnItems;
-                string connectionKey = GetSelectedFileNode();
+                PseTreeNode connectionKey = GetSelectedFileNode();
                 if (connectionKey == null)
                     return;
 
-                ConnectionInfo info = connectionSettings.SettingsCollection.Find(c => c.Name == connectionKey);
+                ConnectionInfo info = connectionSettings.SettingsCollection.Find(c => c.Name == connectionKey.PseInfo.Name);
                 if (info == null)
                     return;
 

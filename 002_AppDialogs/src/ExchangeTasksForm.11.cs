@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net.Mail;
 using System.Windows.Forms;
-using Domain.Utils;
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.ExchangeTasksNew.Classes;
 using LordeTro.Forms;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
-using LordeTro.Shared.Infrastructure.Manager;
 
 namespace App.Dialogs
 {
@@ -34,7 +32,7 @@ namespace App.Dialogs
 
             // The folder is removed from the settings first and then from the tree, and only after
             // the user confirms.
-            bool confirmed = this.userInteraction.AskForUserAction(null, string.Format(LocalizedStrings.Resource.IsRemove, node.Text), EventSeverity.Question);
+            bool confirmed = this.userInteraction.GetYesNo(null, string.Format(UiResources.MESSAGE_SEARCH_FOLDER_REMOVE_ARE_YOU_SURE, node.Text), EventSeverity.Information);
             if (confirmed)
             {
                 this.connectionSettings.RemoveSearchFolder(connection.Id, node.SearchFolderData.Id);
@@ -68,7 +66,7 @@ namespace App.Dialogs
             }
             catch (Exception ex)
             {
-                this.userInteraction.HandleException(StringPool.ReadString(74442), ex, EventSeverity.Error);
+                this.userInteraction.ShowException(StringPool.ReadString(74442), ex, EventSeverity.Error);
             }
         }
 
@@ -218,7 +216,7 @@ namespace App.Dialogs
                         // that return null are dropped.
                         ExchangeObjectFields item =
                             connection.Operations.FindByValue(
-                            executor.IsExchangeOnline ? identity.GetLastPart('/') : identity);
+                            executor.IsExchangeOnline ? identity.Substring(identity.LastIndexOf('/') + 1) : identity);
                         if (item != null)
                         {
                             items.Add(item);
@@ -243,14 +241,14 @@ namespace App.Dialogs
                         // This shows only when no identity resolved to an object; the answer is
                         // not used.
                         bool answer = this.userInteraction
-                            .AskForUserAction(null, LocalizedStrings.Resource.Default,
+                            .ShowMessage(null, UiResources.MESSAGE_NO_OBJECTS,
                                 EventSeverity.Information, true);
                     }
                 }
             }
             catch (Exception ex)
             {
-                this.userInteraction.HandleException(StringPool.ReadString(74518), ex, EventSeverity.Error);
+                this.userInteraction.ShowException(StringPool.ReadString(74518), ex, EventSeverity.Error);
             }
         }
 

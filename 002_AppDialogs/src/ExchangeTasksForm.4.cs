@@ -1,6 +1,5 @@
 namespace App.Dialogs
 {
-    using Microsoft.Online.Administration;
     using System.Drawing;
     using System.Management.Automation;
     using System.Security;
@@ -31,7 +30,7 @@ namespace App.Dialogs
                 Settings.Default.MainWindowLocation = RestoreBounds.Location;
             }
             Settings.Default.MainWindowSplitter = layoutSplit.SplitterDistance;
-            userInteraction.ExitUIMessageLoop(string.Empty, string.Empty, string.Empty, Settings.Default.saveSession != 0, Settings.Default.saveSessionUsername, Settings.Default.saveSessionPass, Settings.Default.Exchange365Protocol != 0);
+            userInteraction.ShowProgress(string.Empty, string.Empty, string.Empty, Settings.Default.saveSession != 0, Settings.Default.saveSessionUsername, Settings.Default.saveSessionPass, Settings.Default.Exchange365Protocol != 0);
             // Hiding first makes the window disappear while the wait and the task shutdown run.
             Hide();
             loadWorker.CancelAsync();
@@ -52,14 +51,14 @@ namespace App.Dialogs
                 PseTreeNode taskNode = X as PseTreeNode;
                 if (taskNode != null)
                 {
-                    TaskRequest request = taskNode.Request;
+                    ExchangeConnection request = taskNode.PseInfo;
                     if (request != null)
                     {
-                        if (request.IsRunning)
+                        if (request.IsConnected)
                         {
                             // Each running task is stopped through its own stop cmdlet before the
                             // settings are saved.
-                            InvokeCmdlet(request.StopCommand);
+                            InvokeCmdlet(request.Id);
                         }
                     }
                 }

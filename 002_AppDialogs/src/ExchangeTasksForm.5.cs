@@ -5,25 +5,8 @@ using System.Management.Automation;
 using System.Windows.Forms;
 
 
-using LordeTro.ExchangeTasks.Audit;
-using LordeTro.ExchangeTasks.Commands;
-using LordeTro.ExchangeTasks.Domain.L0__Meta.Events;
-using LordeTro.ExchangeTasks.Domain.L2__External.EntraId;
-using LordeTro.ExchangeTasks.Domain.L2__External.ExchangeOnline;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.AppSpecificConfiguration.ManageApplicationSpecificConfigurations;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.EmailAliases.ManageEmailAdresses;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.EnviromentManagement;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.Groups.ManageMailEnabledGroups;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.Groups.ManageMembership;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.Mailboxes.ManageMailboxes;
-using LordeTro.ExchangeTasks.Domain.Shared.AggregateRoots;
-using LordeTro.ExchangeTasks.Forms;
-using LordeTro.ExchangeTasks.Forms.MainFormPartials;
-using LordeTro.ExchangeTasks.ForwardProxy;
-using LordeTro.ExchangeTasks.O365_HelperFunctions;
 using LordeTro.Forms.Models;
 using LordeTro.Shared.Infrastructure;
-using LordeTro.Shared.Infrastructure.Audit;
 using LordeTro.Shared.Infrastructure.Interfaces;
 using LordeTro.ExchangeTasksNew.Properties;
 
@@ -108,7 +91,7 @@ namespace App.Dialogs
 			{
 				if (string.Equals(folderNode.Name, StringPool.ReadString(71896)))
 				{
-					this.userInteraction.Info(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47416) != 0, BlobReader.ReadInt32(47420), BlobReader.ReadInt32(47424), BlobReader.ReadInt32(47428) != 0);
+					this.userInteraction.ShowProgress(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47416) != 0, BlobReader.ReadInt32(47420), BlobReader.ReadInt32(47424), BlobReader.ReadInt32(47428) != 0);
 					if (connection.IsConnected)
 					{
 						if (connection.IsExchangeOnline)
@@ -120,18 +103,18 @@ namespace App.Dialogs
 							}
 						}
 					}
-					this.userInteraction.Info(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47436) != 0, BlobReader.ReadInt32(47440), BlobReader.ReadInt32(47444), BlobReader.ReadInt32(47448) != 0);
+					this.userInteraction.ShowProgress(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47436) != 0, BlobReader.ReadInt32(47440), BlobReader.ReadInt32(47444), BlobReader.ReadInt32(47448) != 0);
 				}
 			}
 			catch (Exception ex)
 			{
-				this.userInteraction.qLog(StringPool.ReadString(71974), ex, EventSeverity.Warning);
+				this.userInteraction.ShowException(StringPool.ReadString(71974), ex, EventSeverity.Warning);
 			}
 			try
 			{
 				if (string.Equals(folderNode.Name, StringPool.ReadString(71925)))
 				{
-					this.userInteraction.Info(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47460) != 0, BlobReader.ReadInt32(47464), BlobReader.ReadInt32(47468), BlobReader.ReadInt32(47472) != 0);
+					this.userInteraction.ShowProgress(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47460) != 0, BlobReader.ReadInt32(47464), BlobReader.ReadInt32(47468), BlobReader.ReadInt32(47472) != 0);
 					if (connection.IsConnected)
 					{
 						if (!connection.IsExchangeOnline)
@@ -143,18 +126,18 @@ namespace App.Dialogs
 							}
 						}
 					}
-					this.userInteraction.Info(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47480) != 0, BlobReader.ReadInt32(47484), BlobReader.ReadInt32(47488), BlobReader.ReadInt32(47492) != 0);
+					this.userInteraction.ShowProgress(CallerInfo.Describe(new StackFrame(), new object[0]), string.Empty, string.Empty, BlobReader.ReadInt32(47480) != 0, BlobReader.ReadInt32(47484), BlobReader.ReadInt32(47488), BlobReader.ReadInt32(47492) != 0);
 				}
 			}
 			catch (Exception ex2)
 			{
-				this.userInteraction.qLog(StringPool.ReadString(72057), ex2, EventSeverity.Information);
+				this.userInteraction.ShowException(StringPool.ReadString(72057), ex2, EventSeverity.Information);
 			}
 			if (this.taskItems != null)
 			{
 				// The filter version is captured here so a newer filter, set while events are
 				// pumped below, can end this outdated load.
-				int revision = this.currentFilter.Version;
+				int revision = this.currentFilter.SearchNum;
 				// The grid is hidden while rows are added and is not shown again in this method.
 				this.taskGrid.Visible = false;
 				int num = 1;
@@ -181,7 +164,7 @@ namespace App.Dialogs
 						// right after.
 						Application.DoEvents();
 						num = 1;
-						if (revision != this.currentFilter.Version)
+						if (revision != this.currentFilter.SearchNum)
 						{
 							return;
 						}
@@ -278,7 +261,7 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				this.userInteraction.qLog(StringPool.ReadString(72158), ex, EventSeverity.Error);
+				this.userInteraction.ShowException(StringPool.ReadString(72158), ex, EventSeverity.Error);
 			}
 		}
 		/// <summary>
@@ -316,7 +299,7 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				this.userInteraction.qLog(StringPool.ReadString(72223), ex, EventSeverity.Information);
+				this.userInteraction.ShowException(StringPool.ReadString(72223), ex, EventSeverity.Information);
 			}
 		}
 		private void OnCellClick(object sender, DataGridViewCellEventArgs e)
@@ -335,7 +318,7 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				this.userInteraction.qLog(StringPool.ReadString(72288), ex, EventSeverity.Error);
+				this.userInteraction.ShowException(StringPool.ReadString(72288), ex, EventSeverity.Error);
 			}
 		}
 	}

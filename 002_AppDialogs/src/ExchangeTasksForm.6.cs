@@ -29,7 +29,7 @@ namespace App.Dialogs
                         // A page counts as the same recipient only when both the identity,
                         // formatted with the invariant culture, and the UPN match; a page for the
                         // same identity under another UPN gets a new window.
-                        if (global::System.String.Equals(propertyPage.ObjectIdentity, global::System.Convert.ToString(recipient.Id, global::System.Globalization.CultureInfo.InvariantCulture)) == true
+                        if (global::System.String.Equals(propertyPage.ExObjectUniqueIdentity, global::System.Convert.ToString(recipient.Id, global::System.Globalization.CultureInfo.InvariantCulture)) == true
                             && global::System.String.Equals(propertyPage.SearchUPN, recipient.PrimarySmtpAddress) == true)
                         {
                             global::LordeTro.Forms.Win32.ActivateWindowHelper.ActivateForm(form);
@@ -110,7 +110,7 @@ namespace App.Dialogs
             }
             catch (global::System.Exception e2)
             {
-                this.userInteraction.ShowErrorMessageBox(StringPool.ReadString(72460), e2, global::LordeTro.Shared.Infrastructure.EventSeverity.Error);
+                this.userInteraction.ShowException(StringPool.ReadString(72460), e2, global::LordeTro.Shared.Infrastructure.EventSeverity.Error);
             }
         }
 
@@ -172,7 +172,7 @@ namespace App.Dialogs
             }
             catch (global::System.Exception e2)
             {
-                this.userInteraction.ShowErrorMessageBox(StringPool.ReadString(72460), e2, global::LordeTro.Shared.Infrastructure.EventSeverity.Error);
+                this.userInteraction.ShowException(StringPool.ReadString(72460), e2, global::LordeTro.Shared.Infrastructure.EventSeverity.Error);
             }
         }
 
@@ -216,7 +216,7 @@ namespace App.Dialogs
                         // so it may stop below 100; for example, row 3 of 8 gives 3 * 100 / 8 =
                         // 37.
                         var currProgress = iCurrCount * 100 / iRowsCount;
-                        this.userInteraction.UpdateGlobalProgress(UiResources.ResourceManager.GetString("_PROGRESS_SYSTEM_001_"), string.Empty, string.Empty, true, currProgress, 0, true);
+                        this.userInteraction.ShowProgress(UiResources.ResourceManager.GetString("_PROGRESS_SYSTEM_001_"), string.Empty, string.Empty, true, currProgress, 0, true);
                         if (fields != null)
                         {
                             // A null result means the recipient no longer resolves on the
@@ -242,7 +242,7 @@ namespace App.Dialogs
             finally
             {
                 // Clears the progress display even when a refresh throws.
-                this.userInteraction.UpdateGlobalProgress(UiResources.ResourceManager.GetString("_PROGRESS_SYSTEM_001_"), "", "", false, 0, 0, false);
+                this.userInteraction.ShowProgress(UiResources.ResourceManager.GetString("_PROGRESS_SYSTEM_001_"), "", "", false, 0, 0, false);
             }
         }
     }

@@ -15,7 +15,6 @@ namespace App.Dialogs
   using LordeTro.ExchangeTasksNew.Properties;
   using LordeTro.Forms.Models;
   using LordeTro.Shared.Domain;
-  using LordeTro.Shared.Domain.AD;
   using LordeTro.Shared.Domain.PowerShell;
   using LordeTro.Shared.Infrastructure;
   using LordeTro.Shared.Infrastructure.Interfaces;
@@ -62,7 +61,7 @@ namespace App.Dialogs
           // The flag is reset before each run, so that only a failure reported during this run
           // triggers another login prompt.
           this.authenticationFailed = false;
-          this.userInteraction.Destination(UiResources.ExecutingTask, string.Empty, string.Empty, false, 10, 3000, false);
+          this.userInteraction.ShowProgress(UiResources.ExecutingTask, string.Empty, string.Empty, false, 10, 3000, false);
           this.SetControlsEnabled(false, false);
           this.gridController.SetEnabled(false, false);
 
@@ -95,7 +94,7 @@ namespace App.Dialogs
       }
       catch (Exception ex)
       {
-        this.userInteraction.Complete(StringPool.ReadString(73241), ex, EventSeverity.Error);
+        this.userInteraction.ShowException(StringPool.ReadString(73241), ex, EventSeverity.Error);
       }
     }
 
@@ -151,7 +150,7 @@ namespace App.Dialogs
       }
       catch (Exception ex)
       {
-        this.userInteraction.Complete(StringPool.ReadString(73290), ex, EventSeverity.Error);
+        this.userInteraction.ShowException(StringPool.ReadString(73290), ex, EventSeverity.Error);
       }
     }
 
@@ -183,7 +182,7 @@ namespace App.Dialogs
       this.taskItems.Clear();
       this.refreshIntervalSeconds = Settings.Default.RefreshInterval;
       this.SetControlsEnabled(false, false);
-      this.userInteraction.Destination(UiResources.LoadingTasks, string.Empty, string.Empty, false, 10, 3000, false);
+      this.userInteraction.ShowProgress(UiResources.LoadingTasks, string.Empty, string.Empty, false, 10, 3000, false);
       // The same worker that runs tasks also loads them, so this call fails if a task is still
       // running.
       this.loadWorker.RunWorkerAsync(this.GetSelectedRepository());
@@ -198,7 +197,7 @@ namespace App.Dialogs
         var item = this.taskItems[i];
         if (item.Id == fields.Id)
         {
-          item.Update(fields);
+          item.ExchangeObject = fields;
         }
       }
     }
@@ -242,12 +241,12 @@ namespace App.Dialogs
            || recipientType == RecipientTypeDetails.RoomMailbox
            || recipientType == RecipientTypeDetails.EquipmentMailbox
            || recipientType == RecipientTypeDetails.RemoteUserMailbox)
-          && RoleAccess.Check(settingFlag, StringPool.ReadString(73382), StringPool.ReadString(15474)) != RoleAccessResult.Denied;
+          && SettingsRegistry.GetValue(settingFlag, StringPool.ReadString(73382), StringPool.ReadString(15474)) != SettingsRegistryValue.Disabled;
 
         this.columnsMenuItem.Enabled =
           (recipientType == RecipientTypeDetails.MailUser
            || recipientType == RecipientTypeDetails.MailContact)
-          && RoleAccess.Check(settingFlag, StringPool.ReadString(73382), StringPool.ReadString(73411)) != RoleAccessResult.Denied;
+          && SettingsRegistry.GetValue(settingFlag, StringPool.ReadString(73382), StringPool.ReadString(73411)) != SettingsRegistryValue.Disabled;
       }
     }
 

@@ -6,9 +6,7 @@ namespace App.Dialogs
     using System.Windows.Forms;
     using LordeTro.ExchangeTasks.Interfaces;
     using LordeTro.ExchangeTasksNew.Classes;
-    using LordeTro.ShapComponents;
     using LordeTro.Shared.Domain;
-    using LordeTro.Shared.Domain.Helpers;
     using LordeTro.Shared.Infrastructure;
     using LordeTro.Shared.Infrastructure.Interfaces;
     using LordeTro.Shared.Infrastructure.Models;
@@ -48,7 +46,7 @@ namespace App.Dialogs
             }
             // These extra folders appear only when the checked group policy yields a non-default
             // setting.
-            if (SessionBuilder.CheckPolicy(this.tasksHost.Settings.GetPolicies(StringPool.ReadString(10487)), StringPool.ReadString(8541), StringPool.ReadString(73607)) != default(GroupPolicySettings))
+            if (SettingsRegistry.GetValue(this.tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), StringPool.ReadString(8541), StringPool.ReadString(73607)) != default(SettingsRegistryValue))
             {
                 if (connection.IsMailbox)
                 {
@@ -65,7 +63,7 @@ namespace App.Dialogs
             {
                 foreach (SearchFolderInfo searchFolder in searchFolders)
                 {
-                    SearchFolderNode.CreateSearchFolderNode(searchFolder.Name, StringPool.ReadString(71875), connectionNode, "", BlobReader.ReadInt32(48300), this.gridContextMenu, filters, searchFolder);
+                    SearchFolderNode.CreateSearchFolderNode(searchFolder.NodeName, StringPool.ReadString(71875), connectionNode, "", BlobReader.ReadInt32(48300), this.gridContextMenu, filters, searchFolder);
                 }
             }
             // The connection node is attached only after all its children exist, then selected so
@@ -90,16 +88,16 @@ namespace App.Dialogs
                 TreeNode node = this.taskTree.Nodes[BlobReader.ReadInt32(48316)];
                 count = node.Nodes.Count + BlobReader.ReadInt32(48320);
             }
-            if (count > LicenseFeatureExtensions.GetFeatureStringId(license.Features))
+            if (count > LicenseFeatureExtensions.GetFeatureStringId(license.Feature))
             {
                 if (showMessage)
                 {
                     // messageType picks the wording. The protection message is used on a match,
                     // and the deploy message otherwise.
-                    string message = (messageType == BlobReader.ReadInt32(48324)) ? Globalization.Protection_Message : Globalization.Deploy_Protection;
+                    string message = (messageType == BlobReader.ReadInt32(48324)) ? UiResources.MESSAGE_DISALLOWED_CONNECTION : UiResources.MESSAGE_DISALLOWED_CONNECTIONS;
                     // The message names the refused server, the licence feature description and
                     // the host name.
-                    this.userInteraction.OpenMessageDlg(null, string.Format(message, serverName, LicenseFeatureExtensions.GetFeatureDescription(license), this.tasksHost.Id.Name), (EventSeverity)BlobReader.ReadInt32(48328), BlobReader.ReadInt32(48332) != 0);
+                    this.userInteraction.ShowMessage(null, string.Format(message, serverName, LicenseFeatureExtensions.GetFeatureDescription(license), this.tasksHost.Name), (EventSeverity)BlobReader.ReadInt32(48328), BlobReader.ReadInt32(48332) != 0);
                 }
                 return BlobReader.ReadInt32(48336) != 0;
             }
@@ -114,7 +112,7 @@ namespace App.Dialogs
                 {
                     PseTreeNode selectedNode = this.taskTree.SelectedNode as PseTreeNode;
                     ExchangeConnection myInfo = selectedNode.PseInfo;
-                    DialogResult result = MailSettingsDialog.ShowSettings(myInfo, this.tasksHost.Settings.GetPolicies(StringPool.ReadString(10487)), this.userInteraction);
+                    DialogResult result = MailSettingsDialog.ShowSettings(myInfo, this.tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), this.userInteraction);
                     // Settings are stored and the node refreshed only for the one dialog result
                     // compared here. Any other result leaves the connection untouched.
                     if ((int)result == BlobReader.ReadInt32(48344))
@@ -130,7 +128,7 @@ namespace App.Dialogs
             }
             catch (Exception exception)
             {
-                this.userInteraction.RaiseException(StringPool.ReadString(73689), exception, (EventSeverity)BlobReader.ReadInt32(48348));
+                this.userInteraction.ShowException(StringPool.ReadString(73689), exception, (EventSeverity)BlobReader.ReadInt32(48348));
             }
         }
 
@@ -140,7 +138,7 @@ namespace App.Dialogs
             {
                 TreeNode selectedNode = this.taskTree.SelectedNode;
                 // Nothing happens without a selected node and a confirmed prompt.
-                if ((selectedNode != null) && this.userInteraction.OpenYesNoDialog(null, string.Format(Globalization.DisconnectAllConfirmation, selectedNode.Text), (EventSeverity)BlobReader.ReadInt32(48352)))
+                if ((selectedNode != null) && this.userInteraction.GetYesNo(null, string.Format(UiResources.MESSAGE_CONNECTION_REMOVE_ARE_YOU_SURE, selectedNode.Text), (EventSeverity)BlobReader.ReadInt32(48352)))
                 {
                     // The selected connection's runspace is disconnected before its node is
                     // removed, so the runspace is released while the connection is still
@@ -152,7 +150,7 @@ namespace App.Dialogs
             }
             catch (Exception exception)
             {
-                this.userInteraction.RaiseException(StringPool.ReadString(73762), exception, (EventSeverity)BlobReader.ReadInt32(48356));
+                this.userInteraction.ShowException(StringPool.ReadString(73762), exception, (EventSeverity)BlobReader.ReadInt32(48356));
             }
         }
 
@@ -164,7 +162,7 @@ namespace App.Dialogs
 
         private void ApplyOption(object sender, EventArgs e)
         {
-            this.userInteraction.FocusOnWindow(this.tasksHost.Id, BlobReader.ReadInt32(48360) != 0);
+            this.userInteraction.FocusOnWindow(this.tasksHost.Name, BlobReader.ReadInt32(48360) != 0);
         }
 
         private void SaveColumns(object sender, EventArgs e)
@@ -200,15 +198,15 @@ namespace App.Dialogs
             if (((int)Control.ModifierKeys & BlobReader.ReadInt32(48372)) == BlobReader.ReadInt32(48376))
             {
                 // Declining the prompt ends the handler without any message.
-                if (this.userInteraction.OpenYesNoDialog(null, Globalization.ResetAllConnections, (EventSeverity)BlobReader.ReadInt32(48380)))
+                if (this.userInteraction.GetYesNo(null, UiResources.MESSAGE_RESTART_EVALUATION, (EventSeverity)BlobReader.ReadInt32(48380)))
                 {
                     // Only the licence's expiry is reported here. No connections are changed.
                     if (LicenseManager.Instance.CheckExpired())
                     {
-                        this.userInteraction.OpenMessageDlg(null, Globalization.LicenseExpired, (EventSeverity)BlobReader.ReadInt32(48384), BlobReader.ReadInt32(48388) != 0);
+                        this.userInteraction.ShowMessage(null, UiResources.LicenseExpired, (EventSeverity)BlobReader.ReadInt32(48384), BlobReader.ReadInt32(48388) != 0);
                         return;
                     }
-                    this.userInteraction.OpenMessageDlg(null, Globalization.LicenseNotExpired, (EventSeverity)BlobReader.ReadInt32(48392), BlobReader.ReadInt32(48396) != 0);
+                    this.userInteraction.ShowMessage(null, UiResources.LicenseSt_Valid, (EventSeverity)BlobReader.ReadInt32(48392), BlobReader.ReadInt32(48396) != 0);
                     return;
                 }
             }

@@ -10,7 +10,7 @@ namespace App.Dialogs
                 {
                     if (InstanceHolder1442.Call(Singleton78.Invoke(Holder73.Invoke(args)), StringPool.ReadString(64528)))
                     {
-                        TaskRequest request;
+                        ExchangeConnection request;
                         if ((object)Holder73.Invoke(args) is PseTreeNode)
                         {
                             request = DefaultRegistryHolder.Invoke((PseTreeNode)(object)Holder73.Invoke(args));
@@ -58,7 +58,7 @@ namespace App.Dialogs
             }
         }
 
-        private void ShowTaskDetails(TaskRequest request)
+        private void ShowTaskDetails(ExchangeConnection request)
         {
             gridController.LoadTask(RowMarker.Invoke(request), DefaultCatalogHolder.Invoke(request), SharedHolder064.Invoke(request), InstanceHolder1282.Invoke(request));
             ApplyConnectionState();

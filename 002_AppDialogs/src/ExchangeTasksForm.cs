@@ -8,7 +8,6 @@ using LordeTro.ExchangeTasksNew.Classes;
 using LordeTro.Forms;
 using LordeTro.Forms.Models;
 using LordeTro.Forms.UserControls.DataGridViewObjectType;
-using LordeTro.Shared.Infrastructure.Classes;
 using LordeTro.Shared.Infrastructure.Interfaces;
 
 namespace App.Dialogs

@@ -139,7 +139,7 @@ namespace App.Dialogs
 				Close();
 			}
 			buttonClose.Visible = true;
-			ValueHolderG.Invoke(this, groupBoxPages.Width + filterGroup.Width + BlobReader.ReadInt32(63036));
+			ValueHolderG.Call(this, groupBoxPages.Width + filterGroup.Width + BlobReader.ReadInt32(63036));
 			ValueHolderG.Call(groupBoxLog, BlobReader.ReadInt32(63040));
 			ValueHolderG.Call(historyGrid, BlobReader.ReadInt32(63044));
 			ValueHolderG.Call(detailGrid, BlobReader.ReadInt32(63048));

@@ -24,9 +24,9 @@ namespace App.Dialogs
 			var nodeName = bindingSource.GetSelectedNodeName();
 			if ((int)Registry.GetValue(tasksHost.Settings.GetKeyName(StringPool.ReadString(10487)),
 					StringPool.ReadString(1836), StringPool.ReadString(87977)) == BlobReader.ReadInt32(63148)
-				|| !Conf.GetConnectionSettings().IsOnline)
+				|| !context.IsExchangeOnline)
 			{
-				if (!userInteraction.AskContinue(null,
+				if (!userInteraction.GetYesNo(null,
 					string.Format(StringPool.ReadString(88014), Environment.NewLine, nodeName),
 					(EventSeverity)BlobReader.ReadInt32(63152)))
 				{
@@ -39,9 +39,9 @@ namespace App.Dialogs
 			while (batchSize > currentIndex && !isReady)
 			{
 				currentPage = mainGrid[BlobReader.ReadInt32(63156), currentIndex].Value as ExchangeObjectFields;
-				command = new CmdletCommand(currentPage.Name, currentPath,
-					currentPage.GetExtraProperty(currentPath), currentPage.Identity);
-				SetRowState(currentPage.RowIndex,
+				command = new CmdletCommand(currentPage.ExObjectIdentity, currentPath,
+					currentPage.GetExtraProperty(currentPath), currentPage.ServerVersion);
+				SetRowState(currentPage.ExObjectIndex,
 					(StatusCodes.CodeSet02)(string.IsNullOrEmpty(command.Name)
 						? BlobReader.ReadInt32(63164)
 						: BlobReader.ReadInt32(63160)));
@@ -184,7 +184,7 @@ namespace App.Dialogs
 		{
 			// A fresh executor is made on each run, so the Errors read after it belong to this
 			// command only; a null executor leaves the row unrun.
-			executor = new PowerShellExecutor(context.Runspace);
+			executor = new PowerShellExecutor(context.Id);
 			if (executor == null)
 			{
 				return;
@@ -198,7 +198,7 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				userInteraction.ShowError(StringPool.ReadString(88048), ex,
+				userInteraction.ShowException(StringPool.ReadString(88048), ex,
 					(EventSeverity)BlobReader.ReadInt32(63236));
 				// An exception ends the whole batch, not only this row.
 				isReady = BlobReader.ReadInt32(63240) != 0;

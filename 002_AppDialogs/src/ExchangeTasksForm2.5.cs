@@ -34,7 +34,7 @@ namespace App.Dialogs
             }
             catch (SystemException exception)
             {
-                this.userInteraction.HandleException(StringPool.ReadString(88103), exception, EventSeverity.Error);
+                this.userInteraction.ShowException(StringPool.ReadString(88103), exception, EventSeverity.Error);
                 // The index was already advanced, but the counters, status view and grids are left
                 // unchanged for this record.
                 return;
@@ -68,7 +68,7 @@ namespace App.Dialogs
                 this.pendingWarnings++;
             }
 
-            this.UpdateStatusView(this.currentPage.Index, progressEvent, message);
+            this.UpdateStatusView(this.currentPage.ExObjectIndex, progressEvent, message);
             this.mainGrid.Refresh();
             // Cell 4 shows faulted, cell 3 completed and cell 2 started, each between its label
             // and suffix.

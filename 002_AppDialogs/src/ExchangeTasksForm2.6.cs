@@ -4,16 +4,10 @@ using System.IO;
 using System.Management.Automation;
 using System.Text;
 using System.Windows.Forms;
-using LordeTro.ExchangeTasks.Domain.Actions;
-using LordeTro.ExchangeTasks.Domain.Constants;
-using LordeTro.ExchangeTasks.Domain.MicrosoftSpecific.WindowsPowerShell;
-using LordeTro.ExchangeTasks.Domain.Tasks;
 
-using LordeTro.ExchangeTasks365.UI.Scripts;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
-using LordeTro.Shared.Infrastructure.Constants;
 using LordeTro.Shared.Infrastructure.Interfaces;
 
 namespace App.Dialogs

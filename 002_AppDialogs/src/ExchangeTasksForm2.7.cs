@@ -22,19 +22,19 @@ namespace   App.Dialogs
             // if that file is not smaller than the minimum length configured for its extension.
             var success = true;
 
-            if (File.Exists(this.command.GetCommand()))
+            if (File.Exists(this.command.OutputPath))
             {
-                long length = new FileInfo(this.command.GetCommand()).Length;
+                long length = new FileInfo(this.command.OutputPath).Length;
 
                 // Extensions not matched by either check are accepted at any length.
-                if (this.command.GetCommand().EndsWith(StringPool.ReadString(88243)))
+                if (this.command.OutputPath.EndsWith(StringPool.ReadString(88243)))
                 {
                     if (length < BlobReader.ReadInt32(63776))
                     {
                         success = false;
                     }
                 }
-                else if (this.command.GetCommand().EndsWith(StringPool.ReadString(88252)) && length < BlobReader.ReadInt32(63784))
+                else if (this.command.OutputPath.EndsWith(StringPool.ReadString(88252)) && length < BlobReader.ReadInt32(63784))
                 {
                     success = false;
                 }
@@ -43,11 +43,11 @@ namespace   App.Dialogs
                 {
                     // The information message is shown only when the path does not pass
                     // CmdletCommand.StartWith, after the file checks have passed.
-                    if (!CmdletCommand.StartWith(this.command.GetCommand()))
+                    if (!CmdletCommand.StartWith(this.command.OutputPath))
                     {
                         this.userInteraction.ShowMessage(
                             null,
-                            string.Concat(StringPool.ReadString(88263), Environment.NewLine, Environment.NewLine, this.command.GetCommand()),
+                            string.Concat(StringPool.ReadString(88263), Environment.NewLine, Environment.NewLine, this.command.OutputPath),
                             EventSeverity.Information,
                             false);
                     }
@@ -68,7 +68,7 @@ namespace   App.Dialogs
             }
 
             // The command is cleared on every path, so the same output is never checked twice.
-            this.command.SetCommand(string.Empty);
+            this.command.OutputPath = string.Empty;
         }
 
         private void OnFormClosing(object sender, FormClosingEventArgs e)
@@ -131,7 +131,7 @@ namespace   App.Dialogs
         {
             // The counter picks the next frame, wrapping around the image list. With 4 images,
             // ticks 0 to 5 show frames 0, 1, 2, 3, 0, 1.
-            this.mainGrid[0, this.currentPage.Index].Value =
+            this.mainGrid[0, this.currentPage.ExObjectIndex].Value =
                 this.statusImages.Images[this.errorCount % this.statusImages.Images.Count];
             this.errorCount += 1;
         }

@@ -19,72 +19,72 @@ namespace App.Dialogs
         private const int MediumInterval = 200;
         private const int LongInterval = 2000;
         private ImageList statusImages;
-        private ImageList stateImages;
-        private GroupBox tasksGroupBox;
-        private DataGridView taskGrid;
-        private GroupBox progressGroupBox;
+        private ImageList defaultImages;
+        private GroupBox groupBoxPages;
+        private DataGridView mainGrid;
+        private GroupBox filterGroup;
         private Panel buttonPanel;
-        private Label statusLabel;
-        private Button startButton;
+        private Label labelPageCount;
+        private Button buttonStart;
         private Button stopButton;
         private ProgressBar progressBar;
-        private GroupBox resultsGroupBox;
-        private ImageList resultImages;
-        private SettingsTreeControl taskSource;
-        private DataGridView resultGrid;
-        private Label progressLabel;
-        private ProgressBar itemProgressBar;
-        private Timer pollTimer;
+        private GroupBox groupBoxLog;
+        private ImageList iconList;
+        private SettingsTreeControl bindingSource;
+        private DataGridView detailGrid;
+        private Label countLabel;
+        private ProgressBar progressBar2;
+        private Timer refreshTimer;
         private DataGridViewImageColumn taskStatusColumn;
         private DataGridViewTextBoxColumn taskNameColumn;
         private DataGridViewTextBoxColumn taskDescriptionColumn;
         private DataGridViewImageColumn resultStatusColumn;
         private DataGridViewTextBoxColumn resultMessageColumn;
-        private DataGridView errorGrid;
+        private DataGridView historyGrid;
         private DataGridViewImageColumn errorStatusColumn;
         private DataGridViewTextBoxColumn errorObjectColumn;
         private DataGridViewTextBoxColumn errorMessageColumn;
         private DataGridViewImageColumn detailStatusColumn;
         private DataGridViewTextBoxColumn detailNameColumn;
         private DataGridViewTextBoxColumn detailValueColumn;
-        private BackgroundWorker backgroundWorker;
-        private Label summaryLabel;
-        private Button closeButton;
-        private readonly LordeTro.ExchangeTasks.Interfaces.IExchangeTasksHost exchangeHost;
+        private BackgroundWorker worker;
+        private Label captionLabel;
+        private Button buttonClose;
+        private readonly LordeTro.ExchangeTasks.Interfaces.IExchangeTasksHost tasksHost;
         private readonly LordeTro.Shared.Infrastructure.Interfaces.IUserInteraction userInteraction;
-        private bool stopRequested = false;
-        private bool isRunningCmdlet = false;
-        private bool continueOnError = false;
-        private bool isCompleted = false;
-        private ExchangeTasksForm parentForm;
+        private bool isCancelRequested = false;
+        private bool isReady = false;
+        private bool isLoaded = false;
+        private bool isPaused = false;
+        private ExchangeTasksForm resultSink;
         /// <summary>
         /// This is static, so one value is shared by every instance of this form in the process.
         /// </summary>
-        private static bool instanceOpen = false;
-        private int currentPage;
-        private int successCount = 0;
-        private int failureCount = 0;
-        private int warningCount = 0;
-        private int remainingCount;
-        private int processedCount;
-        private string cmdletName;
-        private List<ExchangeObjectFields> objects = new List<ExchangeObjectFields>();
-        private LordeTro.Shared.Domain.PowerShell.CmdletCommand currentCommand = null;
+        private static bool isInitialized = false;
+        private int batchSize;
+        private int currentIndex = 0;
+        private int errorCount = 0;
+        private int addedCount = 0;
+        private int pendingErrors;
+        private int pendingWarnings;
+        private string currentPath;
+        private List<ExchangeObjectFields> items = new List<ExchangeObjectFields>();
+        private LordeTro.Shared.Domain.PowerShell.CmdletCommand command = null;
         private LordeTro.Shared.Domain.PowerShell.PowerShellExecutor executor = null;
-        private ExchangeConnection commandSource = null;
-        private ExchangeObjectFields currentRow;
+        private ExchangeConnection context = null;
+        private ExchangeObjectFields currentPage;
         /// <summary>
         /// HashSet ignores a repeated id, so each id is recorded at most once no matter how often
         /// it is added.
         /// </summary>
-        private readonly HashSet<string> processedIds = new HashSet<string>();
-        private readonly HashSet<string> failedIds = new HashSet<string>();
+        private readonly HashSet<string> seenKeys = new HashSet<string>();
+        private readonly HashSet<string> queuedUrls = new HashSet<string>();
         /// <summary>
         /// Objects leave the queue in the order they were enqueued.
         /// </summary>
-        private readonly Queue<ExchangeObjectFields> pendingObjects = new Queue<ExchangeObjectFields>();
+        private readonly Queue<ExchangeObjectFields> pendingPages = new Queue<ExchangeObjectFields>();
 
-        private string lastError = null;
+        private string filterText = null;
         /// <summary>
         /// Holds at most one value per key. Dictionary.Add throws on a repeated key, while the
         /// indexer replaces the old value.
@@ -99,19 +99,19 @@ namespace App.Dialogs
             // Controls exist only after InitializeComponent, so any code here that touches this
             // form's controls must come after it.
             this.InitializeComponent();
-            exchangeHost = host;
+            tasksHost = host;
             // This takes the constructor argument rather than the field, so it does not depend on
             // the assignment just above it.
             userInteraction = Holder05.Get(host);
 
            LordeTro.Shared.Infrastructure.Models.LicenseInfo license= LicenseManager.Instance.GetLicense();
             
-            // This reads exchangeHost twice, so it must stay below the assignment of that field.
+            // This reads tasksHost twice, so it must stay below the assignment of that field.
             // Moved above it, both calls would receive null.
             InstanceHolder1222.Invoke(this, BriskForgeSingleton.Call(
                 StringPool.ReadString(35265),
-                Holder81.Invoke(Singleton12.Invoke(exchangeHost)),
-                LunarBeaconSingleton.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder079.cc58eebaa5e4194fbb7a31889f8467fab(Singleton12.Invoke(exchangeHost)), BlobReader.ReadInt32(63868))));
+                Holder81.Invoke(Singleton12.Invoke(tasksHost)),
+                LunarBeaconSingleton.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder079.cc58eebaa5e4194fbb7a31889f8467fab(Singleton12.Invoke(tasksHost)), BlobReader.ReadInt32(63868))));
 
             InstanceHolder0532.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
         }

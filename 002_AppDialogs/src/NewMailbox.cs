@@ -17,6 +17,11 @@ namespace App.Dialogs
     {
         protected internal static readonly ValueHolderG DefaultInstance;
         internal static readonly ValueHolderG Instance;
+
+        internal static void Call(System.Windows.Forms.Control control, int width)
+        {
+            control.Width = width;
+        }
     }
     internal sealed class ValueHolderH
     {

@@ -153,6 +153,11 @@ namespace App.Dialogs
     {
         internal static void Invoke(PowerShellExecutor executor, string serverName, string userName, string password)
         {
+            executor.Connect(serverName, userName, Holder77.Get(password));
+        }
+
+        internal static void Invoke(PowerShellExecutor executor, string serverName, string userName, System.Security.SecureString password)
+        {
             executor.Connect(serverName, userName, password);
         }
     }

@@ -27,9 +27,9 @@ namespace App.Dialogs
 
 	internal sealed class Icon2
 	{
-		internal static Icon Call()
+		internal static string Call()
 		{
-			return App.Properties.Resources.ApplicationIcon;
+			return UiResources.EVENTLOG_NAME;
 		}
 	}
 
@@ -204,7 +204,7 @@ namespace App.Dialogs
 	{
 		internal static void Invoke(PowerShellExecutor executor, string userName, SecureString password)
 		{
-			executor.Connect(userName, password);
+			executor.Connect(null, userName, password);
 		}
 	}
 
@@ -296,7 +296,7 @@ namespace App.Dialogs
 
 	internal sealed class SingletonHolder26
 	{
-		internal static bool Invoke(IExchangeTasksSettings settings, string name)
+		internal static bool Invoke(SettingsRegistry settings, string name)
 		{
 			return settings.GetBoolean(name);
 		}

@@ -64,8 +64,8 @@ namespace App.Dialogs
 
     internal sealed class Zephyr
     {
-        // The host's settings object; its type is whatever IExchangeTasksHost.Settings declares.
-        internal static object Invoke(IExchangeTasksHost host)
+        // The host's settings object.
+        internal static SettingsRegistry Invoke(IExchangeTasksHost host)
         {
             return host.Settings;
         }

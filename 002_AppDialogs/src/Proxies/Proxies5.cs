@@ -353,9 +353,9 @@ namespace App.Dialogs
 
     internal sealed class SingletonHolder003
     {
-        internal static void Call(Control control, Font font)
+        internal static void Call(Form form, Icon icon)
         {
-            control.Font = font;
+            form.Icon = icon;
         }
     }
 
