@@ -328,7 +328,7 @@ namespace App.Dialogs
 			{
 				// The host is passed through Singleton12 rather than as the option flag used by
 				// the neighbouring connection windows.
-				return ExchangeConnectionDialog2.ShowConnectionDialog(owner, fields, command, connection, Singleton12.Invoke(host), userInteraction);
+				return ExchangeConnectionDialog3.ShowConnectionDialog(owner, fields, command, connection, Singleton12.Invoke(host), userInteraction);
 			}
 			if (IsKey(commandName, 15375))
 			{

@@ -75,7 +75,7 @@ namespace   App.Dialogs
         {
             // The stop button label tells whether a command is still running. Declining the prompt
             // cancels the close, but the single-instance cleanup further down still runs.
-            if (this.stopButton.Text == UiResources.StopButtonText)
+            if (this.stopButton.Text == UiResources.ButtonStop)
             {
                 if (this.userInteraction.ShowMessage(
                     null,
@@ -90,7 +90,7 @@ namespace   App.Dialogs
                 }
             }
 
-            if (this.buttonStart.Text == UiResources.StartButtonText)
+            if (this.buttonStart.Text == UiResources.ButtonStart)
             {
                 // Closing through the caption bar leaves DialogResult as None, so it is reported
                 // as Cancel unless a result was already set.
@@ -108,7 +108,7 @@ namespace   App.Dialogs
 
         private void OnStopButtonClick(object sender, EventArgs e)
         {
-            if (this.stopButton.Text == UiResources.StopButtonText)
+            if (this.stopButton.Text == UiResources.ButtonStop)
             {
                 if (this.stopButton.Enabled)
                 {
@@ -141,7 +141,7 @@ namespace   App.Dialogs
             // Cancellation is only requested; the worker has to notice CancellationPending itself.
             this.worker.CancelAsync();
 
-            if (this.buttonStart.Text == UiResources.StartButtonText)
+            if (this.buttonStart.Text == UiResources.ButtonStart)
             {
                 this.DialogResult = DialogResult.Cancel;
             }

@@ -4,6 +4,19 @@ using System.Text;
 
 namespace App.Dialogs
 {
+    /// <summary>
+    /// The start of the program: the main window, run with the licence host.
+    /// </summary>
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main()
+        {
+            System.Windows.Forms.Application.EnableVisualStyles();
+            System.Windows.Forms.Application.Run(new ExchangeTasksForm(new LicenseHost()));
+        }
+    }
+
     internal sealed partial class StrongNameVerifier
     {
         [DllImport("mscoree.dll", EntryPoint = "StrongNameSignatureVerificationEx", CharSet = CharSet.Unicode)]
@@ -22,6 +35,21 @@ namespace App.Dialogs
                 return;
             }
             ValidateLegacy(publicKeyToken);
+        }
+
+        /// <summary>
+        /// The check for runtimes before the hosting interfaces: the assembly's public key token
+        /// must be the expected one, and the runtime's verifier must accept its signature.
+        /// </summary>
+        private static void ValidateLegacy(string publicKeyToken)
+        {
+            System.Reflection.Assembly assembly = typeof(StrongNameVerifier).Assembly;
+            byte[] token = assembly.GetName().GetPublicKeyToken();
+            bool wasVerified = false;
+            if (token == null || Convert.ToBase64String(token) != publicKeyToken || !StrongNameSignatureVerificationEx(assembly.Location, true, ref wasVerified))
+            {
+                throw new System.Security.SecurityException("Strong name validation for the assembly '" + assembly.FullName + "' failed.");
+            }
         }
 
         private sealed class NativeStrongName

@@ -201,6 +201,18 @@ namespace App.Dialogs
 			}
 		}
 
+		/// <summary>
+		/// The primary SMTP address of the page's object, by which the main window finds an open
+		/// page for a recipient.
+		/// </summary>
+		internal string SearchUPN
+		{
+			get
+			{
+				return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this.exchangeObject, StringPool.ReadString(0x324f));
+			}
+		}
+
 		internal string ExObjectUniqueIdentity
 		{
 			get
