@@ -263,7 +263,7 @@ namespace App.Dialogs
                 if (connectionKey == null)
                     return;
 
-                ConnectionInfo info = connectionSettings.SettingsCollection.Find(c => c.Name == connectionKey.PseInfo.Name);
+                ConnectionInfo info = connectionSettings.SettingsCollection.Find(c => c.Id.ToString() == connectionKey.PseInfo.Id);
                 if (info == null)
                     return;
 
