@@ -64,7 +64,7 @@ namespace App.Dialogs
                 dialog.lblObjectName.Text = eObject.ExObjectName;
                 dialog._siteName = siteName;
                 dialog.chkOnlyNewMails.Checked =
-                    ((int)ExchangeTaskOptions.ReadSetting(isPush, StringPool.ReadString(1836), StringPool.ReadString(19796)) == 1);
+                    ((int)SettingsRegistry.GetValue(isPush, StringPool.ReadString(1836), StringPool.ReadString(19796)) == 1);
                 // The static flag mirrors the checkbox from the start.
                 // OnChkOnlyNewMailsCheckedChanged keeps it in step while the dialog is open.
                 ExchangeTasksForm2.IsRunning = dialog.chkOnlyNewMails.Checked;
@@ -198,7 +198,7 @@ namespace App.Dialogs
             // Disabled while the finder is open so a second search cannot start from this dialog.
             btnBrowse.Enabled = false;
             PowerShellSearcher searcher = new PowerShellSearcher(StringPool.ReadString(129985), this._siteName, "", 0, null);
-            IObjectSearchResult findResult = ObjectFinder.ShowMailboxFinder(this, searcher, true, null);
+            IObjectSearchResult findResult = ObjectSearchDialog.Show(this, searcher, true, null);
 
             // A null result leaves the previous mailbox selected.
             if (findResult != null)

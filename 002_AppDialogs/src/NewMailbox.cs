@@ -26,6 +26,11 @@ namespace App.Dialogs
     internal sealed class ValueHolderH
     {
         internal static readonly ValueHolderH Instance;
+
+        internal static string Call()
+        {
+            return UiResources.msg_CommandErrors;
+        }
     }
     internal sealed class ValueHolderJ
     {
@@ -34,6 +39,11 @@ namespace App.Dialogs
     internal sealed class ValueHolderB
     {
         internal static readonly ValueHolderB Instance;
+
+        internal static void Invoke(System.Windows.Forms.Control control, System.Windows.Forms.PaintEventArgs e)
+        {
+            e.Graphics.Clear(control.BackColor);
+        }
     }
     internal sealed class ValueHolderC
     {
@@ -42,6 +52,11 @@ namespace App.Dialogs
     internal sealed class ValueHolderD
     {
         internal static readonly ValueHolderD Instance;
+
+        internal static string Execute()
+        {
+            return UiResources.PARAMETERS_EXPORT_MAILBOX;
+        }
     }
     internal sealed class ValueHolderE
     {
