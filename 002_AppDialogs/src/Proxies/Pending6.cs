@@ -16,14 +16,6 @@ using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
-    internal sealed class ApplicationIcon
-    {
-        internal static Icon Get()
-        {
-            return global::App.Properties.Resources.ApplicationIcon;
-        }
-    }
-
     internal sealed class Axle
     {
         internal static string Invoke(Settings settings)
@@ -93,22 +85,6 @@ namespace App.Dialogs
         internal static void Invoke(ExchangeConnection connection, bool value)
         {
             connection.IsExchangeOnline = value;
-        }
-    }
-
-    internal sealed class Holder79
-    {
-        internal static string Invoke(IExchangeConnection connection)
-        {
-            return connection.Id;
-        }
-    }
-
-    internal sealed class InstanceHolder011
-    {
-        internal static LicenseInfo.Status Invoke(LicenseInfo license)
-        {
-            return license.LicenseStatus;
         }
     }
 
