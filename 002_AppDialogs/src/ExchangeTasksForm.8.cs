@@ -48,7 +48,7 @@ namespace App.Dialogs
         var powerShell = new PowerShellExecutor(job.Id);
         if (powerShell != null)
         {
-          powerShell.Connect();
+          powerShell.Connect(null, null);
           powerShell.UseBus(this.userInteraction);
         }
 

@@ -111,7 +111,7 @@ namespace App.Dialogs
 	{
 		internal static void Invoke(PowerShellExecutor executor, string userName, SecureString password)
 		{
-			executor.Connect(null, userName, password);
+			executor.Connect(userName, password);
 		}
 	}
 
