@@ -99,14 +99,6 @@ namespace App.Dialogs
 
 	// Commands and PowerShell.
 
-	internal sealed class Holder52
-	{
-		internal static string Get(CmdletCommand command)
-		{
-			return command.Type;
-		}
-	}
-
 	internal sealed class Delta
 	{
 		internal static void Invoke(PowerShellExecutor executor, string userName, SecureString password)
@@ -130,14 +122,6 @@ namespace App.Dialogs
 		internal static ObjectClasses Invoke(IExchangeObject exchangeObject)
 		{
 			return exchangeObject.Type;
-		}
-	}
-
-	internal sealed class HollowGroveSingleton
-	{
-		internal static IObjectSearchResult Call(IWin32Window owner, IObjectSearcher searcher, bool multiSelect, string filter)
-		{
-			return ObjectSearchDialog.Show(owner, searcher, multiSelect, filter);
 		}
 	}
 
@@ -201,6 +185,7 @@ namespace App.Dialogs
 
 	// Host settings (the type of IExchangeTasksHost.Settings).
 
+<<<<<<< HEAD
 	internal sealed class SingletonHolder26
 	{
 		internal static bool Invoke(SettingsRegistry settings, string name)
@@ -209,6 +194,8 @@ namespace App.Dialogs
 		}
 	}
 
+=======
+>>>>>>> i10
 	// Property pages and their sheets.
 
 	internal sealed class Timer2

@@ -54,6 +54,7 @@ namespace App.Dialogs
         }
     }
 
+<<<<<<< HEAD
     internal sealed class Zephyr
     {
         // The host's settings object.
@@ -63,6 +64,8 @@ namespace App.Dialogs
         }
     }
 
+=======
+>>>>>>> i10
     internal sealed class Singleton94
     {
         internal static void Invoke(Logger logger, string applicationName)
