@@ -21,22 +21,6 @@ namespace App.Dialogs
 		internal static string Invoke() => UiResources.BUTTON_TEXT_DISABLED;
 	}
 
-<<<<<<< HEAD
-	internal sealed class Fern
-	{
-		internal static IObjectSearcher Invoke(IExchangeConnection connection, IEnumerable<RecipientType> types) => connection.GetSearcherExchangeObjectTypes(types);
-=======
-	internal sealed class Holder122
-	{
-		internal static string Call() => UiResources.MESSAGE_ERROR;
-	}
-
-	internal sealed class Holder50
-	{
-		internal static string Call() => UiResources.DYNAMIC_GROUP_CONDITION_CUSTOM10;
->>>>>>> i10
-	}
-
 	internal sealed class Holder67
 	{
 		internal static string Invoke() => UiResources.MAILBOX_FEATURE_DESCRIPTION_IMAP;

@@ -185,17 +185,6 @@ namespace App.Dialogs
 
 	// Host settings (the type of IExchangeTasksHost.Settings).
 
-<<<<<<< HEAD
-	internal sealed class SingletonHolder26
-	{
-		internal static bool Invoke(SettingsRegistry settings, string name)
-		{
-			return settings.GetBoolean(name);
-		}
-	}
-
-=======
->>>>>>> i10
 	// Property pages and their sheets.
 
 	internal sealed class Timer2

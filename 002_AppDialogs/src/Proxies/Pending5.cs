@@ -54,18 +54,6 @@ namespace App.Dialogs
         }
     }
 
-<<<<<<< HEAD
-    internal sealed class Zephyr
-    {
-        // The host's settings object.
-        internal static SettingsRegistry Invoke(IExchangeTasksHost host)
-        {
-            return host.Settings;
-        }
-    }
-
-=======
->>>>>>> i10
     internal sealed class Singleton94
     {
         internal static void Invoke(Logger logger, string applicationName)
