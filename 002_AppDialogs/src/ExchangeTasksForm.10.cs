@@ -123,7 +123,7 @@ namespace App.Dialogs
             try
             {
                 ExchangeConnection connection = GetSelectedRepository();
-                DialogResult result = CmdletDialog.ShowCmdletPrompt(null, connection.Name, userInteraction);
+                DialogResult result = CmdletDialog.ShowDialog(null, connection.Name, userInteraction);
             }
             catch (Exception ex)
             {
@@ -208,7 +208,7 @@ namespace App.Dialogs
             }
             else
             {
-                result = CommandDialog2.ShowCommandPrompt(null, connectionName, tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), userInteraction);
+                result = CommandDialog2.Prompt(null, connectionName, tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), userInteraction);
             }
             AddEntry(result, ((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48460)).ToString());
         }

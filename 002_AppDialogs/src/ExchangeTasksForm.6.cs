@@ -96,7 +96,7 @@ namespace App.Dialogs
                             break;
 
                         case StatusCodes.CodeSet12.CmdletScript:
-                            global::System.Windows.Forms.DialogResult r2 = CmdletDialog.ShowScriptDialog(null, tenantName, this.userInteraction);
+                            global::System.Windows.Forms.DialogResult r2 = CmdletDialog.ShowDialog(null, tenantName, this.userInteraction);
                             break;
 
                         case StatusCodes.CodeSet12.Runner:

@@ -11,7 +11,7 @@ namespace LordeTro.Shared.Infrastructure
     {
         private static readonly object SyncRoot = new object();
 
-        private readonly string logFile;
+        private string logFile;
 
         private Logger()
         {
@@ -25,10 +25,41 @@ namespace LordeTro.Shared.Infrastructure
         public static Logger Instance { get; } = new Logger();
 
         /// <summary>
+        /// The name of the log file in the log folder.
+        /// </summary>
+        public string LogFile
+        {
+            get { return Path.GetFileName(this.logFile); }
+            set { this.logFile = Path.Combine(Path.GetDirectoryName(this.logFile), value); }
+        }
+
+        /// <summary>
+        /// Entries below this severity are not written.
+        /// </summary>
+        public EventSeverity LoggingLevel { get; set; }
+
+        /// <summary>
+        /// Whether entries are written at all.
+        /// </summary>
+        public bool Enabled { get; set; } = true;
+
+        /// <summary>
+        /// The application and the system event log the entries belong to; this log is a file and
+        /// writes to no system event log.
+        /// </summary>
+        public string ApplicationName { get; set; }
+
+        public string EventLogName { get; set; }
+
+        /// <summary>
         /// Writes one entry with its severity and event id.
         /// </summary>
         public void WriteLog(string message, EventSeverity severity, int eventId = 0)
         {
+            if (!this.Enabled || severity < this.LoggingLevel)
+            {
+                return;
+            }
             string line = string.Format("{0:yyyy-MM-dd HH:mm:ss} {1} {2} {3}{4}", DateTime.Now, severity, eventId,
                 message, Environment.NewLine);
             lock (SyncRoot)

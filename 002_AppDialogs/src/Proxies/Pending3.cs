@@ -81,7 +81,7 @@ namespace App.Dialogs
 	{
 		internal static string Get()
 		{
-			return UiResources.MESSAGE_COMPATIBILITY_WARNING;
+			return UiResources.MESSAGE_WINRM_CONNECTION;
 		}
 	}
 
