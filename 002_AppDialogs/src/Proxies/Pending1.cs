@@ -158,7 +158,7 @@ namespace App.Dialogs
     {
         internal static string Call()
         {
-            return global::ExchangeTasks365.Properties.Resources.RefreshIntervalFormat;
+            return UiResources.RefreshIntervalFormat;
         }
     }
 

@@ -73,7 +73,7 @@ namespace App.Dialogs
 	{
 		internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
 		{
-			return global::App.Properties.Resources.LoadingPleaseWait;
+			return UiResources.LoadingPleaseWait;
 		}
 	}
 
