@@ -475,7 +475,7 @@ namespace App.Dialogs
 	{
 		internal Exception error;
 
-		internal ToggleState context;
+		internal ToggleBase context;
 
 		internal DateTime startTime;
 
@@ -485,7 +485,7 @@ namespace App.Dialogs
 		{
 		}
 
-		public ToggleState Context
+		public ToggleBase Context
 		{
 			get
 			{

@@ -114,8 +114,8 @@ namespace App.Dialogs
 				this.HelpRequested -= UserInterface_LinkClicked;
 				this.HelpRequested += UserInterface_LinkClicked;
 
-				// The page is shown only when the feature's policy is Enabled or not set for this host.
-				if (SettingsRegistry.GetValue(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == SettingsRegistryValue.Enabled || SettingsRegistry.GetValue(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == SettingsRegistryValue.NotSet)
+				// The page is shown only when the feature is Enabled or Licensed for this host.
+				if (LicenseManager.Instance.GetFeatureState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Enabled || LicenseManager.Instance.GetFeatureState(isOtherHost, StringPool.ReadString(36554), StringPool.ReadString(61660)) == FeatureState.Licensed)
 					return true;
 
 				return false;
