@@ -209,6 +209,19 @@ namespace LordeTro.Shared.Domain.PowerShell
 		}
 
 		/// <summary>
+		/// Gets the user interaction the executor was bound to, or null.
+		/// </summary>
+		public IUserInteraction UserInteraction { get; private set; }
+
+		/// <summary>
+		/// Binds the executor to the user interaction of the window that runs it.
+		/// </summary>
+		public void UseBus(IUserInteraction userInteraction)
+		{
+			UserInteraction = userInteraction;
+		}
+
+		/// <summary>
 		/// Closes the runspace.
 		/// </summary>
 		internal void Close()

@@ -13,7 +13,7 @@ namespace App.Dialogs
         /// </summary>
         void ShowAboutDialog(object sender, EventArgs e)
         {
-            var aboutfrm = new LordeTro.Forms.Forms.AboutForm(MiscFunctions.GetApplicationVersion(tasksHost), userInteraction);
+            var aboutfrm = new LordeTro.Forms.Forms.AboutForm(tasksHost.ProductInfo, userInteraction);
             aboutfrm.ShowDialog(this);
         }
 
@@ -123,7 +123,7 @@ namespace App.Dialogs
             try
             {
                 ExchangeConnection connection = GetSelectedRepository();
-                DialogResult result = CmdletDialog.ShowCmdletPrompt(null, connection.Name, userInteraction);
+                DialogResult result = CmdletDialog.ShowDialog(null, connection.Name, userInteraction);
             }
             catch (Exception ex)
             {
@@ -151,13 +151,13 @@ namespace App.Dialogs
         void SendMessageText(string connectionName)
         {
             string result = CommandDialog.PromptCommandValue(null, connectionName, tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), userInteraction);
-            AddEntry(result, RecipientTypes.GetText((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48436)));
+            AddEntry(result, ((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48436)).ToString());
         }
 
         void SendRecordMessage(ExchangeConnection connection)
         {
             string result = DynamicGroupRuleForm.ShowRuleWizard(null, connection, userInteraction);
-            AddEntry(result, RecipientTypes.GetText((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48440)));
+            AddEntry(result, ((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48440)).ToString());
         }
 
         void SendToPairedRecipient(string connectionName)
@@ -191,7 +191,7 @@ namespace App.Dialogs
             {
                 result = CmdletRunForm.PromptForValue(null, connectionName, tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), userInteraction);
             }
-            AddEntry(result, RecipientTypes.GetText((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48456)));
+            AddEntry(result, ((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48456)).ToString());
         }
 
         /// <summary>
@@ -208,9 +208,9 @@ namespace App.Dialogs
             }
             else
             {
-                result = CommandDialog2.ShowCommandPrompt(null, connectionName, tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), userInteraction);
+                result = CommandDialog2.Prompt(null, connectionName, tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), userInteraction);
             }
-            AddEntry(result, RecipientTypes.GetText((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48460)));
+            AddEntry(result, ((LordeTro.Shared.Domain.RecipientType)BlobReader.ReadInt32(48460)).ToString());
         }
 
         void HandleLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net.Mail;
 using System.Windows.Forms;
-using Domain.Utils;
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.ExchangeTasksNew.Classes;
 using LordeTro.Forms;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
-using LordeTro.Shared.Infrastructure.Manager;
 
 namespace App.Dialogs
 {
@@ -34,7 +32,7 @@ namespace App.Dialogs
 
             // The folder is removed from the settings first and then from the tree, and only after
             // the user confirms.
-            bool confirmed = this.userInteraction.GetYesNo(null, string.Format(LocalizedStrings.Resource.IsRemove, node.Text), EventSeverity.Information);
+            bool confirmed = this.userInteraction.GetYesNo(null, string.Format(UiResources.MESSAGE_SEARCH_FOLDER_REMOVE_ARE_YOU_SURE, node.Text), EventSeverity.Information);
             if (confirmed)
             {
                 this.connectionSettings.RemoveSearchFolder(connection.Id, node.SearchFolderData.Id);
@@ -218,7 +216,7 @@ namespace App.Dialogs
                         // that return null are dropped.
                         ExchangeObjectFields item =
                             connection.Operations.FindByValue(
-                            executor.IsExchangeOnline ? identity.GetLastPart('/') : identity);
+                            executor.IsExchangeOnline ? identity.Substring(identity.LastIndexOf('/') + 1) : identity);
                         if (item != null)
                         {
                             items.Add(item);
@@ -243,7 +241,7 @@ namespace App.Dialogs
                         // This shows only when no identity resolved to an object; the answer is
                         // not used.
                         bool answer = this.userInteraction
-                            .ShowMessage(null, LocalizedStrings.Resource.Default,
+                            .ShowMessage(null, UiResources.MESSAGE_NO_OBJECTS,
                                 EventSeverity.Information, true);
                     }
                 }

@@ -5,25 +5,8 @@ using System.Management.Automation;
 using System.Windows.Forms;
 
 
-using LordeTro.ExchangeTasks.Audit;
-using LordeTro.ExchangeTasks.Commands;
-using LordeTro.ExchangeTasks.Domain.L0__Meta.Events;
-using LordeTro.ExchangeTasks.Domain.L2__External.EntraId;
-using LordeTro.ExchangeTasks.Domain.L2__External.ExchangeOnline;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.AppSpecificConfiguration.ManageApplicationSpecificConfigurations;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.EmailAliases.ManageEmailAdresses;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.EnviromentManagement;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.Groups.ManageMailEnabledGroups;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.Groups.ManageMembership;
-using LordeTro.ExchangeTasks.Domain.L3__Workflows.Mailboxes.ManageMailboxes;
-using LordeTro.ExchangeTasks.Domain.Shared.AggregateRoots;
-using LordeTro.ExchangeTasks.Forms;
-using LordeTro.ExchangeTasks.Forms.MainFormPartials;
-using LordeTro.ExchangeTasks.ForwardProxy;
-using LordeTro.ExchangeTasks.O365_HelperFunctions;
 using LordeTro.Forms.Models;
 using LordeTro.Shared.Infrastructure;
-using LordeTro.Shared.Infrastructure.Audit;
 using LordeTro.Shared.Infrastructure.Interfaces;
 using LordeTro.ExchangeTasksNew.Properties;
 
@@ -154,7 +137,7 @@ namespace App.Dialogs
 			{
 				// The filter version is captured here so a newer filter, set while events are
 				// pumped below, can end this outdated load.
-				int revision = this.currentFilter.Version;
+				int revision = this.currentFilter.SearchNum;
 				// The grid is hidden while rows are added and is not shown again in this method.
 				this.taskGrid.Visible = false;
 				int num = 1;
@@ -181,7 +164,7 @@ namespace App.Dialogs
 						// right after.
 						Application.DoEvents();
 						num = 1;
-						if (revision != this.currentFilter.Version)
+						if (revision != this.currentFilter.SearchNum)
 						{
 							return;
 						}

@@ -29,7 +29,7 @@ namespace App.Dialogs
                         // A page counts as the same recipient only when both the identity,
                         // formatted with the invariant culture, and the UPN match; a page for the
                         // same identity under another UPN gets a new window.
-                        if (global::System.String.Equals(propertyPage.ObjectIdentity, global::System.Convert.ToString(recipient.Id, global::System.Globalization.CultureInfo.InvariantCulture)) == true
+                        if (global::System.String.Equals(propertyPage.ExObjectUniqueIdentity, global::System.Convert.ToString(recipient.Id, global::System.Globalization.CultureInfo.InvariantCulture)) == true
                             && global::System.String.Equals(propertyPage.SearchUPN, recipient.PrimarySmtpAddress) == true)
                         {
                             global::LordeTro.Forms.Win32.ActivateWindowHelper.ActivateForm(form);
@@ -96,7 +96,7 @@ namespace App.Dialogs
                             break;
 
                         case StatusCodes.CodeSet12.CmdletScript:
-                            global::System.Windows.Forms.DialogResult r2 = CmdletDialog.ShowScriptDialog(null, tenantName, this.userInteraction);
+                            global::System.Windows.Forms.DialogResult r2 = CmdletDialog.ShowDialog(null, tenantName, this.userInteraction);
                             break;
 
                         case StatusCodes.CodeSet12.Runner:

@@ -15,7 +15,6 @@ namespace App.Dialogs
   using LordeTro.ExchangeTasksNew.Properties;
   using LordeTro.Forms.Models;
   using LordeTro.Shared.Domain;
-  using LordeTro.Shared.Domain.AD;
   using LordeTro.Shared.Domain.PowerShell;
   using LordeTro.Shared.Infrastructure;
   using LordeTro.Shared.Infrastructure.Interfaces;
@@ -49,7 +48,7 @@ namespace App.Dialogs
         var powerShell = new PowerShellExecutor(job.Id);
         if (powerShell != null)
         {
-          powerShell.Connect();
+          powerShell.Connect(null, null);
           powerShell.UseBus(this.userInteraction);
         }
 
@@ -242,12 +241,12 @@ namespace App.Dialogs
            || recipientType == RecipientTypeDetails.RoomMailbox
            || recipientType == RecipientTypeDetails.EquipmentMailbox
            || recipientType == RecipientTypeDetails.RemoteUserMailbox)
-          && RoleAccess.Check(settingFlag, StringPool.ReadString(73382), StringPool.ReadString(15474)) != RoleAccessResult.Denied;
+          && SettingsRegistry.GetValue(settingFlag, StringPool.ReadString(73382), StringPool.ReadString(15474)) != SettingsRegistryValue.Disabled;
 
         this.columnsMenuItem.Enabled =
           (recipientType == RecipientTypeDetails.MailUser
            || recipientType == RecipientTypeDetails.MailContact)
-          && RoleAccess.Check(settingFlag, StringPool.ReadString(73382), StringPool.ReadString(73411)) != RoleAccessResult.Denied;
+          && SettingsRegistry.GetValue(settingFlag, StringPool.ReadString(73382), StringPool.ReadString(73411)) != SettingsRegistryValue.Disabled;
       }
     }
 

@@ -6,9 +6,7 @@ namespace App.Dialogs
     using System.Windows.Forms;
     using LordeTro.ExchangeTasks.Interfaces;
     using LordeTro.ExchangeTasksNew.Classes;
-    using LordeTro.ShapComponents;
     using LordeTro.Shared.Domain;
-    using LordeTro.Shared.Domain.Helpers;
     using LordeTro.Shared.Infrastructure;
     using LordeTro.Shared.Infrastructure.Interfaces;
     using LordeTro.Shared.Infrastructure.Models;
@@ -48,7 +46,7 @@ namespace App.Dialogs
             }
             // These extra folders appear only when the checked group policy yields a non-default
             // setting.
-            if (SessionBuilder.CheckPolicy(this.tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), StringPool.ReadString(8541), StringPool.ReadString(73607)) != default(GroupPolicySettings))
+            if (SettingsRegistry.GetValue(this.tasksHost.Settings.GetBoolean(StringPool.ReadString(10487)), StringPool.ReadString(8541), StringPool.ReadString(73607)) != default(SettingsRegistryValue))
             {
                 if (connection.IsMailbox)
                 {
@@ -96,7 +94,7 @@ namespace App.Dialogs
                 {
                     // messageType picks the wording. The protection message is used on a match,
                     // and the deploy message otherwise.
-                    string message = (messageType == BlobReader.ReadInt32(48324)) ? Globalization.Protection_Message : Globalization.Deploy_Protection;
+                    string message = (messageType == BlobReader.ReadInt32(48324)) ? UiResources.MESSAGE_DISALLOWED_CONNECTION : UiResources.MESSAGE_DISALLOWED_CONNECTIONS;
                     // The message names the refused server, the licence feature description and
                     // the host name.
                     this.userInteraction.ShowMessage(null, string.Format(message, serverName, LicenseFeatureExtensions.GetFeatureDescription(license), this.tasksHost.Name), (EventSeverity)BlobReader.ReadInt32(48328), BlobReader.ReadInt32(48332) != 0);
@@ -140,7 +138,7 @@ namespace App.Dialogs
             {
                 TreeNode selectedNode = this.taskTree.SelectedNode;
                 // Nothing happens without a selected node and a confirmed prompt.
-                if ((selectedNode != null) && this.userInteraction.GetYesNo(null, string.Format(Globalization.DisconnectAllConfirmation, selectedNode.Text), (EventSeverity)BlobReader.ReadInt32(48352)))
+                if ((selectedNode != null) && this.userInteraction.GetYesNo(null, string.Format(UiResources.MESSAGE_CONNECTION_REMOVE_ARE_YOU_SURE, selectedNode.Text), (EventSeverity)BlobReader.ReadInt32(48352)))
                 {
                     // The selected connection's runspace is disconnected before its node is
                     // removed, so the runspace is released while the connection is still
@@ -200,15 +198,15 @@ namespace App.Dialogs
             if (((int)Control.ModifierKeys & BlobReader.ReadInt32(48372)) == BlobReader.ReadInt32(48376))
             {
                 // Declining the prompt ends the handler without any message.
-                if (this.userInteraction.GetYesNo(null, Globalization.ResetAllConnections, (EventSeverity)BlobReader.ReadInt32(48380)))
+                if (this.userInteraction.GetYesNo(null, UiResources.MESSAGE_RESTART_EVALUATION, (EventSeverity)BlobReader.ReadInt32(48380)))
                 {
                     // Only the licence's expiry is reported here. No connections are changed.
                     if (LicenseManager.Instance.CheckExpired())
                     {
-                        this.userInteraction.ShowMessage(null, Globalization.LicenseExpired, (EventSeverity)BlobReader.ReadInt32(48384), BlobReader.ReadInt32(48388) != 0);
+                        this.userInteraction.ShowMessage(null, UiResources.LicenseExpired, (EventSeverity)BlobReader.ReadInt32(48384), BlobReader.ReadInt32(48388) != 0);
                         return;
                     }
-                    this.userInteraction.ShowMessage(null, Globalization.LicenseNotExpired, (EventSeverity)BlobReader.ReadInt32(48392), BlobReader.ReadInt32(48396) != 0);
+                    this.userInteraction.ShowMessage(null, UiResources.LicenseSt_Valid, (EventSeverity)BlobReader.ReadInt32(48392), BlobReader.ReadInt32(48396) != 0);
                     return;
                 }
             }

@@ -68,7 +68,7 @@ namespace App.Dialogs
                 this.pendingWarnings++;
             }
 
-            this.UpdateStatusView(this.currentPage.Index, progressEvent, message);
+            this.UpdateStatusView(this.currentPage.ExObjectIndex, progressEvent, message);
             this.mainGrid.Refresh();
             // Cell 4 shows faulted, cell 3 completed and cell 2 started, each between its label
             // and suffix.

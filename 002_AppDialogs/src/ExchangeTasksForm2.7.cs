@@ -22,19 +22,19 @@ namespace   App.Dialogs
             // if that file is not smaller than the minimum length configured for its extension.
             var success = true;
 
-            if (File.Exists(this.command.GetCommand()))
+            if (File.Exists(this.command.OutputPath))
             {
-                long length = new FileInfo(this.command.GetCommand()).Length;
+                long length = new FileInfo(this.command.OutputPath).Length;
 
                 // Extensions not matched by either check are accepted at any length.
-                if (this.command.GetCommand().EndsWith(StringPool.ReadString(88243)))
+                if (this.command.OutputPath.EndsWith(StringPool.ReadString(88243)))
                 {
                     if (length < BlobReader.ReadInt32(63776))
                     {
                         success = false;
                     }
                 }
-                else if (this.command.GetCommand().EndsWith(StringPool.ReadString(88252)) && length < BlobReader.ReadInt32(63784))
+                else if (this.command.OutputPath.EndsWith(StringPool.ReadString(88252)) && length < BlobReader.ReadInt32(63784))
                 {
                     success = false;
                 }
@@ -43,11 +43,11 @@ namespace   App.Dialogs
                 {
                     // The information message is shown only when the path does not pass
                     // CmdletCommand.StartWith, after the file checks have passed.
-                    if (!CmdletCommand.StartWith(this.command.GetCommand()))
+                    if (!CmdletCommand.StartWith(this.command.OutputPath))
                     {
                         this.userInteraction.ShowMessage(
                             null,
-                            string.Concat(StringPool.ReadString(88263), Environment.NewLine, Environment.NewLine, this.command.GetCommand()),
+                            string.Concat(StringPool.ReadString(88263), Environment.NewLine, Environment.NewLine, this.command.OutputPath),
                             EventSeverity.Information,
                             false);
                     }
@@ -68,14 +68,14 @@ namespace   App.Dialogs
             }
 
             // The command is cleared on every path, so the same output is never checked twice.
-            this.command.SetCommand(string.Empty);
+            this.command.OutputPath = string.Empty;
         }
 
         private void OnFormClosing(object sender, FormClosingEventArgs e)
         {
             // The stop button label tells whether a command is still running. Declining the prompt
             // cancels the close, but the single-instance cleanup further down still runs.
-            if (this.stopButton.Text == UiResources.StopButtonText)
+            if (this.stopButton.Text == UiResources.ButtonStop)
             {
                 if (this.userInteraction.ShowMessage(
                     null,
@@ -90,7 +90,7 @@ namespace   App.Dialogs
                 }
             }
 
-            if (this.buttonStart.Text == UiResources.StartButtonText)
+            if (this.buttonStart.Text == UiResources.ButtonStart)
             {
                 // Closing through the caption bar leaves DialogResult as None, so it is reported
                 // as Cancel unless a result was already set.
@@ -108,7 +108,7 @@ namespace   App.Dialogs
 
         private void OnStopButtonClick(object sender, EventArgs e)
         {
-            if (this.stopButton.Text == UiResources.StopButtonText)
+            if (this.stopButton.Text == UiResources.ButtonStop)
             {
                 if (this.stopButton.Enabled)
                 {
@@ -131,7 +131,7 @@ namespace   App.Dialogs
         {
             // The counter picks the next frame, wrapping around the image list. With 4 images,
             // ticks 0 to 5 show frames 0, 1, 2, 3, 0, 1.
-            this.mainGrid[0, this.currentPage.Index].Value =
+            this.mainGrid[0, this.currentPage.ExObjectIndex].Value =
                 this.statusImages.Images[this.errorCount % this.statusImages.Images.Count];
             this.errorCount += 1;
         }
@@ -141,7 +141,7 @@ namespace   App.Dialogs
             // Cancellation is only requested; the worker has to notice CancellationPending itself.
             this.worker.CancelAsync();
 
-            if (this.buttonStart.Text == UiResources.StartButtonText)
+            if (this.buttonStart.Text == UiResources.ButtonStart)
             {
                 this.DialogResult = DialogResult.Cancel;
             }

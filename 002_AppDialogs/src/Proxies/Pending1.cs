@@ -113,7 +113,12 @@ namespace App.Dialogs
     {
         internal static void Invoke(PowerShellExecutor executor, string serverName, string userName, string password)
         {
-            executor.Connect(serverName, userName, password);
+            executor.Connect(userName, Holder77.Get(password));
+        }
+
+        internal static void Invoke(PowerShellExecutor executor, string serverName, string userName, System.Security.SecureString password)
+        {
+            executor.Connect(userName, password);
         }
     }
 
@@ -153,7 +158,7 @@ namespace App.Dialogs
     {
         internal static string Call()
         {
-            return global::ExchangeTasks365.Properties.Resources.RefreshIntervalFormat;
+            return UiResources.RefreshIntervalFormat;
         }
     }
 

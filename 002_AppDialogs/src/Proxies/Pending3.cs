@@ -73,7 +73,7 @@ namespace App.Dialogs
 	{
 		internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
 		{
-			return global::App.Properties.Resources.LoadingPleaseWait;
+			return UiResources.LoadingPleaseWait;
 		}
 	}
 
@@ -81,7 +81,7 @@ namespace App.Dialogs
 	{
 		internal static string Get()
 		{
-			return UiResources.MESSAGE_COMPATIBILITY_WARNING;
+			return UiResources.MESSAGE_WINRM_CONNECTION;
 		}
 	}
 

@@ -19,9 +19,9 @@ namespace App.Dialogs
 
 	internal sealed class Icon2
 	{
-		internal static Icon Call()
+		internal static string Call()
 		{
-			return App.Properties.Resources.ApplicationIcon;
+			return UiResources.EVENTLOG_NAME;
 		}
 	}
 

@@ -18,7 +18,7 @@ namespace App.Dialogs
     {
         internal static void Invoke(PowerShellExecutor executor)
         {
-            executor.Connect();
+            executor.Connect(null, null);
         }
     }
 
