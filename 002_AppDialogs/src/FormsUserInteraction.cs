@@ -50,7 +50,7 @@ namespace App.Dialogs
         /// </summary>
         public void ShowProgress(string activity, string status, string currentOperation, bool showProgress, int percentComplete, int secondsRemaining, bool toShow = true)
         {
-            Cursor.Current = toShow ? Cursors.WaitCursor : Cursors.Default;
+            System.Windows.Forms.Cursor.Current = toShow ? Cursors.WaitCursor : Cursors.Default;
             Logger.Instance.WriteLog(string.Format("{0} {1} {2} {3}%", activity, status, currentOperation, percentComplete), EventSeverity.Debug);
         }
 

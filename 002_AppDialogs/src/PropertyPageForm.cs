@@ -219,7 +219,7 @@ namespace App.Dialogs
 			{
 				return exObjectUniqueIdentity;
 			}
-			private set
+			set
 			{
 				exObjectUniqueIdentity = value;
 			}

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Drawing;
-using Infrastructure.Util;
 using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.ExchangeTasks.Models.RulesWizard;
 using LordeTro.Shared.Domain;

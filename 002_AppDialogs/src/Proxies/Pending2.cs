@@ -88,7 +88,7 @@ namespace App.Dialogs
 
 	internal sealed class NoticeHolder
 	{
-		internal static void InvokeStatic(IUserInteraction userInteraction, ProductInfo productInfo, bool value) => userInteraction.ShowHomepage(productInfo, value);
+		internal static void InvokeStatic(IUserInteraction userInteraction, ProductInfo productInfo, bool value) => userInteraction.ShowUrl(UiResources.COMPANY_WEB);
 	}
 
 	internal sealed class ReservedValueHolder
