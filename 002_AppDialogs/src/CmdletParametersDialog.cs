@@ -102,8 +102,8 @@ namespace App.Dialogs
                 // The confirm box starts from a stored policy, and any state other than
                 // Enabled, including NotSet, leaves it unchecked.
                 frm.confirmCheckBox.Checked =
-                    SettingsRegistry.GetValue(forceInheritSetting, StringPool.ReadString(1836),
-                        StringPool.ReadString(19796)) == SettingsRegistryValue.Enabled;
+                    SettingsRegistry.GetCheckState(forceInheritSetting, StringPool.ReadString(1836),
+                        StringPool.ReadString(19796)) == CheckState.Checked;
                 // The shared running flag follows the initial confirm state before the dialog is
                 // shown, not the state after the user closes it.
                 ExchangeTasksForm2.IsRunning = frm.confirmCheckBox.Checked;
