@@ -30,6 +30,10 @@ namespace ExchangeTasks365.Tests
 		[InlineData("create object (online local)")]
 		[InlineData("create user")]
 		[InlineData("subscription details")]
+		[InlineData("create object (offline local)")]
+		[InlineData("create object (offline remote)")]
+		[InlineData("add privileged-access configuration")]
+		[InlineData("create dynamic group")]
 		public void JobStopsAtTheHiddenTableWhileItsFormIsBuilt(string job)
 		{
 			var ui = new RecordingUserInteraction();
@@ -45,6 +49,10 @@ namespace ExchangeTasks365.Tests
 				["create object (online local)"] = () => Create<CmdletForm>(false, ui),
 				["create user"] = () => Create<CommandDialog>(false, ui),
 				["subscription details"] = () => Create<CmdletDialog2>(ui),
+				["create object (offline local)"] = () => Create<CmdletRunForm>("i7-offline", false, ui),
+				["create object (offline remote)"] = () => Create<CommandDialog2>(false, ui),
+				["add privileged-access configuration"] = () => Create<RecipientSelectionDialog>(false, ui),
+				["create dynamic group"] = () => Create<DynamicGroupRuleForm>(ui),
 			};
 
 			Exception stop = Record.Exception(jobs[job]);

@@ -6,6 +6,7 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Windows.Forms;
@@ -106,8 +107,15 @@ namespace App.Dialogs
 				type = type.BaseType;
 			}
 			MethodInfo method = type.GetMethod(nameof(Component.Dispose), BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(bool) }, null);
-			Action<bool> dispose = (Action<bool>)Activator.CreateInstance(typeof(Action<bool>), target, method.MethodHandle.GetFunctionPointer());
-			dispose(disposing);
+			// A delegate made from the method's function pointer calls it virtually under Mono,
+			// which re-enters the override without end; emitted IL makes the call non-virtual.
+			var baseDispose = new DynamicMethod("BaseDispose", null, new[] { typeof(Component), typeof(bool) }, typeof(GildedJettySingleton).Module, true);
+			ILGenerator il = baseDispose.GetILGenerator();
+			il.Emit(OpCodes.Ldarg_0);
+			il.Emit(OpCodes.Ldarg_1);
+			il.Emit(OpCodes.Call, method);
+			il.Emit(OpCodes.Ret);
+			baseDispose.Invoke(null, new object[] { target, disposing });
 		}
 	}
 

@@ -305,4 +305,36 @@ namespace App.Dialogs
 			return settings.FilterRetentionPolicy;
 		}
 	}
+
+	internal sealed class Singleton130
+	{
+		internal static string Call()
+		{
+			return UiResources.DYNAMIC_GROUP_CONDITION_DEPARTMENT;
+		}
+	}
+
+	internal sealed class Injector
+	{
+		internal static string Call()
+		{
+			return UiResources.DYNAMIC_GROUP_CONDITION_STATE;
+		}
+	}
+
+	internal sealed class Holder26
+	{
+		internal static Image Call()
+		{
+			return UiResources.GradientBackground;
+		}
+	}
+
+	internal sealed class SingletonHolder080
+	{
+		internal static string Call()
+		{
+			return UiResources.INVALID_SAM_CHARACTERS;
+		}
+	}
 }
