@@ -513,10 +513,11 @@ namespace App.Dialogs
 
     internal sealed class Singleton23
     {
-        private delegate bool CmdKeyHandler(ref Message msg, Keys keyData);
+        private delegate bool CmdKeyHandler(Control control, ref Message msg, Keys keyData);
 
-        // base.ProcessCmdKey of a form: called non-virtually on the first base class outside the
-        // program, so the call does not come back into the form's own override.
+        // base.ProcessCmdKey of a form: called non-virtually (emitted IL; a delegate from the
+        // function pointer would call it virtually under Mono) on the first base class outside
+        // the program, so the call does not come back into the form's own override.
         internal static bool Call(Control control, ref Message msg, Keys keyData)
         {
             Type type = control.GetType().BaseType;
@@ -525,8 +526,14 @@ namespace App.Dialogs
                 type = type.BaseType;
             }
             MethodInfo method = type.GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
-            CmdKeyHandler handler = (CmdKeyHandler)Activator.CreateInstance(typeof(CmdKeyHandler), control, method.MethodHandle.GetFunctionPointer());
-            return handler(ref msg, keyData);
+            var baseCall = new System.Reflection.Emit.DynamicMethod("BaseProcessCmdKey", typeof(bool), new[] { typeof(Control), typeof(Message).MakeByRefType(), typeof(Keys) }, typeof(Singleton23).Module, true);
+            System.Reflection.Emit.ILGenerator il = baseCall.GetILGenerator();
+            il.Emit(System.Reflection.Emit.OpCodes.Ldarg_0);
+            il.Emit(System.Reflection.Emit.OpCodes.Ldarg_1);
+            il.Emit(System.Reflection.Emit.OpCodes.Ldarg_2);
+            il.Emit(System.Reflection.Emit.OpCodes.Call, method);
+            il.Emit(System.Reflection.Emit.OpCodes.Ret);
+            return ((CmdKeyHandler)baseCall.CreateDelegate(typeof(CmdKeyHandler)))(control, ref msg, keyData);
         }
     }
 

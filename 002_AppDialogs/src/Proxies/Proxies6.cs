@@ -325,18 +325,10 @@ namespace App.Dialogs
 
     internal sealed class LanternToken
     {
-        // The base class Dispose(bool), called non-virtually: the first base type outside this
-        // program gives the framework's method, so the call does not come back to the override.
+        // The base class Dispose(bool), called non-virtually as GildedJettySingleton does it.
         internal static void Call(Control target, bool disposing)
         {
-            Type type = target.GetType().BaseType;
-            while (type.Assembly == typeof(LanternToken).Assembly)
-            {
-                type = type.BaseType;
-            }
-            MethodInfo method = type.GetMethod("Dispose", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(bool) }, null);
-            Action<bool> dispose = (Action<bool>)Activator.CreateInstance(typeof(Action<bool>), target, method.MethodHandle.GetFunctionPointer());
-            dispose(disposing);
+            GildedJettySingleton.Call(target, disposing);
         }
     }
 
