@@ -93,26 +93,5 @@ namespace ExchangeTasks365.Tests
 				new ProductInfo(new Version(1, 0), "", "", featureDescription, new List<LicenseModule>(), "", ""));
 			return host;
 		}
-
-		private sealed class RecordingUserInteraction : IUserInteraction
-		{
-			public readonly List<(string Text, EventSeverity Severity)> Messages = new List<(string, EventSeverity)>();
-
-			public bool ShowMessage(string title, string message, EventSeverity messageSeverity, bool neverShowAgainOption = false)
-			{
-				Messages.Add((message, messageSeverity));
-				return true;
-			}
-
-			public bool GetYesNo(string title, string question, EventSeverity questionSeverity) => throw new NotSupportedException();
-
-			public void ShowProgress(string activity, string status, string currentOperation, bool showProgress, int percentComplete, int secondsRemaining, bool toShow = true) => throw new NotSupportedException();
-
-			public void ShowException(string callerName, Exception exception, EventSeverity messageSeverity) => throw new NotSupportedException();
-
-			public void ShowUrl(string url) => throw new NotSupportedException();
-
-			public void ShowHelp(string htmlFileName) => throw new NotSupportedException();
-		}
 	}
 }

@@ -163,31 +163,5 @@ namespace ExchangeTasks365.Tests
 		{
 			target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 		}
-
-		private sealed class RecordingUserInteraction : IUserInteraction
-		{
-			public readonly List<(string Text, EventSeverity Severity)> Messages = new List<(string, EventSeverity)>();
-
-			public bool ShowMessage(string title, string message, EventSeverity messageSeverity, bool neverShowAgainOption = false)
-			{
-				Messages.Add((message, messageSeverity));
-				return true;
-			}
-
-			public void ShowException(string callerName, Exception exception, EventSeverity messageSeverity)
-			{
-				Messages.Add((callerName + ": " + exception, messageSeverity));
-			}
-
-			public bool GetYesNo(string title, string question, EventSeverity questionSeverity) => throw new NotSupportedException();
-
-			public void ShowProgress(string activity, string status, string currentOperation, bool showProgress, int percentComplete, int secondsRemaining, bool toShow = true)
-			{
-			}
-
-			public void ShowUrl(string url) => throw new NotSupportedException();
-
-			public void ShowHelp(string htmlFileName) => throw new NotSupportedException();
-		}
 	}
 }
