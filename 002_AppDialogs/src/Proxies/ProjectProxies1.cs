@@ -1,4 +1,4 @@
-// Obfuscator proxies of group 1 that reach project types not built yet (UiResources, ExchangeObjectFields, PowerShellExecutor, ...).
+// Obfuscator proxies of group 1 that reach the program's own types (UiResources, CmdletCommand, ExchangeObjectFields, ...): each does the one call its call sites show.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;

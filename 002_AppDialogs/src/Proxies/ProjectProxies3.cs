@@ -1,4 +1,4 @@
-// Obfuscator proxies of group 3 that need project types (or PowerShell stub types) not built yet.
+// Obfuscator proxies of group 3 that reach the program's own types (UiResources, CmdletCommand, ExchangeObjectFields, ...): each does the one call its call sites show.
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Obfuscator proxies of group 2 that need project types not built yet (left out of the build until they are).
+// Obfuscator proxies of group 2 that reach the program's own types (UiResources, CmdletCommand, ExchangeObjectFields, ...): each does the one call its call sites show.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,4 +1,4 @@
-// Obfuscator proxies of group 5 that need project types not built yet.
+// Obfuscator proxies of group 5 that reach the program's own types (UiResources, CmdletCommand, ExchangeObjectFields, ...): each does the one call its call sites show.
 using System.Collections.Specialized;
 using System.Drawing;
 using System.Resources;
