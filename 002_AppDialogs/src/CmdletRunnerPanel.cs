@@ -114,6 +114,7 @@ namespace App.Dialogs
             mailboxListView.UseCompatibleStateImageBehavior = false;
             mailboxListView.View = System.Windows.Forms.View.Details;
             mailboxListView.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(MailboxListView_ItemCheck);
+            mailboxListView.KeyDown += new System.Windows.Forms.KeyEventHandler(MailboxListView_KeyDown);
             // 
             // columnHeader1
             // 

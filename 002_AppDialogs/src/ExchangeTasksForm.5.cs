@@ -138,7 +138,7 @@ namespace App.Dialogs
 				// The filter version is captured here so a newer filter, set while events are
 				// pumped below, can end this outdated load.
 				int revision = this.currentFilter.SearchNum;
-				// The grid is hidden while rows are added and is not shown again in this method.
+				// The grid is hidden while rows are added and shown again once they are in.
 				this.taskGrid.Visible = false;
 				int num = 1;
 				foreach (ExchangeObjectFields current3 in list)
@@ -170,6 +170,7 @@ namespace App.Dialogs
 						}
 					}
 				}
+				this.taskGrid.Visible = true;
 				this.progressLabel.Text = string.Format(UiResources.LoadedItemsFormat, this.taskGrid.Rows.Count);
 				this.lastRunLabel.Text = string.Format(UiResources.RefreshIntervalFormat, this.refreshIntervalSeconds);
 			}

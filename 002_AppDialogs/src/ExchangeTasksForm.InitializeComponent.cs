@@ -100,6 +100,7 @@ namespace App.Dialogs
             this.taskTree.Nodes.Add("node_Filtered", "Filtered").ContextMenuStrip = this.taskItemContextMenu;
             this.taskTree.NodeMouseClick += new TreeNodeMouseClickEventHandler(this.TaskTreeNodeClick);
             this.taskTree.MouseDown += new MouseEventHandler(this.HandleTreeMouseDown);
+            this.taskTree.AfterSelect += new TreeViewEventHandler(this.OnTaskTreeAfterSelect);
 
             // The recipient grid, one column per RecipientWrapper property.
             this.taskGrid = new DataGridView();
@@ -205,6 +206,33 @@ namespace App.Dialogs
             this.Load += new EventHandler(this.RestoreWindowLayout);
             this.Shown += new EventHandler(this.PopulateConnectionTree);
             this.FormClosing += new FormClosingEventHandler(this.HandleFormClosing);
+        }
+
+        /// <summary>
+        /// Shows what the selected node holds: a connection its details, the two panel folders
+        /// their panel, and any other folder its recipients, filtered as the folder last was.
+        /// </summary>
+        private void OnTaskTreeAfterSelect(object sender, TreeViewEventArgs e)
+        {
+            if (e.Node is PseTreeNode connectionNode)
+            {
+                this.ShowTaskDetails(connectionNode.PseInfo);
+            }
+            else if (e.Node.Name == StringPool.ReadString(71665) || e.Node.Name == StringPool.ReadString(71688))
+            {
+                this.detailsPanel3.Visible = false;
+                this.detailsPanel.Visible = true;
+                this.ShowDetails(e.Node.Name == StringPool.ReadString(71688));
+            }
+            else if (e.Node is SearchFolderNode)
+            {
+                this.detailsPanel.Visible = false;
+                this.detailsPanel3.Visible = true;
+                this.ApplyConnectionState();
+                this.CaptureSelectedFilter();
+                this.UpdateColumnVisibility();
+                this.ResetPageGrid();
+            }
         }
 
         private static ToolStripMenuItem MenuItem(string text, EventHandler click)

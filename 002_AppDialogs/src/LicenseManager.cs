@@ -45,11 +45,18 @@ namespace App.Dialogs
         }
 
         /// <summary>
-        /// Would ask the user for a licence key and activate it through the licence server; the
-        /// server is not here, so the user is told why and no key is accepted.
+        /// Asks the user for a licence key in the activation dialog when showPrompt is set; the
+        /// licence server is not here, so the user is told why and no key is accepted.
         /// </summary>
         internal bool PromptForLicense(bool showPrompt, IUserInteraction userInteraction)
         {
+            if (showPrompt)
+            {
+                using (LicenseDialog dialog = new LicenseDialog(GetLicense(), userInteraction))
+                {
+                    dialog.ShowDialog();
+                }
+            }
             userInteraction.ShowMessage(null, NotActivatedDetail, EventSeverity.Warning);
             return false;
         }

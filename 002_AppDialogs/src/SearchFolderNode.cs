@@ -59,8 +59,8 @@ namespace App.Dialogs {
         /// </summary>
         internal static void CreateFolderNode(string text, string folderName, TreeNode parent, string name, int imageIndex, ContextMenuStrip contextMenu, List<FilterInfo> filters) {
             SearchFolderNode node = new SearchFolderNode(text);
-            node.ObjectTypes = folderName;
-            node.Name = name;
+            node.ObjectTypes = name;
+            node.Name = folderName;
             node.ImageIndex = imageIndex;
             node.SelectedImageIndex = imageIndex;
             node.ContextMenuStrip = contextMenu;
@@ -77,8 +77,8 @@ namespace App.Dialogs {
         /// </summary>
         internal static void CreateSearchFolderNode(string text, string folderName, TreeNode parent, string name, int imageIndex, ContextMenuStrip contextMenu, List<FilterInfo> filters, SearchFolderInfo searchFolder) {
             SearchFolderNode node = new SearchFolderNode(text);
-            node.ObjectTypes = folderName;
-            node.Name = name;
+            node.ObjectTypes = name;
+            node.Name = folderName;
             node.ImageIndex = imageIndex;
             node.SelectedImageIndex = imageIndex;
             node.ContextMenuStrip = contextMenu;
@@ -93,8 +93,8 @@ namespace App.Dialogs {
         /// </summary>
         internal static void CreateIndexedNode(int index, string text, string folderName, TreeNode parent, string name, int imageIndex, ContextMenuStrip contextMenu, List<FilterInfo> filters) {
             SearchFolderNode node = new SearchFolderNode(text);
-            node.ObjectTypes = folderName;
-            node.Name = name;
+            node.ObjectTypes = name;
+            node.Name = folderName;
             node.ImageIndex = imageIndex;
             node.SelectedImageIndex = imageIndex;
             node.ContextMenuStrip = contextMenu;

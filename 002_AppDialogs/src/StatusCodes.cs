@@ -97,34 +97,6 @@ namespace App.Dialogs
 		{
 			None,
 
-			MoveAccounts,
-
-			DisconnectAccounts,
-
-			DisconnectAndHold,
-
-			DisconnectAndRecover,
-
-			MoveAndHold,
-
-			MoveAndRecover,
-
-			UpdateFile,
-
-			DropFiles,
-
-			PutFiles,
-
-			GetFiles,
-
-			Share,
-
-			RenameFile,
-
-			DeleteFile,
-
-			ConvertFile,
-
 			RemoteScript,
 
 			LocalScript,
@@ -139,7 +111,36 @@ namespace App.Dialogs
 
 			CmdletScript,
 
-			Runner
+			Runner,
+
+			// The two action selectors name the same eight actions their own way, in the same order.
+			MoveAccounts = RemoteScript,
+
+			DisconnectAccounts = LocalScript,
+
+			DisconnectAndHold = PairedRecipient,
+
+			DisconnectAndRecover = RecordMessage,
+
+			MoveAndHold = MessageText,
+
+			MoveAndRecover = CmdletRunner,
+
+			UpdateFile = RemoteScript,
+
+			DropFiles = LocalScript,
+
+			PutFiles = PairedRecipient,
+
+			GetFiles = RecordMessage,
+
+			Share = MessageText,
+
+			RenameFile = CmdletRunner,
+
+			DeleteFile = CmdletScript,
+
+			ConvertFile = Runner
 		}
 	}
 }
