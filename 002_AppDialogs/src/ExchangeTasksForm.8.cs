@@ -91,6 +91,7 @@ namespace App.Dialogs
           }
         }
         while (this.authenticationFailed);
+        this.LoadTaskDetails(job);
       }
       catch (Exception ex)
       {
