@@ -29,7 +29,7 @@ namespace App.Dialogs
         }
 
         /// <summary>
-        /// If GetSelectedRepository gives no connection, reading Name throws inside the try. The
+        /// If GetSelectedRepository gives no connection, reading Id throws inside the try. The
         /// user then sees an error dialog and the event handler does not fail.
         /// </summary>
         void RunLocalScriptOnClick(object sender, EventArgs e)
@@ -37,7 +37,7 @@ namespace App.Dialogs
             try
             {
                 ExchangeConnection connection = GetSelectedRepository();
-                RunLocalScript(connection.Name);
+                RunLocalScript(connection.Id);
             }
             catch (Exception ex)
             {
@@ -54,7 +54,7 @@ namespace App.Dialogs
             try
             {
                 ExchangeConnection connection = GetSelectedRepository();
-                RunRemoteScript(connection.Name);
+                RunRemoteScript(connection.Id);
             }
             catch (Exception ex)
             {
@@ -67,7 +67,7 @@ namespace App.Dialogs
             try
             {
                 ExchangeConnection connection = GetSelectedRepository();
-                SendToPairedRecipient(connection.Name);
+                SendToPairedRecipient(connection.Id);
             }
             catch (Exception ex)
             {
@@ -97,7 +97,7 @@ namespace App.Dialogs
             try
             {
                 ExchangeConnection connection = GetSelectedRepository();
-                SendMessageText(connection.Name);
+                SendMessageText(connection.Id);
             }
             catch (Exception ex)
             {
@@ -110,7 +110,7 @@ namespace App.Dialogs
             try
             {
                 ExchangeConnection connection = GetSelectedRepository();
-                DialogResult result = CmdletRunnerForm3.ShowRunnerDialog(null, connection.Name, userInteraction);
+                DialogResult result = CmdletRunnerForm3.ShowRunnerDialog(null, connection.Id, userInteraction);
             }
             catch (Exception ex)
             {
@@ -123,7 +123,7 @@ namespace App.Dialogs
             try
             {
                 ExchangeConnection connection = GetSelectedRepository();
-                DialogResult result = CmdletDialog.ShowDialog(null, connection.Name, userInteraction);
+                DialogResult result = CmdletDialog.ShowDialog(null, connection.Id, userInteraction);
             }
             catch (Exception ex)
             {

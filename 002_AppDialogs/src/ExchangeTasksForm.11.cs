@@ -47,7 +47,7 @@ namespace App.Dialogs
                 if (this.taskGrid.SelectedRows.Count > 0)
                 {
                     DataGridViewRow row = this.taskGrid.SelectedRows[0];
-                    RecipientWrapper recipient = row.Tag as RecipientWrapper;
+                    RecipientWrapper recipient = row.DataBoundItem as RecipientWrapper;
                     if (recipient == null)
                     {
                         return;
@@ -173,8 +173,8 @@ namespace App.Dialogs
                 if (this.taskGrid.SelectedRows.Count > 0)
                 {
                     DataGridViewRow row = this.taskGrid.SelectedRows[0];
-                    RecipientWrapper recipient = row.Tag as RecipientWrapper;
-                    // A recipient without an object tag has no identities to resolve, so the
+                    RecipientWrapper recipient = row.DataBoundItem as RecipientWrapper;
+                    // A row without a recipient object has no identities to resolve, so the
                     // method returns quietly.
                     if (recipient == null || recipient.ExchangeObject == null)
                     {
