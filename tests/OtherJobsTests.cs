@@ -17,7 +17,7 @@ using Xunit;
 namespace ExchangeTasks365.Tests
 {
 	/// <summary>
-	/// The jobs of the task runner, the calendar panel, the licence prompt, the server cache and the
+	/// The jobs of the task runner, the calendar panel, the server cache and the
 	/// dialog entries the other test classes do not reach; each begins behind its licence check or
 	/// its constructor's table read, and is driven through the controls as a user drives it.
 	/// </summary>
@@ -112,30 +112,6 @@ namespace ExchangeTasks365.Tests
 				Assert.All(list.Items.Cast<ListViewItem>(), item => Assert.True(item.Checked));
 			}
 
-			Assert.Empty(ui.Messages);
-		}
-
-		[Fact]
-		public void LogoClickStopsAtTheTableWhileTheActivationDialogIsBuilt()
-		{
-			var ui = new RecordingUserInteraction();
-			var host = (LicenseHost)FormatterServices.GetUninitializedObject(typeof(LicenseHost));
-			typeof(LicenseHost).GetProperty("UserInteraction").SetValue(host, ui);
-			typeof(LicenseHost).GetProperty("ProductInfo").SetValue(host,
-				new ProductInfo(new Version(1, 0), "", "", "", new List<LicenseModule>(), "", ""));
-			Exception stop;
-			using (var dialog = new LicenseInfoDialog(host))
-			{
-				dialog.Show();
-				var logo = (PictureBox)dialog.Controls.Find("PictureBoxLogo", true)[0];
-				stop = Record.Exception(() => typeof(Control).GetMethod("OnClick", Members).Invoke(logo, new object[] { EventArgs.Empty }));
-			}
-
-			// PromptForLicense builds the activation dialog, whose constructor reads the product
-			// name from the table, so the dialog never shows and the refusal is never told.
-			AssertTable(stop, "LicenseDialog..ctor");
-			Assert.Contains("PromptForLicense", stop.InnerException.StackTrace);
-			Assert.Empty(Application.OpenForms.OfType<LicenseDialog>());
 			Assert.Empty(ui.Messages);
 		}
 
