@@ -10,6 +10,7 @@ using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
 using Xunit;
+using static ExchangeTasks365.Tests.BehindTheChecks;
 
 namespace ExchangeTasks365.Tests
 {
@@ -142,26 +143,6 @@ namespace ExchangeTasks365.Tests
 			var warning = Assert.Single(ui.Messages);
 			Assert.Equal(EventSeverity.Warning, warning.Severity);
 			Assert.Contains("'" + ParameterNames.Identity + "' is not recognized", warning.Text);
-		}
-
-		private static T Create<T>(params object[] arguments)
-		{
-			return (T)Activator.CreateInstance(typeof(T), BindingFlags.Instance | BindingFlags.NonPublic, null, arguments, null);
-		}
-
-		private static void Call(object target, string method, params object[] arguments)
-		{
-			target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, arguments);
-		}
-
-		private static T Field<T>(object target, string name)
-		{
-			return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-		}
-
-		private static void Set(object target, string name, object value)
-		{
-			target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 		}
 	}
 }

@@ -13,6 +13,7 @@ using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
 using LordeTro.Shared.Infrastructure.Models;
 using Xunit;
+using static ExchangeTasks365.Tests.BehindTheChecks;
 
 namespace ExchangeTasks365.Tests
 {
@@ -274,20 +275,8 @@ namespace ExchangeTasks365.Tests
 				.OrderBy(p => p.Key).Select(p => p.Key + "=" + p.Value.CmdletParameterValue));
 		}
 
-		private static object Call(object target, string method, params object[] arguments)
-		{
-			return target.GetType().GetMethod(method, Members).Invoke(target, arguments);
-		}
 
-		private static T Field<T>(object target, string name)
-		{
-			return (T)target.GetType().GetField(name, Members).GetValue(target);
-		}
 
-		private static void Set(object target, string name, object value)
-		{
-			target.GetType().GetField(name, Members).SetValue(target, value);
-		}
 
 		private sealed class Host : IExchangeTasksHost
 		{

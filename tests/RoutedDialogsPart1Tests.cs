@@ -7,6 +7,7 @@ using App.Dialogs;
 using LordeTro.Shared.Domain;
 using LordeTro.Shared.Domain.PowerShell;
 using Xunit;
+using static ExchangeTasks365.Tests.BehindTheChecks;
 
 namespace ExchangeTasks365.Tests
 {
@@ -85,21 +86,6 @@ namespace ExchangeTasks365.Tests
 			}
 
 			Assert.Empty(ui.Messages);
-		}
-
-		private static T Create<T>(params object[] arguments)
-		{
-			return (T)Activator.CreateInstance(typeof(T), BindingFlags.Instance | BindingFlags.NonPublic, null, arguments, null);
-		}
-
-		private static void Call(object target, string method, params object[] arguments)
-		{
-			target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, arguments);
-		}
-
-		private static T Field<T>(object target, string name)
-		{
-			return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
 		}
 	}
 }

@@ -9,6 +9,7 @@ using LordeTro.Shared.Domain;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
 using Xunit;
+using static ExchangeTasks365.Tests.BehindTheChecks;
 
 namespace ExchangeTasks365.Tests
 {
@@ -188,21 +189,6 @@ namespace ExchangeTasks365.Tests
 		{
 			Call(form, handler, form, EventArgs.Empty);
 			return form.DialogResult;
-		}
-
-		private static T Create<T>(params object[] arguments)
-		{
-			return (T)Activator.CreateInstance(typeof(T), BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, arguments, null);
-		}
-
-		private static object Call(object target, string method, params object[] arguments)
-		{
-			return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, arguments);
-		}
-
-		private static T Field<T>(object target, string name)
-		{
-			return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
 		}
 	}
 }

@@ -17,22 +17,9 @@ namespace App.Dialogs
             this.columnList = new CheckedListBox();
             this.columnList.SetBounds(12, 12, 260, 300);
             this.columnList.CheckOnClick = true;
-            Button okButton = new Button();
-            okButton.Text = "OK";
-            okButton.DialogResult = DialogResult.OK;
-            okButton.SetBounds(116, 320, 75, 23);
-            Button cancelButton = new Button();
-            cancelButton.Text = "Cancel";
-            cancelButton.DialogResult = DialogResult.Cancel;
-            cancelButton.SetBounds(197, 320, 75, 23);
-            this.Text = "Columns";
-            this.ClientSize = new Size(284, 355);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.AcceptButton = okButton;
-            this.CancelButton = cancelButton;
+            Button okButton = PlainCommandDialog.NewButton("OK", DialogResult.OK, 116, 320);
+            Button cancelButton = PlainCommandDialog.NewButton("Cancel", DialogResult.Cancel, 197, 320);
+            PlainCommandDialog.SetDialogStyle(this, "Columns", new Size(284, 355), okButton, cancelButton);
             this.Controls.AddRange(new Control[] { this.columnList, okButton, cancelButton });
         }
 

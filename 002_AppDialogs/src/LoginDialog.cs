@@ -31,22 +31,9 @@ namespace App.Dialogs
             this.passwordBox = new TextBox();
             this.passwordBox.SetBounds(120, 90, 252, 20);
             this.passwordBox.UseSystemPasswordChar = true;
-            Button okButton = new Button();
-            okButton.Text = "OK";
-            okButton.DialogResult = DialogResult.OK;
-            okButton.SetBounds(216, 125, 75, 23);
-            Button cancelButton = new Button();
-            cancelButton.Text = "Cancel";
-            cancelButton.DialogResult = DialogResult.Cancel;
-            cancelButton.SetBounds(297, 125, 75, 23);
-            this.Text = "Login";
-            this.ClientSize = new Size(384, 160);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.AcceptButton = okButton;
-            this.CancelButton = cancelButton;
+            Button okButton = PlainCommandDialog.NewButton("OK", DialogResult.OK, 216, 125);
+            Button cancelButton = PlainCommandDialog.NewButton("Cancel", DialogResult.Cancel, 297, 125);
+            PlainCommandDialog.SetDialogStyle(this, "Login", new Size(384, 160), okButton, cancelButton);
             this.Controls.AddRange(new Control[] { questionLabel, userNameLabel, this.userNameBox, passwordLabel, this.passwordBox, okButton, cancelButton });
         }
 

@@ -32,22 +32,10 @@ namespace App.Dialogs
             this.maxRecipientsBox.SetBounds(170, 42, 100, 20);
             this.maxRecipientsBox.Maximum = int.MaxValue;
             this.maxRecipientsBox.Value = Settings.Default.MaxRecipientsToDisplay;
-            Button okButton = new Button();
-            okButton.Text = "OK";
-            okButton.SetBounds(114, 80, 75, 23);
+            Button okButton = PlainCommandDialog.NewButton("OK", DialogResult.None, 114, 80);
             okButton.Click += new EventHandler(this.OkButtonClick);
-            Button cancelButton = new Button();
-            cancelButton.Text = "Cancel";
-            cancelButton.DialogResult = DialogResult.Cancel;
-            cancelButton.SetBounds(195, 80, 75, 23);
-            this.Text = "Options";
-            this.ClientSize = new Size(282, 115);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.AcceptButton = okButton;
-            this.CancelButton = cancelButton;
+            Button cancelButton = PlainCommandDialog.NewButton("Cancel", DialogResult.Cancel, 195, 80);
+            PlainCommandDialog.SetDialogStyle(this, "Options", new Size(282, 115), okButton, cancelButton);
             this.Controls.AddRange(new Control[] { refreshIntervalLabel, this.refreshIntervalBox, maxRecipientsLabel, this.maxRecipientsBox, okButton, cancelButton });
         }
 

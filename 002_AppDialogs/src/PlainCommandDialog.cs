@@ -37,17 +37,10 @@ namespace App.Dialogs
             this.applyToAllCheck.SetBounds(12, 245, 200, 20);
             this.applyToAllCheck.Checked = ExchangeTasksForm2.IsRunning;
             this.applyToAllCheck.CheckedChanged += new EventHandler(this.ApplyToAllCheckedChanged);
-            Button runButton = NewButton("Run", DialogResult.OK, 235);
-            Button skipButton = NewButton("Skip", DialogResult.No, 316);
-            Button stopButton = NewButton("Stop", DialogResult.Cancel, 397);
-            this.Text = title;
-            this.ClientSize = new Size(484, 280);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.AcceptButton = runButton;
-            this.CancelButton = stopButton;
+            Button runButton = NewButton("Run", DialogResult.OK, 235, 245);
+            Button skipButton = NewButton("Skip", DialogResult.No, 316, 245);
+            Button stopButton = NewButton("Stop", DialogResult.Cancel, 397, 245);
+            SetDialogStyle(this, title, new Size(484, 280), runButton, stopButton);
             this.Controls.AddRange(new Control[] { objectLabel, this.parameterGrid, this.applyToAllCheck, runButton, skipButton, stopButton });
         }
 
@@ -82,13 +75,32 @@ namespace App.Dialogs
             ExchangeTasksForm2.IsRunning = this.applyToAllCheck.Checked;
         }
 
-        private static Button NewButton(string text, DialogResult result, int left)
+        /// <summary>
+        /// A dialog button of the plain windows' size, at the given place.
+        /// </summary>
+        internal static Button NewButton(string text, DialogResult result, int left, int top)
         {
             Button button = new Button();
             button.Text = text;
             button.DialogResult = result;
-            button.SetBounds(left, 245, 75, 23);
+            button.SetBounds(left, top, 75, 23);
             return button;
+        }
+
+        /// <summary>
+        /// Gives a plain window the look of a fixed dialog over its owner, with its title, size and
+        /// the buttons that Enter and Escape press.
+        /// </summary>
+        internal static void SetDialogStyle(Form form, string title, Size clientSize, Button acceptButton, Button cancelButton)
+        {
+            form.Text = title;
+            form.ClientSize = clientSize;
+            form.FormBorderStyle = FormBorderStyle.FixedDialog;
+            form.MaximizeBox = false;
+            form.MinimizeBox = false;
+            form.StartPosition = FormStartPosition.CenterParent;
+            form.AcceptButton = acceptButton;
+            form.CancelButton = cancelButton;
         }
     }
 }

@@ -30,22 +30,9 @@ namespace App.Dialogs
                 this.criteriaColumnBox.Items.Add(column.HeaderText);
             }
             this.criteriaTextBox = this.AddField("Criteria text", 102, new TextBox());
-            Button okButton = new Button();
-            okButton.Text = "OK";
-            okButton.DialogResult = DialogResult.OK;
-            okButton.SetBounds(216, 140, 75, 23);
-            Button cancelButton = new Button();
-            cancelButton.Text = "Cancel";
-            cancelButton.DialogResult = DialogResult.Cancel;
-            cancelButton.SetBounds(297, 140, 75, 23);
-            this.Text = "Search folder";
-            this.ClientSize = new Size(384, 175);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.AcceptButton = okButton;
-            this.CancelButton = cancelButton;
+            Button okButton = PlainCommandDialog.NewButton("OK", DialogResult.OK, 216, 140);
+            Button cancelButton = PlainCommandDialog.NewButton("Cancel", DialogResult.Cancel, 297, 140);
+            PlainCommandDialog.SetDialogStyle(this, "Search folder", new Size(384, 175), okButton, cancelButton);
             this.Controls.Add(okButton);
             this.Controls.Add(cancelButton);
         }

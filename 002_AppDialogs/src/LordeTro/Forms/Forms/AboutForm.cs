@@ -19,17 +19,8 @@ namespace LordeTro.Forms.Forms
             this.productLabel = new Label();
             this.productLabel.SetBounds(12, 12, 360, 60);
             this.productLabel.Text = productInfo.ProductName + "\r\n" + productInfo.EditionName + "\r\n" + productInfo.Version;
-            this.okButton = new Button();
-            this.okButton.Text = "OK";
-            this.okButton.DialogResult = DialogResult.OK;
-            this.okButton.SetBounds(297, 80, 75, 23);
-            this.Text = "About";
-            this.ClientSize = new Size(384, 115);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.AcceptButton = this.okButton;
+            this.okButton = App.Dialogs.PlainCommandDialog.NewButton("OK", DialogResult.OK, 297, 80);
+            App.Dialogs.PlainCommandDialog.SetDialogStyle(this, "About", new Size(384, 115), this.okButton, null);
             this.Controls.Add(this.productLabel);
             this.Controls.Add(this.okButton);
         }
