@@ -54,8 +54,8 @@ namespace App.Dialogs
                         // another newline leaves a blank line between them.
                         reportLine += "\n";
                         csvLines.Add(reportLine);
-                        // The index steps by two, so only items 0, 2, 4 and so on are exported.
-                        i += 2;
+                        // The index steps by one, so every item is exported.
+                        i += 1;
                     }
                     // The closing divider is written once, after the last entry.
                     csvLines.Add("-------------");
