@@ -55,7 +55,7 @@ namespace App.Dialogs
 
             this.userInteraction = userInteraction;
 
-            _comboBox.SelectedIndex = 3;
+            _comboBox.SelectedIndex = 0;
         }
 
         #endregion
