@@ -190,7 +190,7 @@ namespace App.Dialogs
             this.lbl_ConfirmPassword.Name = "lbl_ConfirmPassword";
             this.lbl_ConfirmPassword.Size = new Size(160, 13);
             this.lbl_ConfirmPassword.TabIndex = 7;
-            this.lbl_ConfirmPassword.Text = "Name of column in CSV for Alias:";
+            this.lbl_ConfirmPassword.Text = "Confirm Password:";
             // 
             // txtPassword
             // 
@@ -208,7 +208,7 @@ namespace App.Dialogs
             this.lbl_Password.Name = "lbl_Password";
             this.lbl_Password.Size = new Size(180, 13);
             this.lbl_Password.TabIndex = 6;
-            this.lbl_Password.Text = "Name of column in CSV for User_Principal_Name:";
+            this.lbl_Password.Text = "Password:";
             // 
             // lbl_Title
             // 
