@@ -146,9 +146,9 @@ namespace App.Dialogs
             // pass.
             bool valid = true;
 
-            // The database check depends only on the check box and does not look at the radio
-            // buttons.
-            if (chkDatabase.Checked)
+            // The database check applies only when the check box is ticked and the account radio
+            // button is not checked.
+            if (chkDatabase.Checked && !rdbAccount.Checked)
             {
                 if (string.IsNullOrEmpty(cboDatabase.Text))
                 {
@@ -276,6 +276,10 @@ namespace App.Dialogs
             if (version == ExchangeVersions.Exchange2000.ToString() || version == ExchangeVersions.Exchange2003.ToString())
             {
                 cboDatabase.Enabled = false;
+            }
+            else
+            {
+                cboDatabase.Enabled = true;
             }
 
             // The placeholder in the query template is replaced with the selected server's name to
