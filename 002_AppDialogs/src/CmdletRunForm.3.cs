@@ -21,7 +21,10 @@ namespace App.Dialogs
             char[] separator = new char[BlobReader.ReadInt32(39620)];
             separator[BlobReader.ReadInt32(39624)] = Convert.ToChar(StringPool.ReadString(11240));
             string[] strArrays = str.Split(separator);
-            _ = strArrays[keyCombo.SelectedIndex];
+            if (keyCombo.SelectedIndex < strArrays.Length)
+            {
+                _ = strArrays[keyCombo.SelectedIndex];
+            }
             string filter = string.Concat(StringPool.ReadString(41262), StringPool.ReadString(1163), keyCombo.Text);
             ExchangeHelpers.FillComboBox(regionCombo, ExchangeHelpers.RunPowerShellSearch(StringPool.ReadString(41262), filter, null, scriptText), null);
             // exchangeVersions is filled alongside keyCombo's items, so a selected index maps to
