@@ -268,6 +268,7 @@ namespace App.Dialogs
 				// Each selected row is run separately using the identity stored in its Tag.
 				currentCommand = new CmdletCommand(item.Tag.ToString(), cmdlet, cmdlet, ExchangeVersions.Exchange2013);
 				ExecuteCommand(currentCommand);
+				Application.DoEvents();
 				while (isRunningCmdlet)
 				{
 					Application.DoEvents();
