@@ -144,7 +144,7 @@ namespace App.Dialogs
             enableCalendarButton.Size = new System.Drawing.Size(180, 30);
             enableCalendarButton.TabIndex = 11;
             enableCalendarButton.Text = "&Enable Calendar";
-            enableCalendarButton.Click += new System.EventHandler(RefreshMailboxes);
+            enableCalendarButton.Click += new System.EventHandler(EnableCalendarButton_Click);
             // 
             // button2
             // 
@@ -199,7 +199,7 @@ namespace App.Dialogs
             {
                 return false;
             }
-            enableCalendarButton.Enabled = false;
+            enableCalendarButton.Enabled = true;
             // Later connects reuse whatever the data source has cached. Only the first connect
             // goes through RefreshMailboxes, which clears that cache first.
             if (isInitialized)
