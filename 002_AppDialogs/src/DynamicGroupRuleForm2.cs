@@ -750,16 +750,18 @@ namespace App.Dialogs
 
 			while (position < filter.Length)
 			{
-				// The equal operator is searched first from the current position; the like
-				// operator is tried only when no equal match is found there.
+				// Both operators are searched from the current position and whichever match comes
+				// first in the filter is used.
 				int start = filter.IndexOf(equalToken, position);
-				if (start > BlobReader.ReadInt32(14720))
+				int likeStart = filter.IndexOf(likeToken, position);
+				if (start > BlobReader.ReadInt32(14720)
+					&& (likeStart <= BlobReader.ReadInt32(14724) || start < likeStart))
 				{
 					start += equalToken.Length;
 				}
 				else
 				{
-					start = filter.IndexOf(likeToken, position);
+					start = likeStart;
 					if (start <= BlobReader.ReadInt32(14724))
 					{
 						break;
