@@ -264,9 +264,9 @@ namespace App.Dialogs
             {
                 toIndex = sourceRule.IndexOf(lookFor, i);
 
-                // A match at index 0 counts as not found, because the test is "> 0" rather than
-                // ">= 0". A key at the very start of the filter is therefore ignored.
-                if (toIndex > 0)
+                // A match at index 0 counts as found, so a key at the very start of the filter is
+                // read as well.
+                if (toIndex >= 0)
                 {
                     toIndex = toIndex + lookFor.Length;
                 }
@@ -274,14 +274,14 @@ namespace App.Dialogs
                 {
                     toIndex = sourceRule.IndexOf(lookFor1, i);
                     // Stops once neither form of the key appears after i.
-                    if (toIndex <= 0) break;
+                    if (toIndex < 0) break;
 
                     toIndex = toIndex + lookFor1.Length;
                 }
 
-                // If no "(" follows the key, fromIndex is -1. Substring then gets a negative
-                // length and throws.
+                // If no "(" follows the key, fromIndex is -1 and scanning stops.
                 fromIndex = sourceRule.IndexOf("(", toIndex);
+                if (fromIndex < 0) break;
                 ruleText = sourceRule.Substring(toIndex, fromIndex - toIndex);
 
                 rightTextRule = string.Concat(rightTextRule, ruleText, ';');
@@ -293,15 +293,14 @@ namespace App.Dialogs
 
             if (string.IsNullOrEmpty(rightTextRule)) return;
 
-            // Setting Checked raises listView1_ItemCheck for this row. That handler has already
-            // added a clone to targetRule whenever none with the same TextFormat exists, so the
-            // Add below can hold a second entry for the same key.
-            listView1.Items[startIndex].Checked = true;
-
             DynamicGroupRulePart targetCtrl = (DynamicGroupRulePart)listView1.Items[startIndex].Tag;
             DynamicGroupRuleCondition rule = (DynamicGroupRuleCondition)targetCtrl.Clone();
             ((DynamicGroupRulePart)rule).Value = rightTextRule.Substring(0, rightTextRule.Length - 1);
             targetRule.Fillups.Add(rule);
+
+            // Setting Checked raises listView1_ItemCheck for this row. That handler adds a clone
+            // only when none with the same TextFormat exists, so the rule added above is kept.
+            listView1.Items[startIndex].Checked = true;
         }
 
         /// <summary>
