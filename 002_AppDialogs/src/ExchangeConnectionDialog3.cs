@@ -88,11 +88,11 @@ namespace App.Dialogs
 		}
 		private void okButton_Click(object sender, EventArgs e)
 		{
-			// A valid address closes the dialog with OK; an invalid one reports an error and sets
+			// A valid address closes the dialog with Yes; an invalid one reports an error and sets
 			// Retry, which also closes a modal form.
 			if (ValidateInput())
 			{
-				DialogResult = DialogResult.OK;
+				DialogResult = DialogResult.Yes;
 				return;
 			}
 			userInteraction.ShowMessage(null, UiResources.MESSAGE_INVALID_EMAIL, EventSeverity.Error, false);
