@@ -184,11 +184,13 @@ namespace App.Dialogs
                     ExchangeTasksForm2.IsRunning = dialog.isRunningCheckBox.Checked;
 
                     string database = string.Empty;
-                    string databaseItem = dialog.databaseComboBox.SelectedItem.ToString();
+                    string databaseItem = dialog.databaseComboBox.SelectedItem != null
+                        ? dialog.databaseComboBox.SelectedItem.ToString()
+                        : string.Empty;
                     char[] databaseSeparators = new char[BlobReader.ReadInt32(48964)];
                     databaseSeparators[BlobReader.ReadInt32(48968)] = char.Parse(StringPool.ReadString(11240));
                     string[] parts = databaseItem.Split(databaseSeparators);
-                    database = parts[dialog.databaseComboBox.SelectedIndex];
+                    database = parts[0];
 
                     // serverVersions runs parallel to the server list: FillComboBox adds one entry
                     // per server. The bounds check falls back to an empty string when the lists
@@ -232,7 +234,7 @@ namespace App.Dialogs
                         parts = secondItem.Split(secondSeparators);
                         SharedHolder100.Invoke(
                             SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14036)),
-                            parts[dialog.secondOptionComboBox.SelectedIndex]);
+                            parts[0]);
                     }
 
                     if (dialog.firstOptionCheckBox.Checked)
@@ -243,7 +245,7 @@ namespace App.Dialogs
                         parts = firstItem.Split(firstSeparators);
                         SharedHolder100.Invoke(
                             SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(14005)),
-                            parts[dialog.firstOptionComboBox.SelectedIndex]);
+                            parts[0]);
                     }
 
                     if (dialog.thirdOptionCheckBox.Checked)
@@ -254,7 +256,7 @@ namespace App.Dialogs
                         parts = thirdItem.Split(thirdSeparators);
                         SharedHolder100.Invoke(
                             SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(41955)),
-                            parts[dialog.thirdOptionComboBox.SelectedIndex]);
+                            parts[0]);
                     }
                 }
 
@@ -328,7 +330,7 @@ namespace App.Dialogs
             char[] separators = new char[BlobReader.ReadInt32(49036)];
             separators[BlobReader.ReadInt32(49040)] = char.Parse(StringPool.ReadString(11240));
             string[] parts = serverItem.Split(separators);
-            string selectedServer = parts[serverComboBox.SelectedIndex];
+            string selectedServer = parts[0];
             // The server placeholder in the query is replaced with the combo box's displayed text.
             string query = StringPool.ReadString(41262).Replace(StringPool.ReadString(1163), serverComboBox.Text);
             ExchangeHelpers.FillComboBox(
