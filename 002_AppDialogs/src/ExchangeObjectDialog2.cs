@@ -151,7 +151,7 @@ namespace App.Dialogs
 						continue;
 					}
 					if (lv.Group == lvAddresses.Groups[BlobReader.ReadInt32(54380)]){
-						if (loop == primaryIndex){
+						if (lv.Index == primaryIndex){
 							addressList[loop] = AddressConstants.PrimaryPrefix + lv.Text;
 							loop += BlobReader.ReadInt32(54384);
 						}else{
@@ -505,7 +505,7 @@ namespace App.Dialogs
 			lvAddresses.Items[e.Item].Text = address;
 			// The format check runs only for items in the group with this header. Other typed
 			// addresses are accepted as entered.
-			if (lvAddresses.FocusedItem.Group.Header == StringPool.ReadString(78522))
+			if (lvAddresses.Items[e.Item].Group.Header == StringPool.ReadString(78522))
 			{
 				if (!ExchangeHelpers.IsValidEmailAddress(address))
 				{
@@ -531,8 +531,8 @@ namespace App.Dialogs
 			// group is updated to the same text so the two do not diverge.
 			if (AddressListHelper.IsUnique(lvAddresses, lvAddresses.Items[e.Item].Text, e.Item, lvAddresses.Items[e.Item].Group.Name))
 			{
-				if (lvAddresses.SelectedItems[BlobReader.ReadInt32(54720)].ImageKey.ToString() == AddressConstants.SecondaryAlternateImageKey
-					|| lvAddresses.SelectedItems[BlobReader.ReadInt32(54724)].ImageKey.ToString() == AddressConstants.PrimaryAlternateImageKey)
+				if (lvAddresses.Items[e.Item].ImageKey.ToString() == AddressConstants.SecondaryAlternateImageKey
+					|| lvAddresses.Items[e.Item].ImageKey.ToString() == AddressConstants.PrimaryAlternateImageKey)
 				{
 					lvAddresses.Groups[BlobReader.ReadInt32(54728)].Items[BlobReader.ReadInt32(54732)].Text = address;
 				}
