@@ -620,8 +620,8 @@ namespace App.Dialogs
 				}
 
 				var searchResult = this.commandSource.GetObjectByName(value);
-				// An unresolved address stores an empty string, so the Tag null check in
-				// ValidateInput does not catch it.
+				// An unresolved address stores an empty string, which ValidateInput rejects
+				// until a recipient is picked.
 				this.lbl_ForwardingAddress.Tag = searchResult == null ? "" : searchResult.ExObjectIdentity;
 				this.lbl_ForwardingAddress.Text = value;
 				return;
@@ -662,7 +662,7 @@ namespace App.Dialogs
 
 			if (this.chk_ForwardingAddress.Checked)
 			{
-				if (string.IsNullOrEmpty(this.lbl_ForwardingAddress.Text) || this.lbl_ForwardingAddress.Tag == null)
+				if (string.IsNullOrEmpty(this.lbl_ForwardingAddress.Text) || this.lbl_ForwardingAddress.Tag == null || string.IsNullOrEmpty(this.lbl_ForwardingAddress.Tag.ToString()))
 				{
 					this.pic_ForwardingAddressError.Visible = true;
 					result = false;
