@@ -148,9 +148,9 @@ namespace App.Dialogs
 				return;
 			}
 
-			// NumericUpDown range is 0 to 365, so a stored day count outside it makes this
-			// assignment throw; only unparsable or int-overflowing text is caught above.
-			processAfterMissingDaysNumericUpDown.Value = value;
+			// NumericUpDown range is 0 to 365, so a stored day count outside it is clamped to
+			// that range; only unparsable or int-overflowing text is caught above.
+			processAfterMissingDaysNumericUpDown.Value = Math.Max(processAfterMissingDaysNumericUpDown.Minimum, Math.Min(processAfterMissingDaysNumericUpDown.Maximum, value));
 			// The option is checked only when the stored flag equals EnabledValue exactly; a valid
 			// day count with any other flag still loads the number but leaves it off.
 			processAfterMissingDaysCheckBox.Checked = enabled == TextValues.EnabledValue;
@@ -178,7 +178,7 @@ namespace App.Dialogs
 				return;
 			}
 
-			causeAdUpdateNumericUpDown.Value = value;
+			causeAdUpdateNumericUpDown.Value = Math.Max(causeAdUpdateNumericUpDown.Minimum, Math.Min(causeAdUpdateNumericUpDown.Maximum, value));
 			causeAdUpdateCheckBox.Checked = enabled == TextValues.EnabledValue;
 		}
 
@@ -204,7 +204,7 @@ namespace App.Dialogs
 				return;
 			}
 
-			causeVerifyNumericUpDown.Value = value;
+			causeVerifyNumericUpDown.Value = Math.Max(causeVerifyNumericUpDown.Minimum, Math.Min(causeVerifyNumericUpDown.Maximum, value));
 			causeVerifyCheckBox.Checked = enabled == TextValues.EnabledValue;
 		}
 
@@ -230,7 +230,7 @@ namespace App.Dialogs
 				return;
 			}
 
-			causeMigrateNumericUpDown.Value = value;
+			causeMigrateNumericUpDown.Value = Math.Max(causeMigrateNumericUpDown.Minimum, Math.Min(causeMigrateNumericUpDown.Maximum, value));
 			causeMigrateCheckBox.Checked = enabled == TextValues.EnabledValue;
 		}
 
