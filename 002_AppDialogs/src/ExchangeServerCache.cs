@@ -146,9 +146,8 @@ namespace App.Dialogs
             {
                 if (name != null)
                 {
-                    // Compares the stored identity as it is against the lowercased name. A stored
-                    // identity containing capitals never matches.
-                    ExchangeServerCache current = ExchangeServerCache.servers.Find(server => server.ExServerIdentity == name.ToLower());
+                    // Compares the stored lowercased server name against the lowercased name.
+                    ExchangeServerCache current = ExchangeServerCache.servers.Find(server => server.ExServerName == name.ToLower());
                     if (current != null)
                     {
                         return current.ExServerVersion;
