@@ -107,7 +107,7 @@ namespace App.Dialogs
                 if (result == DialogResult.OK)
                 {
                     var taskTokens = view.cbTaskName.SelectedItem.ToString().Split(new[] { ' ' });
-                    var value = taskTokens[view.cbTaskName.SelectedIndex];
+                    var value = taskTokens[0];
                     var exchangeVersion = ExchangeHelpers.GetDefaultExchangeVersion();
                     // From E2010 on, with show-all checked, the task parameter becomes "*" and the
                     // selected task is ignored.
@@ -144,7 +144,7 @@ namespace App.Dialogs
                             }
                             else
                             {
-                                value = roleTokens[view.cbRole.SelectedIndex];
+                                value = roleTokens[0];
                             }
                             cmdletCommand.Parameters["Role"].CmdletParameterValue = value;
                         }
@@ -237,7 +237,7 @@ namespace App.Dialogs
 
             ExchangeHelpers.ClearComboBox(cbTaskName);
             var versionTokens = cbExchangeVersion.SelectedItem.ToString().Split(new[] { ' ' });
-            var version = versionTokens[cbExchangeVersion.SelectedIndex];
+            var version = versionTokens[0];
             // For E2007 and E2003 the task combo is disabled, but it is still filled below.
             if (version == ExchangeVersions.Exchange2007.ToString() || string.Equals(version, ExchangeVersions.Exchange2003.ToString()))
             {
