@@ -52,10 +52,10 @@ namespace App.Dialogs
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.helpLink);
-            this.groupBox1.Controls.Add(this.optionsGroup);
-            this.groupBox1.Controls.Add(this.btn_ok);
-            this.groupBox1.Controls.Add(this.btn_cancel);
+            this.Controls.Add(this.helpLink);
+            this.Controls.Add(this.optionsGroup);
+            this.Controls.Add(this.btn_ok);
+            this.Controls.Add(this.btn_cancel);
             this.groupBox1.Location = new System.Drawing.Point(-1, 362);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(500, 1);
