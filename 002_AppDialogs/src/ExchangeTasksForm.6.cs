@@ -154,9 +154,9 @@ namespace App.Dialogs
                 while (result == global::System.Windows.Forms.DialogResult.Abort && connection != null)
                 {
                     exportForm = new ExchangeTasksForm2(this.tasksHost);
-                    // On retries the last argument is inverted: true when only part of the grid is
+                    // On retries the last argument is the same: true when every grid row is
                     // selected.
-                    result = exportForm.RunExport(selectedFields, connection, this, this.taskGrid.Rows.Count != this.taskGrid.SelectedRows.Count);
+                    result = exportForm.RunExport(selectedFields, connection, this, this.taskGrid.Rows.Count == this.taskGrid.SelectedRows.Count);
                 }
 
                 // A cancelled export refreshes the rows against the connection; any other result
