@@ -25,6 +25,11 @@ namespace App.Dialogs
     {
       try
       {
+        if (this.loadWorker.IsBusy)
+        {
+          return;
+        }
+
         // Returns early when the root node has no children, because no connection has been loaded
         // and there is nothing to run.
         if (this.taskTree.Nodes[0].FirstNode == null)
@@ -68,8 +73,8 @@ namespace App.Dialogs
           this.loadWorker.RunWorkerAsync(job);
 
           // Pumping the message loop keeps the form responsive while the worker runs, but it also
-          // lets other handlers run re-entrantly, so a second click can reach RunWorkerAsync while
-          // the worker is still busy.
+          // lets other handlers run re-entrantly, so those handlers return early while the worker
+          // is still busy.
           while (this.loadWorker.IsBusy)
           {
             Application.DoEvents();
@@ -173,6 +178,11 @@ namespace App.Dialogs
 
     private void ReloadTasks(object sender, EventArgs e)
     {
+      if (this.loadWorker.IsBusy)
+      {
+        return;
+      }
+
       // The two named nodes are skipped, so no reload starts for them.
       if (this.taskTree.SelectedNode.Name == StringPool.ReadString(71665) || this.taskTree.SelectedNode.Name == StringPool.ReadString(71688))
       {
@@ -184,7 +194,7 @@ namespace App.Dialogs
       this.refreshIntervalSeconds = Settings.Default.RefreshInterval;
       this.SetControlsEnabled(false, false);
       this.userInteraction.ShowProgress(UiResources.LoadingTasks, string.Empty, string.Empty, false, 10, 3000, false);
-      // The same worker that runs tasks also loads them, so this call fails if a task is still
+      // The same worker that runs tasks also loads them, so no reload starts while a task is still
       // running.
       this.loadWorker.RunWorkerAsync(this.GetSelectedRepository());
     }
