@@ -95,7 +95,10 @@ namespace App.Dialogs
 							queuedUrls.Add(key);
 						}
 					}
-					pendingPages.Enqueue(item);
+					lock (pendingPages)
+					{
+						pendingPages.Enqueue(item);
+					}
 					worker.ReportProgress(index + BlobReader.ReadInt32(63004));
 					Thread.Sleep(BlobReader.ReadInt32(63008));
 					// Cancellation is checked only after a non-null item has been queued, so that
@@ -127,6 +130,10 @@ namespace App.Dialogs
 			if (IsDisposed || Disposing)
 			{
 				return;
+			}
+			if (e.Error != null)
+			{
+				userInteraction.ShowException("OnWorkCompleted", e.Error, LordeTro.Shared.Infrastructure.EventSeverity.Error);
 			}
 			ReportProgress(100);
 			labelPageCount.Visible = BlobReader.ReadInt32(63020) != 0;
@@ -166,13 +173,17 @@ namespace App.Dialogs
 			{
 				return;
 			}
-			if (pendingPages.Count < BlobReader.ReadInt32(63060))
+			ExchangeObjectFields item;
+			lock (pendingPages)
 			{
-				return;
+				if (pendingPages.Count < BlobReader.ReadInt32(63060))
+				{
+					return;
+				}
+				// Each call takes at most one queued item, so rows appear one per progress report. The
+				// final ReportProgress(100) from OnWorkCompleted drains one more.
+				item = VaultMarker.Call(pendingPages);
 			}
-			// Each call takes at most one queued item, so rows appear one per progress report. The
-			// final ReportProgress(100) from OnWorkCompleted drains one more.
-			ExchangeObjectFields item = VaultMarker.Call(pendingPages);
 			int rowIndex = mainGrid.Rows.Add();
 			Holder113.Call(item, rowIndex);
 			countLabel.Text = EagerHarborSingleton.Call(StringPool.ReadString(87952), Singleton21.Invoke(), (object)mainGrid.RowCount, (object)items.Count);
