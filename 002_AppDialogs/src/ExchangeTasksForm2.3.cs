@@ -22,8 +22,8 @@ namespace App.Dialogs
 		private void RunCommands()
 		{
 			var nodeName = bindingSource.GetSelectedNodeName();
-			if ((int)Registry.GetValue(tasksHost.Settings.GetKeyName(StringPool.ReadString(10487)),
-					StringPool.ReadString(1836), StringPool.ReadString(87977)) == BlobReader.ReadInt32(63148)
+			if ((Registry.GetValue(tasksHost.Settings.GetKeyName(StringPool.ReadString(10487)),
+					StringPool.ReadString(1836), StringPool.ReadString(87977)) as int?) == BlobReader.ReadInt32(63148)
 				|| !context.IsExchangeOnline)
 			{
 				if (!userInteraction.GetYesNo(null,
@@ -71,7 +71,7 @@ namespace App.Dialogs
 					}
 					// Errors from the last run are joined one per line and stored with the row
 					// instead of stopping the batch.
-					if (executor.Errors != null && executor.Errors.Count > BlobReader.ReadInt32(63176))
+					if (executor != null && executor.Errors != null && executor.Errors.Count > BlobReader.ReadInt32(63176))
 					{
 						var errors = "";
 						foreach (object error in executor.Errors)
@@ -172,6 +172,7 @@ namespace App.Dialogs
 					ResetState();
 					return;
 				default:
+					executor = null;
 					return;
 			}
 		}
