@@ -59,7 +59,7 @@ namespace App.Dialogs
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Enter)
+            if (keyData == Keys.F1)
             {
                 ShowHelp(null, null);
                 return true;
