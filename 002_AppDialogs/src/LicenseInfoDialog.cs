@@ -76,6 +76,11 @@ namespace App.Dialogs
         Domain.Settings.UISettings.Instance().ConfirmWhoAmI = whoAmIPolicy == 1;
       }
 
+      if (sendMessagePolicy != -1)
+      {
+        Domain.Settings.UISettings.Instance().ConfirmSendMessage = sendMessagePolicy == 1;
+      }
+
       this.CheckBoxPing.Checked = Domain.Settings.UISettings.Instance().ConfirmPing;
       this.CheckBoxDump.Checked = Domain.Settings.UISettings.Instance().ConfirmDump;
       this.CheckBoxWhoAmI.Checked = Domain.Settings.UISettings.Instance().ConfirmWhoAmI;
