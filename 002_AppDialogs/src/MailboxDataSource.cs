@@ -63,6 +63,7 @@ namespace App.Dialogs
 				mailboxes = new List<UserProfile>();
 				executor = new PowerShellExecutor(connectionString);
 				userInteraction = interaction;
+				isArchiveQuery = false;
 				CmdletCommand e = CmdletCommandFactory.Invoke(string.Empty, StringPool.ReadString(56852), SingletonHolder078.Invoke(), (ExchangeVersions)BlobReader.ReadInt32(34356));
 				if (!BufferToken.Call(identity))
 				{
