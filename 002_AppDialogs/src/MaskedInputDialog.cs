@@ -297,7 +297,7 @@ namespace App.Dialogs
             // 
             // btnHelp
             // 
-            btnHelp.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            btnHelp.DialogResult = System.Windows.Forms.DialogResult.None;
             btnHelp.Location = new System.Drawing.Point(BlobReader.ReadInt32(50384),
                 BlobReader.ReadInt32(50388));
             btnHelp.Name = StringPool.ReadString(809);
@@ -306,6 +306,7 @@ namespace App.Dialogs
             btnHelp.TabIndex = BlobReader.ReadInt32(50400);
             btnHelp.Text = StringPool.ReadString(830);
             btnHelp.UseVisualStyleBackColor = BlobReader.ReadInt32(50404) != 0;
+            btnHelp.Click += (sender, e) => MaskedInputDialog_HelpButtonClicked(sender, null);
             // 
             // groupBox2
             // 
@@ -358,7 +359,7 @@ namespace App.Dialogs
             AutoScaleDimensions = new System.Drawing.SizeF(BlobReader.ReadSingle(50508),
                 BlobReader.ReadSingle(50512));
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            CancelButton = btnHelp;
+            CancelButton = btnCancel;
             ClientSize = new System.Drawing.Size(BlobReader.ReadInt32(50520), BlobReader.ReadInt32(50524));
             Controls.Add(chkConsiderExternalEmailAddresses);
             Controls.Add(label2);
