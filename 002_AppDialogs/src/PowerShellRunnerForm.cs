@@ -81,22 +81,22 @@ namespace App.Dialogs
             foreach (var item in results)
             {
                 // A missing or null property shows as an empty label rather than "null".
-                this.nameValueLabel.Text = item.Properties["name"].Value == null
+                this.nameValueLabel.Text = item.Properties["name"]?.Value == null
                     ? "" : item.Properties["name"].Value.ToString();
-                this.groupValueLabel.Text = item.Properties["group"].Value == null
+                this.groupValueLabel.Text = item.Properties["group"]?.Value == null
                     ? "" : item.Properties["group"].Value.ToString();
-                this.subjectValueLabel.Text = item.Properties["Subject"].Value == null
+                this.subjectValueLabel.Text = item.Properties["Subject"]?.Value == null
                     ? "" : item.Properties["Subject"].Value.ToString();
-                this.aliasValueLabel.Text = item.Properties["alias"].Value == null
+                this.aliasValueLabel.Text = item.Properties["alias"]?.Value == null
                     ? "" : item.Properties["alias"].Value.ToString();
-                this.displayNameValueLabel.Text = item.Properties["DisplayName"].Value == null
+                this.displayNameValueLabel.Text = item.Properties["DisplayName"]?.Value == null
                     ? "" : item.Properties["DisplayName"].Value.ToString();
-                this.eventNameValueLabel.Text = item.Properties["EventName"].Value == null
+                this.eventNameValueLabel.Text = item.Properties["EventName"]?.Value == null
                     ? "" : item.Properties["EventName"].Value.ToString();
                 // "Alias" and "alias" are read separately, and each fills its own label.
-                this.secondAliasValueLabel.Text = item.Properties["Alias"].Value == null
+                this.secondAliasValueLabel.Text = item.Properties["Alias"]?.Value == null
                     ? "" : item.Properties["Alias"].Value.ToString();
-                this.identityValueLabel.Text = item.Properties["identity"].Value == null
+                this.identityValueLabel.Text = item.Properties["identity"]?.Value == null
                     ? "" : item.Properties["identity"].Value.ToString();
             }
         }
