@@ -207,7 +207,7 @@ namespace App.Dialogs
 			// chkImApiIisLogCleanupEnabled
 			// 
 			this.chkImApiIisLogCleanupEnabled.AutoSize = true;
-			this.chkImApiIisLogCleanupEnabled.Location = new System.Drawing.Point(16, 504);
+			this.chkImApiIisLogCleanupEnabled.Location = new System.Drawing.Point(16, 340);
 			this.chkImApiIisLogCleanupEnabled.Name = "chkImApiIisLogCleanupEnabled";
 			this.chkImApiIisLogCleanupEnabled.Size = new System.Drawing.Size(57, 21);
 			this.chkImApiIisLogCleanupEnabled.TabIndex = 32;
@@ -217,7 +217,7 @@ namespace App.Dialogs
 			// chkImApiLogEnabled
 			// 
 			this.chkImApiLogEnabled.AutoSize = true;
-			this.chkImApiLogEnabled.Location = new System.Drawing.Point(16, 474);
+			this.chkImApiLogEnabled.Location = new System.Drawing.Point(16, 315);
 			this.chkImApiLogEnabled.Name = "chkImApiLogEnabled";
 			this.chkImApiLogEnabled.Size = new System.Drawing.Size(57, 21);
 			this.chkImApiLogEnabled.TabIndex = 31;
@@ -227,7 +227,7 @@ namespace App.Dialogs
 			// chkImLogEnabled
 			// 
 			this.chkImLogEnabled.AutoSize = true;
-			this.chkImLogEnabled.Location = new System.Drawing.Point(16, 482);
+			this.chkImLogEnabled.Location = new System.Drawing.Point(16, 290);
 			this.chkImLogEnabled.Name = "chkImLogEnabled";
 			this.chkImLogEnabled.Size = new System.Drawing.Size(57, 21);
 			this.chkImLogEnabled.TabIndex = 30;
@@ -237,7 +237,7 @@ namespace App.Dialogs
 			// chkImMapiFlags
 			// 
 			this.chkImMapiFlags.AutoSize = true;
-			this.chkImMapiFlags.Location = new System.Drawing.Point(16, 460);
+			this.chkImMapiFlags.Location = new System.Drawing.Point(16, 265);
 			this.chkImMapiFlags.Name = "chkImMapiFlags";
 			this.chkImMapiFlags.Size = new System.Drawing.Size(57, 21);
 			this.chkImMapiFlags.TabIndex = 29;
@@ -247,7 +247,7 @@ namespace App.Dialogs
 			// chkImContentConversionTraceEnabled
 			// 
 			this.chkImContentConversionTraceEnabled.AutoSize = true;
-			this.chkImContentConversionTraceEnabled.Location = new System.Drawing.Point(16, 488);
+			this.chkImContentConversionTraceEnabled.Location = new System.Drawing.Point(16, 240);
 			this.chkImContentConversionTraceEnabled.Name = "chkImContentConversionTraceEnabled";
 			this.chkImContentConversionTraceEnabled.Size = new System.Drawing.Size(57, 21);
 			this.chkImContentConversionTraceEnabled.TabIndex = 28;
@@ -257,7 +257,7 @@ namespace App.Dialogs
 			// chkImGzipLevel
 			// 
 			this.chkImGzipLevel.AutoSize = true;
-			this.chkImGzipLevel.Location = new System.Drawing.Point(16, 502);
+			this.chkImGzipLevel.Location = new System.Drawing.Point(16, 365);
 			this.chkImGzipLevel.Name = "chkImGzipLevel";
 			this.chkImGzipLevel.Size = new System.Drawing.Size(57, 21);
 			this.chkImGzipLevel.TabIndex = 34;
