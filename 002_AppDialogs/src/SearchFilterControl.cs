@@ -71,6 +71,7 @@ namespace App.Dialogs
         internal void InitializeFromGrid(DataGridView sourceList, FilterChangedHandler delSearchTypeChanged)
         {
             this._filterColumnList.Clear();
+            this.comboBoxCondition.Items.Clear();
             foreach (DataGridViewColumn _dcTemp in sourceList.Columns)
             {
                 // Columns with an empty header are skipped, so they cannot be searched; items and
