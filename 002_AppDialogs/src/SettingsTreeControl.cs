@@ -199,8 +199,9 @@ namespace App.Dialogs
 
 			settingsNode.ExpandAll();
 			// SelectedNode is only set by PopulateTasks; if tasks were never populated or returned
-			// early, SelectedNode may be null here and this call throws.
-			treeView.SelectedNode.EnsureVisible();
+			// early, SelectedNode may be null here and nothing is scrolled into view.
+			if (treeView.SelectedNode != null)
+				treeView.SelectedNode.EnsureVisible();
 		}
 		#endregion
 		/// <summary> 
