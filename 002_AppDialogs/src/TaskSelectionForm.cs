@@ -90,8 +90,8 @@ namespace App.Dialogs
             // 
             groupBoxTaskType.Controls.Add(linkLabelNewServer);
             groupBoxTaskType.Controls.Add(groupBoxTaskParams);
-            groupBoxTaskType.Controls.Add(buttonOK);
-            groupBoxTaskType.Controls.Add(buttonCancel);
+            Controls.Add(buttonOK);
+            Controls.Add(buttonCancel);
             groupBoxTaskType.Location = new Point(13, 16);
             groupBoxTaskType.Name = nameof(groupBoxTaskType);
             groupBoxTaskType.Size = new Size(618, 255);
@@ -481,6 +481,7 @@ namespace App.Dialogs
 
             // OK starts enabled exactly when the drop files button is enabled, since that button
             // is the form's default choice. Any later check of a radio button enables OK again.
+            radioButtonDefault.Checked = radioButtonDefault.Enabled;
             buttonOK.Enabled = radioButtonDropFiles.Enabled;
         }
 
