@@ -227,7 +227,7 @@ namespace App.Dialogs
             // mailboxes.
             _mailboxDataSource.ClearMailboxCache();
             // The control stays disabled until the profile list has been added. If the query
-            // returns null, it returns early with the control still disabled.
+            // returns null, it re-enables the control and returns early.
             Enabled = false;
             _listViewData.Items.Clear();
             // If neither radio button is checked, _userProfiles keeps its previous value and that
@@ -242,6 +242,7 @@ namespace App.Dialogs
             }
             if (_userProfiles == null)
             {
+                Enabled = true;
                 return;
             }
 
@@ -306,7 +307,7 @@ namespace App.Dialogs
                 }
             }
             // The list is reloaded whether or not the user confirmed. The reload clears the list
-            // and sets Enabled back to true only when it gets a profile list.
+            // and sets Enabled back to true.
             ButtonConnectClick(sender, e);
         }
 
