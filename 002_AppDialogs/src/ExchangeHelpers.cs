@@ -159,8 +159,8 @@ namespace App.Dialogs
             {
                 int index = Singleton72.Invoke(Singleton39.Invoke(comboBox),
                     ObjectNameAccessor.Invoke(result));
-                // The first item replaces the control text outright. Each later one is appended
-                // after the existing text with a separator, so the text builds up across the loop.
+                // The first item's identity replaces the Tag outright. Each later one is appended
+                // after the existing Tag with a separator, so the Tag lists them in item order.
                 if (Holder103.Call(Quince.Invoke(
                         Holder91.Invoke(comboBox)), ""))
                 {

@@ -4,9 +4,9 @@ namespace App.Dialogs
     {
         protected internal static readonly ValueHolderI DefaultInstance;
 
-        internal static void Invoke(System.Windows.Forms.Control control, string text)
+        internal static void Invoke(System.Windows.Forms.Control control, string value)
         {
-            control.Text = text;
+            control.Tag = value;
         }
     }
 }
