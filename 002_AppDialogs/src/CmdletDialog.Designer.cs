@@ -257,6 +257,7 @@ namespace App.Dialogs
                 currentCommand = new CmdletCommand(item.Tag.ToString(), cmdletName, cmdletName,
                     ExchangeVersions.Office365);
                 ExecuteCommand(currentCommand);
+                Application.DoEvents();
 
                 while (isRunningCmdlet)
                 {
