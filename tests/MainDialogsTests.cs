@@ -102,6 +102,8 @@ namespace ExchangeTasks365.Tests
 				Set(form, "executor", executor);
 				Call(form, "RefreshBatches", form, EventArgs.Empty);
 
+				// The first load asks for batches in any state.
+				Assert.Null(Field<CmdletCommand>(form, "currentCommand").Parameters["Status"].CmdletParameterValue);
 				ListViewItem listed = Assert.Single(Field<ListView>(form, "_currentBatchesListView").Items.Cast<ListViewItem>());
 				Assert.Equal(new[] { "i7-batch", "i7-guid", "Syncing" }, listed.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(item => item.Text));
 				Assert.Equal("i7-batch", listed.Tag);

@@ -66,7 +66,7 @@ namespace ExchangeTasks365.Tests
 		[Theory]
 		[InlineData("&Save As", "'EnableMAPICalendar' is not recognized")]
 		[InlineData("&Disable Calendar", "'DisableMAPICalendar' is not recognized")]
-		[InlineData("&Enable Calendar", null)]
+		[InlineData("&Enable Calendar", "'EnableMAPICalendar' is not recognized")]
 		public void CalendarPanelRunsTheButtonsCmdletForTheTickedMailboxThenReloadsTheList(string button, string serverAnswer)
 		{
 			var ui = new RecordingUserInteraction();
@@ -78,14 +78,6 @@ namespace ExchangeTasks365.Tests
 
 				panel.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
 
-				if (serverAnswer == null)
-				{
-					// Connect leaves this button disabled and nothing enables it, so the click
-					// does nothing.
-					Assert.Equal(2, list.Items.Count);
-					Assert.Empty(ui.Messages);
-					return;
-				}
 				// The stand-in knows no verb-less cmdlet: its answer shows the cmdlet the panel
 				// sent for the one ticked mailbox; the reload then stops at the table.
 				Assert.Equal(serverAnswer, Assert.Single(ui.Messages, m => m.Severity == EventSeverity.Information).Text
@@ -216,7 +208,8 @@ namespace ExchangeTasks365.Tests
 
 		/// <summary>
 		/// The calendar panel as its Connect leaves it behind the licence check on a second
-		/// connect: the data source's cached mailboxes listed, every row ticked.
+		/// connect: the data source's cached mailboxes listed, every row ticked, Enable Calendar
+		/// enabled.
 		/// </summary>
 		private static CmdletRunnerPanel ConnectedPanel(Form form, IUserInteraction ui)
 		{
@@ -235,6 +228,7 @@ namespace ExchangeTasks365.Tests
 			Set(panel, "mailboxDataSource", source);
 			Set(panel, "mailboxes", source.GetArchiveMailboxes(connection, ui, false));
 			Call(panel, "LoadMailboxList");
+			Field<Button>(panel, "enableCalendarButton").Enabled = true;
 			Assert.Equal(2, Field<ListView>(panel, "mailboxListView").CheckedItems.Count);
 			return panel;
 		}

@@ -29,6 +29,10 @@ namespace ExchangeTasks365.Tests
 			grid.Columns.Add("CityColumn", "City");
 			var filter = new SearchFilterControl();
 			var calls = new List<string>();
+			// The bar is first set up from another grid, as when the owner rebinds it.
+			var earlier = new DataGridView();
+			earlier.Columns.Add("NameColumn", "Name");
+			filter.InitializeFromGrid(earlier, (text, column) => calls.Add("earlier"));
 			filter.InitializeFromGrid(grid, (text, column) => calls.Add(column + "=" + text));
 
 			filter.CurrentFilter = new FilterInfo("City", "Berlin");
@@ -60,6 +64,13 @@ namespace ExchangeTasks365.Tests
 				view.SelectedNode = view.Nodes[0].Nodes[1];
 				view.SelectedNode = view.Nodes[1].Nodes[0];
 				Assert.Equal(new[] { "Set-Mailbox:Task", "Columns:None" }, selected);
+
+				// With no tasks given, the settings are listed all the same.
+				var bare = new SettingsTreeControl();
+				form.Controls.Add(bare);
+				bare.PopulateTasks(new HashSet<string>(), false);
+				bare.PopulateSettings(new HashSet<string> { "Columns" }, false);
+				Assert.Equal("Columns", bare.Controls.OfType<TreeView>().Single().Nodes[0].Nodes[0].Text);
 			}
 		}
 

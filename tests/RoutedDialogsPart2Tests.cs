@@ -22,6 +22,17 @@ namespace ExchangeTasks365.Tests
 	public class RoutedDialogsPart2Tests
 	{
 		/// <summary>
+		/// A recipient holding one stored property; its constructors read the table.
+		/// </summary>
+		private static ExchangeObjectFields Recipient(string property, string value)
+		{
+			var recipient = (ExchangeObjectFields)FormatterServices.GetUninitializedObject(typeof(ExchangeObjectFields));
+			Set(recipient, "properties", new Dictionary<string, string>());
+			recipient.SetProperty(property, value);
+			return recipient;
+		}
+
+		/// <summary>
 		/// These jobs read the hidden table while their form or panel is built (clean-up: when OK
 		/// is pressed), so they stop there.
 		/// </summary>
@@ -152,6 +163,44 @@ namespace ExchangeTasks365.Tests
 			}
 
 			Assert.Equal((UiResources.DynamicDistributionGroup_EntryComplete_Message1, EventSeverity.Warning), Assert.Single(ui.Messages));
+		}
+
+		/// <summary>
+		/// A stored filter that begins with a condition's key: the condition is read into the
+		/// dialog once, with the operators that follow each occurrence of the key.
+		/// </summary>
+		[Fact]
+		public void RuleDialogLoadsAConditionThatOpensTheStoredFilterOnce()
+		{
+			var ui = new RecordingUserInteraction();
+			using (var form = Create<DynamicGroupRuleForm3>(ui))
+			{
+				Set(form, "currentRow", Recipient("RecipientFilter", "$rg.Alias.Eq(a) -or $rg.Alias.Ne(b)"));
+				Call(form, "ItemSwitch", "$rg.Alias", 0);
+
+				var conditions = Field<DynamicGroupRule>(form, "targetRule").Fillups;
+				Assert.Equal(1, conditions.Count);
+				Assert.Equal("Eq;Ne", conditions[0].Value);
+				Assert.True(Field<ListView>(form, "listView1").Items[0].Checked);
+			}
+
+			Assert.Empty(ui.Messages);
+		}
+
+		/// <summary>
+		/// A stored day count beyond the spinner's 365 days opens at the largest count it can show.
+		/// </summary>
+		[Fact]
+		public void HistoryCleanupDialogOpensWithAStoredDayCountBeyondItsRange()
+		{
+			var ui = new RecordingUserInteraction();
+			using (var form = Create<ExchangeObjectForm2>(ui))
+			{
+				Set(form, "currentRow", Recipient(TextValues.ProcAfterMissingDaysLine, "400"));
+				Call(form, "LoadProcessAfterMissingDays");
+
+				Assert.Equal(365, Field<NumericUpDown>(form, "processAfterMissingDaysNumericUpDown").Value);
+			}
 		}
 
 		[Fact]
