@@ -1020,7 +1020,7 @@ namespace App.Dialogs
             InstanceHolder47.Call(this, this.okButton);
             InstanceHolder1184.Call(this, new SizeF(BlobReader.ReadSingle(2368), BlobReader.ReadSingle(2372)));
             InstanceHolder0422.Call(this, (AutoScaleMode)BlobReader.ReadInt32(2376));
-            AcceptButtonSetter.Call(this, this.cancelButton);
+            CancelButtonSetter.Call(this, this.cancelButton);
             Vermeil.Call(this, new Size(BlobReader.ReadInt32(2380), BlobReader.ReadInt32(2384)));
             InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.statusLabel);
             InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), this.okButton);

@@ -167,7 +167,7 @@ namespace App.Dialogs
 			InstanceHolder47.Call(this, okButton);
 			InstanceHolder1184.Call(this, new SizeF(BlobReader.ReadSingle(18800), BlobReader.ReadSingle(18804)));
 			InstanceHolder0422.Call(this, (System.Windows.Forms.AutoScaleMode)BlobReader.ReadInt32(18808));
-			AcceptButtonSetter.Call(this, cancelButton);
+			CancelButtonSetter.Call(this, cancelButton);
 			Vermeil.Call(this, new System.Drawing.Size(BlobReader.ReadInt32(18812), BlobReader.ReadInt32(18816)));
 			InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), noSheetsLabel);
 			InstanceHolder1352.Invoke(InstanceHolder102.Invoke(this), refreshButton);

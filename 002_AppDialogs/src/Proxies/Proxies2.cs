@@ -23,7 +23,7 @@ using LordeTro.Shared.Infrastructure.Models;
 
 namespace App.Dialogs
 {
-	internal sealed class AcceptButtonSetter
+	internal sealed class CancelButtonSetter
 	{
 		// Called right after AutoScaleMode with the cancel button, where the designer sets CancelButton.
 		internal static void Call(Form form, IButtonControl button) => form.CancelButton = button;
