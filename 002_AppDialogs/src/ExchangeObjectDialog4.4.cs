@@ -4,7 +4,7 @@ namespace App.Dialogs
 {
     internal sealed partial class ExchangeObjectDialog4 : Form
     {
-        private void RefreshButtonStates(object sender, EventArgs e)
+        private void OnLogSearchClick(object sender, EventArgs e)
         {
             applyButton.Enabled = itemList.SelectedItems.Count > 0;
             SearchAndAddRecipients(itemList);

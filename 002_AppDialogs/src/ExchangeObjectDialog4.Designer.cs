@@ -187,7 +187,7 @@ namespace App.Dialogs
             groupsRadio.CheckedChanged += OnGroupsRadioChanged;
             buttonAuditExport.Click += OnGroupsSearchClick;
             buttonAuditRefresh.Click += OnGroupsRemoveSelectedClick;
-            applyButton.Click += RefreshButtonStates;
+            applyButton.Click += OnLogSearchClick;
             buttonLogRefresh.Click += RemoveSelectedItems;
             FormClosing += HandleFormClosing;
             HelpButtonClicked += ShowHelp;
