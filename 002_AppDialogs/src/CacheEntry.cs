@@ -41,7 +41,7 @@ namespace App.Dialogs
         // MetadataStore null.
         if (this.MetadataStore == null)
           this.MetadataStore =
-            Dial.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+            Dial.Invoke();
         return this.MetadataStore;
       }
     }
@@ -52,7 +52,7 @@ namespace App.Dialogs
       {
         // Read MetadataStore directly so that checking for details never creates the store.
         if (this.MetadataStore != null)
-          return Tracker.cc58eebaa5e4194fbb7a31889f8467fab(
+          return Tracker.Invoke(
                    this.MetadataStore) >
                  BlobReader.ReadInt32(97708);
         return BlobReader.ReadInt32(97712) != 0;

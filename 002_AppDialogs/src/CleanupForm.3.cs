@@ -211,7 +211,7 @@ namespace App.Dialogs
             // before. Both checks still treat a count of zero as failure.
             if (InstanceHolder100.Invoke(this.enableBottomList))
             {
-                if (Singleton53.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder59.cc58eebaa5e4194fbb7a31889f8467fab(this.SeventhList)) == 0)
+                if (Singleton53.Invoke(InstanceHolder59.Invoke(this.SeventhList)) == 0)
                 {
                     Juggler.Invoke(this.bottomListIcon, BlobReader.ReadInt32(32956) != 0);
                     SharedHolder149.Invoke(this.mainTabs, bottomTab);
@@ -229,7 +229,7 @@ namespace App.Dialogs
 
             if (InstanceHolder100.Invoke(this.aboutEnabledCheck))
             {
-                if (Singleton53.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder59.cc58eebaa5e4194fbb7a31889f8467fab(this.aboutList)) == 0)
+                if (Singleton53.Invoke(InstanceHolder59.Invoke(this.aboutList)) == 0)
                 {
                     Juggler.Invoke(this.aboutIconBox, BlobReader.ReadInt32(32972) != 0);
                     SharedHolder149.Invoke(this.mainTabs, aboutTab);
@@ -270,7 +270,7 @@ namespace App.Dialogs
                         // Unchecked entries are skipped but still advance the index. The Threshold
                         // comparison therefore uses the position in the view, not the position
                         // among checked entries.
-                        if (InstanceHolder0852.cc58eebaa5e4194fbb7a31889f8467fab(JetMarker.Invoke(Iris.Invoke(listView), num)))
+                        if (InstanceHolder0852.Invoke(JetMarker.Invoke(Iris.Invoke(listView), num)))
                         {
                             // Only entries whose index is below Threshold are wrapped with the
                             // same pooled string on both sides. Later entries get a different

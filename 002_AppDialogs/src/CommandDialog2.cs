@@ -273,7 +273,7 @@ namespace App.Dialogs
             {
                 // The control updates below repeat those in the error path of ProcessResults, so a
                 // thrown failure and a reported failure leave the form looking the same.
-                InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction,
+                InstanceHolder0042.Invoke(userInteraction,
                     StringPool.ReadString(1974), ex, (EventSeverity)BlobReader.ReadInt32(1288));
                 Juggler.Invoke(statusLabel, BlobReader.ReadInt32(1292) != 0);
                 Singleton29.Invoke(settingsGroupBox, BlobReader.ReadInt32(1296) != 0);
@@ -715,8 +715,8 @@ namespace App.Dialogs
             SingletonHolder039.Invoke(this.okButton, BlobReader.ReadInt32(1464));
             InstanceHolder1222.Invoke(this.okButton, StringPool.ReadString(2380));
             ColumnMarker.Invoke(this.okButton, BlobReader.ReadInt32(1468) != 0);
-            GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(this.okButton, this.OkButton_Click);
-            InstanceHolder108.cc58eebaa5e4194fbb7a31889f8467fab(this.cancelButton, (DialogResult)BlobReader.ReadInt32(1472));
+            GumMarker.Invoke(this.okButton, this.OkButton_Click);
+            InstanceHolder108.Invoke(this.cancelButton, (DialogResult)BlobReader.ReadInt32(1472));
             Holder133.Invoke(this.cancelButton, new Point(BlobReader.ReadInt32(1476), BlobReader.ReadInt32(1480)));
             Bravo.Invoke(this.cancelButton, StringPool.ReadString(2395));
             IvoryAnchorSingleton.Invoke(this.cancelButton,

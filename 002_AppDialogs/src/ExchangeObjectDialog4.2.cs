@@ -29,7 +29,7 @@ namespace App.Dialogs
                 // This writes a static flag on another form from the checkbox's starting state, so
                 // it reflects the dialog before the user changes anything.
                 ExchangeTasksForm2.IsRunning = InstanceHolder100.Invoke(dialog.checkBoxEnabled);
-                Holder114.Invoke(SharedHolder060.cc58eebaa5e4194fbb7a31889f8467fab(dialog.tabControl), dialog.tabPageLog);
+                Holder114.Invoke(SharedHolder060.Invoke(dialog.tabControl), dialog.tabPageLog);
                 // These three controls are switched by the same check on the object, each compared
                 // with its own stored threshold. A control can be switched while the controls
                 // after it are not.

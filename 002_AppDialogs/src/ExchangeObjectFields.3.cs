@@ -66,7 +66,7 @@ namespace App.Dialogs
 				}
 				// This uses the field copied at line 24, so it has to come after the common block.
 				// The kind checks below read from this object, so they also depend on this step.
-				Singleton112.Invoke(this, Singleton48.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(11569))));
+				Singleton112.Invoke(this, Singleton48.Invoke(RootRosterHolder.Invoke(this, StringPool.ReadString(11569))));
 				// Group for two kinds. The same five properties also appear in the groups at lines
 				// 65 and 122, so each kind that gets them copies them once per matching group.
 				if ((int)SingletonHolder692.Invoke(this) == BlobReader.ReadInt32(8000) || (int)SingletonHolder692.Invoke(this) == BlobReader.ReadInt32(8004))

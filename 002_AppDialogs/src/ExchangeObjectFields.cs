@@ -89,11 +89,11 @@ namespace App.Dialogs
       /// </summary>
       internal void InitializeDefaults()
       {
-         InstanceHolder30.Invoke(this, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(11243)));
-         SingletonHolder082.Invoke(this, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this,  StringPool.ReadString( 8694)));
-         SharedPoolHolder.Invoke(this, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this,  StringPool.ReadString(12145)));
-         Singleton112.Invoke(this, Singleton48.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(11569))));
-         Zeolite.Invoke(this, RootRegistryHolder.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(1183))));
+         InstanceHolder30.Invoke(this, RootRosterHolder.Invoke(this, StringPool.ReadString(11243)));
+         SingletonHolder082.Invoke(this, RootRosterHolder.Invoke(this,  StringPool.ReadString( 8694)));
+         SharedPoolHolder.Invoke(this, RootRosterHolder.Invoke(this,  StringPool.ReadString(12145)));
+         Singleton112.Invoke(this, Singleton48.Invoke(RootRosterHolder.Invoke(this, StringPool.ReadString(11569))));
+         Zeolite.Invoke(this, RootRegistryHolder.Invoke(RootRosterHolder.Invoke(this, StringPool.ReadString(1183))));
          Keystone.Invoke(this, IsMobileClientEnabled());
          InstanceHolder0922.Invoke(this, HasUmEnabled());
          // The version is computed after the fields above are set, since ComputeExchangeVersion
@@ -390,7 +390,7 @@ namespace App.Dialogs
       {
          get
          {
-            var value = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12222));
+            var value = RootRosterHolder.Invoke(this, StringPool.ReadString(12222));
 
             return BufferToken.Call(value) ? false : Sorter.Invoke(value);
          }
@@ -403,7 +403,7 @@ namespace App.Dialogs
       {
          get
          {
-            var value = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12281));
+            var value = RootRosterHolder.Invoke(this, StringPool.ReadString(12281));
 
             return BufferToken.Call(value);
          }
@@ -554,7 +554,7 @@ namespace App.Dialogs
       /// </summary>
       public override string ToString()
       {
-         string ret = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(11761));
+         string ret = RootRosterHolder.Invoke(this, StringPool.ReadString(11761));
          if (!BufferToken.Call(ret))
          {
             return ret;
@@ -578,14 +578,14 @@ namespace App.Dialogs
          {
             if (InstanceHolder1274.Invoke(this))
             {
-               var value = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12304));
+               var value = RootRosterHolder.Invoke(this, StringPool.ReadString(12304));
                return ExchangeHelpers.DetectExchangeVersion(value);
             }
 
-            string value1 = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12335));
+            string value1 = RootRosterHolder.Invoke(this, StringPool.ReadString(12335));
             if (BufferToken.Call(value1))
             {
-               string value2 = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12304));
+               string value2 = RootRosterHolder.Invoke(this, StringPool.ReadString(12304));
                return ExchangeHelpers.ParseExchangeVersion(value2);
             }
 
@@ -603,14 +603,14 @@ namespace App.Dialogs
       /// </summary>
       bool IsMobileClientEnabled()
       {
-         string value = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12356));
+         string value = RootRosterHolder.Invoke(this, StringPool.ReadString(12356));
 
          return BufferToken.Call(value) ? false : Holder103.Call(value, StringPool.ReadString(12417));
       }
 
       bool HasUmEnabled()
       {
-         string value = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this, StringPool.ReadString(12426));
+         string value = RootRosterHolder.Invoke(this, StringPool.ReadString(12426));
 
          return BufferToken.Call(value) ? false : Holder103.Call(value, StringPool.ReadString(12417));
       }

@@ -175,7 +175,7 @@ namespace App.Dialogs {
         private bool RunCommand(LordeTro.Shared.Domain.PowerShell.CmdletCommand command, bool loadResults = true) {
             try {
                 if ((commandSource != null)) {
-                    Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, Holder52.Get(command), Singleton45.Invoke(command), SingletonHolder542.Invoke(command), (BlobReader.ReadInt32(43376) != 0), BlobReader.ReadInt32(43380), BlobReader.ReadInt32(43384), (BlobReader.ReadInt32(43388) != 0));
+                    Citrine.Invoke(userInteraction, Holder52.Get(command), Singleton45.Invoke(command), SingletonHolder542.Invoke(command), (BlobReader.ReadInt32(43376) != 0), BlobReader.ReadInt32(43380), BlobReader.ReadInt32(43384), (BlobReader.ReadInt32(43388) != 0));
                     System.Collections.Generic.IEnumerable<LordeTro.Shared.Domain.Models.PsObj> results = Mullion.Invoke(commandSource, command, (BlobReader.ReadInt32(43392) != 0), null);
                     if (loadResults) {
                         LoadResults(results);
@@ -184,11 +184,11 @@ namespace App.Dialogs {
                 return (BlobReader.ReadInt32(43396) != 0);
             }
             catch (System.SystemException ex) {
-                InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36706), ex, ((LordeTro.Shared.Infrastructure.EventSeverity)(BlobReader.ReadInt32(43400))));
+                InstanceHolder0042.Invoke(userInteraction, StringPool.ReadString(36706), ex, ((LordeTro.Shared.Infrastructure.EventSeverity)(BlobReader.ReadInt32(43400))));
                 return (BlobReader.ReadInt32(43404) != 0);
             }
             finally {
-                Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36767), StringPool.ReadString(8732), StringPool.ReadString(36784), (BlobReader.ReadInt32(43408) != 0), BlobReader.ReadInt32(43412), BlobReader.ReadInt32(43416), (BlobReader.ReadInt32(43420) != 0));
+                Citrine.Invoke(userInteraction, StringPool.ReadString(36767), StringPool.ReadString(8732), StringPool.ReadString(36784), (BlobReader.ReadInt32(43408) != 0), BlobReader.ReadInt32(43412), BlobReader.ReadInt32(43416), (BlobReader.ReadInt32(43420) != 0));
             }
         }
         
@@ -241,12 +241,12 @@ namespace App.Dialogs {
                     InstanceHolder146.Invoke(itemEnumerator);
                 }
             }
-            InstanceHolder1222.Invoke(field1TextBox, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(12473)));
-            InstanceHolder1222.Invoke(field2TextBox, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(14668)));
-            InstanceHolder1222.Invoke(field3TextBox, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(12484)));
-            InstanceHolder1222.Invoke(field4TextBox, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(12505)));
-            InstanceHolder1222.Invoke(recipientLabel, RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(14683)));
-            valuesText = RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(exchangeObject, StringPool.ReadString(14752));
+            InstanceHolder1222.Invoke(field1TextBox, RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(12473)));
+            InstanceHolder1222.Invoke(field2TextBox, RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(14668)));
+            InstanceHolder1222.Invoke(field3TextBox, RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(12484)));
+            InstanceHolder1222.Invoke(field4TextBox, RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(12505)));
+            InstanceHolder1222.Invoke(recipientLabel, RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(14683)));
+            valuesText = RootRosterHolder.Invoke(exchangeObject, StringPool.ReadString(14752));
             // The list is cleared and refilled only when the values text is non-empty. Otherwise
             // the current list entries stay.
             if (!BufferToken.Call(valuesText)) {
@@ -403,7 +403,7 @@ namespace App.Dialogs {
             SingletonHolder039.Invoke(this.clearButton, BlobReader.ReadInt32(43536));
             InstanceHolder1222.Invoke(this.clearButton, StringPool.ReadString(62006));
             ColumnMarker.Invoke(this.clearButton, (BlobReader.ReadInt32(43540) != 0));
-            GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(this.clearButton, new System.EventHandler(clearButton_Click));
+            GumMarker.Invoke(this.clearButton, new System.EventHandler(clearButton_Click));
             Holder94.Invoke(this.valuesListBox, (BlobReader.ReadInt32(43544) != 0));
             Holder133.Invoke(this.valuesListBox, new System.Drawing.Point(BlobReader.ReadInt32(43548), BlobReader.ReadInt32(43552)));
             Bravo.Invoke(this.valuesListBox, StringPool.ReadString(62019));
@@ -416,7 +416,7 @@ namespace App.Dialogs {
             SingletonHolder039.Invoke(this.browseButton, BlobReader.ReadInt32(43588));
             InstanceHolder1222.Invoke(this.browseButton, StringPool.ReadString(6855));
             ColumnMarker.Invoke(this.browseButton, (BlobReader.ReadInt32(43592) != 0));
-            GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(this.browseButton, new System.EventHandler(browseButton_Click));
+            GumMarker.Invoke(this.browseButton, new System.EventHandler(browseButton_Click));
             SharedHolder073.Invoke(this.recipientCheckBox, (BlobReader.ReadInt32(43596) != 0));
             Holder133.Invoke(this.recipientCheckBox, new System.Drawing.Point(BlobReader.ReadInt32(43600), BlobReader.ReadInt32(43604)));
             Bravo.Invoke(this.recipientCheckBox, StringPool.ReadString(62099));

@@ -27,7 +27,7 @@ namespace App.Dialogs
             SingletonHolder003.Call(this, DefaultPoolHolder.Call());
             InitializeComponent();
             this.userInteraction = interaction;
-            this.Text = InstanceHolder67.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+            this.Text = InstanceHolder67.Invoke();
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace App.Dialogs
                         // had.
                         if (form.selectedSwitches.Count > BlobReader.ReadInt32(35880))
                         {
-                            SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(19835)), Singleton92.cc58eebaa5e4194fbb7a31889f8467fab(form.selectedSwitches));
+                            SharedHolder100.Invoke(SingletonHolder432.Invoke(Gorse.Invoke(command), StringPool.ReadString(19835)), Singleton92.Invoke(form.selectedSwitches));
                         }
                         // The target is written only when both the displayed text and the Tag pass
                         // the check. Tag carries the value actually sent, while Text is only what

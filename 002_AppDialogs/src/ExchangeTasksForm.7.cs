@@ -94,7 +94,7 @@ namespace App.Dialogs
                         }
                         catch (SystemException exc)
                         {
-                            InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(this.userInteraction, StringPool.ReadString(72594), exc, (EventSeverity)BlobReader.ReadInt32(47664));
+                            InstanceHolder0042.Invoke(this.userInteraction, StringPool.ReadString(72594), exc, (EventSeverity)BlobReader.ReadInt32(47664));
                             return;
                         }
 
@@ -146,7 +146,7 @@ namespace App.Dialogs
 
                     if (Upland.Invoke(this.loadWorker)) return;
 
-                    Citrine.cc58eebaa5e4194fbb7a31889f8467fab(this.userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(47704) != 0, BlobReader.ReadInt32(47708), BlobReader.ReadInt32(47712), BlobReader.ReadInt32(47716) != 0);
+                    Citrine.Invoke(this.userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(47704) != 0, BlobReader.ReadInt32(47708), BlobReader.ReadInt32(47712), BlobReader.ReadInt32(47716) != 0);
 
                     Dioptase.Invoke(this.connectMenuItem, BlobReader.ReadInt32(47720) != 0);
                     Dioptase.Invoke(this.cancelMenuItem, BlobReader.ReadInt32(47724) != 0);
@@ -183,8 +183,8 @@ namespace App.Dialogs
                 {
                     // Any unexpected failure first clears the status text, then reports the
                     // exception. The finally block clears it again.
-                    Citrine.cc58eebaa5e4194fbb7a31889f8467fab(this.userInteraction, string.Empty, string.Empty, string.Empty, BlobReader.ReadInt32(47740) != 0, BlobReader.ReadInt32(47744), BlobReader.ReadInt32(47748), BlobReader.ReadInt32(47752) != 0);
-                    InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(this.userInteraction, StringPool.ReadString(72594), exc, (EventSeverity)BlobReader.ReadInt32(47756));
+                    Citrine.Invoke(this.userInteraction, string.Empty, string.Empty, string.Empty, BlobReader.ReadInt32(47740) != 0, BlobReader.ReadInt32(47744), BlobReader.ReadInt32(47748), BlobReader.ReadInt32(47752) != 0);
+                    InstanceHolder0042.Invoke(this.userInteraction, StringPool.ReadString(72594), exc, (EventSeverity)BlobReader.ReadInt32(47756));
                 }
             }
             finally
@@ -192,7 +192,7 @@ namespace App.Dialogs
                 // This runs on every exit path, including the early returns and the catch-all
                 // below, so the status shown through the user interaction is reset however the
                 // background work ends.
-                Citrine.cc58eebaa5e4194fbb7a31889f8467fab(this.userInteraction, string.Empty, string.Empty, string.Empty, BlobReader.ReadInt32(47760) != 0, BlobReader.ReadInt32(47764), BlobReader.ReadInt32(47768), BlobReader.ReadInt32(47772) != 0);
+                Citrine.Invoke(this.userInteraction, string.Empty, string.Empty, string.Empty, BlobReader.ReadInt32(47760) != 0, BlobReader.ReadInt32(47764), BlobReader.ReadInt32(47768), BlobReader.ReadInt32(47772) != 0);
             }
         }
 

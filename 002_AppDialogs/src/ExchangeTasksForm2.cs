@@ -111,9 +111,9 @@ namespace App.Dialogs
             InstanceHolder1222.Invoke(this, BriskForgeSingleton.Call(
                 StringPool.ReadString(35265),
                 Holder81.Invoke(Singleton12.Invoke(tasksHost)),
-                LunarBeaconSingleton.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder079.cc58eebaa5e4194fbb7a31889f8467fab(Singleton12.Invoke(tasksHost)), BlobReader.ReadInt32(63868))));
+                LunarBeaconSingleton.Invoke(InstanceHolder079.Invoke(Singleton12.Invoke(tasksHost)), BlobReader.ReadInt32(63868))));
 
-            InstanceHolder0532.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
+            InstanceHolder0532.Invoke(this);
         }
 
         /// <summary> 

@@ -165,13 +165,13 @@ namespace App.Dialogs
 				try
 				{
 					isRunningCmdlet = BlobReader.ReadInt32(34376) != 0;
-					Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34380) != 0, BlobReader.ReadInt32(34384), BlobReader.ReadInt32(34388), BlobReader.ReadInt32(34392) != 0);
+					Citrine.Invoke(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34380) != 0, BlobReader.ReadInt32(34384), BlobReader.ReadInt32(34388), BlobReader.ReadInt32(34392) != 0);
 					Collection<PSObject> results = Holder83.Invoke(executor, command, BlobReader.ReadInt32(34396) != 0);
 					ProcessResults(results);
 				}
 				finally
 				{
-					Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34400) != 0, BlobReader.ReadInt32(34404), BlobReader.ReadInt32(34408), BlobReader.ReadInt32(34412) != 0);
+					Citrine.Invoke(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34400) != 0, BlobReader.ReadInt32(34404), BlobReader.ReadInt32(34408), BlobReader.ReadInt32(34412) != 0);
 				}
 			}
 		}
@@ -186,13 +186,13 @@ namespace App.Dialogs
 				try
 				{
 					isRunningCmdlet = BlobReader.ReadInt32(34416) != 0;
-					Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34420) != 0, BlobReader.ReadInt32(34424), BlobReader.ReadInt32(34428), BlobReader.ReadInt32(34432) != 0);
+					Citrine.Invoke(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34420) != 0, BlobReader.ReadInt32(34424), BlobReader.ReadInt32(34428), BlobReader.ReadInt32(34432) != 0);
 					Collection<PSObject> results = CommandRunner.Call(executor, command);
 					ProcessResults(results);
 				}
 				finally
 				{
-					Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34436) != 0, BlobReader.ReadInt32(34440), BlobReader.ReadInt32(34444), BlobReader.ReadInt32(34448) != 0);
+					Citrine.Invoke(userInteraction, LazyTableHolder.Invoke(), string.Empty, string.Empty, BlobReader.ReadInt32(34436) != 0, BlobReader.ReadInt32(34440), BlobReader.ReadInt32(34444), BlobReader.ReadInt32(34448) != 0);
 				}
 			}
 		}

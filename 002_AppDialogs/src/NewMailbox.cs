@@ -8,7 +8,7 @@ namespace App.Dialogs
     {
         internal static readonly ValueHolderK Instance;
 
-        internal static System.ComponentModel.PropertyChangedEventArgs cab95dcb1e33a8d6b83a0e7d339e2c7f6(string propertyName)
+        internal static System.ComponentModel.PropertyChangedEventArgs Invoke(string propertyName)
         {
             return new System.ComponentModel.PropertyChangedEventArgs(propertyName);
         }

@@ -67,31 +67,31 @@ namespace App.Dialogs
 			userInteraction = Holder05.Get(host);
 			SingletonHolder003.Call(this, DefaultPoolHolder.Call());
 			InitializeComponent();
-			InstanceHolder1222.Invoke(tabControl, ca5e714b4dbf2d9e82ff6890e512c3465.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
+			InstanceHolder1222.Invoke(tabControl, ca5e714b4dbf2d9e82ff6890e512c3465.Invoke());
 			StartPositionSetter.Call(this, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(19100));
 			List<Type> list = new List<Type>();
 			// Registration order here sets the order in which tabs appear.
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetGeneral).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetControl).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetSharing).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(ExchangePropertySheet).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetAntiSpam).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetEmailAddresses).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetMailboxFeatures).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetPermissions).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetResource).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetCustomAttributes).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetStorageQuotas).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetMessageSize).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetDeliveryOptions).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetDeliveryRestrictions).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetMRM).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetFilterAndConditions).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(SearchPropertyControl).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetMemberOf).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetUserThumbnail).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetMailtip).TypeHandle));
-			SingletonHolder035.cc58eebaa5e4194fbb7a31889f8467fab(list, AmberKilnSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(typeof(PropertySheetAutoReply).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetGeneral).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetControl).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetSharing).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(ExchangePropertySheet).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetAntiSpam).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetEmailAddresses).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetMailboxFeatures).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetPermissions).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetResource).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetCustomAttributes).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetStorageQuotas).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetMessageSize).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetDeliveryOptions).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetDeliveryRestrictions).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetMRM).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetFilterAndConditions).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(SearchPropertyControl).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetMemberOf).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetUserThumbnail).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetMailtip).TypeHandle));
+			SingletonHolder035.Invoke(list, AmberKilnSingleton.Invoke(typeof(PropertySheetAutoReply).TypeHandle));
 			propertySheetTypes = list;
 		}
 
@@ -106,57 +106,57 @@ namespace App.Dialogs
 
 		private void InitializeComponent()
 		{
-			tabControl = Jade.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
+			tabControl = Jade.Invoke();
 			okButton = Singleton40.Call();
 			cancelButton = Singleton40.Call();
 			applyButton = Singleton40.Call();
 			refreshButton = Singleton40.Call();
 			noSheetsLabel = LazyIndexHolder.Call();
 			HollowJettySingleton.Call(this);
-			Grid.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18612));
+			Grid.Invoke(tabControl, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18612));
 			Holder133.Invoke(tabControl, new Point(BlobReader.ReadInt32(18616), BlobReader.ReadInt32(18620)));
-			Singleton117.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, BlobReader.ReadInt32(18624) != 0);
+			Singleton117.Invoke(tabControl, BlobReader.ReadInt32(18624) != 0);
 			Bravo.Invoke(tabControl, StringPool.ReadString(35991));
-			GlobalVaultHolder.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, BlobReader.ReadInt32(18628));
+			GlobalVaultHolder.Invoke(tabControl, BlobReader.ReadInt32(18628));
 			IvoryAnchorSingleton.Invoke(tabControl, new Size(BlobReader.ReadInt32(18632), BlobReader.ReadInt32(18636)));
-			SingletonHolder82.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, (System.Windows.Forms.TabSizeMode)BlobReader.ReadInt32(18640));
+			SingletonHolder82.Invoke(tabControl, (System.Windows.Forms.TabSizeMode)BlobReader.ReadInt32(18640));
 			SingletonHolder039.Invoke(tabControl, BlobReader.ReadInt32(18644));
-			Holder16.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, new System.EventHandler(TabControl_SelectedIndexChanged));
-			Grid.cc58eebaa5e4194fbb7a31889f8467fab(okButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18648));
-			InstanceHolder108.cc58eebaa5e4194fbb7a31889f8467fab(okButton, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(18652));
+			Holder16.Invoke(tabControl, new System.EventHandler(TabControl_SelectedIndexChanged));
+			Grid.Invoke(okButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18648));
+			InstanceHolder108.Invoke(okButton, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(18652));
 			Holder133.Invoke(okButton, new Point(BlobReader.ReadInt32(18656), BlobReader.ReadInt32(18660)));
 			Bravo.Invoke(okButton, StringPool.ReadString(241));
 			IvoryAnchorSingleton.Invoke(okButton, new Size(BlobReader.ReadInt32(18664), BlobReader.ReadInt32(18668)));
 			SingletonHolder039.Invoke(okButton, BlobReader.ReadInt32(18672));
 			InstanceHolder1222.Invoke(okButton, StringPool.ReadString(36032));
 			ColumnMarker.Invoke(okButton, BlobReader.ReadInt32(18676) != 0);
-			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(okButton, new System.EventHandler(OkButton_Click));
-			Grid.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18680));
-			InstanceHolder108.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(18684));
+			GumMarker.Invoke(okButton, new System.EventHandler(OkButton_Click));
+			Grid.Invoke(cancelButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18680));
+			InstanceHolder108.Invoke(cancelButton, (System.Windows.Forms.DialogResult)BlobReader.ReadInt32(18684));
 			Holder133.Invoke(cancelButton, new Point(BlobReader.ReadInt32(18688), BlobReader.ReadInt32(18692)));
 			Bravo.Invoke(cancelButton, StringPool.ReadString(2395));
 			IvoryAnchorSingleton.Invoke(cancelButton, new Size(BlobReader.ReadInt32(18696), BlobReader.ReadInt32(18700)));
 			SingletonHolder039.Invoke(cancelButton, BlobReader.ReadInt32(18704));
 			InstanceHolder1222.Invoke(cancelButton, StringPool.ReadString(36037));
 			ColumnMarker.Invoke(cancelButton, BlobReader.ReadInt32(18708) != 0);
-			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(cancelButton, new System.EventHandler(CancelButton_Click));
-			Grid.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18712));
+			GumMarker.Invoke(cancelButton, new System.EventHandler(CancelButton_Click));
+			Grid.Invoke(applyButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18712));
 			Holder133.Invoke(applyButton, new Point(BlobReader.ReadInt32(18716), BlobReader.ReadInt32(18720)));
 			Bravo.Invoke(applyButton, StringPool.ReadString(36050));
 			IvoryAnchorSingleton.Invoke(applyButton, new Size(BlobReader.ReadInt32(18724), BlobReader.ReadInt32(18728)));
 			SingletonHolder039.Invoke(applyButton, BlobReader.ReadInt32(18732));
 			InstanceHolder1222.Invoke(applyButton, StringPool.ReadString(36073));
 			ColumnMarker.Invoke(applyButton, BlobReader.ReadInt32(18736) != 0);
-			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(applyButton, new System.EventHandler(ApplyButton_Click));
-			Grid.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18740));
+			GumMarker.Invoke(applyButton, new System.EventHandler(ApplyButton_Click));
+			Grid.Invoke(refreshButton, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18740));
 			Holder133.Invoke(refreshButton, new Point(BlobReader.ReadInt32(18744), BlobReader.ReadInt32(18748)));
 			Bravo.Invoke(refreshButton, StringPool.ReadString(9213));
 			IvoryAnchorSingleton.Invoke(refreshButton, new Size(BlobReader.ReadInt32(18752), BlobReader.ReadInt32(18756)));
 			SingletonHolder039.Invoke(refreshButton, BlobReader.ReadInt32(18760));
 			InstanceHolder1222.Invoke(refreshButton, StringPool.ReadString(9240));
 			ColumnMarker.Invoke(refreshButton, BlobReader.ReadInt32(18764) != 0);
-			GumMarker.cc58eebaa5e4194fbb7a31889f8467fab(refreshButton, new System.EventHandler(RefreshButton_Click));
-			Grid.cc58eebaa5e4194fbb7a31889f8467fab(noSheetsLabel, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18768));
+			GumMarker.Invoke(refreshButton, new System.EventHandler(RefreshButton_Click));
+			Grid.Invoke(noSheetsLabel, (System.Windows.Forms.AnchorStyles)BlobReader.ReadInt32(18768));
 			SharedHolder073.Invoke(noSheetsLabel, BlobReader.ReadInt32(18772) != 0);
 			Holder133.Invoke(noSheetsLabel, new Point(BlobReader.ReadInt32(18776), BlobReader.ReadInt32(18780)));
 			Bravo.Invoke(noSheetsLabel, StringPool.ReadString(36084));
@@ -209,7 +209,7 @@ namespace App.Dialogs
 		{
 			get
 			{
-				return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(this.exchangeObject, StringPool.ReadString(0x324f));
+				return RootRosterHolder.Invoke(this.exchangeObject, StringPool.ReadString(0x324f));
 			}
 		}
 
@@ -244,13 +244,13 @@ namespace App.Dialogs
 				propertyPage.exchangeObject = exchangeObject;
 				// The caption is built from the object's value, so exchangeObject must be assigned
 				// before this line.
-				InstanceHolder1222.Invoke(propertyPage, ChoiceBuilder.Call(Lazulite.Invoke(propertyPage.exchangeObject), RootQueueHolder.cab95dcb1e33a8d6b83a0e7d339e2c7f6()));
+				InstanceHolder1222.Invoke(propertyPage, ChoiceBuilder.Call(Lazulite.Invoke(propertyPage.exchangeObject), RootQueueHolder.Invoke()));
 				propertyPage.ownerForm = ownerForm;
 				// The sheets receive commandSource and exchangeObject during LoadPropertySheets,
 				// so both must be assigned before that call.
 				propertyPage.commandSource = connection;
 				propertyPage.exchangeObject = exchangeObject;
-				Timer2.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage, InstanceHolder1123.Invoke(exchangeObject));
+				Timer2.Invoke(propertyPage, InstanceHolder1123.Invoke(exchangeObject));
 				Singleton29.Invoke(propertyPage.applyButton, BlobReader.ReadInt32(18844) != 0);
 				propertyPage.LoadPropertySheets();
 				// The dialog is centred on the owner only when there is an owner. Otherwise the
@@ -259,16 +259,16 @@ namespace App.Dialogs
 				{
 					StartPositionSetter.Call(propertyPage, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(18848));
 					PropertyPageForm centeredPage = propertyPage;
-					Point point = Holder107.cc58eebaa5e4194fbb7a31889f8467fab(ownerForm);
+					Point point = Holder107.Invoke(ownerForm);
 					// The offset is the difference in width between the owner and the dialog,
 					// divided by a stored divisor, added to the owner's left edge. The next
 					// statement does the same with the height and the top edge.
 					int left = InstanceHolder0953.InvokeStatic(ref point) + (SingletonHolder109.InvokeStatic(ownerForm) - SingletonHolder109.InvokeStatic(propertyPage)) / BlobReader.ReadInt32(18852);
-					Point point2 = Holder107.cc58eebaa5e4194fbb7a31889f8467fab(ownerForm);
+					Point point2 = Holder107.Invoke(ownerForm);
 					SingletonHolder05.InvokeStatic(centeredPage, new Point(left, InstanceHolder1134.InvokeStatic(ref point2) + (InstanceHolder23.InvokeStatic(ownerForm) - InstanceHolder23.InvokeStatic(propertyPage)) / BlobReader.ReadInt32(18856)));
 				}
-				Magnetite.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage);
-				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(18860) != 0, BlobReader.ReadInt32(18864), BlobReader.ReadInt32(18868), BlobReader.ReadInt32(18872) != 0);
+				Magnetite.Invoke(propertyPage);
+				Citrine.Invoke(userInteraction, InstanceHolder1342.Invoke(), "", "", BlobReader.ReadInt32(18860) != 0, BlobReader.ReadInt32(18864), BlobReader.ReadInt32(18868), BlobReader.ReadInt32(18872) != 0);
 				// Re-reads the object through the connection. A null result means the object is
 				// gone, so the user is told, and no sheet is loaded.
 				if (connection.Operations.ResolveObject(exchangeObject) != null)
@@ -276,9 +276,9 @@ namespace App.Dialogs
 					// The sheet at the selected tab is loaded here directly, because
 					// SelectedIndexChanged does not fire for the tab that is already selected when
 					// the dialog opens.
-					if (Holder134.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.propertySheets) > BlobReader.ReadInt32(18876))
+					if (Holder134.Invoke(propertyPage.propertySheets) > BlobReader.ReadInt32(18876))
 					{
-						ca862f17f51c7096b0069577d1a5e09f5.cc58eebaa5e4194fbb7a31889f8467fab(Singleton56.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.propertySheets, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(propertyPage.tabControl)));
+						ca862f17f51c7096b0069577d1a5e09f5.Invoke(Singleton56.Invoke(propertyPage.propertySheets, SingletonHolder462.Invoke(propertyPage.tabControl)));
 					}
 					else
 					{
@@ -290,21 +290,21 @@ namespace App.Dialogs
 				}
 				else
 				{
-					Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(18888) != 0, BlobReader.ReadInt32(18892), BlobReader.ReadInt32(18896), BlobReader.ReadInt32(18900) != 0);
+					Citrine.Invoke(userInteraction, InstanceHolder1342.Invoke(), "", "", BlobReader.ReadInt32(18888) != 0, BlobReader.ReadInt32(18892), BlobReader.ReadInt32(18896), BlobReader.ReadInt32(18900) != 0);
 					bool answered = CoreQueueHolder.Invoke(userInteraction, null, BaseIndexHolder.Call(StringPool.ReadString(36263), Lazulite.Invoke(exchangeObject)), (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(18904), BlobReader.ReadInt32(18908) != 0);
 					result = BlobReader.ReadInt32(18912) != 0;
 				}
 			}
 			catch (Exception ex)
 			{
-				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36304), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(18916));
+				InstanceHolder0042.Invoke(userInteraction, StringPool.ReadString(36304), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(18916));
 				result = BlobReader.ReadInt32(18920) != 0;
 			}
 			finally
 			{
 				// Runs on every path, including the exception path, so the userInteraction state
 				// set before showing the dialog is always reset.
-				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(18924) != 0, BlobReader.ReadInt32(18928), BlobReader.ReadInt32(18932), BlobReader.ReadInt32(18936) != 0);
+				Citrine.Invoke(userInteraction, InstanceHolder1342.Invoke(), "", "", BlobReader.ReadInt32(18924) != 0, BlobReader.ReadInt32(18928), BlobReader.ReadInt32(18932), BlobReader.ReadInt32(18936) != 0);
 			}
 			return result;
 		}
@@ -316,24 +316,24 @@ namespace App.Dialogs
 		/// </summary>
 		private void LoadPropertySheets()
 		{
-			List<IExchangeObject> list = SingletonHolder33.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
-			SingletonHolder023.cc58eebaa5e4194fbb7a31889f8467fab(list, exchangeObject);
+			List<IExchangeObject> list = SingletonHolder33.Invoke();
+			SingletonHolder023.Invoke(list, exchangeObject);
 			List<IExchangeObject> exchangeObjects = list;
-			InstanceHolder066.cc58eebaa5e4194fbb7a31889f8467fab(SharedHolder060.cc58eebaa5e4194fbb7a31889f8467fab(tabControl));
-			List<Type>.Enumerator enumerator = SharedHolder093.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetTypes);
+			InstanceHolder066.Invoke(SharedHolder060.Invoke(tabControl));
+			List<Type>.Enumerator enumerator = SharedHolder093.Invoke(propertySheetTypes);
 			try
 			{
-				while (AmberEmberSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator))
+				while (AmberEmberSingleton.Invoke(ref enumerator))
 				{
-					Type type = InstanceHolder1362.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator);
-					IPropertySheetControl propertySheetControl = (IPropertySheetControl)SingletonHolder59.cab95dcb1e33a8d6b83a0e7d339e2c7f6(type);
+					Type type = InstanceHolder1362.Invoke(ref enumerator);
+					IPropertySheetControl propertySheetControl = (IPropertySheetControl)SingletonHolder59.Invoke(type);
 					// The list, the page, the host and the connection are passed together, so each
 					// sheet decides for itself whether it applies.
-					if (c0da3db818fafaa9513457c51b17f8f39.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl, exchangeObjects, this, exchangeHost, commandSource))
+					if (c0da3db818fafaa9513457c51b17f8f39.Invoke(propertySheetControl, exchangeObjects, this, exchangeHost, commandSource))
 					{
-						DefaultLedgerHolder.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets, propertySheetControl);
-						TabPage tabPage = GildedCedarSingleton.cab95dcb1e33a8d6b83a0e7d339e2c7f6(Epidote.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl));
-						Bravo.Invoke(tabPage, Epidote.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl));
+						DefaultLedgerHolder.Invoke(propertySheets, propertySheetControl);
+						TabPage tabPage = GildedCedarSingleton.Invoke(Epidote.Invoke(propertySheetControl));
+						Bravo.Invoke(tabPage, Epidote.Invoke(propertySheetControl));
 						// A tab is added only for sheets that are UserControls. Because
 						// propertySheets is indexed by tab index, every accepted sheet has to be a
 						// UserControl to keep both lists aligned.
@@ -342,10 +342,10 @@ namespace App.Dialogs
 						{
 							InstanceHolder1352.Invoke(InstanceHolder102.Invoke(tabPage), userControl);
 							SharedHolder070.Invoke(userControl, (System.Windows.Forms.DockStyle)BlobReader.ReadInt32(18940));
-							Fjord.cc58eebaa5e4194fbb7a31889f8467fab(userControl, SingletonHolder222.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
-							ItemMarker.cc58eebaa5e4194fbb7a31889f8467fab(userControl, (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(18944));
-							InstanceHolder1233.cc58eebaa5e4194fbb7a31889f8467fab(userControl, Singleton14.cab95dcb1e33a8d6b83a0e7d339e2c7f6());
-							ca2919748b1fdd8d71b4afcefc210722e.cc58eebaa5e4194fbb7a31889f8467fab(SharedHolder060.cc58eebaa5e4194fbb7a31889f8467fab(tabControl), tabPage);
+							Fjord.Invoke(userControl, SingletonHolder222.Invoke());
+							ItemMarker.Invoke(userControl, (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(18944));
+							InstanceHolder1233.Invoke(userControl, Singleton14.Invoke());
+							ca2919748b1fdd8d71b4afcefc210722e.Invoke(SharedHolder060.Invoke(tabControl), tabPage);
 						}
 					}
 				}
@@ -365,13 +365,13 @@ namespace App.Dialogs
 		/// </summary>
 		private void ReloadPropertySheets()
 		{
-			List<IPropertySheetControl>.Enumerator enumerator = SingletonHolder162.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets);
+			List<IPropertySheetControl>.Enumerator enumerator = SingletonHolder162.Invoke(propertySheets);
 			try
 			{
-				while (InstanceHolder0493.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator))
+				while (InstanceHolder0493.Invoke(ref enumerator))
 				{
-					IPropertySheetControl propertySheetControl = Crate.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator);
-					ca862f17f51c7096b0069577d1a5e09f5.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl);
+					IPropertySheetControl propertySheetControl = Crate.Invoke(ref enumerator);
+					ca862f17f51c7096b0069577d1a5e09f5.Invoke(propertySheetControl);
 				}
 			}
 			finally
@@ -383,7 +383,7 @@ namespace App.Dialogs
 
 		internal void SetReadOnly()
 		{
-			Galena.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this, BlobReader.ReadInt32(18956) != 0);
+			Galena.Invoke(this, BlobReader.ReadInt32(18956) != 0);
 		}
 
 		/// <summary>
@@ -395,7 +395,7 @@ namespace App.Dialogs
 			NotifyResult notifyResult = ValidatePropertySheets(sender, e);
 			if (notifyResult == NotifyResult.Success)
 			{
-				SingletonHolder95.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
+				SingletonHolder95.Invoke(this);
 			}
 		}
 
@@ -409,7 +409,7 @@ namespace App.Dialogs
 				if ((int)notifyResult != BlobReader.ReadInt32(18960))
 				{
 					Singleton29.Invoke(applyButton, BlobReader.ReadInt32(18964) != 0);
-					if (SingletonHolder69.cc58eebaa5e4194fbb7a31889f8467fab(InstanceHolder1073.InvokeStatic()))
+					if (SingletonHolder69.Invoke(InstanceHolder1073.InvokeStatic()))
 					{
 						RefreshButton_Click(sender, e);
 					}
@@ -423,11 +423,11 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36365), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(18984));
+				InstanceHolder0042.Invoke(userInteraction, StringPool.ReadString(36365), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(18984));
 			}
 			finally
 			{
-				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(18988) != 0, BlobReader.ReadInt32(18992), BlobReader.ReadInt32(18996), BlobReader.ReadInt32(19000) != 0);
+				Citrine.Invoke(userInteraction, InstanceHolder1342.Invoke(), "", "", BlobReader.ReadInt32(18988) != 0, BlobReader.ReadInt32(18992), BlobReader.ReadInt32(18996), BlobReader.ReadInt32(19000) != 0);
 			}
 		}
 
@@ -445,15 +445,15 @@ namespace App.Dialogs
 				Singleton29.Invoke(okButton, BlobReader.ReadInt32(19008) != 0);
 				Singleton29.Invoke(cancelButton, BlobReader.ReadInt32(19012) != 0);
 				NotifyResult notifyResult = (NotifyResult)BlobReader.ReadInt32(19016);
-				List<IPropertySheetControl>.Enumerator enumerator = SingletonHolder162.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets);
+				List<IPropertySheetControl>.Enumerator enumerator = SingletonHolder162.Invoke(propertySheets);
 				try
 				{
-					while (InstanceHolder0493.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator))
+					while (InstanceHolder0493.Invoke(ref enumerator))
 					{
-						IPropertySheetControl propertySheetControl = Crate.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref enumerator);
-						if ((int)InstanceHolder1412.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl) == BlobReader.ReadInt32(19020))
+						IPropertySheetControl propertySheetControl = Crate.Invoke(ref enumerator);
+						if ((int)InstanceHolder1412.Invoke(propertySheetControl) == BlobReader.ReadInt32(19020))
 						{
-							SharedHolder092.cc58eebaa5e4194fbb7a31889f8467fab(tabControl, Epidote.cc58eebaa5e4194fbb7a31889f8467fab(propertySheetControl));
+							SharedHolder092.Invoke(tabControl, Epidote.Invoke(propertySheetControl));
 							notifyResult = (NotifyResult)BlobReader.ReadInt32(19024);
 							break;
 						}
@@ -467,19 +467,19 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36426), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(19028));
+				InstanceHolder0042.Invoke(userInteraction, StringPool.ReadString(36426), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(19028));
 				result = (NotifyResult)BlobReader.ReadInt32(19032);
 			}
 			finally
 			{
-				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(19036) != 0, BlobReader.ReadInt32(19040), BlobReader.ReadInt32(19044), BlobReader.ReadInt32(19048) != 0);
+				Citrine.Invoke(userInteraction, InstanceHolder1342.Invoke(), "", "", BlobReader.ReadInt32(19036) != 0, BlobReader.ReadInt32(19040), BlobReader.ReadInt32(19044), BlobReader.ReadInt32(19048) != 0);
 			}
 			return result;
 		}
 
 		private void CancelButton_Click(object sender, System.EventArgs e)
 		{
-			SingletonHolder95.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this);
+			SingletonHolder95.Invoke(this);
 		}
 
 		/// <summary>
@@ -490,7 +490,7 @@ namespace App.Dialogs
 		{
 			try
 			{
-				if (Tunnel.cab95dcb1e33a8d6b83a0e7d339e2c7f6(this) != null)
+				if (Tunnel.Invoke(this) != null)
 				{
 					ReloadPropertySheets();
 					if (ownerForm != null)
@@ -501,7 +501,7 @@ namespace App.Dialogs
 			}
 			catch (Exception ex)
 			{
-				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36479), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(19052));
+				InstanceHolder0042.Invoke(userInteraction, StringPool.ReadString(36479), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(19052));
 			}
 		}
 
@@ -514,17 +514,17 @@ namespace App.Dialogs
 			IExchangeObject result;
 			try
 			{
-				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(19056) != 0, BlobReader.ReadInt32(19060), BlobReader.ReadInt32(19064), BlobReader.ReadInt32(19068) != 0);
+				Citrine.Invoke(userInteraction, InstanceHolder1342.Invoke(), "", "", BlobReader.ReadInt32(19056) != 0, BlobReader.ReadInt32(19060), BlobReader.ReadInt32(19064), BlobReader.ReadInt32(19068) != 0);
 				result = commandSource.Operations.ResolveObject(exchangeObject);
 			}
 			catch (Exception ex)
 			{
-				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, StringPool.ReadString(36479), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(19072));
+				InstanceHolder0042.Invoke(userInteraction, StringPool.ReadString(36479), ex, (LordeTro.Shared.Infrastructure.EventSeverity)BlobReader.ReadInt32(19072));
 				result = null;
 			}
 			finally
 			{
-				Citrine.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, InstanceHolder1342.cab95dcb1e33a8d6b83a0e7d339e2c7f6(), "", "", BlobReader.ReadInt32(19076) != 0, BlobReader.ReadInt32(19080), BlobReader.ReadInt32(19084), BlobReader.ReadInt32(19088) != 0);
+				Citrine.Invoke(userInteraction, InstanceHolder1342.Invoke(), "", "", BlobReader.ReadInt32(19076) != 0, BlobReader.ReadInt32(19080), BlobReader.ReadInt32(19084), BlobReader.ReadInt32(19088) != 0);
 			}
 			return result;
 		}
@@ -535,18 +535,18 @@ namespace App.Dialogs
 		/// </summary>
 		private void TabControl_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (SharedHolder019.cc58eebaa5e4194fbb7a31889f8467fab(loadedTabs, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl)))
+			if (SharedHolder019.Invoke(loadedTabs, SingletonHolder462.Invoke(tabControl)))
 			{
-				if (!InstanceHolder0502.cc58eebaa5e4194fbb7a31889f8467fab(loadedTabs, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl)))
+				if (!InstanceHolder0502.Invoke(loadedTabs, SingletonHolder462.Invoke(tabControl)))
 				{
-					ca862f17f51c7096b0069577d1a5e09f5.cc58eebaa5e4194fbb7a31889f8467fab(Singleton56.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl)));
-					InstanceHolder1133.cc58eebaa5e4194fbb7a31889f8467fab(loadedTabs, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl), BlobReader.ReadInt32(19092) != 0);
+					ca862f17f51c7096b0069577d1a5e09f5.Invoke(Singleton56.Invoke(propertySheets, SingletonHolder462.Invoke(tabControl)));
+					InstanceHolder1133.Invoke(loadedTabs, SingletonHolder462.Invoke(tabControl), BlobReader.ReadInt32(19092) != 0);
 				}
 			}
 			else
 			{
-				ca862f17f51c7096b0069577d1a5e09f5.cc58eebaa5e4194fbb7a31889f8467fab(Singleton56.cc58eebaa5e4194fbb7a31889f8467fab(propertySheets, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl)));
-				InstanceHolder1363.cc58eebaa5e4194fbb7a31889f8467fab(loadedTabs, SingletonHolder462.cc58eebaa5e4194fbb7a31889f8467fab(tabControl), BlobReader.ReadInt32(19096) != 0);
+				ca862f17f51c7096b0069577d1a5e09f5.Invoke(Singleton56.Invoke(propertySheets, SingletonHolder462.Invoke(tabControl)));
+				InstanceHolder1363.Invoke(loadedTabs, SingletonHolder462.Invoke(tabControl), BlobReader.ReadInt32(19096) != 0);
 			}
 		}
 	}

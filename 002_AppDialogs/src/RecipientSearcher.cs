@@ -63,7 +63,7 @@ namespace App.Dialogs
                     while (isRunningCmdlet)
                     {
                         if (SingletonHolder135.Invoke(results) > 0)
-                            Citrine.cc58eebaa5e4194fbb7a31889f8467fab(progress, BaseIndexHolder.Call(InstanceHolder1114.Invoke(), (object)SingletonHolder135.Invoke(results)), string.Empty, string.Empty, BlobReader.ReadInt32(70888) != 0, BlobReader.ReadInt32(70892), BlobReader.ReadInt32(70896), BlobReader.ReadInt32(70900) != 0);
+                            Citrine.Invoke(progress, BaseIndexHolder.Call(InstanceHolder1114.Invoke(), (object)SingletonHolder135.Invoke(results)), string.Empty, string.Empty, BlobReader.ReadInt32(70888) != 0, BlobReader.ReadInt32(70892), BlobReader.ReadInt32(70896), BlobReader.ReadInt32(70900) != 0);
                         Singleton27.Invoke(10);
                     }
 
@@ -199,7 +199,7 @@ namespace App.Dialogs
         {
             if (results != null)
                 return InstanceHolder133.Invoke(results, item =>
-                    Holder103.Call(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, "Name"), value));
+                    Holder103.Call(RootRosterHolder.Invoke(item, "Name"), value));
             return null;
         }
 
@@ -282,11 +282,11 @@ namespace App.Dialogs
             if (!BufferToken.Call(propertyName))
             {
                 if (BufferToken.Call(pattern)) return filtered;
-                filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, propertyName) != null);
+                filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.Invoke(item, propertyName) != null);
                 try
                 {
                     return SingletonHolder145.Invoke(filtered, item =>
-                        HollowEmberSingleton.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, propertyName), pattern, RegexOptions.IgnoreCase));
+                        HollowEmberSingleton.Invoke(RootRosterHolder.Invoke(item, propertyName), pattern, RegexOptions.IgnoreCase));
                 }
                 catch (ArgumentException ex)
                 {
@@ -319,8 +319,8 @@ namespace App.Dialogs
                 {
                     if (!BufferToken.Call(filterValue))
                     {
-                        filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, filterName) != null);
-                        filtered = SingletonHolder145.Invoke(filtered, item => CommonDirectoryHolder.Invoke(Vial.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, filterName)), Vial.Invoke(filterValue)));
+                        filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.Invoke(item, filterName) != null);
+                        filtered = SingletonHolder145.Invoke(filtered, item => CommonDirectoryHolder.Invoke(Vial.Invoke(RootRosterHolder.Invoke(item, filterName)), Vial.Invoke(filterValue)));
                     }
                 }
             }
@@ -328,11 +328,11 @@ namespace App.Dialogs
             if (!BufferToken.Call(propertyName))
             {
                 if (BufferToken.Call(pattern)) return filtered;
-                filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, propertyName) != null);
+                filtered = SingletonHolder145.Invoke(filtered, item => RootRosterHolder.Invoke(item, propertyName) != null);
                 try
                 {
                     return SingletonHolder145.Invoke(filtered, item =>
-                        HollowEmberSingleton.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(item, propertyName), pattern, RegexOptions.IgnoreCase));
+                        HollowEmberSingleton.Invoke(RootRosterHolder.Invoke(item, propertyName), pattern, RegexOptions.IgnoreCase));
                 }
                 catch (ArgumentException ex)
                 {
@@ -415,8 +415,8 @@ namespace App.Dialogs
                         if (index < BlobReader.ReadInt32(71012))
                         {
                             ExchangeObjectFields created = new ExchangeObjectFields(name, psObject, KeenHarborSingleton.IsActive(executor));
-                            if (RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(created, StringPool.ReadString(13124)) == null ||
-                                !CommonDirectoryHolder.Invoke(RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(created, StringPool.ReadString(13124)), StringPool.ReadString(114359)))
+                            if (RootRosterHolder.Invoke(created, StringPool.ReadString(13124)) == null ||
+                                !CommonDirectoryHolder.Invoke(RootRosterHolder.Invoke(created, StringPool.ReadString(13124)), StringPool.ReadString(114359)))
                             {
                                 SharedHolder014.Invoke(results, created);
                             }

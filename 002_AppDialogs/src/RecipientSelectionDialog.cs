@@ -398,7 +398,7 @@ namespace App.Dialogs
 			{
 				// Exceptions from the run are reported rather than rethrown, and the dialog stays
 				// open the same way as when the executor reports errors.
-				InstanceHolder0042.cc58eebaa5e4194fbb7a31889f8467fab(userInteraction, "Launching connection to Office 365", ex, EventSeverity.Information);
+				InstanceHolder0042.Invoke(userInteraction, "Launching connection to Office 365", ex, EventSeverity.Information);
 				messageLabel.Visible = true;
 				optionsGroupBox.Enabled = true;
 				cancelButton.Enabled = true;

@@ -37,51 +37,51 @@ namespace App.Dialogs
         {
             // StringCollection keeps insertion order and accepts duplicates. A repeated entry
             // would simply be announced twice.
-            StringCollection names = InstanceHolder1454.cab95dcb1e33a8d6b83a0e7d339e2c7f6();
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x2154));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x21f6));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x8b8));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x49f));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x324f));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x329b));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0xa3e3));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x2ff9));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x10d2b));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x10d94));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x3344));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x86b));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x2fbe));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x36d4));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0xa3c2));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x10fd0));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x302f));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x894));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x8a7));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x3101));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x310a));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x3134));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x3149));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x3177));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x30b9));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x394c));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x30c4));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x30d9));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x395b));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x11207));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x1e694));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x1e6b7));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x1e6da));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x1e6fd));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x1e720));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x1e743));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x1e766));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x1e789));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x114c5));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x11517));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x11569));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x115bb));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x1160d));
-            Singleton07.cc58eebaa5e4194fbb7a31889f8467fab(names, StringPool.ReadString(0x1165f));
+            StringCollection names = InstanceHolder1454.Invoke();
+            Singleton07.Invoke(names, StringPool.ReadString(0x2154));
+            Singleton07.Invoke(names, StringPool.ReadString(0x21f6));
+            Singleton07.Invoke(names, StringPool.ReadString(0x8b8));
+            Singleton07.Invoke(names, StringPool.ReadString(0x49f));
+            Singleton07.Invoke(names, StringPool.ReadString(0x324f));
+            Singleton07.Invoke(names, StringPool.ReadString(0x329b));
+            Singleton07.Invoke(names, StringPool.ReadString(0xa3e3));
+            Singleton07.Invoke(names, StringPool.ReadString(0x2ff9));
+            Singleton07.Invoke(names, StringPool.ReadString(0x10d2b));
+            Singleton07.Invoke(names, StringPool.ReadString(0x10d94));
+            Singleton07.Invoke(names, StringPool.ReadString(0x3344));
+            Singleton07.Invoke(names, StringPool.ReadString(0x86b));
+            Singleton07.Invoke(names, StringPool.ReadString(0x2fbe));
+            Singleton07.Invoke(names, StringPool.ReadString(0x36d4));
+            Singleton07.Invoke(names, StringPool.ReadString(0xa3c2));
+            Singleton07.Invoke(names, StringPool.ReadString(0x10fd0));
+            Singleton07.Invoke(names, StringPool.ReadString(0x302f));
+            Singleton07.Invoke(names, StringPool.ReadString(0x894));
+            Singleton07.Invoke(names, StringPool.ReadString(0x8a7));
+            Singleton07.Invoke(names, StringPool.ReadString(0x3101));
+            Singleton07.Invoke(names, StringPool.ReadString(0x310a));
+            Singleton07.Invoke(names, StringPool.ReadString(0x3134));
+            Singleton07.Invoke(names, StringPool.ReadString(0x3149));
+            Singleton07.Invoke(names, StringPool.ReadString(0x3177));
+            Singleton07.Invoke(names, StringPool.ReadString(0x30b9));
+            Singleton07.Invoke(names, StringPool.ReadString(0x394c));
+            Singleton07.Invoke(names, StringPool.ReadString(0x30c4));
+            Singleton07.Invoke(names, StringPool.ReadString(0x30d9));
+            Singleton07.Invoke(names, StringPool.ReadString(0x395b));
+            Singleton07.Invoke(names, StringPool.ReadString(0x11207));
+            Singleton07.Invoke(names, StringPool.ReadString(0x1e694));
+            Singleton07.Invoke(names, StringPool.ReadString(0x1e6b7));
+            Singleton07.Invoke(names, StringPool.ReadString(0x1e6da));
+            Singleton07.Invoke(names, StringPool.ReadString(0x1e6fd));
+            Singleton07.Invoke(names, StringPool.ReadString(0x1e720));
+            Singleton07.Invoke(names, StringPool.ReadString(0x1e743));
+            Singleton07.Invoke(names, StringPool.ReadString(0x1e766));
+            Singleton07.Invoke(names, StringPool.ReadString(0x1e789));
+            Singleton07.Invoke(names, StringPool.ReadString(0x114c5));
+            Singleton07.Invoke(names, StringPool.ReadString(0x11517));
+            Singleton07.Invoke(names, StringPool.ReadString(0x11569));
+            Singleton07.Invoke(names, StringPool.ReadString(0x115bb));
+            Singleton07.Invoke(names, StringPool.ReadString(0x1160d));
+            Singleton07.Invoke(names, StringPool.ReadString(0x1165f));
 
             // The field is assigned only after every name has been added, so the setter never sees
             // a half-built list.
@@ -110,16 +110,16 @@ namespace App.Dialogs
                     // One PropertyChanged is raised per entry in propertyNames, in the order the
                     // static constructor added them. With the 44 entries added there, one
                     // assignment raises 44 events, one after another on the calling thread.
-                    StringEnumerator enumerator = DefaultTableHolder.cc58eebaa5e4194fbb7a31889f8467fab(propertyNames);
+                    StringEnumerator enumerator = DefaultTableHolder.Invoke(propertyNames);
                     try
                     {
-                        while (Juniper.cc58eebaa5e4194fbb7a31889f8467fab(enumerator))
+                        while (Juniper.Invoke(enumerator))
                         {
-                            name = CoralEmberSingleton.cc58eebaa5e4194fbb7a31889f8467fab(enumerator);
-                            args = ValueHolderK.cab95dcb1e33a8d6b83a0e7d339e2c7f6(name);
+                            name = CoralEmberSingleton.Invoke(enumerator);
+                            args = ValueHolderK.Invoke(name);
                             // A handler that throws stops the loop here, and the names after it
                             // are not announced. The finally block below still runs.
-                            EagerKilnSingleton.cc58eebaa5e4194fbb7a31889f8467fab(
+                            EagerKilnSingleton.Invoke(
                                 this.propertyChanged, this, args);
                         }
                     }
@@ -181,7 +181,7 @@ namespace App.Dialogs
                 // Each text property passes the current record and a pooled key string to the same
                 // lookup helper. The key used here must stay the same as the matching entry in the
                 // static list so that change notifications line up with what is read.
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x21f6));
             }
         }
@@ -190,7 +190,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x8b8));
             }
         }
@@ -207,7 +207,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x324f));
             }
         }
@@ -216,7 +216,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x329b));
             }
         }
@@ -225,7 +225,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0xa3e3));
             }
         }
@@ -234,7 +234,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x2ff9));
             }
         }
@@ -249,7 +249,7 @@ namespace App.Dialogs
                     this.exchangeObject);
                 // The bool is passed by reference to the conversion helper. The local copy is used
                 // so the record itself is never handed over by reference.
-                return InstanceHolder1332.cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref archiveEnabled);
+                return InstanceHolder1332.Invoke(ref archiveEnabled);
             }
         }
 
@@ -257,7 +257,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0xa));
             }
         }
@@ -266,7 +266,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x3344));
             }
         }
@@ -275,7 +275,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x86b));
             }
         }
@@ -284,7 +284,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x2fbe));
             }
         }
@@ -293,7 +293,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x36d4));
             }
         }
@@ -302,7 +302,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0xa3c2));
             }
         }
@@ -311,7 +311,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x308a));
             }
         }
@@ -320,7 +320,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x302f));
             }
         }
@@ -329,7 +329,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x894));
             }
         }
@@ -338,7 +338,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x8a7));
             }
         }
@@ -347,7 +347,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x3101));
             }
         }
@@ -356,7 +356,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x310a));
             }
         }
@@ -365,7 +365,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x3134));
             }
         }
@@ -374,7 +374,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x3149));
             }
         }
@@ -383,7 +383,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x3177));
             }
         }
@@ -392,7 +392,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x30b9));
             }
         }
@@ -401,7 +401,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x394c));
             }
         }
@@ -410,7 +410,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x30c4));
             }
         }
@@ -419,7 +419,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x30d9));
             }
         }
@@ -428,7 +428,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x395b));
             }
         }
@@ -441,7 +441,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x11207));
             }
         }
@@ -450,7 +450,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x11255));
             }
         }
@@ -459,7 +459,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x112a3));
             }
         }
@@ -468,7 +468,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x112f1));
             }
         }
@@ -477,7 +477,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x1133f));
             }
         }
@@ -486,7 +486,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x1138d));
             }
         }
@@ -495,7 +495,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x113db));
             }
         }
@@ -504,7 +504,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x11429));
             }
         }
@@ -513,7 +513,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x11477));
             }
         }
@@ -522,7 +522,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x114c5));
             }
         }
@@ -531,7 +531,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x11517));
             }
         }
@@ -540,7 +540,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x11569));
             }
         }
@@ -549,7 +549,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x115bb));
             }
         }
@@ -558,7 +558,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x1160d));
             }
         }
@@ -567,7 +567,7 @@ namespace App.Dialogs
         {
             get
             {
-                return RootRosterHolder.cc58eebaa5e4194fbb7a31889f8467fab(
+                return RootRosterHolder.Invoke(
                     this.exchangeObject, StringPool.ReadString(0x1165f));
             }
         }
@@ -586,7 +586,7 @@ namespace App.Dialogs
                     // one in place, so a thread raising the event at the same moment keeps the
                     // complete list it already read.
                     PropertyChangedEventHandler handler3 =
-                        (PropertyChangedEventHandler) Holder12.cab95dcb1e33a8d6b83a0e7d339e2c7f6(
+                        (PropertyChangedEventHandler) Holder12.Invoke(
                             handler2, value);
                     // The read, combine and compare-exchange run in a loop because another thread
                     // may add or remove a handler in between. If the field no longer holds the
@@ -607,7 +607,7 @@ namespace App.Dialogs
                     // If the handler is not present, the result equals the current list and the
                     // exchange just stores the same list back.
                     PropertyChangedEventHandler handler3 =
-                        (PropertyChangedEventHandler) InstanceHolder0153.cab95dcb1e33a8d6b83a0e7d339e2c7f6(
+                        (PropertyChangedEventHandler) InstanceHolder0153.Invoke(
                             handler2, value);
                     // Same retry pattern as add. Removal also goes through a compare-exchange so
                     // that a handler added concurrently by another thread is not overwritten by

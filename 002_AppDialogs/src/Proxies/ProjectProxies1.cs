@@ -30,7 +30,7 @@ namespace App.Dialogs
 
     internal sealed class Epidote
     {
-        internal static string cc58eebaa5e4194fbb7a31889f8467fab(IPropertySheetControl propertySheetControl)
+        internal static string Invoke(IPropertySheetControl propertySheetControl)
         {
             return propertySheetControl.DisplayName;
         }

@@ -38,7 +38,7 @@ namespace App.Dialogs
 
 	internal sealed class InstanceHolder079
 	{
-		internal static Version cc58eebaa5e4194fbb7a31889f8467fab(ProductInfo productInfo) => productInfo.Version;
+		internal static Version Invoke(ProductInfo productInfo) => productInfo.Version;
 	}
 
 	internal sealed class InstanceHolder1032
@@ -128,7 +128,7 @@ namespace App.Dialogs
 
 	internal sealed class Tunnel
 	{
-		internal static IExchangeObject cab95dcb1e33a8d6b83a0e7d339e2c7f6(PropertyPageForm form) => form.RefreshObjectProperties();
+		internal static IExchangeObject Invoke(PropertyPageForm form) => form.RefreshObjectProperties();
 	}
 
 	internal sealed class WindowToken
@@ -138,6 +138,6 @@ namespace App.Dialogs
 
 	internal sealed class ca862f17f51c7096b0069577d1a5e09f5
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(IPropertySheetControl sheet) => sheet.RefreshData();
+		internal static void Invoke(IPropertySheetControl sheet) => sheet.RefreshData();
 	}
 }

@@ -71,7 +71,7 @@ namespace App.Dialogs
 
 	internal sealed class InstanceHolder1342
 	{
-		internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+		internal static string Invoke()
 		{
 			return UiResources.LoadingPleaseWait;
 		}

@@ -189,7 +189,7 @@ namespace App.Dialogs
 
 	internal sealed class Timer2
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(PropertyPageForm propertyPage, string identity)
+		internal static void Invoke(PropertyPageForm propertyPage, string identity)
 		{
 			propertyPage.ExObjectUniqueIdentity = identity;
 		}
@@ -197,7 +197,7 @@ namespace App.Dialogs
 
 	internal sealed class c0da3db818fafaa9513457c51b17f8f39
 	{
-		internal static bool cc58eebaa5e4194fbb7a31889f8467fab(IPropertySheetControl sheet, IEnumerable<IExchangeObject> selectedObjects, IPropertyPage parent, IExchangeTasksHost host, IExchangeConnection connection)
+		internal static bool Invoke(IPropertySheetControl sheet, IEnumerable<IExchangeObject> selectedObjects, IPropertyPage parent, IExchangeTasksHost host, IExchangeConnection connection)
 		{
 			return sheet.Initialize(selectedObjects, parent, host, connection);
 		}
@@ -205,7 +205,7 @@ namespace App.Dialogs
 
 	internal sealed class InstanceHolder1412
 	{
-		internal static NotifyResult cc58eebaa5e4194fbb7a31889f8467fab(IPropertySheetControl sheet)
+		internal static NotifyResult Invoke(IPropertySheetControl sheet)
 		{
 			return sheet.ApplyChanges();
 		}

@@ -26,7 +26,7 @@ namespace App.Dialogs
 
     internal sealed class ca5e714b4dbf2d9e82ff6890e512c3465
     {
-        internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        internal static string Invoke()
         {
             return UiResources.PROPERTIES;
         }
@@ -138,7 +138,7 @@ namespace App.Dialogs
 
     internal sealed class SingletonHolder33
     {
-        internal static List<IExchangeObject> cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        internal static List<IExchangeObject> Invoke()
         {
             return new List<IExchangeObject>();
         }
@@ -146,7 +146,7 @@ namespace App.Dialogs
 
     internal sealed class SingletonHolder69
     {
-        internal static bool cc58eebaa5e4194fbb7a31889f8467fab(Settings settings)
+        internal static bool Invoke(Settings settings)
         {
             return settings.AlwaysReload;
         }

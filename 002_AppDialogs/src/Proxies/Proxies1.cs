@@ -46,7 +46,7 @@ namespace App.Dialogs
 
     internal sealed class Citrine
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab(IUserInteraction userInteraction, string activity, string status, string currentOperation, bool showProgress, int percentComplete, int secondsRemaining, bool toShow)
+        internal static void Invoke(IUserInteraction userInteraction, string activity, string status, string currentOperation, bool showProgress, int percentComplete, int secondsRemaining, bool toShow)
         {
             userInteraction.ShowProgress(activity, status, currentOperation, showProgress, percentComplete, secondsRemaining, toShow);
         }
@@ -54,7 +54,7 @@ namespace App.Dialogs
 
     internal sealed class DefaultLedgerHolder
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab<T>(List<T> list, T item)
+        internal static void Invoke<T>(List<T> list, T item)
         {
             list.Add(item);
         }
@@ -198,7 +198,7 @@ namespace App.Dialogs
 
     internal sealed class InstanceHolder066
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab(TabControl.TabPageCollection tabPages)
+        internal static void Invoke(TabControl.TabPageCollection tabPages)
         {
             tabPages.Clear();
         }
@@ -254,7 +254,7 @@ namespace App.Dialogs
 
     internal sealed class InstanceHolder1133
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key, TValue value)
+        internal static void Invoke<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key, TValue value)
         {
             dictionary.Add(key, value);
         }
@@ -278,7 +278,7 @@ namespace App.Dialogs
 
     internal sealed class InstanceHolder1363
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key, TValue value)
+        internal static void Invoke<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key, TValue value)
         {
             dictionary[key] = value;
         }
@@ -286,7 +286,7 @@ namespace App.Dialogs
 
     internal sealed class InstanceHolder1454
     {
-        internal static StringCollection cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        internal static StringCollection Invoke()
         {
             return new StringCollection();
         }
@@ -326,7 +326,7 @@ namespace App.Dialogs
 
     internal sealed class Jade
     {
-        internal static TabControl cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        internal static TabControl Invoke()
         {
             return new TabControl();
         }
@@ -334,7 +334,7 @@ namespace App.Dialogs
 
     internal sealed class Magnetite
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab(Control control)
+        internal static void Invoke(Control control)
         {
             control.Show();
         }
@@ -398,7 +398,7 @@ namespace App.Dialogs
 
     internal sealed class Singleton56
     {
-        internal static T cc58eebaa5e4194fbb7a31889f8467fab<T>(List<T> list, int index)
+        internal static T Invoke<T>(List<T> list, int index)
         {
             return list[index];
         }
@@ -414,7 +414,7 @@ namespace App.Dialogs
 
     internal sealed class SingletonHolder023
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab<T>(List<T> list, T item)
+        internal static void Invoke<T>(List<T> list, T item)
         {
             list.Add(item);
         }
@@ -422,7 +422,7 @@ namespace App.Dialogs
 
     internal sealed class SingletonHolder035
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab<T>(List<T> list, T item)
+        internal static void Invoke<T>(List<T> list, T item)
         {
             list.Add(item);
         }

@@ -31,7 +31,7 @@ namespace App.Dialogs
 
 	internal sealed class AmberEmberSingleton
 	{
-		internal static bool cab95dcb1e33a8d6b83a0e7d339e2c7f6<T>(ref List<T>.Enumerator enumerator) => enumerator.MoveNext();
+		internal static bool Invoke<T>(ref List<T>.Enumerator enumerator) => enumerator.MoveNext();
 	}
 
 	internal sealed class Bornite
@@ -51,7 +51,7 @@ namespace App.Dialogs
 
 	internal sealed class CoralEmberSingleton
 	{
-		internal static string cc58eebaa5e4194fbb7a31889f8467fab(StringEnumerator enumerator) => enumerator.Current;
+		internal static string Invoke(StringEnumerator enumerator) => enumerator.Current;
 	}
 
 	internal sealed class CoralIsletSingleton
@@ -86,22 +86,22 @@ namespace App.Dialogs
 
 	internal sealed class Fjord
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(Control control, Image image) => control.BackgroundImage = image;
+		internal static void Invoke(Control control, Image image) => control.BackgroundImage = image;
 	}
 
 	internal sealed class GlobalVaultHolder
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(TabControl tabControl, int index) => tabControl.SelectedIndex = index;
+		internal static void Invoke(TabControl tabControl, int index) => tabControl.SelectedIndex = index;
 	}
 
 	internal sealed class Grid
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(Control control, AnchorStyles anchor) => control.Anchor = anchor;
+		internal static void Invoke(Control control, AnchorStyles anchor) => control.Anchor = anchor;
 	}
 
 	internal sealed class Holder107
 	{
-		internal static Point cc58eebaa5e4194fbb7a31889f8467fab(Control control) => control.Location;
+		internal static Point Invoke(Control control) => control.Location;
 	}
 
 	internal sealed class Holder11
@@ -111,7 +111,7 @@ namespace App.Dialogs
 
 	internal sealed class Holder134
 	{
-		internal static int cc58eebaa5e4194fbb7a31889f8467fab<T>(ICollection<T> collection) => collection.Count;
+		internal static int Invoke<T>(ICollection<T> collection) => collection.Count;
 	}
 
 	internal sealed class Holder73
@@ -151,7 +151,7 @@ namespace App.Dialogs
 
 	internal sealed class InstanceHolder0532
 	{
-		internal static void cab95dcb1e33a8d6b83a0e7d339e2c7f6(Control control) => control.ResumeLayout();
+		internal static void Invoke(Control control) => control.ResumeLayout();
 	}
 
 	internal sealed class InstanceHolder073
@@ -231,7 +231,7 @@ namespace App.Dialogs
 
 	internal sealed class SharedHolder060
 	{
-		internal static TabControl.TabPageCollection cc58eebaa5e4194fbb7a31889f8467fab(TabControl tabControl) => tabControl.TabPages;
+		internal static TabControl.TabPageCollection Invoke(TabControl tabControl) => tabControl.TabPages;
 	}
 
 	internal sealed class SharedHolder073
@@ -246,7 +246,7 @@ namespace App.Dialogs
 
 	internal sealed class Singleton14
 	{
-		internal static Color cab95dcb1e33a8d6b83a0e7d339e2c7f6() => Color.Transparent;
+		internal static Color Invoke() => Color.Transparent;
 	}
 
 	internal sealed class Singleton34

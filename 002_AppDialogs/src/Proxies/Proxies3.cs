@@ -25,7 +25,7 @@ namespace App.Dialogs
 {
 	internal sealed class AmberKilnSingleton
 	{
-		internal static Type cab95dcb1e33a8d6b83a0e7d339e2c7f6(RuntimeTypeHandle handle)
+		internal static Type Invoke(RuntimeTypeHandle handle)
 		{
 			return Type.GetTypeFromHandle(handle);
 		}
@@ -65,7 +65,7 @@ namespace App.Dialogs
 
 	internal sealed class DefaultTableHolder
 	{
-		internal static StringEnumerator cc58eebaa5e4194fbb7a31889f8467fab(StringCollection collection)
+		internal static StringEnumerator Invoke(StringCollection collection)
 		{
 			return collection.GetEnumerator();
 		}
@@ -73,7 +73,7 @@ namespace App.Dialogs
 
 	internal sealed class EagerKilnSingleton
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(PropertyChangedEventHandler handler, object sender, PropertyChangedEventArgs e)
+		internal static void Invoke(PropertyChangedEventHandler handler, object sender, PropertyChangedEventArgs e)
 		{
 			handler(sender, e);
 		}
@@ -129,7 +129,7 @@ namespace App.Dialogs
 
 	internal sealed class Holder16
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(TabControl tabControl, EventHandler handler)
+		internal static void Invoke(TabControl tabControl, EventHandler handler)
 		{
 			tabControl.SelectedIndexChanged += handler;
 		}
@@ -153,7 +153,7 @@ namespace App.Dialogs
 
 	internal sealed class InstanceHolder0042
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(IUserInteraction userInteraction, string callerName, Exception exception, EventSeverity severity)
+		internal static void Invoke(IUserInteraction userInteraction, string callerName, Exception exception, EventSeverity severity)
 		{
 			userInteraction.ShowException(callerName, exception, severity);
 		}
@@ -273,7 +273,7 @@ namespace App.Dialogs
 
 	internal sealed class InstanceHolder1332
 	{
-		internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6(ref bool value)
+		internal static string Invoke(ref bool value)
 		{
 			return value.ToString();
 		}
@@ -313,7 +313,7 @@ namespace App.Dialogs
 
 	internal sealed class InstanceHolder67
 	{
-		internal static string cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+		internal static string Invoke()
 		{
 			return Application.ProductName;
 		}
@@ -401,7 +401,7 @@ namespace App.Dialogs
 
 	internal sealed class Singleton07
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(StringCollection collection, string value)
+		internal static void Invoke(StringCollection collection, string value)
 		{
 			collection.Add(value);
 		}

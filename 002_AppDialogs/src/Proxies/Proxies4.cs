@@ -114,7 +114,7 @@ namespace App.Dialogs
 
 	internal sealed class Galena
 	{
-		internal static void cab95dcb1e33a8d6b83a0e7d339e2c7f6(Control target, bool value)
+		internal static void Invoke(Control target, bool value)
 		{
 			target.Enabled = value;
 		}
@@ -186,7 +186,7 @@ namespace App.Dialogs
 
 	internal sealed class InstanceHolder0493
 	{
-		internal static bool cab95dcb1e33a8d6b83a0e7d339e2c7f6<T>(ref List<T>.Enumerator enumerator)
+		internal static bool Invoke<T>(ref List<T>.Enumerator enumerator)
 		{
 			return enumerator.MoveNext();
 		}
@@ -218,7 +218,7 @@ namespace App.Dialogs
 
 	internal sealed class InstanceHolder108
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(IButtonControl button, DialogResult value)
+		internal static void Invoke(IButtonControl button, DialogResult value)
 		{
 			button.DialogResult = value;
 		}
@@ -234,7 +234,7 @@ namespace App.Dialogs
 
 	internal sealed class InstanceHolder1233
 	{
-		internal static void cc58eebaa5e4194fbb7a31889f8467fab(Control control, Color color)
+		internal static void Invoke(Control control, Color color)
 		{
 			control.BackColor = color;
 		}
@@ -290,7 +290,7 @@ namespace App.Dialogs
 
 	internal sealed class Juniper
 	{
-		internal static bool cc58eebaa5e4194fbb7a31889f8467fab(StringEnumerator enumerator)
+		internal static bool Invoke(StringEnumerator enumerator)
 		{
 			return enumerator.MoveNext();
 		}
@@ -364,7 +364,7 @@ namespace App.Dialogs
 
 	internal sealed class Singleton92
 	{
-		internal static T[] cc58eebaa5e4194fbb7a31889f8467fab<T>(List<T> list)
+		internal static T[] Invoke<T>(List<T> list)
 		{
 			return list.ToArray();
 		}
@@ -444,7 +444,7 @@ namespace App.Dialogs
 
 	internal sealed class SingletonHolder462
 	{
-		internal static int cc58eebaa5e4194fbb7a31889f8467fab(TabControl tabControl)
+		internal static int Invoke(TabControl tabControl)
 		{
 			return tabControl.SelectedIndex;
 		}
@@ -452,7 +452,7 @@ namespace App.Dialogs
 
 	internal sealed class SingletonHolder59
 	{
-		internal static object cab95dcb1e33a8d6b83a0e7d339e2c7f6(Type type)
+		internal static object Invoke(Type type)
 		{
 			return Activator.CreateInstance(type);
 		}
@@ -468,7 +468,7 @@ namespace App.Dialogs
 
 	internal sealed class SingletonHolder95
 	{
-		internal static void cab95dcb1e33a8d6b83a0e7d339e2c7f6(Form form)
+		internal static void Invoke(Form form)
 		{
 			form.Close();
 		}
@@ -532,7 +532,7 @@ namespace App.Dialogs
 
 	internal sealed class RootRosterHolder
 	{
-		internal static string cc58eebaa5e4194fbb7a31889f8467fab(ExchangeObjectFields exchangeObject, string propertyName)
+		internal static string Invoke(ExchangeObjectFields exchangeObject, string propertyName)
 		{
 			return exchangeObject.GetProperty(propertyName);
 		}

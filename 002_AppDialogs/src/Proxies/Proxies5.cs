@@ -105,7 +105,7 @@ namespace App.Dialogs
 
     internal sealed class Dial
     {
-        internal static Hashtable cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        internal static Hashtable Invoke()
         {
             return new Hashtable();
         }
@@ -177,7 +177,7 @@ namespace App.Dialogs
 
     internal sealed class Crate
     {
-        internal static T cab95dcb1e33a8d6b83a0e7d339e2c7f6<T>(ref List<T>.Enumerator enumerator)
+        internal static T Invoke<T>(ref List<T>.Enumerator enumerator)
         {
             return enumerator.Current;
         }
@@ -289,7 +289,7 @@ namespace App.Dialogs
 
     internal sealed class SharedHolder019
     {
-        internal static bool cc58eebaa5e4194fbb7a31889f8467fab(IDictionary<int, bool> dictionary, int key)
+        internal static bool Invoke(IDictionary<int, bool> dictionary, int key)
         {
             return dictionary.ContainsKey(key);
         }
@@ -297,7 +297,7 @@ namespace App.Dialogs
 
     internal sealed class GumMarker
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab(Control control, EventHandler handler)
+        internal static void Invoke(Control control, EventHandler handler)
         {
             control.Click += handler;
         }
@@ -433,7 +433,7 @@ namespace App.Dialogs
 
     internal sealed class InstanceHolder0852
     {
-        internal static bool cc58eebaa5e4194fbb7a31889f8467fab(ListViewItem item)
+        internal static bool Invoke(ListViewItem item)
         {
             return item.Checked;
         }
@@ -441,7 +441,7 @@ namespace App.Dialogs
 
     internal sealed class GildedCedarSingleton
     {
-        internal static TabPage cab95dcb1e33a8d6b83a0e7d339e2c7f6(string text)
+        internal static TabPage Invoke(string text)
         {
             return new TabPage(text);
         }
@@ -449,7 +449,7 @@ namespace App.Dialogs
 
     internal sealed class ca2919748b1fdd8d71b4afcefc210722e
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab(TabControl.TabPageCollection tabPages, TabPage tabPage)
+        internal static void Invoke(TabControl.TabPageCollection tabPages, TabPage tabPage)
         {
             tabPages.Add(tabPage);
         }
@@ -465,7 +465,7 @@ namespace App.Dialogs
 
     internal sealed class SharedHolder092
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab(TabControl tabControl, string tabPageName)
+        internal static void Invoke(TabControl tabControl, string tabPageName)
         {
             tabControl.SelectTab(tabPageName);
         }
@@ -481,7 +481,7 @@ namespace App.Dialogs
 
     internal sealed class SingletonHolder82
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab(TabControl tabControl, TabSizeMode sizeMode)
+        internal static void Invoke(TabControl tabControl, TabSizeMode sizeMode)
         {
             tabControl.SizeMode = sizeMode;
         }
@@ -489,7 +489,7 @@ namespace App.Dialogs
 
     internal sealed class SingletonHolder222
     {
-        internal static Image cab95dcb1e33a8d6b83a0e7d339e2c7f6()
+        internal static Image Invoke()
         {
             return UiResources.PropertySheetBackground;
         }

@@ -141,7 +141,7 @@ namespace App.Dialogs
 
     internal sealed class Holder12
     {
-        internal static Delegate cab95dcb1e33a8d6b83a0e7d339e2c7f6(Delegate a, Delegate b)
+        internal static Delegate Invoke(Delegate a, Delegate b)
         {
             return Delegate.Combine(a, b);
         }
@@ -189,7 +189,7 @@ namespace App.Dialogs
 
     internal sealed class InstanceHolder0153
     {
-        internal static Delegate cab95dcb1e33a8d6b83a0e7d339e2c7f6(Delegate source, Delegate value)
+        internal static Delegate Invoke(Delegate source, Delegate value)
         {
             return Delegate.Remove(source, value);
         }
@@ -205,7 +205,7 @@ namespace App.Dialogs
 
     internal sealed class InstanceHolder0502
     {
-        internal static TValue cc58eebaa5e4194fbb7a31889f8467fab<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key)
+        internal static TValue Invoke<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key)
         {
             return dictionary[key];
         }
@@ -253,7 +253,7 @@ namespace App.Dialogs
 
     internal sealed class InstanceHolder1362
     {
-        internal static T cab95dcb1e33a8d6b83a0e7d339e2c7f6<T>(ref List<T>.Enumerator enumerator)
+        internal static T Invoke<T>(ref List<T>.Enumerator enumerator)
         {
             return enumerator.Current;
         }
@@ -277,7 +277,7 @@ namespace App.Dialogs
 
     internal sealed class InstanceHolder59
     {
-        internal static ListView.CheckedListViewItemCollection cc58eebaa5e4194fbb7a31889f8467fab(ListView listView)
+        internal static ListView.CheckedListViewItemCollection Invoke(ListView listView)
         {
             return listView.CheckedItems;
         }
@@ -293,7 +293,7 @@ namespace App.Dialogs
 
     internal sealed class ItemMarker
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab(Control control, ImageLayout value)
+        internal static void Invoke(Control control, ImageLayout value)
         {
             control.BackgroundImageLayout = value;
         }
@@ -334,7 +334,7 @@ namespace App.Dialogs
 
     internal sealed class LunarBeaconSingleton
     {
-        internal static string cc58eebaa5e4194fbb7a31889f8467fab(Version version, int fieldCount)
+        internal static string Invoke(Version version, int fieldCount)
         {
             return version.ToString(fieldCount);
         }
@@ -398,7 +398,7 @@ namespace App.Dialogs
 
     internal sealed class SharedHolder093
     {
-        internal static List<T>.Enumerator cc58eebaa5e4194fbb7a31889f8467fab<T>(List<T> list)
+        internal static List<T>.Enumerator Invoke<T>(List<T> list)
         {
             return list.GetEnumerator();
         }
@@ -406,7 +406,7 @@ namespace App.Dialogs
 
     internal sealed class Singleton117
     {
-        internal static void cc58eebaa5e4194fbb7a31889f8467fab(TabControl tabControl, bool value)
+        internal static void Invoke(TabControl tabControl, bool value)
         {
             tabControl.Multiline = value;
         }
@@ -438,7 +438,7 @@ namespace App.Dialogs
 
     internal sealed class Singleton53
     {
-        internal static int cc58eebaa5e4194fbb7a31889f8467fab(ListView.CheckedListViewItemCollection items)
+        internal static int Invoke(ListView.CheckedListViewItemCollection items)
         {
             return items.Count;
         }
@@ -494,7 +494,7 @@ namespace App.Dialogs
 
     internal sealed class SingletonHolder162
     {
-        internal static List<T>.Enumerator cc58eebaa5e4194fbb7a31889f8467fab<T>(List<T> list)
+        internal static List<T>.Enumerator Invoke<T>(List<T> list)
         {
             return list.GetEnumerator();
         }
@@ -526,7 +526,7 @@ namespace App.Dialogs
 
     internal sealed class Tracker
     {
-        internal static int cc58eebaa5e4194fbb7a31889f8467fab(ICollection collection)
+        internal static int Invoke(ICollection collection)
         {
             return collection.Count;
         }
