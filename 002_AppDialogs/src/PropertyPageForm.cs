@@ -67,7 +67,7 @@ namespace App.Dialogs
 			userInteraction = Holder05.Get(host);
 			SingletonHolder003.Call(this, DefaultPoolHolder.Call());
 			InitializeComponent();
-			InstanceHolder1222.Invoke(tabControl, ca5e714b4dbf2d9e82ff6890e512c3465.Invoke());
+			InstanceHolder1222.Invoke(tabControl, PropertiesTitleProvider.Invoke());
 			StartPositionSetter.Call(this, (System.Windows.Forms.FormStartPosition)BlobReader.ReadInt32(19100));
 			List<Type> list = new List<Type>();
 			// Registration order here sets the order in which tabs appear.
@@ -278,7 +278,7 @@ namespace App.Dialogs
 					// the dialog opens.
 					if (Holder134.Invoke(propertyPage.propertySheets) > BlobReader.ReadInt32(18876))
 					{
-						ca862f17f51c7096b0069577d1a5e09f5.Invoke(Singleton56.Invoke(propertyPage.propertySheets, SingletonHolder462.Invoke(propertyPage.tabControl)));
+						SheetRefresher.Invoke(Singleton56.Invoke(propertyPage.propertySheets, SingletonHolder462.Invoke(propertyPage.tabControl)));
 					}
 					else
 					{
@@ -329,7 +329,7 @@ namespace App.Dialogs
 					IPropertySheetControl propertySheetControl = (IPropertySheetControl)SingletonHolder59.Invoke(type);
 					// The list, the page, the host and the connection are passed together, so each
 					// sheet decides for itself whether it applies.
-					if (c0da3db818fafaa9513457c51b17f8f39.Invoke(propertySheetControl, exchangeObjects, this, exchangeHost, commandSource))
+					if (SheetInitializer.Invoke(propertySheetControl, exchangeObjects, this, exchangeHost, commandSource))
 					{
 						DefaultLedgerHolder.Invoke(propertySheets, propertySheetControl);
 						TabPage tabPage = GildedCedarSingleton.Invoke(Epidote.Invoke(propertySheetControl));
@@ -345,7 +345,7 @@ namespace App.Dialogs
 							Fjord.Invoke(userControl, SingletonHolder222.Invoke());
 							ItemMarker.Invoke(userControl, (System.Windows.Forms.ImageLayout)BlobReader.ReadInt32(18944));
 							InstanceHolder1233.Invoke(userControl, Singleton14.Invoke());
-							ca2919748b1fdd8d71b4afcefc210722e.Invoke(SharedHolder060.Invoke(tabControl), tabPage);
+							TabPageAdder.Invoke(SharedHolder060.Invoke(tabControl), tabPage);
 						}
 					}
 				}
@@ -371,7 +371,7 @@ namespace App.Dialogs
 				while (InstanceHolder0493.Invoke(ref enumerator))
 				{
 					IPropertySheetControl propertySheetControl = Crate.Invoke(ref enumerator);
-					ca862f17f51c7096b0069577d1a5e09f5.Invoke(propertySheetControl);
+					SheetRefresher.Invoke(propertySheetControl);
 				}
 			}
 			finally
@@ -539,13 +539,13 @@ namespace App.Dialogs
 			{
 				if (!InstanceHolder0502.Invoke(loadedTabs, SingletonHolder462.Invoke(tabControl)))
 				{
-					ca862f17f51c7096b0069577d1a5e09f5.Invoke(Singleton56.Invoke(propertySheets, SingletonHolder462.Invoke(tabControl)));
+					SheetRefresher.Invoke(Singleton56.Invoke(propertySheets, SingletonHolder462.Invoke(tabControl)));
 					InstanceHolder1133.Invoke(loadedTabs, SingletonHolder462.Invoke(tabControl), BlobReader.ReadInt32(19092) != 0);
 				}
 			}
 			else
 			{
-				ca862f17f51c7096b0069577d1a5e09f5.Invoke(Singleton56.Invoke(propertySheets, SingletonHolder462.Invoke(tabControl)));
+				SheetRefresher.Invoke(Singleton56.Invoke(propertySheets, SingletonHolder462.Invoke(tabControl)));
 				InstanceHolder1363.Invoke(loadedTabs, SingletonHolder462.Invoke(tabControl), BlobReader.ReadInt32(19096) != 0);
 			}
 		}

@@ -136,7 +136,7 @@ namespace App.Dialogs
 		internal static string Call() => UiResources.PARAMETERS_EXPORT_MAILBOX;
 	}
 
-	internal sealed class ca862f17f51c7096b0069577d1a5e09f5
+	internal sealed class SheetRefresher
 	{
 		internal static void Invoke(IPropertySheetControl sheet) => sheet.RefreshData();
 	}

@@ -195,7 +195,7 @@ namespace App.Dialogs
 		}
 	}
 
-	internal sealed class c0da3db818fafaa9513457c51b17f8f39
+	internal sealed class SheetInitializer
 	{
 		internal static bool Invoke(IPropertySheetControl sheet, IEnumerable<IExchangeObject> selectedObjects, IPropertyPage parent, IExchangeTasksHost host, IExchangeConnection connection)
 		{

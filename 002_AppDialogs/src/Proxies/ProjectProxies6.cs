@@ -24,7 +24,7 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class ca5e714b4dbf2d9e82ff6890e512c3465
+    internal sealed class PropertiesTitleProvider
     {
         internal static string Invoke()
         {

@@ -447,7 +447,7 @@ namespace App.Dialogs
         }
     }
 
-    internal sealed class ca2919748b1fdd8d71b4afcefc210722e
+    internal sealed class TabPageAdder
     {
         internal static void Invoke(TabControl.TabPageCollection tabPages, TabPage tabPage)
         {
