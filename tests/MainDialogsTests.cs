@@ -15,7 +15,7 @@ using static ExchangeTasks365.Tests.BehindTheChecks;
 namespace ExchangeTasks365.Tests
 {
 	/// <summary>
-	/// The main window's own dialogs (issue 7), each begun behind its licence check: the form is
+	/// The main window's own dialogs, each begun behind its licence check: the form is
 	/// created directly and its own handlers are run as a user's clicks would run them.
 	/// </summary>
 	public class MainDialogsTests
@@ -40,7 +40,7 @@ namespace ExchangeTasks365.Tests
 			var ui = new RecordingUserInteraction();
 			// A connection the main window made (its constructor reads the table too).
 			var connection = (ExchangeConnection)FormatterServices.GetUninitializedObject(typeof(ExchangeConnection));
-			connection.Mailbox = "i7-kept";
+			connection.Mailbox = "dialogs-kept";
 			var jobs = new Dictionary<string, Action>
 			{
 				["new connection"] = () => MailSettingsDialog.OpenDialog(false, ui),
@@ -50,7 +50,7 @@ namespace ExchangeTasks365.Tests
 				["create object (online local)"] = () => Create<CmdletForm>(false, ui),
 				["create user"] = () => Create<CommandDialog>(false, ui),
 				["subscription details"] = () => Create<CmdletDialog2>(ui),
-				["create object (offline local)"] = () => Create<CmdletRunForm>("i7-offline", false, ui),
+				["create object (offline local)"] = () => Create<CmdletRunForm>("dialogs-offline", false, ui),
 				["create object (offline remote)"] = () => Create<CommandDialog2>(false, ui),
 				["add privileged-access configuration"] = () => Create<RecipientSelectionDialog>(false, ui),
 				["create dynamic group"] = () => Create<DynamicGroupRuleForm>(ui),
@@ -64,7 +64,7 @@ namespace ExchangeTasks365.Tests
 
 			Assert.Equal(typeof(StringPool).FullName, Assert.IsType<TypeInitializationException>(stop).TypeName);
 			Assert.IsType<InvalidOperationException>(stop.InnerException);
-			Assert.Equal("i7-kept", connection.Mailbox);
+			Assert.Equal("dialogs-kept", connection.Mailbox);
 			Assert.Empty(ui.Messages);
 		}
 
@@ -74,8 +74,8 @@ namespace ExchangeTasks365.Tests
 			var ui = new RecordingUserInteraction();
 			using (var form = Create<CmdletRunnerForm>(true, ui))
 			{
-				Set(form, "executor", new PowerShellExecutor("i7-recipients"));
-				var ann = new ListViewItem("i7-ann") { Tag = "i7-ann" };
+				Set(form, "executor", new PowerShellExecutor("dialogs-recipients"));
+				var ann = new ListViewItem("dialogs-ann") { Tag = "dialogs-ann" };
 				Assert.NotEqual(IntPtr.Zero, Field<ListView>(form, "lvwData").Handle);
 				Field<ListView>(form, "lvwData").Items.Add(ann);
 				ann.Selected = true;
@@ -91,10 +91,10 @@ namespace ExchangeTasks365.Tests
 		public void MigrationWindowListsTheServersBatches()
 		{
 			var ui = new RecordingUserInteraction();
-			var executor = new PowerShellExecutor("i7-migration");
+			var executor = new PowerShellExecutor("dialogs-migration");
 			var batch = new CmdletCommand(string.Empty, "New-MigrationBatch", "New-MigrationBatch", ExchangeVersions.Office365);
-			batch.Parameters["Name"].CmdletParameterValue = "i7-batch";
-			batch.Parameters["Guid"].CmdletParameterValue = "i7-guid";
+			batch.Parameters["Name"].CmdletParameterValue = "dialogs-batch";
+			batch.Parameters["Guid"].CmdletParameterValue = "dialogs-guid";
 			batch.Parameters["Status"].CmdletParameterValue = "Syncing";
 			executor.Execute(batch, true);
 			using (var form = Create<CmdletDialog>(ui))
@@ -105,8 +105,8 @@ namespace ExchangeTasks365.Tests
 				// The first load asks for batches in any state.
 				Assert.Null(Field<CmdletCommand>(form, "currentCommand").Parameters["Status"].CmdletParameterValue);
 				ListViewItem listed = Assert.Single(Field<ListView>(form, "_currentBatchesListView").Items.Cast<ListViewItem>());
-				Assert.Equal(new[] { "i7-batch", "i7-guid", "Syncing" }, listed.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(item => item.Text));
-				Assert.Equal("i7-batch", listed.Tag);
+				Assert.Equal(new[] { "dialogs-batch", "dialogs-guid", "Syncing" }, listed.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(item => item.Text));
+				Assert.Equal("dialogs-batch", listed.Tag);
 			}
 
 			Assert.Empty(ui.Messages);
@@ -118,7 +118,7 @@ namespace ExchangeTasks365.Tests
 			var ui = new RecordingUserInteraction();
 			using (var form = Create<CmdletRunnerForm3>(ui))
 			{
-				Set(form, "executor", new PowerShellExecutor("i7-archive"));
+				Set(form, "executor", new PowerShellExecutor("dialogs-archive"));
 				Call(form, "OnFindClick", form, EventArgs.Empty);
 
 				Assert.Empty(Field<ListView>(form, "groupBoxMailboxes").Items);
@@ -135,8 +135,8 @@ namespace ExchangeTasks365.Tests
 			var ui = new RecordingUserInteraction();
 			using (var form = Create<PowerShellRunnerForm>(ui))
 			{
-				Set(form, "executor", new PowerShellExecutor("i7-item"));
-				Field<GroupBox>(form, "detailsGroupBox").Tag = "i7-item-identity";
+				Set(form, "executor", new PowerShellExecutor("dialogs-item"));
+				Field<GroupBox>(form, "detailsGroupBox").Tag = "dialogs-item-identity";
 				Call(form, "OnRunClick", form, EventArgs.Empty);
 
 				Assert.True(Field<GroupBox>(form, "detailsGroupBox").Enabled);

@@ -24,7 +24,7 @@ namespace ExchangeTasks365.Tests
 			// The router compares the command's name and type with texts of the table, so it stops
 			// there, with the error naming the missing table, before any dialog is opened.
 			var error = Assert.Throws<TypeInitializationException>(() =>
-				ExchangeDialogs.ShowTaskDialog(command, null, null, Connection("i11-router"), new Host()));
+				ExchangeDialogs.ShowTaskDialog(command, null, null, Connection("window-router"), new Host()));
 
 			Assert.Equal("App.Dialogs.StringPool", error.TypeName);
 			Assert.Contains("not part of these sources", error.InnerException.Message);
@@ -36,7 +36,7 @@ namespace ExchangeTasks365.Tests
 			// The runner's constructor reads the table, so the test starts behind it.
 			var runner = (ExchangeTasksForm2)FormatterServices.GetUninitializedObject(typeof(ExchangeTasksForm2));
 			GC.SuppressFinalize(runner);
-			string path = Path.Combine(Path.GetTempPath(), "i11-run-" + Guid.NewGuid());
+			string path = Path.Combine(Path.GetTempPath(), "window-run-" + Guid.NewGuid());
 			var command = new CmdletCommand("alice", "Get-MailboxStatistics", "Export", ExchangeVersions.Exchange2010);
 			command.OutputFormat = ConstantStrings.CsvFormat;
 			command.OutputPath = path;
@@ -72,7 +72,7 @@ namespace ExchangeTasks365.Tests
 			timer.Start();
 			ExchangeTasksForm2.IsRunning = false;
 
-			DialogResult result = LicenseAssignmentForm.ShowLicenseDialog(null, null, command, Connection("i11-licence"), null);
+			DialogResult result = LicenseAssignmentForm.ShowLicenseDialog(null, null, command, Connection("window-licence"), null);
 
 			Assert.Equal(DialogResult.OK, result);
 			Assert.Equal("contoso:ENTERPRISEPACK", command.Parameters["AddLicenses"].CmdletParameterValue);
@@ -95,7 +95,7 @@ namespace ExchangeTasks365.Tests
 		{
 			public IUserInteraction UserInteraction => null;
 			public ProductInfo ProductInfo => null;
-			public string Name => "i11-host";
+			public string Name => "window-host";
 			public string RegistryKeyPath => null;
 			public SettingsRegistry Settings => null;
 		}

@@ -77,14 +77,14 @@ namespace ExchangeTasks365.Tests
 		[Fact]
 		public void PropertySheetSendsTheChangedValueWithTheSetCmdletAndTheRecipientChanges()
 		{
-			var executor = new PowerShellExecutor("i10-sheets");
+			var executor = new PowerShellExecutor("panels-sheets");
 			var create = new CmdletCommand(string.Empty, "New-Mailbox", "New-Mailbox", ExchangeVersions.Exchange2010);
-			create.Parameters["Name"].CmdletParameterValue = "i10-alice";
+			create.Parameters["Name"].CmdletParameterValue = "panels-alice";
 			create.Parameters["DisplayName"].CmdletParameterValue = "Alice";
 			executor.Execute(create, true);
 			var page = new Page();
 			var sheet = new PropertySheetGeneral();
-			Assert.True(sheet.Initialize(new[] { Recipient("i10-alice") }, page, new Host(), Connection("i10-sheets")));
+			Assert.True(sheet.Initialize(new[] { Recipient("panels-alice") }, page, new Host(), Connection("panels-sheets")));
 
 			sheet.RefreshData();
 			TextBox displayName = (TextBox)sheet.Controls.Find("DisplayNameTextBox", true).Single();
@@ -94,7 +94,7 @@ namespace ExchangeTasks365.Tests
 			Assert.True(page.Dirty);
 
 			Assert.Equal(NotifyResult.Success, sheet.ApplyChanges());
-			var mailbox = executor.Execute(new CmdletCommand("i10-alice", "Get-Mailbox", "Get-Mailbox", ExchangeVersions.Exchange2010), true).Single();
+			var mailbox = executor.Execute(new CmdletCommand("panels-alice", "Get-Mailbox", "Get-Mailbox", ExchangeVersions.Exchange2010), true).Single();
 			Assert.Equal("Alice Smith", mailbox.Properties["DisplayName"].Value);
 			// Only the changed property is sent.
 			Assert.Null(mailbox.Properties["Alias"]);
@@ -103,20 +103,20 @@ namespace ExchangeTasks365.Tests
 		[Fact]
 		public void PropertySheetReportsTheErrorOfTheSetCmdletAndKeepsTheEdit()
 		{
-			var executor = new PowerShellExecutor("i10-sheets");
+			var executor = new PowerShellExecutor("panels-sheets");
 			var create = new CmdletCommand(string.Empty, "New-Mailbox", "New-Mailbox", ExchangeVersions.Exchange2010);
-			create.Parameters["Name"].CmdletParameterValue = "i10-bob";
+			create.Parameters["Name"].CmdletParameterValue = "panels-bob";
 			executor.Execute(create, true);
 			var host = new Host();
 			var sheet = new PropertySheetMessageSize();
-			sheet.Initialize(new[] { Recipient("i10-bob") }, new Page(), host, Connection("i10-sheets"));
+			sheet.Initialize(new[] { Recipient("panels-bob") }, new Page(), host, Connection("panels-sheets"));
 			sheet.RefreshData();
-			executor.Execute(new CmdletCommand("i10-bob", "Remove-Mailbox", "Remove-Mailbox", ExchangeVersions.Exchange2010), true);
+			executor.Execute(new CmdletCommand("panels-bob", "Remove-Mailbox", "Remove-Mailbox", ExchangeVersions.Exchange2010), true);
 			TextBox maxSendSize = (TextBox)sheet.Controls.Find("MaxSendSizeTextBox", true).Single();
 			maxSendSize.Text = "10 MB";
 
 			Assert.Equal(NotifyResult.Error, sheet.ApplyChanges());
-			Assert.Contains("i10-bob", host.Messages.Single());
+			Assert.Contains("panels-bob", host.Messages.Single());
 			Assert.Equal("10 MB", maxSendSize.Text);
 		}
 
@@ -161,7 +161,7 @@ namespace ExchangeTasks365.Tests
 
 			public IUserInteraction UserInteraction => this;
 			public ProductInfo ProductInfo => null;
-			public string Name => "i10-host";
+			public string Name => "panels-host";
 			public string RegistryKeyPath => null;
 			public SettingsRegistry Settings => null;
 

@@ -12,10 +12,10 @@ using static ExchangeTasks365.Tests.BehindTheChecks;
 namespace ExchangeTasks365.Tests
 {
 	/// <summary>
-	/// The task dialogs of issue 8 that the router opens, each created behind the router as it
+	/// The recipient editors and cmdlet parameter dialogs that the router opens, each created behind the router as it
 	/// would create it: the form directly, with the values the router hands it.
 	/// </summary>
-	public class RoutedDialogsPart1Tests
+	public class RecipientEditorDialogsTests
 	{
 		/// <summary>
 		/// These dialogs read the hidden table while their form is built, or (the last two) in
@@ -39,13 +39,13 @@ namespace ExchangeTasks365.Tests
 		{
 			var ui = new RecordingUserInteraction();
 			var fields = (ExchangeObjectFields)FormatterServices.GetUninitializedObject(typeof(ExchangeObjectFields));
-			fields.DisplayName = "t8-ann";
+			fields.DisplayName = "editors-ann";
 			var connection = (ExchangeConnection)FormatterServices.GetUninitializedObject(typeof(ExchangeConnection));
-			connection.Id = "t8-connection";
-			var command = new CmdletCommand("t8-ann", "Set-Mailbox", "Mailbox", ExchangeVersions.Exchange2010);
+			connection.Id = "editors-connection";
+			var command = new CmdletCommand("editors-ann", "Set-Mailbox", "Mailbox", ExchangeVersions.Exchange2010);
 			var jobs = new Dictionary<string, Action>
 			{
-				["ExchangeObjectDialog"] = () => Create<ExchangeObjectDialog>("t8-connection", false, ui),
+				["ExchangeObjectDialog"] = () => Create<ExchangeObjectDialog>("editors-connection", false, ui),
 				["ExchangeObjectDialog2"] = () => Create<ExchangeObjectDialog2>(ui),
 				["ExchangeObjectDialog3"] = () => Create<ExchangeObjectDialog3>(ui),
 				["ExchangeObjectDialog5"] = () => Create<ExchangeObjectDialog5>(ui),
@@ -54,11 +54,11 @@ namespace ExchangeTasks365.Tests
 				["RecipientSelectionForm"] = () => Create<RecipientSelectionForm>(ui),
 				["CmdletParameterForm"] = () => Create<CmdletParameterForm>(ui),
 				["CmdletParametersForm"] = () => Create<CmdletParametersForm>(ui),
-				["ItemPickerDialog"] = () => Create<ItemPickerDialog>("t8-connection", ui),
+				["ItemPickerDialog"] = () => Create<ItemPickerDialog>("editors-connection", ui),
 				["MaskedInputDialog"] = () => Create<MaskedInputDialog>(ui),
 				// These two forms are built; their entries read the table before showing them.
 				["ExchangeObjectDialog4"] = () => ExchangeObjectDialog4.ShowExchangeObjectDialog(null, fields, command, connection, false, ui),
-				["CmdletParametersDialog"] = () => CmdletParametersDialog.ShowCmdletParametersDialog(null, ui, fields, command, "t8-connection", false),
+				["CmdletParametersDialog"] = () => CmdletParametersDialog.ShowCmdletParametersDialog(null, ui, fields, command, "editors-connection", false),
 			};
 
 			Exception stop = Record.Exception(jobs[dialog]);
@@ -78,8 +78,8 @@ namespace ExchangeTasks365.Tests
 			var ui = new RecordingUserInteraction();
 			using (var form = Create<CmdletInputDialog>(ui))
 			{
-				Field<TextBox>(form, "txtPassword").Text = "t8-Secret1";
-				Field<TextBox>(form, "txtConfirmPassword").Text = "t8-Secret1";
+				Field<TextBox>(form, "txtPassword").Text = "editors-Secret1";
+				Field<TextBox>(form, "txtConfirmPassword").Text = "editors-Secret1";
 				Call(form, "onGo", form, EventArgs.Empty);
 
 				Assert.Equal(DialogResult.OK, form.DialogResult);

@@ -14,12 +14,12 @@ using static ExchangeTasks365.Tests.BehindTheChecks;
 namespace ExchangeTasks365.Tests
 {
 	/// <summary>
-	/// The task dialogs of part 2 (issue 9) that ExchangeDialogs routes to, and the two panels that
+	/// The task dialogs that ExchangeDialogs routes to, and the two panels that
 	/// open its connection dialog. Each dialog is created as its entry creates it, behind the
 	/// licence check; its OK handler is run as the user's click runs it (the entry writes the
 	/// command's parameters only after the modal dialog returns, so the tests check the result).
 	/// </summary>
-	public class RoutedDialogsPart2Tests
+	public class TaskDialogsTests
 	{
 		/// <summary>
 		/// A recipient holding one stored property; its constructors read the table.
@@ -55,19 +55,19 @@ namespace ExchangeTasks365.Tests
 		{
 			var ui = new RecordingUserInteraction();
 			var connection = (ExchangeConnection)FormatterServices.GetUninitializedObject(typeof(ExchangeConnection));
-			connection.Id = "t9-kept";
+			connection.Id = "tasks-kept";
 			var jobs = new Dictionary<string, Action>
 			{
 				["mailbox options"] = () => Create<ExchangeOptionsForm>(false, ui),
 				["export mailbox"] = () => Create<ExchangeOptionsForm4>(ui),
 				["log on completion"] = () => Create<ExchangeOptionsForm5>(),
 				["export options"] = () => Create<ExportOptionsForm>(ui),
-				["server and profile"] = () => Create<SettingsForm>("t9-kept", ui),
+				["server and profile"] = () => Create<SettingsForm>("tasks-kept", ui),
 				["date range"] = () => Create<ExchangeTaskDialog2>(ui),
 				["export items"] = () => Create<ExchangeTaskDialog3>(ui),
 				["task target"] = () => Create<ExchangeTaskForm>(ui),
 				["cloud object address"] = () => Create<ExchangeConnectionDialog3>(ui),
-				["server and database"] = () => Create<ExchangeConnectionForm>(ui, connection, false, "t9-kept"),
+				["server and database"] = () => Create<ExchangeConnectionForm>(ui, connection, false, "tasks-kept"),
 				["dynamic group conditions"] = () => Create<DynamicGroupRuleForm2>(ui),
 				["clean-up, at OK"] = () =>
 				{
@@ -88,7 +88,7 @@ namespace ExchangeTasks365.Tests
 
 			Assert.Equal(typeof(StringPool).FullName, Assert.IsType<TypeInitializationException>(stop).TypeName);
 			Assert.IsType<InvalidOperationException>(stop.InnerException);
-			Assert.Equal("t9-kept", connection.Id);
+			Assert.Equal("tasks-kept", connection.Id);
 			Assert.Empty(ui.Messages);
 		}
 
@@ -100,7 +100,7 @@ namespace ExchangeTasks365.Tests
 			{
 				// The path as the browse button leaves it.
 				var path = Field<Label>(form, "pathLabel");
-				path.Tag = path.Text = "/tmp/t9-export";
+				path.Tag = path.Text = "/tmp/tasks-export";
 				Field<CheckBox>(form, "folderCheck").Checked = true;
 				Assert.Equal(DialogResult.None, Ok(form, "OnOkClick"));
 				Assert.Same(Field<TabPage>(form, "folderTab"), Field<TabControl>(form, "tabControl").SelectedTab);
@@ -117,7 +117,7 @@ namespace ExchangeTasks365.Tests
 		public void TaskDialogAcceptsOnceATaskIsChosen()
 		{
 			var ui = new RecordingUserInteraction();
-			using (var form = Create<ExchangeTaskDialog>("t9-config", ui))
+			using (var form = Create<ExchangeTaskDialog>("tasks-config", ui))
 			{
 				Assert.Equal(DialogResult.None, Ok(form, "btnOK_Click"));
 				var tasks = Field<ComboBox>(form, "cbTaskName");
@@ -138,7 +138,7 @@ namespace ExchangeTasks365.Tests
 				Assert.Equal(DialogResult.None, Ok(form, "btnOk_Click"));
 				// The domain as the entry sets it from the name it is given.
 				var domain = Field<Label>(form, "lblDomain");
-				domain.Tag = domain.Text = "t9.example";
+				domain.Tag = domain.Text = "tasks.example";
 				Field<CheckBox>(form, "chkShared").Checked = true;
 				Field<CheckBox>(form, "chkProgram").Checked = true;
 				Assert.False(Field<CheckBox>(form, "chkShared").Checked);
@@ -207,10 +207,10 @@ namespace ExchangeTasks365.Tests
 		public void NewUserDialogNeedsMatchingPasswords()
 		{
 			var ui = new RecordingUserInteraction();
-			using (var form = Create<CommandDialog3>("t9-server", ui))
+			using (var form = Create<CommandDialog3>("tasks-server", ui))
 			{
-				Field<TextBox>(form, "userNameTextBox").Text = "t9-ann";
-				Field<ComboBox>(form, "domainComboBox").Text = "@t9.example";
+				Field<TextBox>(form, "userNameTextBox").Text = "tasks-ann";
+				Field<ComboBox>(form, "domainComboBox").Text = "@tasks.example";
 				Field<TextBox>(form, "passwordTextBox").Text = "Secret-1";
 				Field<TextBox>(form, "confirmPasswordTextBox").Text = "Secret-2";
 				Assert.Equal(DialogResult.None, Ok(form, "OkButton_Click"));
