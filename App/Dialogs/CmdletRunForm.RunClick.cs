@@ -30,16 +30,14 @@ namespace App.Dialogs
                 this.statusLabel.Visible = true;
                 ExchangeVersions exchangeVersion = ExchangeVersions.Exchange2010;
                 string server = string.Empty;
-                // The selected item is split on a separator character, and the piece at the
-                // combo's own SelectedIndex is used as the server. This only works if every item
-                // holds at least as many pieces as its position in the list; a shorter item throws
-                // IndexOutOfRangeException.
+                // The selected item is split on a separator character, and its first piece is
+                // used as the server.
                 string text = this.regionCombo.SelectedItem.ToString();
                 string[] array = text.Split(new char[]
                 {
                     Convert.ToChar(StringPool.ReadString(11240))
                 });
-                server = array[this.regionCombo.SelectedIndex];
+                server = array[0];
                 // An index past the end of exchangeVersions gives an empty name, so
                 // ParseExchangeVersion decides the result for missing input.
                 string versionName = (this.keyCombo.SelectedIndex < this.exchangeVersions.Count) ? this.exchangeVersions[this.keyCombo.SelectedIndex] : string.Empty;
@@ -92,7 +90,7 @@ namespace App.Dialogs
                     {
                         Convert.ToChar(StringPool.ReadString(11240))
                     });
-                    this.cmdletCommand.Parameters[StringPool.ReadString(14036)].CmdletParameterValue = array[this.formatCombo.SelectedIndex];
+                    this.cmdletCommand.Parameters[StringPool.ReadString(14036)].CmdletParameterValue = array[0];
                 }
                 if (this.activeCheck.Checked)
                 {
@@ -101,7 +99,7 @@ namespace App.Dialogs
                     {
                         Convert.ToChar(StringPool.ReadString(11240))
                     });
-                    this.cmdletCommand.Parameters[StringPool.ReadString(14005)].CmdletParameterValue = array[this.groupComboBox.SelectedIndex];
+                    this.cmdletCommand.Parameters[StringPool.ReadString(14005)].CmdletParameterValue = array[0];
                 }
                 if (this.compressCheckBox.Checked)
                 {
@@ -110,7 +108,7 @@ namespace App.Dialogs
                     {
                         Convert.ToChar(StringPool.ReadString(11240))
                     });
-                    this.cmdletCommand.Parameters[StringPool.ReadString(41955)].CmdletParameterValue = array[this.authCombo.SelectedIndex];
+                    this.cmdletCommand.Parameters[StringPool.ReadString(41955)].CmdletParameterValue = array[0];
                 }
                 this.cmdletCommand.Parameters[StringPool.ReadString(47863)].CmdletParameterValue = exchangeVersion;
                 this.RunCommand(this.cmdletCommand);
