@@ -88,6 +88,38 @@ namespace ExchangeTasks365.Tests
 		}
 
 		[Fact]
+		public void RecipientsListRunsEverySelectedItemAfterAnEarlierStopAndStopsAfterTheItemInProgress()
+		{
+			var ui = new RecordingUserInteraction();
+			using (var form = Create<CmdletRunnerForm>(true, ui))
+			{
+				Set(form, "executor", new PowerShellExecutor("dialogs-recipients"));
+				var list = Field<ListView>(form, "lvwData");
+				Assert.NotEqual(IntPtr.Zero, list.Handle);
+				Action selectTwo = () =>
+				{
+					foreach (string name in new[] { "dialogs-ann", "dialogs-ben" })
+					{
+						list.Items.Add(new ListViewItem(name) { Tag = name }).Selected = true;
+					}
+				};
+				Func<int> updates = () => ui.Messages.Count(message => message.Text.Contains("'Update-Recipient' is not recognized"));
+
+				// A Stop clicked during an earlier run.
+				Call(form, "btnStop_Click", form, EventArgs.Empty);
+				selectTwo();
+				Call(form, "btnApply_Click", form, EventArgs.Empty);
+				Assert.Equal(2, updates());
+
+				// A Stop clicked while the first item runs.
+				selectTwo();
+				list.BeginInvoke(new Action(() => Call(form, "btnStop_Click", form, EventArgs.Empty)));
+				Call(form, "btnApply_Click", form, EventArgs.Empty);
+				Assert.Equal(3, updates());
+			}
+		}
+
+		[Fact]
 		public void MigrationWindowListsTheServersBatches()
 		{
 			var ui = new RecordingUserInteraction();

@@ -59,12 +59,34 @@ namespace ExchangeTasks365.Tests
 			runner.Dispose();
 		}
 
+		[Fact]
+		public void RunnerSelectsTheHistoryRowOfTheObjectSelectedInItsGrid()
+		{
+			var runner = (ExchangeTasksForm2)FormatterServices.GetUninitializedObject(typeof(ExchangeTasksForm2));
+			GC.SuppressFinalize(runner);
+			typeof(Form).GetConstructor(Type.EmptyTypes).Invoke(runner, null);
+			Call(runner, "InitializeComponent");
+			runner.Show();
+			var grid = Field<DataGridView>(runner, "mainGrid");
+			var history = Field<DataGridView>(runner, "historyGrid");
+			int row = grid.Rows.Add();
+			grid[4, row].Tag = FormatterServices.GetUninitializedObject(typeof(ExchangeObjectFields));
+			grid[4, row].Value = "o-bob";
+			Call(runner, "AddRow", history, -1, "o-ann", "failed");
+			Call(runner, "AddRow", history, -1, "o-bob", "failed");
+
+			grid.CurrentCell = grid[4, row];
+			Call(runner, "OnResultsChanged", grid, EventArgs.Empty);
+
+			Assert.Equal(1, history.CurrentCell.RowIndex);
+			runner.Dispose();
+		}
+
 		/// <summary>
 		/// The panel's buttons as its designer part wires them, with two mailboxes listed and one
 		/// of them unticked by the user.
 		/// </summary>
 		[Theory]
-		[InlineData("&Save As", "'EnableMAPICalendar' is not recognized")]
 		[InlineData("&Disable Calendar", "'DisableMAPICalendar' is not recognized")]
 		[InlineData("&Enable Calendar", "'EnableMAPICalendar' is not recognized")]
 		public void CalendarPanelRunsTheButtonsCmdletForTheTickedMailboxThenReloadsTheList(string button, string serverAnswer)
@@ -87,6 +109,25 @@ namespace ExchangeTasks365.Tests
 				Assert.Empty(list.Items);
 				Assert.True(panel.Enabled);
 			}
+		}
+
+		[Fact]
+		public void CalendarPanelSaveAsRunsNoCmdletOnTheTickedMailboxes()
+		{
+			var ui = new RecordingUserInteraction();
+			using (var form = new Form())
+			{
+				CmdletRunnerPanel panel = ConnectedPanel(form, ui);
+				Field<ListView>(panel, "mailboxListView").Items[1].Checked = false;
+				Button saveAs = panel.Controls.OfType<Button>().Single(b => b.Text == "&Save As");
+				Assert.True(saveAs.Enabled);
+
+				saveAs.PerformClick();
+
+				Assert.Equal(2, Field<ListView>(panel, "mailboxListView").Items.Count);
+			}
+
+			Assert.Empty(ui.Messages);
 		}
 
 		[Fact]

@@ -9,6 +9,8 @@ using LordeTro.ExchangeTasks.Interfaces;
 using LordeTro.ExchangeTasks.UserControls.PropertySheets;
 using LordeTro.ExchangeTasksNew.Classes;
 using LordeTro.Shared.Domain;
+using LordeTro.Shared.Domain.Interfaces;
+using LordeTro.Shared.Domain.Models;
 using LordeTro.Shared.Domain.PowerShell;
 using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
@@ -19,6 +21,8 @@ namespace ExchangeTasks365.Tests
 {
 	public class PanelsTests
 	{
+		private const System.Reflection.BindingFlags Members = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+
 		[Fact]
 		public void FilterBarHandsItsTextAndTheNameOfTheChosenColumnToTheCallback()
 		{
@@ -120,6 +124,36 @@ namespace ExchangeTasks365.Tests
 			Assert.Equal("10 MB", maxSendSize.Text);
 		}
 
+		[Fact]
+		public void UpnSheetRemovesTheSelectedEntryAndSendsEveryListedEntry()
+		{
+			var connection = new RecordingConnection { Errors = new[] { "panels-refused" } };
+			var sheet = new SearchPropertyControl();
+			sheet.SetUi(new Host());
+			typeof(SearchPropertyControl).GetField("commandSource", Members).SetValue(sheet, connection);
+			typeof(SearchPropertyControl).GetField("_exchangeObject", Members).SetValue(sheet, Recipient("panels-carol"));
+			typeof(SearchPropertyControl).GetField("_parent", Members).SetValue(sheet, new Page());
+			typeof(SearchPropertyControl).GetField("_isLoaded", Members).SetValue(sheet, true);
+			var list = (ListView)sheet.Controls.Find("_lvUpnSuffixes", true).Single();
+			Assert.NotEqual(IntPtr.Zero, list.Handle);
+			foreach (string suffix in new[] { "panels-a", "panels-b", "panels-c" })
+			{
+				list.Items.Add(new ListViewItem(suffix) { Tag = suffix });
+			}
+			Action remove = () => typeof(SearchPropertyControl).GetMethod("OnRemoveClick", Members).Invoke(sheet, new object[] { sheet, EventArgs.Empty });
+
+			list.Items[2].Selected = true;
+			remove();
+			Assert.Equal(NotifyResult.Error, sheet.ApplyChanges());
+			Assert.Equal(new[] { "panels-a", "panels-b" }, connection.Sent.Parameters["UserPrincipalName"].CmdletParameterValue);
+
+			connection.Errors = null;
+			list.Items[1].Selected = true;
+			remove();
+			Assert.Equal(NotifyResult.SuppressNotifyChanges, sheet.ApplyChanges());
+			Assert.Equal(new[] { "panels-a" }, connection.Sent.Parameters["UserPrincipalName"].CmdletParameterValue);
+		}
+
 		/// <summary>
 		/// A recipient as the main window's grid holds it; its constructors read the string and
 		/// number table, so the test starts behind them.
@@ -140,6 +174,34 @@ namespace ExchangeTasks365.Tests
 			var connection = (ExchangeConnection)FormatterServices.GetUninitializedObject(typeof(ExchangeConnection));
 			connection.Id = id;
 			return connection;
+		}
+
+		/// <summary>
+		/// The sheet's connection, keeping the command it was given and answering with
+		/// <see cref="Errors" />.
+		/// </summary>
+		private sealed class RecordingConnection : IExchangeConnection
+		{
+			public CmdletCommand Sent;
+			public IEnumerable<string> Errors;
+
+			public string Id => "panels-recording";
+			public bool IsExchangeOnline => true;
+			public string UserName => null;
+			public string Password => null;
+			public string ServerName => null;
+			public string StartupScript => null;
+			public IObjectSearcher GetSearcherExchangeObjects() => null;
+			public IObjectSearcher GetSearcherExchangeObjectType(RecipientType type) => null;
+			public IObjectSearcher GetSearcherExchangeObjectTypes(IEnumerable<RecipientType> types) => null;
+			public IObjectSearchResult GetObjectByName(string searchName) => null;
+			public IEnumerable<string> GetErrors(string instanceId = null) => Errors;
+
+			public IEnumerable<PsObj> RunCmdlet(CmdletCommand command, bool checkConnection = true, string instanceId = null)
+			{
+				Sent = command;
+				return new PsObj[0];
+			}
 		}
 
 		private sealed class Page : IPropertyPage

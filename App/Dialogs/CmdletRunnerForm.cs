@@ -309,6 +309,8 @@ namespace App.Dialogs
                 return;
             }
 
+            // Reset here so a Stop pressed during an earlier run does not end this run at once.
+            this.stopRequested = false;
             this.btnStop.Enabled = true;
             this.groupBox1.Enabled = false;
             this.lbStatus.Text = UiResources.ProcessingData;
@@ -319,6 +321,8 @@ namespace App.Dialogs
             {
                 this.currentCommand = CmdletCommandFactory.Invoke(item.Tag.ToString(), "Update-Recipient", "Update-Recipient", ExchangeVersions.Office365);
                 this.ExecuteCmd(this.currentCommand);
+                // ExecuteCmd runs synchronously, so messages such as a Stop click are pumped here.
+                Application.DoEvents();
                 while (this.isRunningCmdlet)
                 {
                     Application.DoEvents();

@@ -82,7 +82,6 @@ namespace App.Dialogs
             saveAsButton.Size = new System.Drawing.Size(180, 30);
             saveAsButton.TabIndex = 0;
             saveAsButton.Text = "&Save As";
-            saveAsButton.Click += new System.EventHandler(EnableCalendarButton_Click);
             //
             // label15
             //

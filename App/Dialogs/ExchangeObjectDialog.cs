@@ -147,13 +147,13 @@ namespace App.Dialogs
                             : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47642)) == BlobReader.ReadInt32(26200) ? 1 : 0) != 0;
                     }
                 }
-                if (dlg.cmb_OptionB.Items.Count > BlobReader.ReadInt32(26208))
+                if (dlg.cmb_OptionC.Items.Count > BlobReader.ReadInt32(26208))
                 {
                     dlg.chk_OptionC.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(26212)
                         ? BlobReader.ReadInt32(26220)
                         : (int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(41342)) == BlobReader.ReadInt32(26216) ? 1 : 0) != 0;
                 }
-                if (dlg.cmb_OptionC.Items.Count > BlobReader.ReadInt32(26224))
+                if (dlg.cmb_OptionB.Items.Count > BlobReader.ReadInt32(26224))
                 {
                     dlg.chk_OptionB.Enabled = ((int)SettingsRegistry.GetValue(isOnPremise, StringPool.ReadString(1836), StringPool.ReadString(47695)) == BlobReader.ReadInt32(26228)
                         ? BlobReader.ReadInt32(26236)
@@ -165,13 +165,12 @@ namespace App.Dialogs
                 {
                     // Tag holds one id per item, joined by a single separator and in the same
                     // order as Items, so the split part at SelectedIndex is the chosen target's
-                    // id. A SelectedIndex of -1 or a Tag with fewer parts than Items would throw
-                    // here.
+                    // id. In automatic mode no target is needed, and none is read.
                     string targetIds = dlg.cmb_Target.Tag.ToString();
                     char[] separators = new char[BlobReader.ReadInt32(26244)];
                     separators[BlobReader.ReadInt32(26248)] = char.Parse(StringPool.ReadString(11240));
                     string[] parts = targetIds.Split(separators);
-                    string identity = parts[dlg.cmb_Target.SelectedIndex];
+                    string identity = dlg.chk_Automatic.Checked ? null : parts[dlg.cmb_Target.SelectedIndex];
                     ExchangeVersions version = ExchangeHelpers.GetDefaultExchangeVersion();
                     // The version parameter and the command's ExchangeVersion both take the
                     // default version, not the one read from the selected server.
@@ -195,8 +194,8 @@ namespace App.Dialogs
                     {
                         lastCommand.Parameters[StringPool.ReadString(1150)].CmdletParameterValue = BlobReader.ReadInt32(26260) != 0;
                     }
-                    // Option B is reset to null when unchecked, so a value from an earlier run of
-                    // the same command does not carry over.
+                    // Each option is reset to null when unchecked, so a value from an earlier run
+                    // of the same command does not carry over.
                     if (dlg.chk_OptionB.Checked)
                     {
                         // Same Tag/SelectedIndex pairing as the target list; the combo must have a
@@ -219,6 +218,10 @@ namespace App.Dialogs
                         parts = optionAIds.Split(separatorsA);
                         lastCommand.Parameters[StringPool.ReadString(14005)].CmdletParameterValue = parts[dlg.cmb_OptionA.SelectedIndex];
                     }
+                    else
+                    {
+                        lastCommand.Parameters[StringPool.ReadString(14005)].CmdletParameterValue = null;
+                    }
                     if (dlg.chk_OptionC.Checked)
                     {
                         string optionCIds = dlg.cmb_OptionC.Tag.ToString();
@@ -226,6 +229,10 @@ namespace App.Dialogs
                         separatorsC[BlobReader.ReadInt32(26284)] = char.Parse(StringPool.ReadString(11240));
                         parts = optionCIds.Split(separatorsC);
                         lastCommand.Parameters[StringPool.ReadString(41955)].CmdletParameterValue = parts[dlg.cmb_OptionC.SelectedIndex];
+                    }
+                    else
+                    {
+                        lastCommand.Parameters[StringPool.ReadString(41955)].CmdletParameterValue = null;
                     }
                 }
 

@@ -397,7 +397,8 @@ namespace App.Dialogs
       }
       #endregion automatic Members
       /// <summary>
-      /// Note that this returns true when the value is empty or missing.
+      /// True when the archive name (the property that RecipientWrapper.ArchiveName reads) holds a
+      /// value.
       /// </summary>
       public bool IsArchiveEnabled
       {
@@ -405,7 +406,7 @@ namespace App.Dialogs
          {
             var value = RootRosterHolder.Invoke(this, StringPool.ReadString(12281));
 
-            return BufferToken.Call(value);
+            return !BufferToken.Call(value);
          }
       }
       #region automatic Members

@@ -112,8 +112,9 @@ namespace App.Dialogs
             var index = 0;
             while (index < this.historyGrid.Rows.Count)
             {
-                // Both values are typed object, so this is reference equality, not value equality.
-                if (this.historyGrid.Rows[index].Cells[0].Value == this.mainGrid.CurrentRow.Cells[4].Value)
+                // A history row holds the main grid's value as text in cell 1 (AddRow), so the two
+                // are compared as text.
+                if (Quince.Invoke(this.historyGrid.Rows[index].Cells[1].Value) == Quince.Invoke(this.mainGrid.CurrentRow.Cells[4].Value))
                 {
                     // Setting a cell also makes its row the history grid's current row.
                     this.historyGrid.CurrentCell = this.historyGrid.Rows[index].Cells[1];

@@ -222,12 +222,12 @@ namespace App.Dialogs
 			// command then fails.
 			_isDirty = false;
 			CmdletCommand cmd = new CmdletCommand(_exchangeObject.Id, "Update-MsolUserPrincipalName", "Update-MsolUserPrincipalName", _exchangeObject.ServerVersion);
-			// With one item or none, an empty array is sent as the value.
-			cmd.Parameters.Add("UserPrincipalName").CmdletParameterValue = _lvUpnSuffixes.Items.Count > 1 ? GetNewUpns() : new string[0];
+			// With no item, an empty array is sent as the value.
+			cmd.Parameters.Add("UserPrincipalName").CmdletParameterValue = _lvUpnSuffixes.Items.Count > 0 ? GetNewUpns() : new string[0];
 			ExecuteCommand(cmd);
 			if (commandSource.GetErrors(null) != null)
 			{
-				return NotifyResult.CloseSheet;
+				return NotifyResult.Error;
 			}
 			return NotifyResult.SuppressNotifyChanges;
 		}
@@ -239,14 +239,14 @@ namespace App.Dialogs
 
 		private string[] GetNewUpns()
 		{
-			if (_lvUpnSuffixes.Items.Count < 2)
+			if (_lvUpnSuffixes.Items.Count < 1)
 			{
 				return null;
 			}
-			// The array has one slot per list item. Slot 0 is never filled, and items whose Tag is
-			// not a string also leave null slots.
+			// The array has one slot per list item. Items whose Tag is not a string leave null
+			// slots.
 			string[] newUpns = new string[_lvUpnSuffixes.Items.Count];
-			for (int i = 1; i < _lvUpnSuffixes.Items.Count; i++)
+			for (int i = 0; i < _lvUpnSuffixes.Items.Count; i++)
 			{
 				if (_lvUpnSuffixes.Items[i].Tag != null)
 				{
@@ -321,9 +321,8 @@ namespace App.Dialogs
 
 		private void OnRemoveClick(object sender, EventArgs e)
 		{
-			// Items are removed only when more than one is selected; a single selection returns
-			// without change.
-			if (_lvUpnSuffixes.SelectedItems.Count <= 1)
+			// With nothing selected the method returns without change.
+			if (_lvUpnSuffixes.SelectedItems.Count <= 0)
 			{
 				return;
 			}

@@ -204,7 +204,8 @@ namespace App.Dialogs
 
         private CmdletCommand CreateCommandFromFilterSelection()
         {
-            string selectedFilter = _comboBoxFilterItems.SelectedItem.ToString();
+            // The Tag lists one entry per item, in item order (FillComboBox).
+            string selectedFilter = _comboBoxFilterItems.Tag.ToString();
             char[] separator = new[] { char.Parse("") };
             string version = selectedFilter.Split(separator)[_comboBoxFilterItems.SelectedIndex];
             return new CmdletCommand(string.Empty, "", "", ExchangeHelpers.ParseExchangeVersion(version));
