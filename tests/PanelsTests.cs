@@ -128,11 +128,12 @@ namespace ExchangeTasks365.Tests
 		public void UpnSheetRemovesTheSelectedEntryAndSendsEveryListedEntry()
 		{
 			var connection = new RecordingConnection { Errors = new[] { "panels-refused" } };
+			var page = new Page();
 			var sheet = new SearchPropertyControl();
 			sheet.SetUi(new Host());
 			typeof(SearchPropertyControl).GetField("commandSource", Members).SetValue(sheet, connection);
 			typeof(SearchPropertyControl).GetField("_exchangeObject", Members).SetValue(sheet, Recipient("panels-carol"));
-			typeof(SearchPropertyControl).GetField("_parent", Members).SetValue(sheet, new Page());
+			typeof(SearchPropertyControl).GetField("_parent", Members).SetValue(sheet, page);
 			typeof(SearchPropertyControl).GetField("_isLoaded", Members).SetValue(sheet, true);
 			var list = (ListView)sheet.Controls.Find("_lvUpnSuffixes", true).Single();
 			Assert.NotEqual(IntPtr.Zero, list.Handle);
@@ -144,6 +145,7 @@ namespace ExchangeTasks365.Tests
 
 			list.Items[2].Selected = true;
 			remove();
+			Assert.True(page.Dirty);
 			Assert.Equal(NotifyResult.Error, sheet.ApplyChanges());
 			Assert.Equal(new[] { "panels-a", "panels-b" }, connection.Sent.Parameters["UserPrincipalName"].CmdletParameterValue);
 

@@ -350,7 +350,7 @@ namespace App.Dialogs
 			if (_parent != null)
 			{
 				_isDirty = true;
-				_parent.Dirty = false;
+				_parent.Dirty = true;
 			}
 		}
 
