@@ -16,13 +16,12 @@ using LordeTro.Shared.Infrastructure;
 using LordeTro.Shared.Infrastructure.Interfaces;
 using LordeTro.Shared.Infrastructure.Models;
 using Xunit;
+using static ExchangeTasks365.Tests.BehindTheChecks;
 
 namespace ExchangeTasks365.Tests
 {
 	public class PanelsTests
 	{
-		private const System.Reflection.BindingFlags Members = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-
 		[Fact]
 		public void FilterBarHandsItsTextAndTheNameOfTheChosenColumnToTheCallback()
 		{
@@ -131,17 +130,17 @@ namespace ExchangeTasks365.Tests
 			var page = new Page();
 			var sheet = new SearchPropertyControl();
 			sheet.SetUi(new Host());
-			typeof(SearchPropertyControl).GetField("commandSource", Members).SetValue(sheet, connection);
-			typeof(SearchPropertyControl).GetField("_exchangeObject", Members).SetValue(sheet, Recipient("panels-carol"));
-			typeof(SearchPropertyControl).GetField("_parent", Members).SetValue(sheet, page);
-			typeof(SearchPropertyControl).GetField("_isLoaded", Members).SetValue(sheet, true);
+			Set(sheet, "commandSource", connection);
+			Set(sheet, "_exchangeObject", Recipient("panels-carol"));
+			Set(sheet, "_parent", page);
+			Set(sheet, "_isLoaded", true);
 			var list = (ListView)sheet.Controls.Find("_lvUpnSuffixes", true).Single();
 			Assert.NotEqual(IntPtr.Zero, list.Handle);
 			foreach (string suffix in new[] { "panels-a", "panels-b", "panels-c" })
 			{
 				list.Items.Add(new ListViewItem(suffix) { Tag = suffix });
 			}
-			Action remove = () => typeof(SearchPropertyControl).GetMethod("OnRemoveClick", Members).Invoke(sheet, new object[] { sheet, EventArgs.Empty });
+			Action remove = () => Call(sheet, "OnRemoveClick", sheet, EventArgs.Empty);
 
 			list.Items[2].Selected = true;
 			remove();
